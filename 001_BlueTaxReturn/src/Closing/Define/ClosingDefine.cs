@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+
+using DBAccess;
+
+using QuabeVo;
+using QuabeVo.BTRConst;
+using QuabeVo.CommandButton ;
+using BlueTaxReturn;
+using BTRResource.Text;
+using BtrPrint;
+
+using Infragistics.Win;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinEditors;
+using QuabeVo.Notify;
+using BTRAmount;
+
+namespace BlueTaxReturn.Closing.Define
+{
+	/// <summary>
+	/// 決算書の定数を管理するクラス
+	/// </summary>
+	internal class ClosingDefine
+	{
+		/// <summary>
+		/// 決算書の定数を管理するクラスのコンストラクタ
+		/// </summary>
+		public ClosingDefine() { }
+
+	}
+}

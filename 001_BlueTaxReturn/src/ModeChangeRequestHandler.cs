@@ -1,0 +1,7 @@
+namespace BlueTaxReturn
+{
+	/// <summary>
+	/// 画面モード変更リクエストのデリゲート
+	/// </summary>
+	public delegate void ModeChangeRequestHandler( int modeFrom );
+}

@@ -1,0 +1,7 @@
+namespace BlueTaxReturn.Standard
+{
+	/// <summary>
+	/// クライアントからの起動リクエストイベントのデリゲート
+	/// </summary>
+	public delegate void ClientOpenRequestHandler(string name );
+}

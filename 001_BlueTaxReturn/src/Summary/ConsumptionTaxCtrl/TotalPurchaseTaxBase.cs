@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using DBAccess;
+using BTRConst.Summary;
+using DBAccess.DataSet;
+using DBAccess.DataSet.UserDataSetTableAdapters;
+using BTRResource;
+
+
+namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
+{
+    /// <summary>
+    /// 消費税集計画面　仕入税額基本ベースコントロール
+    /// </summary>
+    public partial class TotalPurchaseTaxBase : UserControl
+    {
+        #region Begin - コントロール初期化
+
+        #region Begin - constructor
+
+        /// <summary>
+        /// インスタンスを初期化
+        /// </summary>
+        public TotalPurchaseTaxBase()
+        {
+            InitializeComponent();
+        }
+        #endregion End - constructor 
+        #endregion End - コントロール初期化
+
+
+        /// <summary>
+        /// Empty by default; derived screens override it to reset their own fields.
+        /// </summary>
+        public virtual void ClearData()
+        {
+        }
+        /// <summary>
+        /// Empty by default, so a derived control that does not override it ignores the table.
+        /// </summary>
+        public virtual void DoSetSummaryValue(UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dt ) { }
+
+    }
+}

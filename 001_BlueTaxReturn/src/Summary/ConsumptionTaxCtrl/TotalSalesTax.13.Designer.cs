@@ -1,0 +1,630 @@
+namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
+{
+    partial class TotalSalesTax
+    {
+        /// <summary>
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponentPart15()
+        {
+            Infragistics.Win.UltraWinGrid.UltraGridBand band0 = new Infragistics.Win.UltraWinGrid.UltraGridBand("TRIAL_BALANCE_SALES_TAX", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn59 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TAX_DIV");
+            Infragistics.Win.Appearance appearance315 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn60 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("INCLUDE_AMOUNT");
+            Infragistics.Win.Appearance appearance316 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn61 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("INCLUDE_TAX_AMOUNT");
+            Infragistics.Win.Appearance appearance317 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn62 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("INCLUDE_SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance318 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn63 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EXCLUSIVE_AMOUNT");
+            Infragistics.Win.Appearance appearance319 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn64 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EXCLUSIVE_TAX_AMOUNT");
+            Infragistics.Win.Appearance appearance320 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn65 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("EXCLUSIVE_SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance321 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn66 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MENTIONED_AMOUNT");
+            Infragistics.Win.Appearance appearance322 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn67 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MENTIONED_TAX_AMOUNT");
+            Infragistics.Win.Appearance appearance323 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn68 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MENTIONED_SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance324 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn69 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IN_AMOUNT");
+            Infragistics.Win.Appearance appearance325 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn70 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IN_TAX_AMOUNT");
+            Infragistics.Win.Appearance appearance326 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn71 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("IN_SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance327 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn72 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance328 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn73 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SUM_TAX_AMOUNT");
+            Infragistics.Win.Appearance appearance329 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn74 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SUM_SUM_AMOUNT");
+            Infragistics.Win.Appearance appearance330 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion1 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion2 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion3 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion4 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion5 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion6 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion7 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion8 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion9 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion10 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion11 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion12 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion13 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion14 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion15 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion16 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion17 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion18 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion19 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion20 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion21 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion22 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion23 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion24 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion25 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion26 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion27 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion28 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion29 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion30 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion31 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.UltraWinGrid.ColScrollRegion colScrollRegion32 = new Infragistics.Win.UltraWinGrid.ColScrollRegion(534);
+            Infragistics.Win.Appearance appearance331 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance333 = new Infragistics.Win.Appearance();
+
+            band0.ColHeadersVisible = false;
+            ultraGridColumn59.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance315.TextVAlignAsString = "Middle";
+            ultraGridColumn59.CellAppearance = appearance315;
+            ultraGridColumn59.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn59.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn59.Header.VisiblePosition = 0;
+            ultraGridColumn59.Hidden = true;
+            ultraGridColumn60.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance316.TextHAlignAsString = "Right";
+            appearance316.TextVAlignAsString = "Middle";
+            ultraGridColumn60.CellAppearance = appearance316;
+            ultraGridColumn60.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn60.Format = "n0";
+            ultraGridColumn60.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn60.Header.VisiblePosition = 1;
+            ultraGridColumn60.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn60.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn60.MaxValue = ((long) (999999999999L));
+            ultraGridColumn60.MinValue = ((long) (-999999999999L));
+            ultraGridColumn60.RowLayoutColumnInfo.OriginX = 0;
+            ultraGridColumn60.RowLayoutColumnInfo.OriginY = 0;
+            ultraGridColumn60.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn60.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn60.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn60.Width = 100;
+            ultraGridColumn61.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance317.TextHAlignAsString = "Right";
+            appearance317.TextVAlignAsString = "Middle";
+            ultraGridColumn61.CellAppearance = appearance317;
+            ultraGridColumn61.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn61.Format = "n0";
+            ultraGridColumn61.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn61.Header.VisiblePosition = 2;
+            ultraGridColumn61.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn61.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn61.MaxValue = ((long) (999999999999L));
+            ultraGridColumn61.MinValue = ((long) (-999999999999L));
+            ultraGridColumn61.RowLayoutColumnInfo.OriginX = 0;
+            ultraGridColumn61.RowLayoutColumnInfo.OriginY = 2;
+            ultraGridColumn61.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn61.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn61.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn61.Width = 100;
+            ultraGridColumn62.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance318.TextHAlignAsString = "Right";
+            appearance318.TextVAlignAsString = "Middle";
+            ultraGridColumn62.CellAppearance = appearance318;
+            ultraGridColumn62.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn62.Format = "n0";
+            ultraGridColumn62.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn62.Header.VisiblePosition = 3;
+            ultraGridColumn62.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn62.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn62.MaxValue = ((long) (999999999999L));
+            ultraGridColumn62.MinValue = ((long) (-999999999999L));
+            ultraGridColumn62.RowLayoutColumnInfo.OriginX = 0;
+            ultraGridColumn62.RowLayoutColumnInfo.OriginY = 4;
+            ultraGridColumn62.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn62.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn62.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn63.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance319.TextHAlignAsString = "Right";
+            appearance319.TextVAlignAsString = "Middle";
+            ultraGridColumn63.CellAppearance = appearance319;
+            ultraGridColumn63.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn63.Format = "n0";
+            ultraGridColumn63.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn63.Header.VisiblePosition = 4;
+            ultraGridColumn63.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn63.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn63.MaxValue = ((long) (999999999999L));
+            ultraGridColumn63.MinValue = ((long) (-999999999999L));
+            ultraGridColumn63.RowLayoutColumnInfo.OriginX = 2;
+            ultraGridColumn63.RowLayoutColumnInfo.OriginY = 0;
+            ultraGridColumn63.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn63.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn63.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn63.Width = 100;
+            ultraGridColumn64.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance320.TextHAlignAsString = "Right";
+            appearance320.TextVAlignAsString = "Middle";
+            ultraGridColumn64.CellAppearance = appearance320;
+            ultraGridColumn64.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn64.Format = "n0";
+            ultraGridColumn64.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn64.Header.VisiblePosition = 5;
+            ultraGridColumn64.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn64.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn64.MaxValue = ((long) (999999999999L));
+            ultraGridColumn64.MinValue = ((long) (-999999999999L));
+            ultraGridColumn64.RowLayoutColumnInfo.OriginX = 2;
+            ultraGridColumn64.RowLayoutColumnInfo.OriginY = 2;
+            ultraGridColumn64.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn64.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn64.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn64.Width = 100;
+            ultraGridColumn65.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance321.TextHAlignAsString = "Right";
+            appearance321.TextVAlignAsString = "Middle";
+            ultraGridColumn65.CellAppearance = appearance321;
+            ultraGridColumn65.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn65.Format = "n0";
+            ultraGridColumn65.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn65.Header.VisiblePosition = 7;
+            ultraGridColumn65.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn65.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn65.MaxValue = ((long) (999999999999L));
+            ultraGridColumn65.MinValue = ((long) (-999999999999L));
+            ultraGridColumn65.RowLayoutColumnInfo.OriginX = 2;
+            ultraGridColumn65.RowLayoutColumnInfo.OriginY = 4;
+            ultraGridColumn65.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn65.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn65.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn66.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance322.TextHAlignAsString = "Right";
+            appearance322.TextVAlignAsString = "Middle";
+            ultraGridColumn66.CellAppearance = appearance322;
+            ultraGridColumn66.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn66.Format = "n0";
+            ultraGridColumn66.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn66.Header.VisiblePosition = 6;
+            ultraGridColumn66.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn66.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn66.MaxValue = ((long) (999999999999L));
+            ultraGridColumn66.MinValue = ((long) (-999999999999L));
+            ultraGridColumn66.RowLayoutColumnInfo.OriginX = 4;
+            ultraGridColumn66.RowLayoutColumnInfo.OriginY = 0;
+            ultraGridColumn66.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn66.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn66.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn66.Width = 100;
+            ultraGridColumn67.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance323.TextHAlignAsString = "Right";
+            appearance323.TextVAlignAsString = "Middle";
+            ultraGridColumn67.CellAppearance = appearance323;
+            ultraGridColumn67.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn67.Format = "n0";
+            ultraGridColumn67.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn67.Header.VisiblePosition = 8;
+            ultraGridColumn67.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn67.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn67.MaxValue = ((long) (999999999999L));
+            ultraGridColumn67.MinValue = ((long) (-999999999999L));
+            ultraGridColumn67.RowLayoutColumnInfo.OriginX = 4;
+            ultraGridColumn67.RowLayoutColumnInfo.OriginY = 2;
+            ultraGridColumn67.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn67.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn67.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn67.Width = 100;
+            ultraGridColumn68.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance324.TextHAlignAsString = "Right";
+            appearance324.TextVAlignAsString = "Middle";
+            ultraGridColumn68.CellAppearance = appearance324;
+            ultraGridColumn68.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn68.Format = "n0";
+            ultraGridColumn68.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn68.Header.VisiblePosition = 11;
+            ultraGridColumn68.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn68.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn68.MaxValue = ((long) (999999999999L));
+            ultraGridColumn68.MinValue = ((long) (-999999999999L));
+            ultraGridColumn68.RowLayoutColumnInfo.OriginX = 4;
+            ultraGridColumn68.RowLayoutColumnInfo.OriginY = 4;
+            ultraGridColumn68.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn68.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn68.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn69.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance325.TextHAlignAsString = "Right";
+            appearance325.TextVAlignAsString = "Middle";
+            ultraGridColumn69.CellAppearance = appearance325;
+            ultraGridColumn69.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn69.Format = "n0";
+            ultraGridColumn69.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn69.Header.VisiblePosition = 9;
+            ultraGridColumn69.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn69.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn69.MaxValue = ((long) (999999999999L));
+            ultraGridColumn69.MinValue = ((long) (-999999999999L));
+            ultraGridColumn69.RowLayoutColumnInfo.OriginX = 6;
+            ultraGridColumn69.RowLayoutColumnInfo.OriginY = 0;
+            ultraGridColumn69.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn69.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn69.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn69.Width = 100;
+            ultraGridColumn70.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance326.TextHAlignAsString = "Right";
+            appearance326.TextVAlignAsString = "Middle";
+            ultraGridColumn70.CellAppearance = appearance326;
+            ultraGridColumn70.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn70.Format = "n0";
+            ultraGridColumn70.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn70.Header.VisiblePosition = 10;
+            ultraGridColumn70.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn70.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn70.MaxValue = ((long) (999999999999L));
+            ultraGridColumn70.MinValue = ((long) (-999999999999L));
+            ultraGridColumn70.RowLayoutColumnInfo.OriginX = 6;
+            ultraGridColumn70.RowLayoutColumnInfo.OriginY = 2;
+            ultraGridColumn70.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn70.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn70.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn70.Width = 100;
+            ultraGridColumn71.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance327.TextHAlignAsString = "Right";
+            appearance327.TextVAlignAsString = "Middle";
+            ultraGridColumn71.CellAppearance = appearance327;
+            ultraGridColumn71.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn71.Format = "n0";
+            ultraGridColumn71.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn71.Header.VisiblePosition = 14;
+            ultraGridColumn71.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn71.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn71.MaxValue = ((long) (999999999999L));
+            ultraGridColumn71.MinValue = ((long) (-999999999999L));
+            ultraGridColumn71.RowLayoutColumnInfo.OriginX = 6;
+            ultraGridColumn71.RowLayoutColumnInfo.OriginY = 4;
+            ultraGridColumn71.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn71.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn71.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn72.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance328.TextHAlignAsString = "Right";
+            appearance328.TextVAlignAsString = "Middle";
+            ultraGridColumn72.CellAppearance = appearance328;
+            ultraGridColumn72.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn72.Format = "n0";
+            ultraGridColumn72.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn72.Header.VisiblePosition = 12;
+            ultraGridColumn72.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn72.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn72.MaxValue = ((long) (999999999999L));
+            ultraGridColumn72.MinValue = ((long) (-999999999999L));
+            ultraGridColumn72.RowLayoutColumnInfo.OriginX = 8;
+            ultraGridColumn72.RowLayoutColumnInfo.OriginY = 0;
+            ultraGridColumn72.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn72.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn72.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn72.Width = 100;
+            ultraGridColumn73.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance329.TextHAlignAsString = "Right";
+            appearance329.TextVAlignAsString = "Middle";
+            ultraGridColumn73.CellAppearance = appearance329;
+            ultraGridColumn73.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn73.Format = "n0";
+            ultraGridColumn73.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn73.Header.VisiblePosition = 13;
+            ultraGridColumn73.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn73.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn73.MaxValue = ((long) (999999999999L));
+            ultraGridColumn73.MinValue = ((long) (-999999999999L));
+            ultraGridColumn73.RowLayoutColumnInfo.OriginX = 8;
+            ultraGridColumn73.RowLayoutColumnInfo.OriginY = 2;
+            ultraGridColumn73.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn73.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn73.RowLayoutColumnInfo.SpanY = 2;
+            ultraGridColumn74.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            appearance330.TextHAlignAsString = "Right";
+            appearance330.TextVAlignAsString = "Middle";
+            ultraGridColumn74.CellAppearance = appearance330;
+            ultraGridColumn74.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
+            ultraGridColumn74.Format = "n0";
+            ultraGridColumn74.Header.FixedHeaderIndicator = Infragistics.Win.UltraWinGrid.FixedHeaderIndicator.Button;
+            ultraGridColumn74.Header.VisiblePosition = 15;
+            ultraGridColumn74.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
+            ultraGridColumn74.MaskInput = "-nnn,nnn,nnn,nnn";
+            ultraGridColumn74.MaxValue = ((long) (999999999999L));
+            ultraGridColumn74.MinValue = ((long) (-999999999999L));
+            ultraGridColumn74.RowLayoutColumnInfo.OriginX = 8;
+            ultraGridColumn74.RowLayoutColumnInfo.OriginY = 4;
+            ultraGridColumn74.RowLayoutColumnInfo.PreferredCellSize = new System.Drawing.Size(100, 21);
+            ultraGridColumn74.RowLayoutColumnInfo.SpanX = 2;
+            ultraGridColumn74.RowLayoutColumnInfo.SpanY = 2;
+            band0.Columns.AddRange(new object[] {
+            ultraGridColumn59,
+            ultraGridColumn60,
+            ultraGridColumn61,
+            ultraGridColumn62,
+            ultraGridColumn63,
+            ultraGridColumn64,
+            ultraGridColumn65,
+            ultraGridColumn66,
+            ultraGridColumn67,
+            ultraGridColumn68,
+            ultraGridColumn69,
+            ultraGridColumn70,
+            ultraGridColumn71,
+            ultraGridColumn72,
+            ultraGridColumn73,
+            ultraGridColumn74});
+            band0.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.ColumnLayout;
+            this.BtrGridSalesTax.DisplayLayout.BandsSerializer.Add(band0);
+            this.BtrGridSalesTax.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion1);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion2);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion3);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion4);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion5);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion6);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion7);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion8);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion9);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion10);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion11);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion12);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion13);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion14);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion15);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion16);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion17);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion18);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion19);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion20);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion21);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion22);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion23);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion24);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion25);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion26);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion27);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion28);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion29);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion30);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion31);
+            this.BtrGridSalesTax.DisplayLayout.ColScrollRegions.Add(colScrollRegion32);
+            this.BtrGridSalesTax.DisplayLayout.EmptyRowSettings.ShowEmptyRows = true;
+            this.BtrGridSalesTax.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.NotAllowed;
+            this.BtrGridSalesTax.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.None;
+            this.BtrGridSalesTax.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.BtrGridSalesTax.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.BtrGridSalesTax.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.BtrGridSalesTax.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.BtrGridSalesTax.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.None;
+            this.BtrGridSalesTax.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.BtrGridSalesTax.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.BtrGridSalesTax.HeaderBackColor = System.Drawing.Color.Empty;
+            this.BtrGridSalesTax.HeaderBorderColor = System.Drawing.Color.Empty;
+            this.BtrGridSalesTax.Location = new System.Drawing.Point(128, 20);
+            this.BtrGridSalesTax.Name = "BtrGridSalesTax";
+            this.BtrGridSalesTax.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.BtrGridSalesTax.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
+            this.BtrGridSalesTax.Size = new System.Drawing.Size(536, 65);
+            this.BtrGridSalesTax.SupportDataErrorInfo = Infragistics.Win.UltraWinGrid.SupportDataErrorInfo.None;
+            this.BtrGridSalesTax.TabIndex = 55;
+            this.BtrGridSalesTax.Text = "btrGrid1";
+            this.BtrGridSalesTax.UseAppStyling = false;
+            this.BtrGridSalesTax.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+            this.BtrGridSalesTax.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // m_bsSalesTax
+            // 
+            this.m_bsSalesTax.DataSource = typeof(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable);
+            // 
+            // btrTitle1
+            // 
+            appearance331.BackColor = System.Drawing.Color.LightCyan;
+            appearance331.BorderColor = System.Drawing.Color.Silver;
+            appearance331.ForeColor = System.Drawing.Color.Black;
+            this.btrTitle1.Appearance = appearance331;
+            this.btrTitle1.AutoSize = false;
+            this.btrTitle1.BackColor = System.Drawing.Color.LightCyan;
+            this.btrTitle1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.btrTitle1.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.None;
+            this.btrTitle1.Location = new System.Drawing.Point(0, 21);
+            this.btrTitle1.Name = "btrTitle1";
+            this.btrTitle1.ReadOnly = true;
+            this.btrTitle1.Size = new System.Drawing.Size(80, 63);
+            this.btrTitle1.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Type2;
+            this.btrTitle1.TabIndex = 54;
+            this.btrTitle1.TabStop = false;
+            this.btrTitle1.Text = "売上";
+            this.btrTitle1.UseAppStyling = false;
+            this.btrTitle1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.btrTitle1.XMultiLine = CommonUICtrl.BTRControls.BTRTitle.BTRMultiLine.OFF;
+            // 
+            // btrTitle26
+            // 
+            appearance333.BackColor = System.Drawing.Color.LightCyan;
+            appearance333.BorderColor = System.Drawing.Color.Silver;
+            appearance333.ForeColor = System.Drawing.Color.Black;
+            this.btrTitle26.Appearance = appearance333;
+            this.btrTitle26.AutoSize = false;
+            this.btrTitle26.BackColor = System.Drawing.Color.LightCyan;
+            this.btrTitle26.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.btrTitle26.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.None;
+            this.btrTitle26.Location = new System.Drawing.Point(79, 332);
+            this.btrTitle26.Name = "btrTitle26";
+            this.btrTitle26.ReadOnly = true;
+            this.btrTitle26.Size = new System.Drawing.Size(50, 20);
+            this.btrTitle26.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Type2;
+            this.btrTitle26.TabIndex = 89;
+            this.btrTitle26.TabStop = false;
+            this.btrTitle26.Text = "譲渡額";
+            this.btrTitle26.UseAppStyling = false;
+            this.btrTitle26.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.btrTitle26.XMultiLine = CommonUICtrl.BTRControls.BTRTitle.BTRMultiLine.OFF;
+            // 
+            // TotalSalesTax
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.BtrGridSum3);
+            this.Controls.Add(this.btrTitle39);
+            this.Controls.Add(this.btrTitle36);
+            this.Controls.Add(this.btrTitle37);
+            this.Controls.Add(this.BtrGridBadDebtRecoverySalesTax);
+            this.Controls.Add(this.btrTitle38);
+            this.Controls.Add(this.BtrGridNonDivisionForDoubtfulAssets);
+            this.Controls.Add(this.btrTitle35);
+            this.Controls.Add(this.BtrGridBadDebtTaxFree);
+            this.Controls.Add(this.btrTitle34);
+            this.Controls.Add(this.BtrGridExportSalesForDoubtful);
+            this.Controls.Add(this.btrTitle33);
+            this.Controls.Add(this.BtrGridSum2);
+            this.Controls.Add(this.btrTitle32);
+            this.Controls.Add(this.btrTitle29);
+            this.Controls.Add(this.btrTitle30);
+            this.Controls.Add(this.BtrGridBadDebtSalesTax);
+            this.Controls.Add(this.btrTitle31);
+            this.Controls.Add(this.btrTitle26);
+            this.Controls.Add(this.btrTitle27);
+            this.Controls.Add(this.BtrGridTransferSecurities);
+            this.Controls.Add(this.btrTitle28);
+            this.Controls.Add(this.BtrGridExemptSales);
+            this.Controls.Add(this.btrTitle25);
+            this.Controls.Add(this.btrTitle22);
+            this.Controls.Add(this.btrTitle23);
+            this.Controls.Add(this.BtrGridNonAssetSalesDivision);
+            this.Controls.Add(this.btrTitle24);
+            this.Controls.Add(this.btrTitle19);
+            this.Controls.Add(this.btrTitle20);
+            this.Controls.Add(this.BtrGridSalesTaxExemption);
+            this.Controls.Add(this.btrTitle21);
+            this.Controls.Add(this.btrTitle16);
+            this.Controls.Add(this.btrTitle17);
+            this.Controls.Add(this.BtrGridExportSales);
+            this.Controls.Add(this.btrTitle18);
+            this.Controls.Add(this.BtrGridSum1);
+            this.Controls.Add(this.btrTitle15);
+            this.Controls.Add(this.btrTitle11);
+            this.Controls.Add(this.btrTitle12);
+            this.Controls.Add(this.btrTitle13);
+            this.Controls.Add(this.BtrGridSalesTaxRefund);
+            this.Controls.Add(this.btrTitle14);
+            this.Controls.Add(this.btrTitle10);
+            this.Controls.Add(this.btrTitle9);
+            this.Controls.Add(this.btrTitle8);
+            this.Controls.Add(this.btrTitle7);
+            this.Controls.Add(this.btrTitle6);
+            this.Controls.Add(this.btrTitle5);
+            this.Controls.Add(this.btrTitle4);
+            this.Controls.Add(this.btrTitle3);
+            this.Controls.Add(this.btrTitle2);
+            this.Controls.Add(this.BtrGridSalesTax);
+            this.Controls.Add(this.btrTitle1);
+            this.Name = "TotalSalesTax";
+            this.Size = new System.Drawing.Size(663, 543);
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSum3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSum3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridBadDebtRecoverySalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsBadDebtRecoverySalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridNonDivisionForDoubtfulAssets)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsNonDivisionForDoubtfulAssets)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridBadDebtTaxFree)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsBadDebtTaxFree)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridExportSalesForDoubtful)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsExportSalesForDoubtful)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSum2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSum2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridBadDebtSalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsBadDebtSalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridTransferSecurities)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsTransferSecurities)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridExemptSales)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsExemptSales)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridNonAssetSalesDivision)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsNonAssetSalesDivision)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSalesTaxExemption)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSalesTaxExemption)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridExportSales)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsExportSales)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSum1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSum1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSalesTaxRefund)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSalesTaxRefund)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.BtrGridSalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSalesTax)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle26)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,33 @@
+using System.Windows.Forms;
+using CaldelixETax;
+using CaldelixETax.DataId;
+using CaldelixETax.DataUtil;
+using CaldelixETax.DataUtil.DataInfo;
+using CaldelixETax.DataUtil.PrintInfo;
+using CaldelixETax.DataUtil.LocInfo;
+using macro = CaldelixETax.Config.macro;
+
+namespace ClosingReport.Settings.Blue
+{
+	/// <summary>
+	/// JA30010A 青色申告決算書（一般用）　作成クラス
+	/// </summary>
+	class BlueClosing
+	{
+		/// <summary>
+		/// 青色申告決算書（一般用）　コンストラクター
+		/// </summary>
+		public BlueClosing()
+		{
+
+		}
+		/// <summary>
+		/// Nested and private, so only BlueClosing can create or use it. Its constructor takes no
+		/// arguments and sets no state.
+		/// </summary>
+		private class PL
+		{
+			public PL() {}
+		}
+	}
+}

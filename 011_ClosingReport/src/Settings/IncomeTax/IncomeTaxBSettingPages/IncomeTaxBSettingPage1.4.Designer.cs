@@ -1,0 +1,210 @@
+namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
+{
+    using System.Windows.Forms;
+
+    using Infragistics.Win.AppStyling;
+    using Infragistics.Win.AppStyling.Runtime;
+    using Infragistics.Shared;
+    using Infragistics.Win.Misc;
+    using Infragistics.Win.UltraWinEditors;
+    using Infragistics.Win.UltraWinGrid;
+    using Infragistics.Win.UltraWinTabControl;
+
+    //***********************************************************
+	//
+	//	ClosingReport.Settings.IncomeTax
+	//		IncomeTaxBSettingFrm.cs
+	//			所得税申告書（Ｂ）印刷設定（スーパーフォーム）
+	//
+	//***********************************************************
+    public partial class IncomeTaxBSettingPage1 :ClosingReport.Base.ClosingPageBase
+	{
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponentPart13()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle88)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle66)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle87)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle65)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle86)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle70)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle85)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle69)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle72)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle68)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle67)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle74)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle82)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle61)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitleV3_19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle83)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle62)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle71)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle84)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle63)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle75)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle79)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle78)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle80)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle77)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle81)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCurrencyDeduction_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle76)).EndInit();
+            this.ultraTabPageControl3.ResumeLayout(false);
+            this.btrPanel4.ClientArea.ResumeLayout(false);
+            this.btrPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax10_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax10_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCheckEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraCheckEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrGroupBox7)).EndInit();
+            this.btrGroupBox7.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumTax6_Div)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle137)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumTax5_Div)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle136)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitleV_KindR1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumTax7_Div)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle142)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle104)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle_Label42Left)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle106)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle102)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle114)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle115)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle_Label32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle113)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumTax4_Div)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle111)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle100)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle101)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle91)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle103)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle105)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle89)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle_Label30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle107)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle108)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle99)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle98)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle109)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle110)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle97)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle96)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle92)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle93)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle95)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountTax9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle94)).EndInit();
+            this.ultraTabPageControl4.ResumeLayout(false);
+            this.btrPanel5.ClientArea.ResumeLayout(false);
+            this.btrPanel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrGroupBox3)).EndInit();
+            this.btrGroupBox3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle121)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle122)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountDelayed2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountDelayed1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle130)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitleV_Kind_R3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle132)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrGroupBox2)).EndInit();
+            this.btrGroupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitleV_KindR2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumericOther8_Div)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle135)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle133)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle131)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle73)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle116)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle112)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle123)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle120)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle124)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle_Label47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle118)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle125)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle117)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle126)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrAmountOther6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle128)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle127)).EndInit();
+            this.ultraTabPageControl5.ResumeLayout(false);
+            this.btrPanel6.ClientArea.ResumeLayout(false);
+            this.btrPanel6.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrGroupBox8)).EndInit();
+            this.btrGroupBox8.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btrCheckEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrCheckEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle148)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrNumericEditor4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle145)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle146)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle147)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrGroupBox1)).EndInit();
+            this.btrGroupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsBankName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle140)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle129)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle143)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle138)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrOptionSet1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextBank)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle119)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextBranch)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle139)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrComboEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle141)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrOptionSet2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTitle134)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btrTextEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ultraTabControl1)).EndInit();
+            this.ultraTabControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Data.OleDb;
+using DBAccess.DataSet.BaseDataSet;
+using BtrConst;
+using DBAccess.AdapterSearchWhereString;
+
+namespace DBAccess.DBAccessor.UserDataAdapter
+{
+    /// <summary>
+    /// 固定資産情報テーブル操作アダプター用クラス
+    /// </summary>
+    public class BTR_FIXED_ASSETSAdapter
+        : AbstructAdapter
+    {
+        // **********************************************************************
+        // 固有メソッド
+        // **********************************************************************
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="connection">DbConnection</param>
+        public BTR_FIXED_ASSETSAdapter(OleDbConnection connection, OleDbTransaction transaction)
+            : base(new BlueTaxReturnDataSet.BTR_SLIPDataTable(), connection, transaction)
+        { }
+    }
+}
