@@ -769,7 +769,7 @@ namespace BlueTaxReturn
 			m_menuObject = new Menu();
 			// The tree is shared; only the display mode chosen here decides which items appear in
 			// the menu.
-			m_menuObject.InitializeMenu(standard ? FunctionElement.DISP_MODE.STANDARD : FunctionElement.DISP_MODE.EASY, menuStrip, m_funcTreeList, handler);
+			m_menuObject.InitializeMenu(standard ? FunctionElement.DISP_MODE.STD : FunctionElement.DISP_MODE.EASY, menuStrip, m_funcTreeList, handler);
 
 			return true;
 		}

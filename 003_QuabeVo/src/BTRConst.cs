@@ -5,20 +5,19 @@ using System.Text;
 using System.Resources;
 using System.Windows.Forms;
 using System.Data;
-using QuabeVo.DataSet.DSConst2;
+using static QuabeVo.DataSet.DSConst2;
 using Infragistics.Win;
 using System.IO;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization.Formatters.Binary;
-using QuabeVo.Properties;
 using System.Globalization;
 
 using System.Reflection;
 
 namespace QuabeVo
 {
-    public static class BTRConst
+    public static partial class BTRConst
     {
         /// <summary>
         /// 年度に応じた初期設定日付の取得
@@ -534,6 +533,10 @@ namespace QuabeVo
             Parent5 = 5,
             Parent10 = 10,
             SumUp = 100,
+            // 科目区分の別名（明細科目・集計科目）
+            NORMAL_ACC = Detail,
+            DETAIL_ACC = Detail,
+            SUMMARY_ACC = SumUp,
         }
 
         public enum AccFirstDiv
@@ -545,6 +548,9 @@ namespace QuabeVo
             Reserve = 5,
             NetIncome = 6,
             RealEstateIncome = 8,
+            // 未登録の科目・指定した科目（40000）
+            NOT_ENROLLMENT = 0,
+            CUSTOMIZED_ACC = 40000,
         }
 
         public enum AccID
@@ -840,6 +846,10 @@ namespace QuabeVo
             ACC_5300001 = 5300001,
             ACC_5300099 = 5300099,
             ACC_5000099 = 5000099,
+            // 総資産合計・売上高・資本金の集計科目
+            ACC_ID_TOTAL_MANAGEMENT_ASSETS_SALES = ACC_1000099,
+            ACC_ID_SALES = ACC_3111099,
+            ACC_ID_CAPITAL = ACC_2200099,
         }
 
         public static class AccInfo
@@ -883,6 +893,24 @@ namespace QuabeVo
             month3 = 3,
             year1 = 12,
             year3 = 36,
+            // 未登録（プロダクトキー未入力）・体験版
+            KEY_000 = trial,
+            Trial = trial,
+            AUTO_TRIAL = trial,
+            Tryout = trial,
+            Temporary = trial,
+            Free = trial,
+            Un_initialize = trial,
+            ACTIVATION_TYPE_NONE = trial,
+            // 製品版（3か月）・期間アクティベーション
+            Product = month3,
+            PeriodActivation = month3,
+            PERIOD_ACTIVATION = month3,
+            // 保守契約
+            ServiceYear1 = year1,
+            ServiceYear3 = year3,
+            // ライセンス版（無期限）
+            License = 99,
         }
 
         public enum BankKind
@@ -1574,12 +1602,19 @@ namespace QuabeVo
             Middle = 2,
             Cor_Fix = 3,
             Cor_Middle = 4,
+            // 収支内訳の帳票ID
+            R10 = 10,
+            R11 = 11,
+            R20 = 20,
+            R30 = 30,
         }
 
         public enum ReportType
         {
             Blue = 1,
             White = 2,
+            // 青色申告
+            BLUE = Blue,
         }
 
         public enum Reson

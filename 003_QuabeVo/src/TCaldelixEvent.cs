@@ -3,9 +3,9 @@
 using System;
 using System.Windows.Forms;
 using QuabeVo;
-using CaldelixNotify;
-using CommandButton;
-using CALDELIXCommThread;
+using QuabeVo.Notify;
+using QuabeVo.CommandButton;
+using CALDELIXBaseForm = QuabeVo.BTRBaseForm;
 #endregion
 
 namespace QuabeVo {
@@ -14,7 +14,7 @@ namespace QuabeVo {
     /// </summary>
     /// <param name="sender">イベントを呼んだクラス</param>
     /// <param name="args">Notifyイベントで指定されたオブジェクト</param>
-    public delegate void CALDELIXNotify(Object sender, Notify.NotifyEventArgs args);
+    public delegate void BTRNotify(Object sender, Notify.NotifyEventArgs args);
     /// <summary>
     /// CommandButtonのAddイベントのデリゲート
     /// </summary>

@@ -1,0 +1,47 @@
+using System;
+using System.Diagnostics;
+
+namespace QuabeVo.AppSystem
+{
+    /// <summary>
+    /// 起動中のプロセスの確認など、アプリケーション全体で使う処理
+    /// </summary>
+    public static class GlobalApi
+    {
+        /// <summary>申告プログラムのプロセス名</summary>
+        private const string BlueTaxReturnProcessName = "BlueTaxReturn";
+
+        /// <summary>オンラインアップデートプログラムのプロセス名</summary>
+        private const string UpdateAppProcessName = "BtrUpdateApp";
+
+        /// <summary>
+        /// オンラインアップデートのプログラムが起動中かを確認する
+        /// </summary>
+        public static bool IsStartupUpdateAppProc()
+        {
+            return null != GetOtherProcess(UpdateAppProcessName);
+        }
+
+        /// <summary>
+        /// 起動中の申告プログラムのプロセスを取得する（自分自身は除く）
+        /// </summary>
+        /// <returns>起動中のプロセス。無ければ null。</returns>
+        public static Process GetRunBlueTaxReturnProcess()
+        {
+            return GetOtherProcess(BlueTaxReturnProcessName);
+        }
+
+        private static Process GetOtherProcess(string processName)
+        {
+            int currentId = Process.GetCurrentProcess().Id;
+            foreach (Process process in Process.GetProcessesByName(processName))
+            {
+                if (process.Id != currentId)
+                {
+                    return process;
+                }
+            }
+            return null;
+        }
+    }
+}
