@@ -28,6 +28,8 @@ namespace Infragistics.Win
 
         private void Set<T>(ref T field, T value)
         {
+            if (Equals(field, value))
+                return;
             field = value;
             OnChanged();
         }
@@ -130,9 +132,9 @@ namespace Infragistics.Win
             this.owner = owner;
         }
 
-        public DefaultableBoolean Bold { get { return bold; } set { bold = value; owner.OnChanged(); } }
-        public DefaultableBoolean Underline { get { return underline; } set { underline = value; owner.OnChanged(); } }
-        public float SizeInPoints { get { return sizeInPoints; } set { sizeInPoints = value; owner.OnChanged(); } }
+        public DefaultableBoolean Bold { get { return bold; } set { if (bold != value) { bold = value; owner.OnChanged(); } } }
+        public DefaultableBoolean Underline { get { return underline; } set { if (underline != value) { underline = value; owner.OnChanged(); } } }
+        public float SizeInPoints { get { return sizeInPoints; } set { if (sizeInPoints != value) { sizeInPoints = value; owner.OnChanged(); } } }
 
         /// <summary>Bold by name ("True", "False", "Default").</summary>
         public string BoldAsString

@@ -63,9 +63,6 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Width of the button in pixels (0: the default width).</summary>
         public int Width { get; set; }
 
-        public string Key { get; set; }
-        public object Tag { get; set; }
-
         /// <summary>The control the button is shown on.</summary>
         internal Control OwnerControl { get; set; }
 

@@ -30,7 +30,6 @@ namespace Infragistics.Win.UltraWinEditors
             }
 
             public override Control GetControl(object ownerContext) { return control; }
-            public override Type GetDataType(object ownerContext) { return control.ValueDataType; }
             public override bool IsReadOnly(object ownerContext) { return control.ReadOnly; }
             public override bool IsNullable(object ownerContext) { return control.ValueNullable; }
 
@@ -116,7 +115,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }
-            set { borderStyle = value; PerformLayout(); Invalidate(); }
+            set { if (borderStyle == value) return; borderStyle = value; PerformLayout(); Invalidate(); }
         }
 
         public bool ReadOnly
@@ -181,18 +180,35 @@ namespace Infragistics.Win.UltraWinEditors
         private object ToOwnerValue(object editorValue)
         {
             Type t = ValueDataType;
+            if (editorValue == DBNull.Value)
+                editorValue = null;
             if (t == null || editorValue == null || t.IsInstanceOfType(editorValue))
                 return editorValue;
+            string s = Convert.ToString(editorValue, CultureInfo.CurrentCulture).Trim();
+            if (s.Length == 0)
+                return ValueNullable ? null : storedValue;
+            object parsed = ParseValueText(s);
+            return parsed ?? storedValue;
+        }
+
+        /// <summary>The value typed as text, in ValueDataType (null when the text is no such value).</summary>
+        protected virtual object ParseValueText(string text)
+        {
+            Type t = ValueDataType;
             try
             {
-                string s = Convert.ToString(editorValue, CultureInfo.CurrentCulture).Replace(",", "").Trim();
-                if (s.Length == 0)
-                    return ValueNullable ? null : storedValue;
-                return Convert.ChangeType(s, Nullable.GetUnderlyingType(t) ?? t, CultureInfo.CurrentCulture);
+                return Convert.ChangeType(text.Replace(",", ""), Nullable.GetUnderlyingType(t) ?? t, CultureInfo.CurrentCulture);
             }
-            catch (FormatException) { return storedValue; }
-            catch (OverflowException) { return storedValue; }
+            catch (FormatException) { return null; }
+            catch (OverflowException) { return null; }
+            catch (InvalidCastException) { return null; }
         }
+
+        /// <summary>Called after the stored value changed, with the value it had before.</summary>
+        protected virtual void OnStoredValueChanged(object oldValue) { }
+
+        /// <summary>The value last stored (what editing started from).</summary>
+        protected object StoredValue { get { return storedValue; } }
 
         private void CommitValue(object value)
         {
@@ -202,7 +218,10 @@ namespace Infragistics.Win.UltraWinEditors
             if (!IsValueAllowed(value))
                 value = storedValue;
             string oldText = Text;
+            object oldValue = storedValue;
             storedValue = value;
+            if (!Equals(oldValue, value))
+                OnStoredValueChanged(oldValue);
             if (!editor.IsInEditMode)
                 RefreshDisplay();
             ReportValue(value);

@@ -145,6 +145,9 @@ namespace Infragistics.Win.UltraWinEditors
                 ValueListItem item = SelectedItem;
                 if (item != null)
                     return item.DataValue;
+                foreach (ValueListItem typed in items)
+                    if (string.Equals(typed.DisplayText, combo.Text, StringComparison.CurrentCultureIgnoreCase))
+                        return typed.DataValue;
                 return string.IsNullOrEmpty(combo.Text) ? null : combo.Text;
             }
             set

@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
             set { SwapAppearance(ref itemAppearance, value, ApplyAppearance); }
         }
 
-        public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; Invalidate(); } }
+        public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { if (borderStyle == value) return; borderStyle = value; Invalidate(); } }
 
         public Color BackColorInternal
         {
@@ -87,10 +87,10 @@ namespace Infragistics.Win.UltraWinEditors
             set { BackColor = value; }
         }
 
-        public Point ItemOrigin { get { return itemOrigin; } set { itemOrigin = value; PerformLayout(); } }
-        public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { itemSpacingHorizontal = value; PerformLayout(); } }
-        public int ItemSpacingVertical { get { return itemSpacingVertical; } set { itemSpacingVertical = value; PerformLayout(); } }
-        public int MinColumnWidth { get { return minColumnWidth; } set { minColumnWidth = value; PerformLayout(); } }
+        public Point ItemOrigin { get { return itemOrigin; } set { if (itemOrigin == value) return; itemOrigin = value; PerformLayout(); } }
+        public int ItemSpacingHorizontal { get { return itemSpacingHorizontal; } set { if (itemSpacingHorizontal == value) return; itemSpacingHorizontal = value; PerformLayout(); } }
+        public int ItemSpacingVertical { get { return itemSpacingVertical; } set { if (itemSpacingVertical == value) return; itemSpacingVertical = value; PerformLayout(); } }
+        public int MinColumnWidth { get { return minColumnWidth; } set { if (minColumnWidth == value) return; minColumnWidth = value; PerformLayout(); } }
 
         protected virtual void OnValueChanged(EventArgs e)
         {

@@ -49,7 +49,7 @@ namespace Infragistics.Win.Misc
             set { SwapAppearance(ref pressedAppearance, value, Invalidate); }
         }
 
-        public UIElementButtonStyle ButtonStyle { get { return buttonStyle; } set { buttonStyle = value; Invalidate(); } }
+        public UIElementButtonStyle ButtonStyle { get { return buttonStyle; } set { if (buttonStyle == value) return; buttonStyle = value; Invalidate(); } }
 
         public DialogResult DialogResult { get; set; }
 
@@ -109,6 +109,16 @@ namespace Infragistics.Win.Misc
             base.OnKeyUp(e);
             if (!e.Handled && e.KeyCode == Keys.Space)
                 PerformClick();
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && Focused)
+            {
+                PerformClick();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
         }
 
         protected override bool IsInputKey(Keys keyData)

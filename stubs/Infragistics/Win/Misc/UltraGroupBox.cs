@@ -21,10 +21,10 @@ namespace Infragistics.Win.Misc
 
             internal GroupBoxPadding(UltraGroupBox owner) { this.owner = owner; }
 
-            public int Left { get { return left; } set { left = value; owner.PerformLayout(); } }
-            public int Top { get { return top; } set { top = value; owner.PerformLayout(); } }
-            public int Right { get { return right; } set { right = value; owner.PerformLayout(); } }
-            public int Bottom { get { return bottom; } set { bottom = value; owner.PerformLayout(); } }
+            public int Left { get { return left; } set { if (left != value) { left = value; owner.PerformLayout(); } } }
+            public int Top { get { return top; } set { if (top != value) { top = value; owner.PerformLayout(); } } }
+            public int Right { get { return right; } set { if (right != value) { right = value; owner.PerformLayout(); } } }
+            public int Bottom { get { return bottom; } set { if (bottom != value) { bottom = value; owner.PerformLayout(); } } }
         }
 
         public UltraGroupBox()
@@ -50,7 +50,7 @@ namespace Infragistics.Win.Misc
             set { SwapAppearance(ref contentAreaAppearance, value, Invalidate); }
         }
 
-        public GroupBoxBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; PerformLayout(); Invalidate(); } }
+        public GroupBoxBorderStyle BorderStyle { get { return borderStyle; } set { if (borderStyle == value) return; borderStyle = value; PerformLayout(); Invalidate(); } }
 
         public GroupBoxPadding ContentPadding { get; }
 

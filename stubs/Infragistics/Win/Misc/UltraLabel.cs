@@ -41,7 +41,7 @@ namespace Infragistics.Win.Misc
         public override bool AutoSize
         {
             get { return base.AutoSize; }
-            set { base.AutoSize = value; Changed(); }
+            set { if (base.AutoSize == value) return; base.AutoSize = value; Changed(); }
         }
 
         private void Changed()

@@ -56,6 +56,8 @@ namespace Infragistics.Win.Misc
             get { return borderStyle; }
             set
             {
+                if (borderStyle == value)
+                    return;
                 borderStyle = value;
                 int w = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? 0 : value == UIElementBorderStyle.Etched ? 2 : 1;
                 Padding = new Padding(w);

@@ -73,7 +73,7 @@ namespace Infragistics.Win.UltraWinSchedule
         public string NullDateLabel
         {
             get { return nullDateLabel; }
-            set { nullDateLabel = value ?? string.Empty; ShowValue(); }
+            set { if (nullDateLabel == (value ?? string.Empty)) return; nullDateLabel = value ?? string.Empty; ShowValue(); }
         }
 
         public int NonAutoSizeHeight { get; set; }
@@ -110,7 +110,7 @@ namespace Infragistics.Win.UltraWinSchedule
             set { SwapAppearance(ref appearance, value, ApplyAppearance); }
         }
 
-        public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { borderStyle = value; PerformLayout(); Invalidate(); } }
+        public UIElementBorderStyle BorderStyle { get { return borderStyle; } set { if (borderStyle == value) return; borderStyle = value; PerformLayout(); Invalidate(); } }
 
         protected virtual void OnValueChanged(EventArgs e)
         {
@@ -171,7 +171,7 @@ namespace Infragistics.Win.UltraWinSchedule
         }
 
         /// <summary>Opens the calendar below the box.</summary>
-        public void DropDown()
+        private void DropDown()
         {
             if (!Enabled)
                 return;

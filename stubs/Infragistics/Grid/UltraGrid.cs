@@ -1,0 +1,1230 @@
+// Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid: the grid control, showing its rows on a WinForms DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    /// <summary>The grid: a DataGridView in virtual mode shows the rows of the bound list; editing goes through the grid's events.</summary>
+    public class UltraGrid : UltraGridBase
+    {
+        private readonly GridView view;
+        private List<UltraGridRow> displayRows = new List<UltraGridRow>();
+        private List<UltraGridColumn> displayColumns = new List<UltraGridColumn>();
+        private List<SummarySettings> displaySummaries = new List<SummarySettings>();
+        private bool summaryRow;
+        private string columnKinds = string.Empty;
+        private int syncing;
+        private UltraGridCell editingCell;
+        private object pendingValue;
+        private bool hasPendingValue;
+        private Control editingControl;
+        private int updateDepth;
+        private bool refreshQueued;
+
+        public UltraGrid()
+        {
+            view = new GridView(this);
+            view.Dock = DockStyle.Fill;
+            Controls.Add(view);
+        }
+
+        /// <summary>The DataGridView that shows the rows.</summary>
+        internal DataGridView View { get { return view; } }
+
+        #region Refresh of the view
+
+        public void BeginUpdate() { updateDepth++; }
+
+        public void EndUpdate()
+        {
+            if (updateDepth > 0 && --updateDepth == 0)
+                RefreshView(true);
+        }
+
+        internal override void OnColumnsChanged()
+        {
+            QueueRefresh();
+        }
+
+        internal override void OnRowsChanged()
+        {
+            QueueRefresh();
+        }
+
+        internal override void OnFiltersChanged()
+        {
+            QueueRefresh();
+        }
+
+        internal override void InvalidateView()
+        {
+            if (syncing == 0)
+                view.Invalidate();
+        }
+
+        private void QueueRefresh()
+        {
+            if (IsInitializing || updateDepth > 0)
+                return;
+            if (editingCell != null)
+            {
+                if (!refreshQueued && IsHandleCreated)
+                {
+                    refreshQueued = true;
+                    BeginInvoke((MethodInvoker)delegate { refreshQueued = false; if (editingCell == null) RefreshView(true); else QueueRefresh(); });
+                }
+                return;
+            }
+            RefreshView(true);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            RefreshView(true);
+        }
+
+        /// <summary>Rebuilds the view's columns (when they changed) and rows from the layout and the rows.</summary>
+        private void RefreshView(bool rebuildColumns)
+        {
+            syncing++;
+            try
+            {
+                UltraGridBand band = Band0;
+                List<UltraGridColumn> cols = band.OrderedVisibleColumns();
+                string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : c.ValueList != null ? ":v" : "")));
+                if (rebuildColumns && (!cols.SequenceEqual(displayColumns) || kinds != columnKinds) || view.Columns.Count != cols.Count)
+                {
+                    BuildColumns(cols);
+                    columnKinds = kinds;
+                }
+                else
+                    UpdateColumns();
+
+                List<UltraGridRow> rowsShown = new List<UltraGridRow>();
+                if (ShowsFilterRow(band))
+                    rowsShown.Add(Rows.FilterRow);
+                AllowAddNew add = band.AllowAddNewResolved;
+                bool template = add == AllowAddNew.TemplateOnBottom || add == AllowAddNew.TemplateOnTop
+                    || add == AllowAddNew.FixedAddRowOnBottom || add == AllowAddNew.FixedAddRowOnTop;
+                if (template && (add == AllowAddNew.TemplateOnTop || add == AllowAddNew.FixedAddRowOnTop))
+                    rowsShown.Add(Rows.TemplateAddRow);
+                rowsShown.AddRange(VisibleRows());
+                if (template && (add == AllowAddNew.TemplateOnBottom || add == AllowAddNew.FixedAddRowOnBottom))
+                    rowsShown.Add(Rows.TemplateAddRow);
+                displayRows = rowsShown;
+                displaySummaries = band.Summaries.Cast<SummarySettings>().Where(s => s.Displayed).ToList();
+                summaryRow = displaySummaries.Count > 0;
+
+                view.RowHeadersVisible = band.RowSelectorsResolved;
+                view.ColumnHeadersVisible = band.ColHeadersVisible;
+                SelectType st = band.SelectTypeRowResolved;
+                view.MultiSelect = st == SelectType.Extended || st == SelectType.ExtendedAutoDrag || st == SelectType.Default;
+                view.SelectionMode = band.CellClickActionResolved == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+                view.AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                if (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && view.Columns.Count > 0)
+                    view.Columns[view.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                ApplyAppearances();
+                view.BorderStyle = DisplayLayout.BorderStyle == UIElementBorderStyle.None ? BorderStyle.None : BorderStyle.FixedSingle;
+                Scrollbars sb = DisplayLayout.Scrollbars;
+                view.ScrollBars = sb == Scrollbars.None ? ScrollBars.None : sb == Scrollbars.Horizontal ? ScrollBars.Horizontal : sb == Scrollbars.Vertical ? ScrollBars.Vertical : ScrollBars.Both;
+                int rowHeight = DisplayLayout.Override.DefaultRowHeight;
+                if (rowHeight > 0 && view.RowTemplate.Height != rowHeight)
+                    view.RowTemplate.Height = rowHeight;
+
+                int count = displayRows.Count + (summaryRow ? 1 : 0);
+                if (view.RowCount != count)
+                {
+                    if (view.IsCurrentCellInEditMode)
+                        view.CancelEdit();
+                    view.RowCount = count;
+                }
+                SyncViewActive();
+                SyncViewSelection();
+            }
+            finally
+            {
+                syncing--;
+            }
+            view.Invalidate();
+        }
+
+        private bool ShowsFilterRow(UltraGridBand band)
+        {
+            FilterUIType ui = band.Override.FilterUIType != FilterUIType.Default ? band.Override.FilterUIType : DisplayLayout.Override.FilterUIType;
+            DefaultableBoolean allow = band.Override.AllowRowFiltering != DefaultableBoolean.Default ? band.Override.AllowRowFiltering : DisplayLayout.Override.AllowRowFiltering;
+            return ui == FilterUIType.FilterRow && allow == DefaultableBoolean.True && !Rows.FilterRow.Hidden;
+        }
+
+        private void BuildColumns(List<UltraGridColumn> cols)
+        {
+            if (view.IsCurrentCellInEditMode)
+                view.CancelEdit();
+            view.Columns.Clear();
+            foreach (UltraGridColumn c in cols)
+            {
+                DataGridViewColumn dc;
+                if (c.IsCheckBox)
+                    dc = new DataGridViewCheckBoxColumn { ValueType = typeof(bool), ThreeState = false };
+                else if (c.ValueList != null)
+                {
+                    DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { ValueType = typeof(string), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    dc = combo;
+                }
+                else
+                    dc = new DataGridViewTextBoxColumn { ValueType = typeof(string) };
+                dc.Tag = c;
+                dc.Name = c.Key;
+                dc.SortMode = DataGridViewColumnSortMode.NotSortable;
+                view.Columns.Add(dc);
+            }
+            displayColumns = cols;
+            UpdateColumns();
+        }
+
+        private void UpdateColumns()
+        {
+            foreach (DataGridViewColumn dc in view.Columns)
+            {
+                UltraGridColumn c = (UltraGridColumn)dc.Tag;
+                dc.HeaderText = c.Header.Caption;
+                if (dc.AutoSizeMode != DataGridViewAutoSizeColumnMode.Fill)
+                    dc.Width = Math.Max(c.Width, Math.Max(c.MinWidth, 5));
+                dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                dc.Frozen = c.Header.Fixed;
+                DataGridViewComboBoxColumn combo = dc as DataGridViewComboBoxColumn;
+                if (combo != null && c.ValueList != null)
+                {
+                    combo.Items.Clear();
+                    foreach (ValueListItem item in c.ValueList.ValueListItems)
+                        if (!combo.Items.Contains(item.DisplayText ?? string.Empty))
+                            combo.Items.Add(item.DisplayText ?? string.Empty);
+                }
+                if (c.HasCellAppearance)
+                {
+                    Appearance a = c.CellAppearance;
+                    dc.DefaultCellStyle.Alignment = Align(a.TextHAlign, a.TextVAlign);
+                    if (!a.BackColor.IsEmpty) dc.DefaultCellStyle.BackColor = a.BackColor;
+                    if (!a.ForeColor.IsEmpty) dc.DefaultCellStyle.ForeColor = a.ForeColor;
+                }
+            }
+        }
+
+        private void ApplyAppearances()
+        {
+            UltraGridOverride o = DisplayLayout.Override;
+            if (!DisplayLayout.Appearance.BackColor.IsEmpty)
+                view.BackgroundColor = DisplayLayout.Appearance.BackColor;
+            if (o.HasCellAppearance)
+            {
+                if (!o.CellAppearance.BackColor.IsEmpty) view.DefaultCellStyle.BackColor = o.CellAppearance.BackColor;
+                if (!o.CellAppearance.ForeColor.IsEmpty) view.DefaultCellStyle.ForeColor = o.CellAppearance.ForeColor;
+            }
+            if (o.HasRowAlternateAppearance && !o.RowAlternateAppearance.BackColor.IsEmpty)
+                view.AlternatingRowsDefaultCellStyle.BackColor = o.RowAlternateAppearance.BackColor;
+            if (o.HasHeaderAppearance && !o.HeaderAppearance.BackColor.IsEmpty)
+            {
+                view.EnableHeadersVisualStyles = false;
+                view.ColumnHeadersDefaultCellStyle.BackColor = o.HeaderAppearance.BackColor;
+            }
+            if (o.HasSelectedRowAppearance && !o.SelectedRowAppearance.BackColor.IsEmpty)
+                view.DefaultCellStyle.SelectionBackColor = o.SelectedRowAppearance.BackColor;
+            else if (!DisplayLayout.DefaultSelectedBackColor.IsEmpty)
+                view.DefaultCellStyle.SelectionBackColor = DisplayLayout.DefaultSelectedBackColor;
+            if (!DisplayLayout.DefaultSelectedForeColor.IsEmpty)
+                view.DefaultCellStyle.SelectionForeColor = DisplayLayout.DefaultSelectedForeColor;
+        }
+
+        private static DataGridViewContentAlignment Align(HAlign h, VAlign v)
+        {
+            int col = h == HAlign.Center ? 1 : h == HAlign.Right ? 2 : 0;
+            int row = v == VAlign.Top ? 0 : v == VAlign.Bottom ? 2 : 1;
+            DataGridViewContentAlignment[] all =
+            {
+                DataGridViewContentAlignment.TopLeft, DataGridViewContentAlignment.TopCenter, DataGridViewContentAlignment.TopRight,
+                DataGridViewContentAlignment.MiddleLeft, DataGridViewContentAlignment.MiddleCenter, DataGridViewContentAlignment.MiddleRight,
+                DataGridViewContentAlignment.BottomLeft, DataGridViewContentAlignment.BottomCenter, DataGridViewContentAlignment.BottomRight
+            };
+            return all[row * 3 + col];
+        }
+
+        #endregion
+
+        #region Mapping between the view and the rows
+
+        internal UltraGridRow RowAt(int index)
+        {
+            return index >= 0 && index < displayRows.Count ? displayRows[index] : null;
+        }
+
+        private UltraGridColumn ColumnAt(int index)
+        {
+            return index >= 0 && index < view.Columns.Count ? (UltraGridColumn)view.Columns[index].Tag : null;
+        }
+
+        internal UltraGridCell CellAt(int rowIndex, int colIndex)
+        {
+            UltraGridRow row = RowAt(rowIndex);
+            UltraGridColumn col = ColumnAt(colIndex);
+            return row == null || col == null ? null : row.Cells[col];
+        }
+
+        private bool IsSummaryRow(int rowIndex)
+        {
+            return summaryRow && rowIndex == displayRows.Count;
+        }
+
+        internal string SummaryText(UltraGridColumn column)
+        {
+            List<string> parts = new List<string>();
+            foreach (SummarySettings s in displaySummaries)
+            {
+                UltraGridColumn at = s.SummaryPositionColumn;
+                if (at == column)
+                    parts.Add(s.DisplayText);
+            }
+            return string.Join(" ", parts);
+        }
+
+        internal object ValueNeeded(int rowIndex, int colIndex)
+        {
+            UltraGridColumn col = ColumnAt(colIndex);
+            if (col == null)
+                return null;
+            if (IsSummaryRow(rowIndex))
+                return col.IsCheckBox ? (object)false : SummaryText(col);
+            UltraGridRow row = RowAt(rowIndex);
+            if (row == null)
+                return null;
+            UltraGridCell cell = row.Cells[col];
+            if (col.IsCheckBox)
+            {
+                object v = cell.Value;
+                if (v == null || v == DBNull.Value) return false;
+                if (v is bool) return v;
+                try { return Convert.ToDecimal(v) != 0; } catch (Exception) { return false; }
+            }
+            return col.FormatValue(cell.Value);
+        }
+
+        internal override void SyncViewActive()
+        {
+            if (syncing > 1 || view.RowCount == 0)
+                return;
+            syncing++;
+            try
+            {
+                UltraGridRow row = ActiveRow;
+                int r = row == null ? -1 : displayRows.IndexOf(row);
+                if (r < 0)
+                {
+                    // No active row: the view shows no current cell either.
+                    if (view.CurrentCell != null && !view.IsCurrentCellInEditMode)
+                    {
+                        try { view.CurrentCell = null; } catch (InvalidOperationException) { }
+                    }
+                    return;
+                }
+                int c = ActiveCell != null ? displayColumns.IndexOf(ActiveCell.Column) : -1;
+                if (c < 0)
+                    c = view.CurrentCell != null && view.CurrentCell.RowIndex == r ? view.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
+                if (c < 0)
+                    return;
+                if (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c)
+                {
+                    try
+                    {
+                        view.CurrentCell = view.Rows[r].Cells[c];
+                    }
+                    catch (InvalidOperationException) { }
+                }
+            }
+            finally
+            {
+                syncing--;
+            }
+        }
+
+        private int FirstVisibleColumnIndex()
+        {
+            for (int i = 0; i < view.Columns.Count; i++)
+                if (view.Columns[i].Visible)
+                    return i;
+            return -1;
+        }
+
+        internal override void SyncViewSelection()
+        {
+            if (syncing > 1)
+                return;
+            syncing++;
+            try
+            {
+                for (int i = 0; i < displayRows.Count && i < view.RowCount; i++)
+                {
+                    bool sel = Selected.Rows.Contains(displayRows[i]);
+                    if (view.Rows[i].Selected != sel)
+                        view.Rows[i].Selected = sel;
+                }
+            }
+            finally
+            {
+                syncing--;
+            }
+        }
+
+        internal override Rectangle GetRowRect(UltraGridRow row)
+        {
+            int r = displayRows.IndexOf(row);
+            if (r < 0 || !IsHandleCreated)
+                return Rectangle.Empty;
+            Rectangle rect = view.GetRowDisplayRectangle(r, false);
+            if (rect.IsEmpty)
+                return Rectangle.Empty;
+            rect.Offset(view.Location);
+            return rect;
+        }
+
+        internal override Rectangle GetCellRect(UltraGridCell cell)
+        {
+            int r = displayRows.IndexOf(cell.Row);
+            int c = displayColumns.IndexOf(cell.Column);
+            if (r < 0 || c < 0 || !IsHandleCreated)
+                return Rectangle.Empty;
+            Rectangle rect = view.GetCellDisplayRectangle(c, r, false);
+            if (rect.IsEmpty)
+                return Rectangle.Empty;
+            rect.Offset(view.Location);
+            return rect;
+        }
+
+        internal override Rectangle GetRowAreaRect()
+        {
+            Rectangle r = view.DisplayRectangle;
+            if (view.ColumnHeadersVisible)
+            {
+                r.Y += view.ColumnHeadersHeight;
+                r.Height -= view.ColumnHeadersHeight;
+            }
+            r.Offset(view.Location);
+            return r;
+        }
+
+        internal override int GetHorizontalScroll() { return view.HorizontalScrollingOffset; }
+        internal override void SetHorizontalScroll(int value) { view.HorizontalScrollingOffset = Math.Max(0, value); }
+        internal override int GetFirstDisplayedIndex() { return Math.Max(0, view.FirstDisplayedScrollingRowIndex); }
+
+        internal override void SetFirstDisplayedIndex(int value)
+        {
+            if (value >= 0 && value < view.RowCount)
+                view.FirstDisplayedScrollingRowIndex = value;
+        }
+
+        internal override void ScrollRowIntoView(UltraGridRow row)
+        {
+            int r = displayRows.IndexOf(row);
+            if (r < 0 || r >= view.RowCount)
+                return;
+            int shown = view.DisplayedRowCount(false);
+            int first = view.FirstDisplayedScrollingRowIndex;
+            if (r < first)
+                view.FirstDisplayedScrollingRowIndex = r;
+            else if (shown > 0 && r >= first + shown)
+                view.FirstDisplayedScrollingRowIndex = Math.Max(0, r - shown + 1);
+        }
+
+        internal override int RowHeight { get { return view.RowTemplate.Height; } }
+
+        #endregion
+
+        #region Edit mode
+
+        internal override bool IsCellInEditMode(UltraGridCell cell)
+        {
+            return editingCell == cell && view.IsCurrentCellInEditMode;
+        }
+
+        internal override string GetEditText(UltraGridCell cell)
+        {
+            if (editingCell != cell || !view.IsCurrentCellInEditMode || editingControl == null)
+                return null;
+            return editingControl.Text;
+        }
+
+        internal override TextBoxBase GetEditingTextBox(UltraGridCell cell)
+        {
+            return editingCell == cell ? editingControl as TextBoxBase : null;
+        }
+
+        internal override void CancelCellEdit(UltraGridCell cell)
+        {
+            if (editingCell == cell && view.IsCurrentCellInEditMode)
+            {
+                hasPendingValue = false;
+                view.CancelEdit();
+                view.EndEdit();
+            }
+        }
+
+        internal override bool ExitEditModeForActivation()
+        {
+            return ExitEditMode(false);
+        }
+
+        internal override void ExitEditModeForDelete()
+        {
+            if (view.IsCurrentCellInEditMode)
+            {
+                hasPendingValue = false;
+                view.CancelEdit();
+                editingCell = null;
+            }
+        }
+
+        internal override void ExitEditModeForUpdate()
+        {
+            ExitEditMode(false);
+        }
+
+        private bool EnterEditMode()
+        {
+            UltraGridCell cell = ActiveCell;
+            if (cell == null || !cell.CanEnterEditMode && !(cell.Row.IsTemplate && cell.Activation == Activation.AllowEdit))
+                return false;
+            if (view.IsCurrentCellInEditMode)
+                return true;
+            SyncViewActive();
+            if (!IsHandleCreated || view.CurrentCell == null)
+                return false;
+            return view.BeginEdit(true);
+        }
+
+        private bool ExitEditMode(bool cancel)
+        {
+            if (!view.IsCurrentCellInEditMode)
+                return true;
+            if (cancel)
+            {
+                hasPendingValue = false;
+                view.CancelEdit();
+            }
+            bool ok = view.EndEdit();
+            return ok && !view.IsCurrentCellInEditMode;
+        }
+
+        internal bool OnViewCellBeginEdit(int rowIndex, int colIndex)
+        {
+            if (IsSummaryRow(rowIndex))
+                return false;
+            UltraGridCell cell = CellAt(rowIndex, colIndex);
+            if (cell == null)
+                return false;
+            bool allowed = cell.Row.IsTemplate || cell.Row.IsFilter ? cell.Activation == Activation.AllowEdit && !cell.Column.Hidden : cell.CanEnterEditMode;
+            if (cell.Row.IsFilter)
+                allowed = true;
+            if (!allowed)
+                return false;
+            if (ActiveCell != cell && !SetActive(cell.Row, cell))
+                return false;
+            if (!RaiseBeforeEnterEditMode())
+                return false;
+            editingCell = cell;
+            hasPendingValue = false;
+            RaiseAfterEnterEditMode();
+            return true;
+        }
+
+        internal void OnViewEditingControlShowing(Control control)
+        {
+            if (editingControl != null)
+                editingControl.TextChanged -= OnEditingTextChanged;
+            editingControl = control;
+            control.TextChanged += OnEditingTextChanged;
+            TextBox tb = control as TextBox;
+            if (tb != null && editingCell != null)
+            {
+                tb.MaxLength = editingCell.Column.MaxLength > 0 ? editingCell.Column.MaxLength : 32767;
+                tb.ImeMode = editingCell.Column.ImeMode;
+            }
+        }
+
+        private void OnEditingTextChanged(object sender, EventArgs e)
+        {
+            UltraGridCell cell = editingCell;
+            if (cell == null || !view.IsCurrentCellInEditMode)
+                return;
+            if (cell.Row.IsTemplate)
+            {
+                // The first keystroke in the template add-row adds the row; editing carries on in the new row's cell.
+                UltraGridRow added = AddNewRow();
+                if (added == null)
+                    return;
+                cell = editingCell = added.Cells[cell.Column];
+            }
+            RaiseCellChange(cell);
+        }
+
+        /// <summary>Leaving the editor: BeforeExitEditMode (cancelable), then the typed text is checked (CellDataError when it is no value).</summary>
+        internal bool OnViewCellValidating(int rowIndex, int colIndex, object formattedValue)
+        {
+            UltraGridCell cell = editingCell;
+            if (cell == null || !view.IsCurrentCellInEditMode)
+                return true;
+            if (!RaiseBeforeExitEditMode(false, false))
+                return false;
+            try
+            {
+                if (cell.Column.IsCheckBox)
+                    pendingValue = formattedValue is bool ? ConvertCheck(cell, (bool)formattedValue) : (object)DBNull.Value;
+                else
+                    pendingValue = cell.Column.ParseText(Convert.ToString(formattedValue));
+                hasPendingValue = true;
+                return true;
+            }
+            catch (Exception)
+            {
+                hasPendingValue = false;
+                CellDataErrorEventArgs de = RaiseCellDataError();
+                if (de.RestoreOriginalValue)
+                {
+                    view.CancelEdit();
+                    return true;
+                }
+                return !de.StayInEditMode;
+            }
+        }
+
+        private static object ConvertCheck(UltraGridCell cell, bool value)
+        {
+            Type t = cell.Column.DataType;
+            if (t == typeof(bool) || t == typeof(object))
+                return value;
+            if (UltraGridColumn.IsNumeric(t))
+                return Convert.ChangeType(value ? 1 : 0, t);
+            return value;
+        }
+
+        internal void OnViewCellValuePushed(int rowIndex, int colIndex, object pushed)
+        {
+            UltraGridCell cell = editingCell ?? CellAt(rowIndex, colIndex);
+            if (cell == null)
+                return;
+            if (!hasPendingValue)
+            {
+                // The view did not validate the text before committing it: check it now.
+                try
+                {
+                    pendingValue = cell.Column.IsCheckBox ? (pushed is bool ? ConvertCheck(cell, (bool)pushed) : (object)DBNull.Value) : cell.Column.ParseText(Convert.ToString(pushed));
+                }
+                catch (Exception)
+                {
+                    RaiseCellDataError();
+                    return;
+                }
+            }
+            hasPendingValue = false;
+            object value = pendingValue;
+            pendingValue = null;
+            syncing++;
+            try
+            {
+                SetCellValue(cell, value, true);
+            }
+            finally
+            {
+                syncing--;
+            }
+        }
+
+        internal void OnViewCellEndEdit()
+        {
+            if (editingControl != null)
+                editingControl.TextChanged -= OnEditingTextChanged;
+            editingControl = null;
+            bool wasEditing = editingCell != null;
+            editingCell = null;
+            if (wasEditing)
+                RaiseAfterExitEditMode();
+            QueueRefresh();
+        }
+
+        internal void OnViewCheckDirty()
+        {
+            if (view.IsCurrentCellDirty && view.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                UltraGridCell cell = editingCell;
+                view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (cell != null)
+                    RaiseCellChange(cell);
+            }
+        }
+
+        #endregion
+
+        #region Activation, selection and mouse from the view
+
+        internal bool OnViewRowLeaving(int rowIndex)
+        {
+            if (syncing > 0)
+                return true;
+            UltraGridRow leaving = RowAt(rowIndex);
+            return ApproveRowDeactivate(leaving);
+        }
+
+        internal void OnViewCurrentCellChanged()
+        {
+            if (syncing > 0 || view.CurrentCell == null)
+                return;
+            if (view.UserInput == 0)
+            {
+                // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays.
+                if (IsHandleCreated)
+                    BeginInvoke((MethodInvoker)SyncViewActive);
+                return;
+            }
+            int r = view.CurrentCell.RowIndex, c = view.CurrentCell.ColumnIndex;
+            if (IsSummaryRow(r))
+                return;
+            UltraGridCell cell = CellAt(r, c);
+            if (cell == null)
+                return;
+            syncing++;
+            try
+            {
+                SetActive(cell.Row, cell);
+            }
+            finally
+            {
+                syncing--;
+            }
+        }
+
+        internal void OnViewSelectionChanged()
+        {
+            if (syncing > 0)
+                return;
+            List<UltraGridRow> sel = new List<UltraGridRow>();
+            foreach (DataGridViewRow vr in view.SelectedRows)
+            {
+                UltraGridRow row = RowAt(vr.Index);
+                if (row != null && row.IsDataRow)
+                    sel.Add(row);
+            }
+            sel = sel.OrderBy(r => displayRows.IndexOf(r)).ToList();
+            if (Band0.SelectTypeRowResolved == SelectType.None)
+                sel.Clear();
+            SetSelectedRows(sel);
+        }
+
+        internal void OnViewCellClick(int rowIndex, int colIndex)
+        {
+            UltraGridCell cell = CellAt(rowIndex, colIndex);
+            if (cell == null)
+                return;
+            RaiseClickCell(cell);
+            CellClickAction a = cell.Column.CellClickAction != CellClickAction.Default ? cell.Column.CellClickAction : Band0.CellClickActionResolved;
+            if ((a == CellClickAction.Edit || a == CellClickAction.EditAndSelectText || a == CellClickAction.Default) && ActiveCell == cell && !view.IsCurrentCellInEditMode)
+                EnterEditMode();
+        }
+
+        internal void OnViewCellDoubleClick(int rowIndex, int colIndex)
+        {
+            UltraGridRow row = RowAt(rowIndex);
+            if (row == null)
+                return;
+            UltraGridCell cell = CellAt(rowIndex, colIndex);
+            if (cell != null)
+                RaiseDoubleClickCell(cell);
+            RaiseDoubleClickRow(row);
+        }
+
+        internal void OnViewCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (IsSummaryRow(e.RowIndex))
+            {
+                UltraGridColumn col = ColumnAt(e.ColumnIndex);
+                SummarySettings s = displaySummaries.FirstOrDefault(x => x.SummaryPositionColumn == col);
+                e.CellStyle.BackColor = SystemColors.Control;
+                e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                if (s != null && !s.Appearance.ForeColor.IsEmpty)
+                    e.CellStyle.ForeColor = s.Appearance.ForeColor;
+                return;
+            }
+            UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
+            if (cell == null)
+                return;
+            // Layout settings first, then the band's own, then the row's and the cell's.
+            foreach (UltraGridOverride o in new[] { DisplayLayout.Override, cell.Band.Override })
+            {
+                if (o.HasRowAppearance)
+                    Apply(e.CellStyle, o.RowAppearance);
+                if (e.RowIndex % 2 == 1 && o.HasRowAlternateAppearance)
+                    Apply(e.CellStyle, o.RowAlternateAppearance);
+                if (cell.Row.IsTemplate && o.HasTemplateAddRowAppearance)
+                    Apply(e.CellStyle, o.TemplateAddRowAppearance);
+            }
+            if (cell.Row.HasAppearance)
+                Apply(e.CellStyle, cell.Row.Appearance);
+            if (cell.HasAppearance)
+                Apply(e.CellStyle, cell.Appearance);
+            foreach (UltraGridOverride o in new[] { DisplayLayout.Override, cell.Band.Override })
+                if (cell.Row == ActiveRow && o.HasActiveRowAppearance)
+                    Apply(e.CellStyle, o.ActiveRowAppearance);
+            if (cell == ActiveCell && cell.HasActiveAppearance)
+                Apply(e.CellStyle, cell.ActiveAppearance);
+            if (cell.Activation == Activation.Disabled)
+                e.CellStyle.ForeColor = SystemColors.GrayText;
+        }
+
+        private static void Apply(DataGridViewCellStyle style, Appearance a)
+        {
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+        }
+
+        internal void ForwardKeyDown(KeyEventArgs e) { OnKeyDown(e); }
+        internal void ForwardKeyPress(KeyPressEventArgs e) { OnKeyPress(e); }
+        internal void ForwardKeyUp(KeyEventArgs e) { OnKeyUp(e); }
+        internal void ForwardMouseDown(MouseEventArgs e) { OnMouseDown(Translate(e)); }
+        internal void ForwardMouseUp(MouseEventArgs e) { OnMouseUp(Translate(e)); }
+        internal void ForwardMouseClick(MouseEventArgs e) { OnMouseClick(Translate(e)); }
+        internal void ForwardMouseMove(MouseEventArgs e) { OnMouseMove(Translate(e)); }
+        internal void ForwardMouseWheel(MouseEventArgs e) { OnMouseWheel(Translate(e)); }
+        internal void ForwardDoubleClick(EventArgs e) { OnDoubleClick(e); }
+        internal void ForwardGotFocus(EventArgs e) { base.OnGotFocus(e); }
+
+        /// <summary>A click on a column header sorts the rows by that column when the header click action is a sort.</summary>
+        internal void OnViewHeaderClick(int colIndex)
+        {
+            UltraGridColumn col = ColumnAt(colIndex);
+            if (col == null || !col.IsBound || col.SortIndicator == SortIndicator.Disabled)
+                return;
+            UltraGridBand band = Band0;
+            HeaderClickAction a = band.Override.HeaderClickAction != HeaderClickAction.Default ? band.Override.HeaderClickAction : DisplayLayout.Override.HeaderClickAction;
+            if (a != HeaderClickAction.SortSingle && a != HeaderClickAction.SortMulti)
+                return;
+            IBindingList sortable = ResolveList(DataSource, DataMember) as IBindingList;
+            if (sortable == null || !sortable.SupportsSorting || !ExitEditMode(false))
+                return;
+            SortIndicator next = col.SortIndicator == SortIndicator.Ascending ? SortIndicator.Descending : SortIndicator.Ascending;
+            foreach (UltraGridColumn other in band.Columns)
+                if (other != col && other.SortIndicator != SortIndicator.Disabled)
+                    other.SortIndicator = SortIndicator.None;
+            col.SortIndicator = next;
+            sortable.ApplySort(col.Property, next == SortIndicator.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending);
+            SyncRows(false);
+            foreach (DataGridViewColumn dc in view.Columns)
+                dc.HeaderCell.SortGlyphDirection = dc.Tag == col ? (next == SortIndicator.Ascending ? SortOrder.Ascending : SortOrder.Descending) : SortOrder.None;
+        }
+        internal void ForwardClick(EventArgs e) { OnClick(e); }
+
+        private MouseEventArgs Translate(MouseEventArgs e)
+        {
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + view.Left, e.Y + view.Top, e.Delta);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (!view.Focused && !view.ContainsFocus)
+                view.Focus();
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (ExitEditModeOnLeave)
+                ExitEditMode(false);
+            if (UpdateMode == UpdateMode.OnRowChangeOrLostFocus || UpdateMode == UpdateMode.OnCellChangeOrLostFocus)
+                if (ActiveRow != null)
+                    UpdateRow(ActiveRow);
+            base.OnLeave(e);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            // Controls the program places on the grid (embedded editors) show above the rows.
+            if (e.Control != view)
+                e.Control.BringToFront();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            view.Font = Font;
+        }
+
+        #endregion
+
+        #region Actions
+
+        /// <summary>Does what a key of the grid would do; false when it could not (e.g. no next cell).</summary>
+        public bool PerformAction(UltraGridAction action)
+        {
+            switch (action)
+            {
+                case UltraGridAction.EnterEditMode:
+                    return EnterEditMode();
+                case UltraGridAction.ExitEditMode:
+                    return ExitEditMode(false);
+                case UltraGridAction.NextCell:
+                case UltraGridAction.NextCellByTab:
+                    return MoveCell(1, action == UltraGridAction.NextCellByTab);
+                case UltraGridAction.PrevCell:
+                case UltraGridAction.PrevCellByTab:
+                    return MoveCell(-1, action == UltraGridAction.PrevCellByTab);
+                case UltraGridAction.AboveRow:
+                    return MoveRow(-1);
+                case UltraGridAction.BelowRow:
+                    return MoveRow(1);
+                case UltraGridAction.PageUpRow:
+                    return MoveRow(-Math.Max(1, view.DisplayedRowCount(false)));
+                case UltraGridAction.PageDownRow:
+                    return MoveRow(Math.Max(1, view.DisplayedRowCount(false)));
+                case UltraGridAction.FirstCellInGrid:
+                    return ActivateAt(displayRows.FirstOrDefault(r => r.IsDataRow || r.IsTemplate), displayColumns.FirstOrDefault());
+                case UltraGridAction.LastRowFirstCell:
+                    return ActivateAt(displayRows.LastOrDefault(r => r.IsDataRow), displayColumns.FirstOrDefault());
+                case UltraGridAction.CommitRow:
+                    if (!ExitEditMode(false))
+                        return false;
+                    return ActiveRow == null || UpdateRow(ActiveRow);
+                case UltraGridAction.AddRow:
+                case UltraGridAction.AddNewRow:
+                    if (!ExitEditMode(false))
+                        return false;
+                    return AddNewRow() != null;
+                case UltraGridAction.Undo:
+                case UltraGridAction.UndoCell:
+                    if (view.IsCurrentCellInEditMode)
+                        return ExitEditMode(true);
+                    if (action == UltraGridAction.UndoCell)
+                        return false;
+                    goto case UltraGridAction.UndoRow;
+                case UltraGridAction.UndoRow:
+                    ExitEditMode(true);
+                    if (ActiveRow == null)
+                        return false;
+                    CancelRowUpdate(ActiveRow);
+                    return true;
+                case UltraGridAction.SortMultipleColumns:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        private bool ActivateAt(UltraGridRow row, UltraGridColumn column)
+        {
+            if (row == null)
+                return false;
+            return column == null ? SetActive(row, null) : SetActive(row, row.Cells[column]);
+        }
+
+        private bool MoveCell(int step, bool byTab)
+        {
+            if (ActiveRow == null || displayColumns.Count == 0)
+                return false;
+            int r = displayRows.IndexOf(ActiveRow);
+            int c = ActiveCell == null ? (step > 0 ? -1 : displayColumns.Count) : displayColumns.IndexOf(ActiveCell.Column);
+            while (true)
+            {
+                c += step;
+                if (c < 0 || c >= displayColumns.Count)
+                {
+                    r += step;
+                    if (r < 0 || r >= displayRows.Count)
+                        return false;
+                    c = step > 0 ? 0 : displayColumns.Count - 1;
+                }
+                UltraGridRow row = displayRows[r];
+                UltraGridCell cell = row.Cells[displayColumns[c]];
+                if (cell.Activation == Activation.Disabled)
+                    continue;
+                return SetActive(row, cell) && ActiveCell == cell;
+            }
+        }
+
+        private bool MoveRow(int step)
+        {
+            if (ActiveRow == null)
+                return false;
+            int r = displayRows.IndexOf(ActiveRow);
+            int target = Math.Max(0, Math.Min(displayRows.Count - 1, r + step));
+            if (r < 0 || target == r)
+                return false;
+            UltraGridRow row = displayRows[target];
+            UltraGridColumn col = ActiveCell?.Column;
+            bool ok = col != null ? SetActive(row, row.Cells[col]) : SetActive(row, null);
+            if (ok)
+                ScrollRowIntoView(row);
+            return ok && ActiveRow == row;
+        }
+
+        #endregion
+
+        /// <summary>The DataGridView subclass that routes its keys and mouse to the grid first.</summary>
+        private class GridView : DataGridView
+        {
+            private readonly UltraGrid owner;
+            private KeyEventArgs forwarded;
+
+            /// <summary>Above zero while the view handles a key or a mouse button of the user.</summary>
+            internal int UserInput;
+
+            /// <summary>Above zero while a key already handed to the grid is being processed (the editor must not hand it again).</summary>
+            private int inDialogKey;
+
+            public GridView(UltraGrid owner)
+            {
+                this.owner = owner;
+                VirtualMode = true;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                AllowUserToOrderColumns = false;
+                AllowUserToResizeRows = false;
+                AutoGenerateColumns = false;
+                RowHeadersWidth = 24;
+                BorderStyle = BorderStyle.None;
+                BackgroundColor = SystemColors.Window;
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                StandardTab = false;
+            }
+
+            protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
+            {
+                e.Value = owner.ValueNeeded(e.RowIndex, e.ColumnIndex);
+                base.OnCellValueNeeded(e);
+            }
+
+            protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
+            {
+                owner.OnViewCellValuePushed(e.RowIndex, e.ColumnIndex, e.Value);
+                base.OnCellValuePushed(e);
+            }
+
+            protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+            {
+                if (!owner.OnViewCellBeginEdit(e.RowIndex, e.ColumnIndex))
+                    e.Cancel = true;
+                base.OnCellBeginEdit(e);
+            }
+
+            protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+            {
+                base.OnEditingControlShowing(e);
+                owner.OnViewEditingControlShowing(e.Control);
+                e.Control.KeyDown -= OnEditorKeyDown;
+                e.Control.KeyDown += OnEditorKeyDown;
+            }
+
+            private void OnEditorKeyDown(object sender, KeyEventArgs e)
+            {
+                if (e == forwarded || inDialogKey > 0)
+                    return;
+                forwarded = e;
+                owner.ForwardKeyDown(e);
+            }
+
+            protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+            {
+                if (!owner.OnViewCellValidating(e.RowIndex, e.ColumnIndex, e.FormattedValue))
+                    e.Cancel = true;
+                base.OnCellValidating(e);
+            }
+
+            protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+            {
+                base.OnCellEndEdit(e);
+                owner.OnViewCellEndEdit();
+            }
+
+            protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+            {
+                base.OnCurrentCellDirtyStateChanged(e);
+                owner.OnViewCheckDirty();
+            }
+
+            protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
+            {
+                base.OnRowValidating(e);
+                if (!owner.OnViewRowLeaving(e.RowIndex))
+                    e.Cancel = true;
+            }
+
+            protected override void OnCurrentCellChanged(EventArgs e)
+            {
+                base.OnCurrentCellChanged(e);
+                owner.OnViewCurrentCellChanged();
+            }
+
+            protected override void OnSelectionChanged(EventArgs e)
+            {
+                base.OnSelectionChanged(e);
+                owner.OnViewSelectionChanged();
+            }
+
+            protected override void OnCellClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellClick(e);
+                owner.OnViewCellClick(e.RowIndex, e.ColumnIndex);
+            }
+
+            protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellDoubleClick(e);
+                owner.OnViewCellDoubleClick(e.RowIndex, e.ColumnIndex);
+            }
+
+            protected override void OnCellToolTipTextNeeded(DataGridViewCellToolTipTextNeededEventArgs e)
+            {
+                base.OnCellToolTipTextNeeded(e);
+                UltraGridCell cell = owner.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell != null && !string.IsNullOrEmpty(cell.ToolTipText))
+                    e.ToolTipText = cell.ToolTipText;
+            }
+
+            protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+            {
+                base.OnRowPostPaint(e);
+                UltraGridRow row = owner.RowAt(e.RowIndex);
+                Image image = row != null && row.HasRowSelectorAppearance ? row.RowSelectorAppearance.Image as Image : null;
+                if (image != null && RowHeadersVisible)
+                {
+                    Rectangle header = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
+                    int size = Math.Min(Math.Min(image.Width, header.Width - 2), header.Height - 2);
+                    if (size > 0)
+                        e.Graphics.DrawImage(image, header.Left + (header.Width - size) / 2, header.Top + (header.Height - size) / 2, size, size);
+                }
+            }
+
+            protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+            {
+                base.OnCellFormatting(e);
+                owner.OnViewCellFormatting(e);
+            }
+
+            protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+            {
+                base.OnCellParsing(e);
+                if (e.Value != null && e.DesiredType == typeof(string))
+                {
+                    e.Value = Convert.ToString(e.Value);
+                    e.ParsingApplied = true;
+                }
+            }
+
+            protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+            {
+                e.ThrowException = false;
+                e.Cancel = true;
+            }
+
+            protected override void OnScroll(ScrollEventArgs e)
+            {
+                base.OnScroll(e);
+                if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
+                    owner.RaiseAfterColRegionScroll();
+                else
+                    owner.RaiseAfterRowRegionScroll();
+            }
+
+            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+            {
+                base.OnColumnWidthChanged(e);
+                UltraGridColumn c = e.Column.Tag as UltraGridColumn;
+                if (c != null && owner.syncing == 0)
+                    owner.RaiseAfterColRegionSize();
+            }
+
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                if (e != forwarded)
+                {
+                    forwarded = e;
+                    owner.ForwardKeyDown(e);
+                }
+                if (e.Handled)
+                    return;
+                UserInput++;
+                inDialogKey++;
+                try { base.OnKeyDown(e); } finally { UserInput--; inDialogKey--; }
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e != forwarded && inDialogKey == 0)
+                {
+                    forwarded = e;
+                    owner.ForwardKeyDown(e);
+                }
+                if (e.Handled)
+                    return true;
+                UserInput++;
+                try { return base.ProcessDataGridViewKey(e); } finally { UserInput--; }
+            }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                Keys code = keyData & Keys.KeyCode;
+                if (inDialogKey == 0 && (code == Keys.Tab || code == Keys.Enter || code == Keys.Escape || code == Keys.Up || code == Keys.Down))
+                {
+                    KeyEventArgs e = new KeyEventArgs(keyData);
+                    forwarded = e;
+                    owner.ForwardKeyDown(e);
+                    if (e.Handled)
+                        return true;
+                }
+                UserInput++;
+                inDialogKey++;
+                try { return base.ProcessDialogKey(keyData); } finally { UserInput--; inDialogKey--; }
+            }
+
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                owner.ForwardKeyPress(e);
+                if (!e.Handled)
+                    base.OnKeyPress(e);
+            }
+
+            protected override void OnKeyUp(KeyEventArgs e)
+            {
+                owner.ForwardKeyUp(e);
+                base.OnKeyUp(e);
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                UserInput++;
+                try { base.OnMouseDown(e); } finally { UserInput--; }
+                owner.ForwardMouseDown(e);
+            }
+
+            protected override bool ProcessKeyPreview(ref Message m)
+            {
+                UserInput++;
+                try { return base.ProcessKeyPreview(ref m); } finally { UserInput--; }
+            }
+            protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); owner.ForwardMouseUp(e); }
+            protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); owner.ForwardGotFocus(e); }
+
+            protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+            {
+                base.OnColumnHeaderMouseClick(e);
+                if (e.Button == MouseButtons.Left)
+                    owner.OnViewHeaderClick(e.ColumnIndex);
+            }
+            protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.ForwardMouseClick(e); }
+            protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.ForwardMouseMove(e); }
+            protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); owner.ForwardMouseWheel(e); }
+            protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.ForwardDoubleClick(e); }
+            protected override void OnClick(EventArgs e) { base.OnClick(e); owner.ForwardClick(e); }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+// Stands in for Infragistics.Win.UltraWinEditors.UltraDateTimeEditor: date entry in a masked format (e.g. "yyyy/mm/dd", "mm/dd") with min/max, null and undo.
+using System;
+using System.Globalization;
+using Infragistics.Win.UltraWinMaskedEdit;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraDateTimeEditor : TextEditorControlBase
+    {
+        private string maskInput = "yyyy/mm/dd";
+        private object previousValue;
+
+        public UltraDateTimeEditor()
+        {
+        }
+
+        /// <summary>The date (a DateTime) or null.</summary>
+        public object Value
+        {
+            get { return ValueInternal; }
+            set { ValueInternal = value; }
+        }
+
+        /// <summary>The date, today when there is none.</summary>
+        public DateTime DateTime
+        {
+            get { object v = ValueInternal; return v is DateTime ? (DateTime)v : DateTime.Today; }
+            set { ValueInternal = value; }
+        }
+
+        /// <summary>The input mask: y, m and d places with separators ("yyyy/mm/dd", "mm/dd"...).</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set { maskInput = string.IsNullOrEmpty(value) ? "yyyy/mm/dd" : value; RefreshDisplay(); }
+        }
+
+        public MaskMode MaskDisplayMode { get; set; }
+        public char PromptChar { get; set; } = '_';
+        public DateTime MinDate { get; set; } = new DateTime(1753, 1, 1);
+        public DateTime MaxDate { get; set; } = new DateTime(9998, 12, 31);
+
+        /// <summary>Puts back the value before the last change (while editing: the value editing started from).</summary>
+        public void Undo()
+        {
+            if (IsInEditMode)
+                Editor.Value = StoredValue;
+            else
+                ValueInternal = previousValue;
+        }
+
+        protected override void OnStoredValueChanged(object oldValue)
+        {
+            previousValue = oldValue;
+        }
+
+        protected override Type ValueDataType { get { return typeof(DateTime); } }
+
+        protected override string ValueFormat
+        {
+            get { return maskInput.Replace("m", "M").Replace("{date}", "yyyy/MM/dd"); }
+        }
+
+        protected override IFormatProvider ValueFormatProvider { get { return CultureInfo.InvariantCulture; } }
+
+        protected override bool IsInputCharAllowed(char c)
+        {
+            return char.IsDigit(c) || maskInput.IndexOf(c) >= 0 && !char.IsLetter(c);
+        }
+
+        protected override bool IsValueAllowed(object value)
+        {
+            return value == null || (value is DateTime && (DateTime)value >= MinDate.Date && (DateTime)value <= MaxDate);
+        }
+
+        protected override object ParseValueText(string text)
+        {
+            DateTime d;
+            string format = ValueFormat;
+            if (DateTime.TryParseExact(text, new[] { format, format.Replace("MM", "M").Replace("dd", "d") }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+            {
+                if (!format.Contains("y"))
+                {
+                    object old = StoredValue;
+                    int year = old is DateTime ? ((DateTime)old).Year : DateTime.Today.Year;
+                    if (d.Month == 2 && d.Day == 29 && !DateTime.IsLeapYear(year))
+                        return null;
+                    d = new DateTime(year, d.Month, d.Day);
+                }
+                return d.Date;
+            }
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d) ? (object)d.Date : null;
+        }
+
+        protected override object ValueFromText(string text)
+        {
+            return text.Trim().Length == 0 ? null : ParseValueText(text.Trim());
+        }
+    }
+}
