@@ -185,5 +185,19 @@ namespace QuabeVo
             public const string SOA_ACC_ID = "SOA_ACC_ID";
             public const string REPORT_GROUP = "REPORT_GROUP";
         }
+
+        /// <summary>繰越で特別に扱う明細科目の親科目（PARENT_ACC_ID）</summary>
+        public enum Acc
+        {
+            ShortPromise = 2119000,
+            Deposit = 1112000,
+            Provision = 2130000,
+        }
+
+        /// <summary>科目区分（ACC_DIV）：明細科目</summary>
+        public enum DivType
+        {
+            PlType = AccDiv.Detail,
+        }
     }
 }

@@ -36,6 +36,8 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get; internal set; }
         public UltraGridLayout Layout { get; internal set; }
         public ColumnsCollection Columns { get; private set; }
+        /// <summary>The column filters of this band's rows.</summary>
+        public ColumnFiltersCollection ColumnFilters { get { return Layout.Grid.Rows.ColumnFilters; } }
         public GroupsCollection Groups { get; private set; }
         public SummariesCollection Summaries { get; private set; }
         public UltraGridOverride Override { get; private set; }

@@ -38,6 +38,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
         public ColScrollRegionsCollection ColScrollRegions { get; private set; }
+        /// <summary>How far one small step of the column scroll bar moves, in pixels.</summary>
+        public int ColumnScrollbarSmallChange { get; set; }
         public RowScrollRegionsCollection RowScrollRegions { get; private set; }
         public Color DefaultSelectedBackColor { get; set; }
         public Color DefaultSelectedForeColor { get; set; }

@@ -338,6 +338,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool AddRowModifiedByUser { get; set; }
         public ColumnFiltersCollection ColumnFilters { get; private set; }
 
+        /// <summary>Every data row; this grid shows no group-by rows and no child bands.</summary>
+        public UltraGridRow[] GetAllNonGroupByRows() { return Items.ToArray(); }
+
         /// <summary>The empty row at the end that becomes a new row when a value is entered into it.</summary>
         public UltraGridRow TemplateAddRow
         {

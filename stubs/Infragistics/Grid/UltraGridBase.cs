@@ -85,6 +85,15 @@ namespace Infragistics.Win.UltraWinGrid
             set { SetDataBinding(dataSource, value); }
         }
 
+        /// <summary>Binds like SetDataBinding(dataSource, dataMember); with hideNewColumns, columns the layout does not define start hidden.</summary>
+        public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns)
+        {
+            this.hideNewColumns = hideNewColumns;
+            SetDataBinding(dataSource, dataMember);
+        }
+
+        private bool hideNewColumns;
+
         public void SetDataBinding(object dataSource, string dataMember)
         {
             this.dataSource = dataSource;
@@ -211,7 +220,7 @@ namespace Infragistics.Win.UltraWinGrid
                 UltraGridColumn col = band.Columns.Find(p.Name);
                 if (col == null)
                 {
-                    col = new UltraGridColumn(p.Name) { AutoAdded = true };
+                    col = new UltraGridColumn(p.Name) { AutoAdded = true, Hidden = hideNewColumns };
                     col.Property = p;
                     band.Columns.Add(col);
                 }

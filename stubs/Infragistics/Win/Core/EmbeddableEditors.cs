@@ -364,6 +364,13 @@ namespace Infragistics.Win
             AfterExitEditMode?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Gives the keyboard focus to the control showing the element being edited (false when not editing).</summary>
+        public bool Focus()
+        {
+            Control control = ElementBeingEdited?.Control;
+            return control != null && control.Focus();
+        }
+
         protected void RaiseValueChangedEvent()
         {
             ValueChanged?.Invoke(this, EventArgs.Empty);

@@ -31,17 +31,26 @@ namespace Infragistics.Win
 
         public ValueListItem(object dataValue, string displayText)
         {
-            DataValue = dataValue;
-            DisplayText = displayText;
+            this.dataValue = dataValue;
+            this.displayText = displayText;
         }
 
-        public object DataValue { get; set; }
-
+        private object dataValue;
         private string displayText;
+
+        /// <summary>The collection the item is in (told when the item's value or text changes).</summary>
+        internal ValueListItemsCollection Owner { get; set; }
+
+        public object DataValue
+        {
+            get { return dataValue; }
+            set { dataValue = value; Owner?.OnItemChanged(); }
+        }
+
         public string DisplayText
         {
-            get { return displayText ?? (DataValue == null ? string.Empty : DataValue.ToString()); }
-            set { displayText = value; }
+            get { return displayText ?? (dataValue == null ? string.Empty : dataValue.ToString()); }
+            set { displayText = value; Owner?.OnItemChanged(); }
         }
 
         public Appearance Appearance
@@ -98,6 +107,7 @@ namespace Infragistics.Win
             if (items.Remove(item))
             {
                 item.ListIndex = -1;
+                item.Owner = null;
                 Renumber();
             }
         }
@@ -110,7 +120,10 @@ namespace Infragistics.Win
         public void Clear()
         {
             foreach (ValueListItem item in items)
+            {
                 item.ListIndex = -1;
+                item.Owner = null;
+            }
             items.Clear();
             Renumber();
         }
@@ -135,7 +148,15 @@ namespace Infragistics.Win
         private void Renumber()
         {
             for (int i = 0; i < items.Count; i++)
+            {
                 items[i].ListIndex = i;
+                items[i].Owner = this;
+            }
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void OnItemChanged()
+        {
             Changed?.Invoke(this, EventArgs.Empty);
         }
     }

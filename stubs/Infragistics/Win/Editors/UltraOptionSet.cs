@@ -99,6 +99,13 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void RebuildItems()
         {
+            if (radios.Count == Items.Count)
+            {
+                for (int i = 0; i < radios.Count; i++)
+                    radios[i].Text = Items[i].DisplayText;
+                PerformLayout();
+                return;
+            }
             foreach (RadioButton r in radios)
             {
                 Controls.Remove(r);
