@@ -8,11 +8,8 @@ using DBAccess.DBAccessor.UserDataAdapter;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using QuabeVo;
-using DBAccess.Connection;
 using DBAccess.Util;
-using DBAccess.Utilities;
 using DBAccess.Resources;
-using DBAccess.SpreadBuild;
 
 namespace DBAccess.DBAccessor
 {
@@ -255,7 +252,7 @@ namespace DBAccess.DBAccessor
                 {
                     // Only the ALL_TOTAL tax-division row is returned. If the fill produced no
                     // total row, the result is null.
-                    UserDataSet.TRIAL_BALANCE_SALES_TAXRow[] selRow = (UserDataSet.TRIAL_BALANCE_SALES_TAXRow[])dtSalesTax.Select(string.Format("{0} = {1}", dtSalesTax.TAX_DIVColumn.ColumnName, (int)BTRConst.TaxDiv.ALL_TOTAL));
+                    UserDataSet.TRIAL_BALANCE_SALES_TAXRow[] selRow = (UserDataSet.TRIAL_BALANCE_SALES_TAXRow[])dtSalesTax.Select(string.Format("{0} = {1}", dtSalesTax.TAX_DIVColumn.ColumnName, SALES_TAX_ALL_TOTAL));
                     if (0 < selRow.Length)
                     {
                         return selRow[0];
@@ -843,7 +840,7 @@ namespace DBAccess.DBAccessor
             row.CODE1 = "";
             row.CODE2 = "";
             row.ACC_DRCR = (int)BTRConst.AccDrcr.DEBIT;
-            row.TAX_DIV = (int)BTRConst.TaxDiv.NONE;
+            row.TAX_DIV = (int)BTRConst.TaxDiv.None;
             row.TAX_RATE_DIV = (int)BTRConst.TaxRate.NONE;
             row.TAX_BIZ_DIV = 0;
             row.TAX_CALC_DIV = (int)BTRConst.CalcTaxType.DEF;

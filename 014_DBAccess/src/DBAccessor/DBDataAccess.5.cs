@@ -3,27 +3,10 @@ using System.Data;
 using System.Data.OleDb;
 
 using DBAccess.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.BaseDataSet.SoaDataSet;
-using DBAccess.DataSet.BaseDataSet.RefReportDataSet;
-using DBAccess.DataSet.BaseDataSet.BalanceDataSet;
-using DBAccess.DataSet.BaseDataSet.ConsArrangementDataSet;
-using DBAccess.DataSet.BaseDataSet.ConsTaxDataSet;
-using DBAccess.DataSet.BaseDataSet.ConsStatementDataSet;
-using DBAccess.DataSet.BaseDataSet.ConsDistributeDataSet;
-using DBAccess.DataSet.SubDataSet;
-using DBAccess.DBAccessor.BizDataAdapter;
-using DBAccess.DBAccessor.RefReportDataAdapter;
-using DBAccess.DBAccessor.BalanceDataAdapter;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor.UserDataAdapter;
-using DBAccess.DBAccessor.ConsArrangementDataAdapter;
-using DBAccess.DBAccessor.ConsTaxDataAdapter;
-using DBAccess.DBAccessor.ConsStatementDataAdapter;
-using DBAccess.DBAccessor.ConsDistributeDataAdapter;
-using DBAccess.DBAccessor.SubDataAdapter;
 
 using QuabeVo;
-using DBAccess.DataSet.BaseDataSet.SoaDataSetTableAdapters;
 
 namespace DBAccess.DBAccessor
 {

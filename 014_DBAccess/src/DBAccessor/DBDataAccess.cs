@@ -7,9 +7,8 @@ using QuabeVo;
 using DBAccess.Util;
 
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using DBAccess.DataSet.UserDataSet.BlueTaxReturnUserDataSetTableAdapters;
 
 using DBAccess.DBAccessor.UserDataAdapter;
 

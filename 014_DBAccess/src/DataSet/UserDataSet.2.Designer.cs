@@ -466,24 +466,21 @@ namespace DBAccess.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowDeleted != null)) {
-                    this.BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowDeleted(this, new BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowChangeEvent(((BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRow)(e.Row)), e.Action));
+                if ((this.bd != null)) {
+                    this.bd(this, new BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowChangeEvent(((BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowDeleting != null)) {
-                    this.BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowDeleting(this, new BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowChangeEvent(((BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRow)(e.Row)), e.Action));
+                if ((this.bc != null)) {
+                    this.bc(this, new BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRowChangeEvent(((BALANCE_AMOUNT_FOR_PROFIT_PLANNING_TOTALRow)(e.Row)), e.Action));
                 }
             }
             

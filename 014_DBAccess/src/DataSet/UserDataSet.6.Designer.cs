@@ -6,22 +6,13 @@ namespace DBAccess.DataSet {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("UserDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class UserDataSet : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TRIAL_BALANCE_YEAR_ACCRow : global::System.Data.DataRow {
             
-            private global::DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEAR_ACCDataTable tableTRIAL_BALANCE_YEAR_ACC;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte SUMMARY_METHOD_DIV {

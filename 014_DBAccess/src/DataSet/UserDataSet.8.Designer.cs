@@ -18,7 +18,6 @@ namespace DBAccess.DataSet {
         /// <summary>
         ///無所属 のテーブル用に型指定された行を表します。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BALANCE_AMOUNT_FOR_PROFIT_PLANNINGRow : global::System.Data.DataRow {
 
             #region 列定義

@@ -12,7 +12,6 @@ namespace DBAccess.DataSet {
 			///</summary>
 		public partial class DICTIONARY_WITH_DETAILRow : DataRow {
 						
-			private DICTIONARY_WITH_DETAILDataTable tableDICTIONARY_WITH_DETAIL;
 						
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public int DEBIT_AMOUNT {

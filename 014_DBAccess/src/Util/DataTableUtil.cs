@@ -2,12 +2,15 @@ using System;
 using System.Linq;
 
 using System.Data;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace DBAccess.Util
 {
     public static class DataTableUtil
     {
+        /// <summary>DataTable の変更の種類</summary>
+        public enum DataTableChangeType { NONE_CHANGE, ADDED, CHANGED }
+
         /// <summary>
         /// DataTableから最小のIDの値を取得する
         /// </summary>
@@ -48,7 +51,7 @@ namespace DBAccess.Util
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static bool IsNull(object value)
+        public static bool IsNull(this object value)
         {
             // Treats both a CLR null and DBNull as null, since DataRow fields hold DBNull rather
             // than null.
@@ -84,7 +87,7 @@ namespace DBAccess.Util
         /// <typeparam name="T"></typeparam>
         /// <param name="dtIn"></param>
         /// <returns></returns>
-        public static T DeepCopyDataTable<T>(T dtIn) where T : DataTable
+        public static T DeepCopyDataTable<T>(this T dtIn) where T : DataTable
         {
             if (null == dtIn) return null;
             // Do "Deap Copy"

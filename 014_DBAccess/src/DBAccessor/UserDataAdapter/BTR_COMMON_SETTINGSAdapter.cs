@@ -2,7 +2,7 @@ using System.Data.OleDb;
 using System.Data;
 
 using DBAccess.SQL;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace DBAccess.DBAccessor.UserDataAdapter
 {

@@ -1,7 +1,5 @@
 using System.Data.OleDb;
 using DBAccess.DataSet.BaseDataSet;
-using BtrConst;
-using DBAccess.AdapterSearchWhereString;
 
 
 

@@ -1,6 +1,6 @@
 using System.Data.OleDb;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.SQL;
 
 namespace DBAccess.DBAccessor.UserDataAdapter

@@ -1,5 +1,5 @@
 using System.Data.OleDb;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.SQL;
 using System.Data;
 

@@ -1,4 +1,4 @@
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using System.Data.OleDb;
 
 namespace DBAccess.DBAccessor.UserDataAdapter

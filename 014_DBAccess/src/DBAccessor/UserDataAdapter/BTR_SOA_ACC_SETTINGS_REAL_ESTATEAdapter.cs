@@ -1,7 +1,7 @@
 using System.Data.OleDb;
 using System.Linq.Expressions;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.SQL;
 
 namespace DBAccess.DBAccessor.UserDataAdapter

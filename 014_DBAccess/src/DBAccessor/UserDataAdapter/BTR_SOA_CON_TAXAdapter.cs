@@ -1,4 +1,4 @@
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.SQL;
 using System.Data;
 using System.Data.OleDb;

@@ -5,7 +5,7 @@ using DBAccess.DBAccessor;
 using DBAccess.SQL;
 
 using DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using QuabeVo;
 
 namespace DBAccess.DBAccessor.UserDataAdapter

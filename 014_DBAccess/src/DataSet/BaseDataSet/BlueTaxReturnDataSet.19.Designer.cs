@@ -10,7 +10,6 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class BTR_PRINT_SETTINGSRow : global::System.Data.DataRow {
-            private BTR_PRINT_SETTINGSDataTable tableBTR_PRINT_SETTINGS;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUPDATE_USER_IDNull() {
                 return this.IsNull(this.tableBTR_PRINT_SETTINGS.UPDATE_USER_IDColumn);

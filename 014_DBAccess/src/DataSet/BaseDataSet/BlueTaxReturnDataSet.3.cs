@@ -114,14 +114,6 @@ namespace DBAccess.DataSet.BaseDataSet {
                 }
             }
 
-            public event BTR_ACCOUNTRowChangeEventHandler BTR_ACCOUNTRowChanging;
-
-            public event BTR_ACCOUNTRowChangeEventHandler BTR_ACCOUNTRowChanged;
-
-            public event BTR_ACCOUNTRowChangeEventHandler BTR_ACCOUNTRowDeleting;
-
-            public event BTR_ACCOUNTRowChangeEventHandler BTR_ACCOUNTRowDeleted;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddBTR_ACCOUNTRow(BTR_ACCOUNTRow row) {
                 this.Rows.Add(row);

@@ -316,7 +316,7 @@ namespace DBAccess.DataSet.BaseDataSet
 		[Serializable, XmlSchemaProvider("GetTypedTableSchema")]
 		[System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public
-		class BTR_USER_GROUPDataTable : DataTable, System.Collections.IEnumerable
+		partial class BTR_USER_GROUPDataTable : DataTable, System.Collections.IEnumerable
 		{
 			private DataColumn columnID;
 			private DataColumn columnUSER_GROUP_NAME;

@@ -4,32 +4,32 @@ namespace DBAccess.DataSet.BaseDataSet {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.lf != null)) {
-                    this.lf(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
+                if ((this.BTR_USERSRowChanged != null)) {
+                    this.BTR_USERSRowChanged(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.le != null)) {
-                    this.le(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
+                if ((this.BTR_USERSRowChanging != null)) {
+                    this.BTR_USERSRowChanging(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lh != null)) {
-                    this.lh(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
+                if ((this.BTR_USERSRowDeleted != null)) {
+                    this.BTR_USERSRowDeleted(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lg != null)) {
-                    this.lg(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
+                if ((this.BTR_USERSRowDeleting != null)) {
+                    this.BTR_USERSRowDeleting(this, new BTR_USERSRowChangeEvent(((BTR_USERSRow)(e.Row)), e.Action));
                 }
             }
 

@@ -8,117 +8,9 @@ namespace DBAccess.DataSet.BaseDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTDataTable BTR_ACCOUNT {
-            get {
-                return this._BTR_ACCOUNT;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNT_SETDataTable BTR_ACCOUNT_SET {
-            get {
-                return this._BTR_ACCOUNT_SET;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_APP_CONDITIONDataTable BTR_APP_CONDITION {
-            get {
-                return this._BTR_APP_CONDITION;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_APP_SETTINGSDataTable BTR_APP_SETTINGS {
-            get {
-                return this._BTR_APP_SETTINGS;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BALANCE_AMOUNTDataTable BTR_BALANCE_AMOUNT {
-            get {
-                return this._BTR_BALANCE_AMOUNT;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BOOK_SETTINGSDataTable BTR_BOOK_SETTINGS {
-            get {
-                return this._BTR_BOOK_SETTINGS;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BUDGET_AMOUNTDataTable BTR_BUDGET_AMOUNT {
-            get {
-                return this._BTR_BUDGET_AMOUNT;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable BTR_BUSINESS_PROFILE {
-            get {
-                return this._BTR_BUSINESS_PROFILE;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BUSINESS_TYPEDataTable BTR_BUSINESS_TYPE {
-            get {
-                return this._BTR_BUSINESS_TYPE;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_COMMON_SETTINGSDataTable BTR_COMMON_SETTINGS {
-            get {
-                return this._BTR_COMMON_SETTINGS;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DEALINGS_DIVDataTable BTR_DEALINGS_DIV {
-            get {
-                return this._BTR_DEALINGS_DIV;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DEP_RATIO_MSTDataTable BTR_DEP_RATIO_MST {
-            get {
-                return this._BTR_DEP_RATIO_MST;
-            }
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DEPARTMENTDataTable BTR_DEPARTMENT {
             get {
-                return this._BTR_DEPARTMENT;
+                return this.tableBTR_DEPARTMENT;
             }
         }
         
@@ -127,7 +19,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DICTIONARYDataTable BTR_DICTIONARY {
             get {
-                return this._BTR_DICTIONARY;
+                return this.tableBTR_DICTIONARY;
             }
         }
         
@@ -136,7 +28,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILDataTable BTR_DICTIONARY_DETAIL {
             get {
-                return this._BTR_DICTIONARY_DETAIL;
+                return this.tableBTR_DICTIONARY_DETAIL;
             }
         }
         
@@ -145,7 +37,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DICTIONARY_SETDataTable BTR_DICTIONARY_SET {
             get {
-                return this._BTR_DICTIONARY_SET;
+                return this.tableBTR_DICTIONARY_SET;
             }
         }
         
@@ -154,7 +46,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DICTIONARY_SUMMARYDataTable BTR_DICTIONARY_SUMMARY {
             get {
-                return this._BTR_DICTIONARY_SUMMARY;
+                return this.tableBTR_DICTIONARY_SUMMARY;
             }
         }
         
@@ -163,7 +55,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSDataTable BTR_FA_ACC_SETTINGS {
             get {
-                return this._BTR_FA_ACC_SETTINGS;
+                return this.tableBTR_FA_ACC_SETTINGS;
             }
         }
         
@@ -172,7 +64,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FA_CALC_SETTINGSDataTable BTR_FA_CALC_SETTINGS {
             get {
-                return this._BTR_FA_CALC_SETTINGS;
+                return this.tableBTR_FA_CALC_SETTINGS;
             }
         }
         
@@ -181,7 +73,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FA_JNL_SETTINGSDataTable BTR_FA_JNL_SETTINGS {
             get {
-                return this._BTR_FA_JNL_SETTINGS;
+                return this.tableBTR_FA_JNL_SETTINGS;
             }
         }
         
@@ -190,7 +82,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FA_OT_DEP_AMOUNTDataTable BTR_FA_OT_DEP_AMOUNT {
             get {
-                return this._BTR_FA_OT_DEP_AMOUNT;
+                return this.tableBTR_FA_OT_DEP_AMOUNT;
             }
         }
         
@@ -199,7 +91,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable BTR_FIXED_ASSETS {
             get {
-                return this._BTR_FIXED_ASSETS;
+                return this.tableBTR_FIXED_ASSETS;
             }
         }
         
@@ -208,7 +100,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JNL_MEMODataTable BTR_JNL_MEMO {
             get {
-                return this._BTR_JNL_MEMO;
+                return this.tableBTR_JNL_MEMO;
             }
         }
         
@@ -217,7 +109,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNALDataTable BTR_JOURNAL {
             get {
-                return this._BTR_JOURNAL;
+                return this.tableBTR_JOURNAL;
             }
         }
         
@@ -226,7 +118,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable BTR_KAJI_ANBUN {
             get {
-                return this._BTR_KAJI_ANBUN;
+                return this.tableBTR_KAJI_ANBUN;
             }
         }
         
@@ -235,7 +127,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_MATCHINGDataTable BTR_MATCHING {
             get {
-                return this._BTR_MATCHING;
+                return this.tableBTR_MATCHING;
             }
         }
         
@@ -244,7 +136,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_MATCHING_SUBDataTable BTR_MATCHING_SUB {
             get {
-                return this._BTR_MATCHING_SUB;
+                return this.tableBTR_MATCHING_SUB;
             }
         }
         
@@ -253,7 +145,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_MATCHING_TAXDataTable BTR_MATCHING_TAX {
             get {
-                return this._BTR_MATCHING_TAX;
+                return this.tableBTR_MATCHING_TAX;
             }
         }
         
@@ -262,7 +154,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_MENUDataTable BTR_MENU {
             get {
-                return this._BTR_MENU;
+                return this.tableBTR_MENU;
             }
         }
         
@@ -271,7 +163,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_MONTH_INDEXDataTable BTR_MONTH_INDEX {
             get {
-                return this._BTR_MONTH_INDEX;
+                return this.tableBTR_MONTH_INDEX;
             }
         }
         
@@ -280,7 +172,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_PERIODDataTable BTR_PERIOD {
             get {
-                return this._BTR_PERIOD;
+                return this.tableBTR_PERIOD;
             }
         }
         
@@ -289,7 +181,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_PREFECTUREDataTable BTR_PREFECTURE {
             get {
-                return this._BTR_PREFECTURE;
+                return this.tableBTR_PREFECTURE;
             }
         }
         
@@ -298,7 +190,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_PRINT_SETTINGSDataTable BTR_PRINT_SETTINGS {
             get {
-                return this._BTR_PRINT_SETTINGS;
+                return this.tableBTR_PRINT_SETTINGS;
             }
         }
         
@@ -307,7 +199,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_REAL_ESTATEDataTable BTR_REAL_ESTATE {
             get {
-                return this._BTR_REAL_ESTATE;
+                return this.tableBTR_REAL_ESTATE;
             }
         }
         
@@ -316,7 +208,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_REPORT_SETTINGSDataTable BTR_REPORT_SETTINGS {
             get {
-                return this._BTR_REPORT_SETTINGS;
+                return this.tableBTR_REPORT_SETTINGS;
             }
         }
         
@@ -325,7 +217,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSDataTable BTR_SALES_TAX_SETTINGS {
             get {
-                return this._BTR_SALES_TAX_SETTINGS;
+                return this.tableBTR_SALES_TAX_SETTINGS;
             }
         }
         
@@ -334,7 +226,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SEARCH_CONDITION_DATADataTable BTR_SEARCH_CONDITION_DATA {
             get {
-                return this._BTR_SEARCH_CONDITION_DATA;
+                return this.tableBTR_SEARCH_CONDITION_DATA;
             }
         }
         
@@ -343,7 +235,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SLIPDataTable BTR_SLIP {
             get {
-                return this._BTR_SLIP;
+                return this.tableBTR_SLIP;
             }
         }
         
@@ -352,7 +244,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SLIP_SETTINGSDataTable BTR_SLIP_SETTINGS {
             get {
-                return this._BTR_SLIP_SETTINGS;
+                return this.tableBTR_SLIP_SETTINGS;
             }
         }
         
@@ -361,7 +253,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACC_SETTINGS_GENERALDataTable BTR_SOA_ACC_SETTINGS_GENERAL {
             get {
-                return this._BTR_SOA_ACC_SETTINGS_GENERAL;
+                return this.tableBTR_SOA_ACC_SETTINGS_GENERAL;
             }
         }
         
@@ -370,7 +262,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACC_SETTINGS_REAL_ESTATEDataTable BTR_SOA_ACC_SETTINGS_REAL_ESTATE {
             get {
-                return this._BTR_SOA_ACC_SETTINGS_REAL_ESTATE;
+                return this.tableBTR_SOA_ACC_SETTINGS_REAL_ESTATE;
             }
         }
         
@@ -379,7 +271,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_GENERALDataTable BTR_SOA_ACCOUNT_GENERAL {
             get {
-                return this._BTR_SOA_ACCOUNT_GENERAL;
+                return this.tableBTR_SOA_ACCOUNT_GENERAL;
             }
         }
         
@@ -388,7 +280,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_REAL_ESTATEDataTable BTR_SOA_ACCOUNT_REAL_ESTATE {
             get {
-                return this._BTR_SOA_ACCOUNT_REAL_ESTATE;
+                return this.tableBTR_SOA_ACCOUNT_REAL_ESTATE;
             }
         }
         
@@ -397,7 +289,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAXDataTable BTR_SOA_CON_TAX {
             get {
-                return this._BTR_SOA_CON_TAX;
+                return this.tableBTR_SOA_CON_TAX;
             }
         }
         
@@ -406,7 +298,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYODataTable BTR_SOA_CON_TAX_FUHYO {
             get {
-                return this._BTR_SOA_CON_TAX_FUHYO;
+                return this.tableBTR_SOA_CON_TAX_FUHYO;
             }
         }
         
@@ -415,7 +307,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_KINDDataTable BTR_SOA_CON_TAX_KIND {
             get {
-                return this._BTR_SOA_CON_TAX_KIND;
+                return this.tableBTR_SOA_CON_TAX_KIND;
             }
         }
         
@@ -424,7 +316,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSDataTable BTR_SOA_CON_TAX_SETTINGS {
             get {
-                return this._BTR_SOA_CON_TAX_SETTINGS;
+                return this.tableBTR_SOA_CON_TAX_SETTINGS;
             }
         }
         
@@ -433,7 +325,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_BDataTable BTR_SOA_INCOMETAX_B {
             get {
-                return this._BTR_SOA_INCOMETAX_B;
+                return this.tableBTR_SOA_INCOMETAX_B;
             }
         }
         
@@ -442,7 +334,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSDataTable BTR_SOA_INCOMETAX_B_SETTINGS {
             get {
-                return this._BTR_SOA_INCOMETAX_B_SETTINGS;
+                return this.tableBTR_SOA_INCOMETAX_B_SETTINGS;
             }
         }
         
@@ -451,7 +343,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable BTR_SOA_ITEM {
             get {
-                return this._BTR_SOA_ITEM;
+                return this.tableBTR_SOA_ITEM;
             }
         }
         
@@ -460,7 +352,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_SETTINGSDataTable BTR_SOA_SETTINGS {
             get {
-                return this._BTR_SOA_SETTINGS;
+                return this.tableBTR_SOA_SETTINGS;
             }
         }
         
@@ -469,7 +361,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SUB_ACCOUNTDataTable BTR_SUB_ACCOUNT {
             get {
-                return this._BTR_SUB_ACCOUNT;
+                return this.tableBTR_SUB_ACCOUNT;
             }
         }
         
@@ -478,7 +370,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SUB_ACCOUNT_SETDataTable BTR_SUB_ACCOUNT_SET {
             get {
-                return this._BTR_SUB_ACCOUNT_SET;
+                return this.tableBTR_SUB_ACCOUNT_SET;
             }
         }
         
@@ -487,7 +379,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SYSTEM_INFODataTable BTR_SYSTEM_INFO {
             get {
-                return this._BTR_SYSTEM_INFO;
+                return this.tableBTR_SYSTEM_INFO;
             }
         }
         
@@ -496,7 +388,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_TAXDataTable BTR_TAX {
             get {
-                return this._BTR_TAX;
+                return this.tableBTR_TAX;
             }
         }
         
@@ -505,7 +397,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_TAX_OFFICEDataTable BTR_TAX_OFFICE {
             get {
-                return this._BTR_TAX_OFFICE;
+                return this.tableBTR_TAX_OFFICE;
             }
         }
         
@@ -514,7 +406,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_USER_GROUPDataTable BTR_USER_GROUP {
             get {
-                return this._BTR_USER_GROUP;
+                return this.tableBTR_USER_GROUP;
             }
         }
         
@@ -523,7 +415,7 @@ namespace DBAccess.DataSet.BaseDataSet {
         ///</summary>
         public global::DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_USERSDataTable BTR_USERS {
             get {
-                return this._BTR_USERS;
+                return this.tableBTR_USERS;
             }
         }
         
