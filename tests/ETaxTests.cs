@@ -1,8 +1,12 @@
+using System.IO;
 using System.Linq;
+using System.Xml;
+using VelleZo;
 using VelleZo.DataType;
+using VelleZo.Form;
 using Xunit;
 
-// e-Tax data types: the checks the e-Tax files rest on before their XML is written.
+// e-Tax: the data type checks and the XML of a return (IT header, forms, repeated rows).
 public class ETaxTests
 {
     [Fact]
@@ -11,5 +15,95 @@ public class ETaxTests
         Assert.Empty(new ETaxKingaku(999999999999999).Validate("kingaku"));
         Assert.Single(new ETaxKingaku(-1000000000000000).Validate("kingaku"));
         Assert.Equal(new[] { "型がzipcodeではありません。" }, new ETaxKingaku(1).Validate("zipcode").ToArray());
+    }
+
+    // A consumption tax return holding the real SHA010 form (the procedures add their forms the same way).
+    static ETaxITValues Taxpayer()
+    {
+        var it = new ETaxITValues();
+        it.ZEIMUSHO.IsData = true;
+        it.ZEIMUSHO.Code = "01101";
+        it.ZEIMUSHO.ZeimushoMei = "麹町";
+        it.NOZEISHA_ID = "1234567890123456";
+        it.NOZEISHA_NM = "青色太郎";
+        it.NOZEISHA_ADR = "東京都千代田区千代田1-1";
+        return it;
+    }
+
+    class ConsumptionTaxReturn : ETaxProcedure
+    {
+        public readonly SHA010 Form;
+        public ConsumptionTaxReturn() : base("RSH0030", "shohi", "8.0.1")
+        {
+            Form = new SHA010(m_settingIDRef);
+            AddForm("SHA010", Form);
+        }
+    }
+
+    [Fact]
+    public void ASmallReturnIsWrittenAsETaxXmlAndAnIncompleteOneIsRefused()
+    {
+        var ret = new ConsumptionTaxReturn();
+        ret.SettingITValues(Taxpayer());
+        ret.Form.SetIDReference("AAA00020");   // 提出先税務署 -> the IT element ZEIMUSHO
+        ret.Form.SetIDReference("AAA00130");   // 課税期間(自) was not entered: no reference
+        ret.Form.PutValue("AAB00010", new ETaxKingaku(5000000));
+        ret.Form.PutValue("AAB00020", new ETaxKingaku(390000));
+
+        // the file as the user gets it: saved, then read back
+        var saved = new StringWriter();
+        ret.CreateXml("青色太郎").Save(saved);
+        var xml = new XmlDocument();
+        xml.LoadXml(saved.ToString());
+        var ns = new XmlNamespaceManager(xml.NameTable);
+        ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shohi");
+        ns.AddNamespace("gen", "http://xml.e-tax.nta.go.jp/XSD/general");
+
+        Assert.Equal("01101", xml.SelectSingleNode("//s:IT/s:ZEIMUSHO[@ID='ZEIMUSHO']/gen:zeimusho_CD", ns).InnerText);
+        var form = xml.SelectSingleNode("//s:CONTENTS/s:SHA010[@id='SHA010-1'][@page='1'][@VR='3.0']", ns);
+        Assert.Equal("ZEIMUSHO", form.SelectSingleNode("s:AAA00000/s:AAA00020/@IDREF", ns).Value);
+        Assert.Null(form.SelectSingleNode("s:AAA00000/s:AAA00120", ns));
+        Assert.Equal("5000000", form.SelectSingleNode("s:AAB00000/s:AAB00010", ns).InnerText);
+        Assert.Equal("390000", form.SelectSingleNode("s:AAB00000/s:AAB00020", ns).InnerText);
+        Assert.Null(form.SelectSingleNode("s:AAC00000", ns));   // groups without values are left out
+        Assert.NotNull(xml.SelectSingleNode("//s:CATALOG//*[@*[local-name()='about']='#SHA010-1']", ns));
+
+        // without the taxpayer's identification number and with an amount out of range, no file is made
+        var bad = new ConsumptionTaxReturn();
+        bad.Form.PutValue("AAB00010", new ETaxKingaku(1000000000000000));
+        var errors = bad.Validate();
+        Assert.Contains(errors, m => m.Contains("NOZEISHA_ID"));
+        Assert.Contains(errors, m => m.Contains("AAB00010"));
+        Assert.Throws<ETaxProcedure.ETaxFileException>(() => bad.CreateETaxXmlFile("x", Path.GetTempFileName()));
+    }
+
+    class IncomeStatementReturn : ETaxProcedure
+    {
+        public readonly KOA110 Form;
+        public IncomeStatementReturn() : base("RKO0010", "shotoku", "11.0.0")
+        {
+            Form = new KOA110(m_settingIDRef);
+            AddForm("KOA110", Form);
+        }
+    }
+
+    [Fact]
+    public void RepeatedRowsAreWrittenOncePerFilledRowInsideTheirPage()
+    {
+        var ret = new IncomeStatementReturn();
+        ret.SettingITValues(Taxpayer());
+        // wage detail rows (repeat up to 3): row 2 is empty
+        ret.Form.PutValue("AIH00020", 0, new ETaxXmlDataType[] { new ETaxString(FixStringType.Name, "山田一郎"), null, new ETaxString(FixStringType.Name, "鈴木花子") });
+        ret.Form.PutValue("AIH00050", 0, new ETaxXmlDataType[] { new ETaxKingaku(1200000), null, new ETaxKingaku(800000) });
+        Assert.Empty(ret.Form.Validate());
+
+        var xml = new XmlDocument();
+        xml.LoadXml(ret.CreateXml("x").OuterXml);
+        var ns = new XmlNamespaceManager(xml.NameTable);
+        ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+        var rows = xml.SelectNodes("//s:KOA110/s:KOA110-1[@page='1']//s:AIH00000/s:AIH00010", ns);
+        Assert.Equal(2, rows.Count);
+        Assert.Equal("鈴木花子", rows[1].SelectSingleNode("s:AIH00020", ns).InnerText);
+        Assert.Equal("800000", rows[1].SelectSingleNode("s:AIH00050", ns).InnerText);
     }
 }

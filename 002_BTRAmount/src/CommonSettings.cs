@@ -7,11 +7,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using QuabeVo;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.Util;
-using DBAccess.DataSet.UserDataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 
 namespace BTRAmount

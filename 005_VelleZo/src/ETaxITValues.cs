@@ -1,6 +1,3 @@
-using VelleZo.Constans;
-using VelleZo.Entity;
-using VelleZo.ValueType;
 
 namespace VelleZo
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BTRResource;
+using Static = BTRResource.Static;
 using BTRStartUp.AppSettings.Controls;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Util;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
+using CALDELIXResource = BTRResource;
 
 namespace CommonUICtrl
 {

@@ -3,10 +3,11 @@ using System.Linq;
 using System.Data;
 using DBAccess;
 using DBAccess.DataSet;
+using BaseDataSet = DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using QuabeVo;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace BTRAmount.ForSummary
 {

@@ -6,12 +6,11 @@
 using System.Linq;
 using System.Data;
 using QuabeVo;
-using CommonUICtrl.UIBase.BaseDataProcess;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DBAccessor;
 
 namespace BTRAmount.ForSummary

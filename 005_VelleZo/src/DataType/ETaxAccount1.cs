@@ -87,7 +87,7 @@ namespace VelleZo.DataType
 
             // 金融機関名区分(HALF:1,2,3,4,5)
             if (0 < this.m_kinyukikan.Kubun)
-                if (!this.CheckRange(this.m_kinyukikan.Kubun, 1, 5, "", out ret))
+                if (this.CheckRange(this.m_kinyukikan.Kubun, 1, 5, "", out ret))
                     yield return ret;
 
             // 支店名(MAX半角15文字)
@@ -97,7 +97,7 @@ namespace VelleZo.DataType
 
             // 支店名区分(HALF:1,3,5)
             if (0 < this.m_shiten.Kubun)
-                if (!this.CheckRange(this.m_shiten.Kubun, 1, 5, "", out ret))
+                if (this.CheckRange(this.m_shiten.Kubun, 1, 5, "", out ret))
                     yield return ret;
 
             // 金融機関コード(MAX半角4文字)
@@ -112,7 +112,7 @@ namespace VelleZo.DataType
 
             // 預金１(HALF:1-9)
             if (0 < this.m_yokin)
-                if (!this.CheckRange(this.m_yokin, 1, 9, "", out ret))
+                if (this.CheckRange(this.m_yokin, 1, 9, "", out ret))
                     yield return ret;
 
             // 口座番号(３文字以上１３文字以内(半角数字))

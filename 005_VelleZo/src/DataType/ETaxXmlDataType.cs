@@ -62,7 +62,7 @@ namespace VelleZo.DataType {
             return false;
         }
 
-        public static IEnumerable<string> ValidateString(string val, string text, int? maxLen, int? minLen, bool isNumber, bool isAllowNull) {
+        public static IEnumerable<string> ValidateString(string val, string text, int? maxLen, int? minLen, bool isNumber, bool isAllowNull = false) {
             // Null and empty both count as absent, and the length and number checks are then
             // skipped.
             if (string.IsNullOrEmpty(val)) {

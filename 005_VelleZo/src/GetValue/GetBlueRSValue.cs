@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using VelleZo.GetValue.Base;
 using VelleZo.DataType;
-using CALDELIXAmount.ForClosing.Base;
-using CALDELIXAmount.ForClosing.Blue;
+using BTRAmount.ForClosing.Base;
+using BTRAmount.ForClosing.Blue;
 
 namespace VelleZo.GetValue
 {

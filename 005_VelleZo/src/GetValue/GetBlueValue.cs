@@ -3,14 +3,11 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 
 using VelleZo.DataType;
-using VelleZo.DataType.Attribute;
-using VelleZo.Exception;
-using VelleZo.XtxElement;
 using VelleZo.GetValue.Base;
 
 using BTRAmount.ForClosing.Base;
 using BTRAmount.ForClosing.Blue;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace VelleZo.GetValue
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using VelleZo.DataType;
 using VelleZo.GetValue.Base;
 
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using BTRAmount.ForClosing;
 using BTRAmount.ForClosing.IncomeTax;

@@ -2,22 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using VelleZo.DataType;
-using CALDELIXAmount.ForClosing.ConsumptionTax.Page1;
 using CommonUICtrl.Util;
-using CALDELIXAmount.ForClosing.ConsumptionTax;
-using VelleZo.Xml.Base;
-using VelleZo.XmlLib;
+using BTRAmount.ForClosing.ConsumptionTax;
 using DBAccess;
-using VelleZo.LogForm;
 using VelleZo.GetValue.Base;
-using CALDELIXAmount.ForClosing.Base;
-using CALDELIXAmount.ForClosing.ConsumptionTax.Page2;
-using CALDELIXAmount.ForClosing.ConsumptionTax.Page3;
-using VelleZo.Common;
+using BTRAmount.ForClosing.Base;
 using QuabeVo;
-using QuabeVo.FuriwakeTable.DAO;
-using ReportID = QuabeVo.CALDELIXConst.ReportID;
-using TaxAccMethod = QuabeVo.CALDELIXConst.TaxAccMethod;
+using ReportID = QuabeVo.BTRConst.ReportID;
+using TaxAccMethod = QuabeVo.BTRConst.TaxAccMethod;
 
 namespace VelleZo.GetValue
 {
@@ -29,12 +21,12 @@ namespace VelleZo.GetValue
         /// <summary>
         /// 消費税計算書
         /// </summary>
-        private CALDELIXAmount.ForClosing.ConsumptionTax.ConsumptionTaxMainUtil ClosingUtil
+        private BTRAmount.ForClosing.ConsumptionTax.ConsumptionTaxMainUtil ClosingUtil
         {
             // The base class holds the util as its own type; this cast assumes the constructor
             // always receives a ConsumptionTaxMainUtil, so any other util type throws
             // InvalidCastException on first access.
-            get { return (CALDELIXAmount.ForClosing.ConsumptionTax.ConsumptionTaxMainUtil)m_closingUtil; }
+            get { return (BTRAmount.ForClosing.ConsumptionTax.ConsumptionTaxMainUtil)m_closingUtil; }
         }
 
         /// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using VelleZo.DataType;
-using CALDELIXAmount.ForClosing;
+using BTRAmount.ForClosing;
 using System.Diagnostics;
-using CALDELIXAmount.ForClosing.Base;
-using CommonUICtrl.Util.CommonBaseData;
-using CALDELIXAmount.ForClosing.White;
+using BTRAmount.ForClosing.Base;
+using static CommonUICtrl.Util.CommonBaseData;
+using BTRAmount.ForClosing.White;
 
 namespace VelleZo.GetValue
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using BTRAmount.ForClosing.White;
 using BTRAmount.ForClosing.Base;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using VelleZo.DataType;
 using VelleZo.GetValue.Base;

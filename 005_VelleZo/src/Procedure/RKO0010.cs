@@ -35,7 +35,7 @@ namespace VelleZo.Procedure
         /// <summary>
         /// KOA020フォームに値をセットする
         /// </summary>
-        public void SetKOA020Value(CALDELIXAmount.ForClosing.IncomeTax.IncomeTaxBUtil closingUtil)
+        public void SetKOA020Value(BTRAmount.ForClosing.IncomeTax.IncomeTaxBUtil closingUtil)
         {
             // KOA020フォームの作成
             if (this.KOA020 == null)
@@ -60,7 +60,7 @@ namespace VelleZo.Procedure
         /// <summary>
         /// KOA110フォームに値をセットする
         /// </summary>
-        public void SetKOA110Value(CALDELIXAmount.ForClosing.White.WhiteClosingUtil closingUtil)
+        public void SetKOA110Value(BTRAmount.ForClosing.White.WhiteClosingUtil closingUtil)
         {
             // KOA110フォームの作成
             if (this.KOA110 == null)
@@ -83,7 +83,7 @@ namespace VelleZo.Procedure
         /// <summary>
         /// KOA130フォームに値をセットする
         /// </summary>
-        public void SetKOA130Value(CALDELIXAmount.ForClosing.White.WhiteClosingRSUtil closingUtil)
+        public void SetKOA130Value(BTRAmount.ForClosing.White.WhiteClosingRSUtil closingUtil)
         {
             // KOA130フォームの作成
             if (this.KOA130 == null)
@@ -104,7 +104,7 @@ namespace VelleZo.Procedure
         /// <summary>
         /// KOA210フォームに値をセットする
         /// </summary>
-        public void SetKOA210Value(CALDELIXAmount.ForClosing. Blue.BlueClosingUtil closingUtil)
+        public void SetKOA210Value(BTRAmount.ForClosing. Blue.BlueClosingUtil closingUtil)
         {
             // KOA210フォームの作成
             if (this.KOA210 == null)
@@ -126,7 +126,7 @@ namespace VelleZo.Procedure
         /// <summary>
         /// KOA220フォームに値をセットする
         /// </summary>
-        public void SetKOA220Value(CALDELIXAmount.ForClosing.Blue.BlueClosingRSUtil closingUtil)
+        public void SetKOA220Value(BTRAmount.ForClosing.Blue.BlueClosingRSUtil closingUtil)
         {
             // KOA220フォームの作成
             if (this.KOA220 == null)

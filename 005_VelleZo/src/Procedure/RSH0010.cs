@@ -1,5 +1,3 @@
-using BTR.Common.DocCtrl;
-using Btr.BConstants.ConstTable;
 using VelleZo.Form;
 using VelleZo.SetValue;
 

@@ -1,6 +1,6 @@
 using VelleZo.Form;
 using VelleZo.GetValue;
-using CALDELIXAmount.ForClosing.ConsumptionTax;
+using BTRAmount.ForClosing.ConsumptionTax;
 
 namespace VelleZo.Procedure
 {

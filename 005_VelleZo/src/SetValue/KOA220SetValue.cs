@@ -1,6 +1,4 @@
 using VelleZo.DataType;
-using VelleZo.DateTimeUtil;
-using VelleZo.DateTimeUtil.Exceptions;
 
 namespace VelleZo.SetValue
 {

@@ -1,4 +1,3 @@
-using VelleZo.XmlForm;
 using VelleZo.DataType;
 using VelleZo.GetValue.Base;
 namespace VelleZo.SetValue

@@ -57,7 +57,7 @@ namespace VelleZo.Util
         /// <param name="name"></param>
         /// <param name="attrs"></param>
         /// <returns></returns>
-        public XElm E(string name, Attr[] attrs)
+        public XElm E(string name, params Attr[] attrs)
         {
             return E(name, (string)null, attrs);
         }

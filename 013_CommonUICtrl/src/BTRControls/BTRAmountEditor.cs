@@ -8,6 +8,8 @@ namespace CommonUICtrl.BTRControls
     using Infragistics.Win.UltraWinEditors;
     using CommonUICtrl.BTRControls.ForSelectorCtrl;
     using CommonUICtrl.BTRControls.BTRAmountEditors;
+    using CommonUICtrl.CALDELIXControls;
+    using BTRAmountEditorDlg = CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors.CALDELIXAmountEditorDlg;
 
     /// <summary>
     /// 金額入力欄コントロールクラス

@@ -34,7 +34,13 @@ namespace CommonUICtrl.BTRControls
 			/// <summary> 読み取り専用スタイル3(白地)を指定します。</summary>
 			ReadOnly2,
 			/// <summary>読み取り専用スタイル4(グレー背景)を指定します。</summary>
-			ReadOnly3
+			ReadOnly3,
+			// Other spellings the designers use, each an alias of the look it names.
+			FilenameExtRemoved = Style01,
+			OnlyDir = Style01,
+			StandardFill = Style01,
+			StringIme = Style01,
+			TextExt = Style01,
 		}
 
 		#region フィールド

@@ -3,9 +3,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using Infragistics.Win;
-using DBAccess.Base;
 using DBAccess.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DataSet.BaseDataSet;
 
 namespace CommonUICtrl.BTRControls

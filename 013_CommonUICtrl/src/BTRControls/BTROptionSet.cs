@@ -24,7 +24,24 @@ namespace CommonUICtrl.BTRControls
             /// <summary>
             /// グレー背景の枠つきの表示
             /// </summary>
-            WithBorder = 2
+            WithBorder = 2,
+            // Other spellings the designers use, each an alias of the look it names.
+            Column = WithBorder,
+            Custom = NoStyle,
+            Dialog = NoStyle,
+            GrayStyle1 = WithBorder,
+            HORIZONTAL = NoStyle,
+            INP_AREA = WithBorder,
+            Nomal = NoStyle,
+            Normal = NoStyle,
+            OPTIONSET_TYPE1 = NoStyle,
+            ScreenLeft = NoStyle,
+            TableItem = WithBorder,
+            Text12Condensed = NoStyle,
+            Type01 = NoStyle,
+            VERTICAL = NoStyle,
+            WindowsVista = NoStyle,
+            st00_Normal = NoStyle,
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 
 using CommonUICtrl.Resources;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.BTRControls;
 
 using DBAccess.DataSet.BaseDataSet;

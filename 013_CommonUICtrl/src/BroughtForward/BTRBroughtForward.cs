@@ -2,16 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
-using CommonUICtrl.BaseForm;
 using CommonUICtrl.BTRControls;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using DBAccess.DataSet.BaseDataSet;
 using Infragistics.Win;
-using BtrConst;
 
-using DBAccess.BSD;
 
 namespace CommonUICtrl.BroughtForward
 {
@@ -148,7 +144,6 @@ namespace CommonUICtrl.BroughtForward
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		public delegate void CancelButtonClickEventHandler( object sender, EventArgs e );
 
 		/// <summary>
 		/// 取消
@@ -160,12 +155,10 @@ namespace CommonUICtrl.BroughtForward
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="resu"></param>
-		public delegate void NeedDialogCloseEventHandler( object sender, DialogResult resu );
 
 		/// <summary>
 		/// 需要关闭弹出窗体
 		/// </summary>
-		private NeedDialogCloseEventHandler NeedDialogClose;
 
 		/// <summary>
 		/// 所有递出资料

@@ -35,7 +35,9 @@ namespace CommonUICtrl.CALDELIXControls
             /// <summary>
             /// フリースタイルtype
             /// </summary>
-            FreeStyle = 4
+            FreeStyle = 4,
+
+            None = NoStyle
         }
 
         //*--------------------------------------------------------------*

@@ -1,5 +1,5 @@
 using Infragistics.Win.UltraWinEditors;
-using CommonUICtrl.CALDELIXControls.ForSelectorCtrl;
+using CommonUICtrl.BTRControls.ForSelectorCtrl;
 using System.Windows.Forms;
 
 namespace CommonUICtrl.CALDELIXControls

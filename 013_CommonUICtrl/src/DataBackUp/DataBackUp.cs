@@ -10,7 +10,7 @@ using Infragistics.Win.Misc;
 
 using DBAccess.DataSet.BaseDataSet;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Resources;
 
 namespace CommonUICtrl.DataBackUp

@@ -16,6 +16,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using QuabeVo;
+using BTR_IDDefine = CommonUICtrl.Resources.CALDELIX_IDDefine;
 
 namespace CommonUICtrl.Dictionary
 {

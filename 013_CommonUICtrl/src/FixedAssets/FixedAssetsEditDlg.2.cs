@@ -7,7 +7,7 @@ using BTR_FIXED_ASSETSDataTable = DBAccess.DataSet.BaseDataSet.BlueTaxReturnData
 using BTR_FIXED_ASSETSRow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETSRow;
 using BTR_DEP_RATIO_MSTRow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DEP_RATIO_MSTRow;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.Util;
 using QuabeVo;
 using Infragistics.Win;
@@ -17,8 +17,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinChart;
-using DBAccess.Util.FileOutput.Dialog;
-using BTRResource.Language.I18N;
 
 namespace CommonUICtrl.FixedAssets
 {

@@ -14,8 +14,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using CommonUICtrl.Selector.ItemSelector;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DBAccessObject;
-using CommonUICtrl.BTRComponent;
 
 namespace CommonUICtrl.FixedAssets
 {

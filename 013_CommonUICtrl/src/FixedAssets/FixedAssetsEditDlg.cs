@@ -5,16 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using BTRResource.Control.Object;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Util;
 using BTRResource;
 using Infragistics.Win.UltraWinEditors;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.DataSetCtrl;
-using CommonUICtrl.Validate;
 
 namespace CommonUICtrl.FixedAssets
 {

@@ -95,6 +95,15 @@ namespace CommonUICtrl.GarderioSelector
             }
         }
 
+        /// <summary>
+        /// ドロップダウンに使うコントロール。継承先で実装して下さい。
+        /// </summary>
+        [Browsable(false)]
+        protected virtual IDropDownControl DropDownControl
+        {
+            get { throw new System.NotImplementedException(); }
+        }
+
         private void Initialize()
         {
             // Settings, DisplayColumns and Editor all read m_selector, so they can be used only

@@ -1,7 +1,7 @@
 using System;
 using Infragistics.Win;
 using DBAccess.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace CommonUICtrl.Grid 
 {

@@ -1,7 +1,6 @@
 namespace CommonUICtrl.Grid {
     using System.Data;
     using System.Windows.Forms;
-    using Infragistics.Shared;
     using Infragistics.Win;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinGrid;

@@ -12,16 +12,15 @@ using Infragistics.Win;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Progressbar;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using QuabeVo;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 using BTRResource;
 
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
-using DBAccess.Util.BTRDateUtil;
 using DBAccess.DBAccessor;
 
 using BTR_JOURNALRow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNALRow;

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Common.Parts;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
-using CommonUICtrl.Util.CommonBaseData;
-using BTRBaseDbData = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using DBAccess.DataSet.BaseDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
+using BTRBaseDbData = DBAccess.DataSet.BaseDataSet;
 
 namespace CommonUICtrl.MasterWizardCtrl
 {

@@ -3,15 +3,10 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinChart;
 using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Model;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.UltraChart.Resources;
 using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.Win;
 using CommonUICtrl.BTRControls;
-using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Graphics;
 using System.Drawing;
 using System.Data;
 

@@ -2038,7 +2038,7 @@ namespace CommonUICtrl.Tree
                 foreach (UltraGridColumn c in objectGrid.DisplayLayout.Bands[0].Columns)
                 {
                     // Only the columns of band 0 are switched to row selection.
-                    c.CellClickAction = CellClickAction.RowSelect;
+                    c.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
                 }
 
                 ((Control)objectGrid).AllowDrop = true;

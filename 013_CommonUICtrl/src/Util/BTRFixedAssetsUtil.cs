@@ -1,8 +1,8 @@
 using System;
 using System.Text;
 
-using QuabeVo.BTRConst;
-using static CommonBaseData;
+using static QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using System.Data;
 using DBAccess.Util;
 using QuabeVo;

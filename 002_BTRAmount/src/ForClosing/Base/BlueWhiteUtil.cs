@@ -3,8 +3,8 @@ using System.Data;
 using System.Linq;
 using DBAccess.Util;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.UserDataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using QuabeVo;
 
 namespace BTRAmount.ForClosing.Base

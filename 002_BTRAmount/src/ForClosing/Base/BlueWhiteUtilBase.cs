@@ -10,12 +10,12 @@ using BTRAmount.ForClosing.White;
 using QuabeVo;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DataSets = DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 
@@ -130,7 +130,31 @@ namespace BTRAmount.ForClosing.Base
             /// <summary>
             /// WHITE - 所得税の計算（必要経費調べ）
             /// </summary>
-            WHITE_RE_POSESSION = 154
+            WHITE_RE_POSESSION = 154,
+
+            // 呼び出し側の別名
+            /// <summary>最小の項目ID</summary>
+            Start = SALARY,
+            SALLARY = WHITE_RE_SALARY_SENJU,
+            INTEREST_REAL_ESTATE = WHITE_RE_INTEREST,
+            Senjusha_Kyuyo = RE_SALARY_SENJU,
+            Rent_Rete = RE_RENT,
+            Interst_TA = RE_INTERESET_TA,
+            SOA_ITEM_PT2_INTEREST = RE_INTERESET_TA,
+            WHITE_TA_SENJU = WHITE_TAX_ACCOUNTANT,
+            WHITE_SALARY_SENJU = WHITE_RE_SALARY_SENJU,
+            WHITE_INTEREST_RENT = WHITE_RE_INTEREST_RENT,
+            WHITE_REPAIR_TA = WHITE_RE_REPAIR_TA,
+            WHITE_REALESTATE_SPECIAL = WHITE_RE_POSESSION,
+        }
+
+        /// <summary>
+        /// 決算書科目(BTR_SOA_ACCOUNT_*)の SOA_ACC_DIV。明細行が 1、集計行が 9(BTRConst.SoaAccDiv と同じ値)。
+        /// </summary>
+        public enum SOA_ACC_DIV : byte
+        {
+            INCOME = 1,
+            HISYOU_GAKU = 9,
         }
 
         /// <summary>

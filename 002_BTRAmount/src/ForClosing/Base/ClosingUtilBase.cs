@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataSet.UserDataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 

@@ -3,7 +3,7 @@ using DBAccess;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using QuabeVo;
 
 namespace BTRAmount.ForClosing.Base {

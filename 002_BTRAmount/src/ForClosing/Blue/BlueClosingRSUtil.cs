@@ -4,7 +4,7 @@ using System.Data;
 using DBAccess.Util;
 using QuabeVo;
 using BTRAmount.ForClosing.Base;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace BTRAmount.ForClosing.Blue
 {

@@ -4,8 +4,8 @@ using DBAccess.Util;
 using BTRAmount.ForClosing.Base;
 using QuabeVo;
 using System.Data;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace BTRAmount.ForClosing.ConsumptionTax
 {

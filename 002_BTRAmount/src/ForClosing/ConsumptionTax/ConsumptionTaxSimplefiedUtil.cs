@@ -3,7 +3,7 @@ using DBAccess.Util;
 using System;
 using System.Data;
 using System.Linq;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using QuabeVo;
 using DBAccess.DataSet.BaseDataSet;
 

@@ -5,7 +5,6 @@ using QuabeVo;
 
 using DBAccess;
 using DBAccess.Util;
-using DBAccess.Util.Constant;
 
 namespace BTRAmount.ForClosing.White
 {

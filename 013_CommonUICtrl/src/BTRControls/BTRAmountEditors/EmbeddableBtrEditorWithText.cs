@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using BTRAmountEditorDlg = CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors.CALDELIXAmountEditorDlg;
 
 namespace CommonUICtrl.BTRControls.BTRAmountEditors
 {

@@ -4,6 +4,8 @@ using CommonUICtrl.Grid;
 using CommonUICtrl.Util;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
+using CALDELIXResource = BTRResource;
+using EmbeddableCaldelixEditorWithText = CommonUICtrl.BTRControls.BTRAmountEditors.EmbeddableBtrEditorWithText;
 
 namespace CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors
 {

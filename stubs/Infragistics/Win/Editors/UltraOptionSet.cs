@@ -181,15 +181,18 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            int x = itemOrigin.X, y = itemOrigin.Y, columnWidth = 0;
+            // From ItemOrigin each item takes its height with half of ItemSpacingVertical above and below it (so
+            // neighbours are ItemSpacingVertical apart); a new column starts when the next item would not fit.
+            int half = itemSpacingVertical / 2;
+            int x = itemOrigin.X, y = itemOrigin.Y + half, columnWidth = 0;
             foreach (RadioButton r in radios)
             {
                 Size text = TextRenderer.MeasureText(r.Text ?? string.Empty, r.Font);
                 int w = text.Width + 22, h = Math.Max(text.Height, 14) + 2;
-                if (y > itemOrigin.Y && y + h > ClientSize.Height)
+                if (y > itemOrigin.Y + half && y + h > ClientSize.Height)
                 {
                     x += Math.Max(columnWidth, minColumnWidth) + itemSpacingHorizontal;
-                    y = itemOrigin.Y;
+                    y = itemOrigin.Y + half;
                     columnWidth = 0;
                 }
                 r.SetBounds(x, y, w, h);

@@ -577,7 +577,10 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
         /// </summary>
         private void ItemSelectorDlg_Load(object sender, EventArgs e)
         {
+            // Columns are hidden and shown again in one update, so the grid never shows a state without columns.
+            UGridItemList.BeginUpdate();
             DisplayObjectColumn();
+            UGridItemList.EndUpdate();
 
             // Filtering is switched on for the first band only. When it is off, the layout-wide
             // defaults are restored.

@@ -5,13 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Primal;
 using Eldato.Garderio.IGLib.UI.Selector;
 using Eldato.Garderio.IGLib.UI.Selector.ItemSelector.Base;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
-using Eldato.Garderio.IGLib.Common;
 using CommonUICtrl.Tree;
 
 namespace CommonUICtrl.Selector.ItemSelector.Base

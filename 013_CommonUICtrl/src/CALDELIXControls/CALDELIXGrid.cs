@@ -1,0 +1,9 @@
+using CommonUICtrl.BTRControls;
+
+namespace CommonUICtrl.CALDELIXControls
+{
+    /// <summary>旧名のグリッド。BTRGrid そのものです。</summary>
+    public class CALDELIXGrid : BTRGrid
+    {
+    }
+}
