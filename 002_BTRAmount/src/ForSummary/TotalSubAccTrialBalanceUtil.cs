@@ -186,7 +186,7 @@ namespace BTRAmount.ForSummary
 
                 dr[Cols.ID] = ++id;
                 // 100 is the row type for sub-account rows, and total rows use
-                // SystemAccDiv.ACCOUNT.
+                // SystemAccDiv.Nomal.
                 dr[Cols.TYPE] = 100;
                 dr[Cols.PARENT_ACC_ID] = parentAccID;
                 dr[Cols.ORDER_ACC] = order_acc;
@@ -224,7 +224,7 @@ namespace BTRAmount.ForSummary
                     );
             }
             newDr[Cols.ID] = ++id;
-            newDr[Cols.TYPE] = BTRConst.SystemAccDiv.ACCOUNT;
+            newDr[Cols.TYPE] = BTRConst.SystemAccDiv.Nomal;
             newDr[Cols.PARENT_ACC_ID] = parentAccID;
             newDr[Cols.ORDER_ACC] = order_acc;
             // 1000 sorts the total after every sub-account row, including the 999 rows for blank

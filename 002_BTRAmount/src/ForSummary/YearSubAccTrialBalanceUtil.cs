@@ -190,7 +190,7 @@ namespace BTRAmount.ForSummary
                     string.Format("{0} = {1}", dtOrg.ACC_IDColumn.ColumnName, accDr.ACC_ID));
             }
             newRow["ID"] = ++id;
-            newRow["TYPE"] = BTRConst.SystemAccDiv.Summary;
+            newRow["TYPE"] = BTRConst.SystemAccDiv.NomalSummaryAccount;
             newRow["PARENT_ACC_ID"] = parentAccID;
             newRow["ORDER_ACC"] = order_acc;
             // ORDER_SUB_ACC 1000 sorts the total after every sub row, including the 999 row.

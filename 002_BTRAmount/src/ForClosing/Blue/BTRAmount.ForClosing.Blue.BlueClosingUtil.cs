@@ -121,8 +121,8 @@ namespace BTRAmount.ForClosing.Blue
 			{
 				string filter = string.Format("(FIRST_DIV = {0}) AND ((SOA_ACC_DIV={1}) OR (SOA_ACC_DIV={2}))",
 					(byte)BTRConst.FirstDiv.Account, 
-					(byte)BTRConst.SoaAccDiv.Activity, 
-					(byte)BTRConst.SoaAccDiv.Actual);
+					(byte)BTRConst.SoaAccDiv.Detail, 
+					(byte)BTRConst.SoaAccDiv.SumUp);
 
 				BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_GENERALRow[] rows = (BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_GENERALRow[])m_closingUtil.SoaAccDataTable.Select(filter, BTRConst.LabelColumn.SOA_ACC_ID);
 
@@ -1230,7 +1230,7 @@ namespace BTRAmount.ForClosing.Blue
 			{
 				DataView dv = new DataView();
 				string sort = BTRConst.LabelColumn.SOA_ACC_ID;
-				string filter = string.Format("(FIRST_DIV = {0}) AND (SOA_ACC_DIV = {1})", (byte)BTRConst.FirstDiv.Active, (byte)BTRConst.SoaAccDiv.Activity);
+				string filter = string.Format("(FIRST_DIV = {0}) AND (SOA_ACC_DIV = {1})", (byte)BTRConst.FirstDiv.Active, (byte)BTRConst.SoaAccDiv.Detail);
 				DataRow[] drs = m_closingUtil.SoaAccDataTable.Select(filter, sort);
 
 				double totalBeginAmount = 0, totalEndAmount = 0;
@@ -1300,7 +1300,7 @@ namespace BTRAmount.ForClosing.Blue
 			{
 				DataView dv = new DataView();
 				string sort = BTRConst.LabelColumn.SOA_ACC_ID;
-				string filter = string.Format("((FIRST_DIV = {0}) OR (FIRST_DIV = {1})) AND (SOA_ACC_DIV = {2})", (byte)BTRConst.FirstDiv.Liability, (byte)BTRConst.FirstDiv.Capital, (byte)BTRConst.SoaAccDiv.Activity);
+				string filter = string.Format("((FIRST_DIV = {0}) OR (FIRST_DIV = {1})) AND (SOA_ACC_DIV = {2})", (byte)BTRConst.FirstDiv.Liability, (byte)BTRConst.FirstDiv.Capital, (byte)BTRConst.SoaAccDiv.Detail);
 				DataRow[] drs = m_closingUtil.SoaAccDataTable.Select(filter, sort);
 
 				double totalBeginAmount = 0, totalEndAmount = 0;

@@ -23,7 +23,7 @@ namespace BTRAmount.ForClosing.ConsumptionTax
         /// コンストラクタ
         /// </summary>
         public ConsumptionTaxMainUtil()
-            : base(BTRConst.SalesTaxMethod.Main)
+            : base(BTRConst.SalesTaxMethod.MainRuleTax)
         {
 
 
@@ -489,7 +489,7 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                     Si1 = DateTime.MinValue;
                     Ji2 = DateTime.MinValue;
                     Si2 = DateTime.MinValue;
-                    ShinkokuType = BTRConst.ReportID.Main;
+                    ShinkokuType = BTRConst.ReportID.Fix;
 
                 }
                 /// <summary>
@@ -832,17 +832,17 @@ namespace BTRAmount.ForClosing.ConsumptionTax
             public static ITEM_ID GetTAX_SALE(BTRConst.ReportID reportId)
             {
                 // Maps a filing kind to the id variant that is saved: Main to plain,
-                // MainCorrection to _MID, Revision to _COR, RevisionCorrection to _COR_MID. Any
+                // Middle to _MID, Cor_Fix to _COR, Cor_Middle to _COR_MID. Any
                 // other kind falls back to the plain id.
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.Main:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.TAX_SALE;
-                    case BTRConst.ReportID.MainCorrection:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.TAX_SALE_MID;
-                    case BTRConst.ReportID.Revision:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.TAX_SALE_COR;
-                    case BTRConst.ReportID.RevisionCorrection:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.TAX_SALE_COR_MID;
 
                     default:
@@ -859,13 +859,13 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                 // Same ReportID-to-variant mapping as GetTAX_SALE.
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.Main:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.TAX_TRACK;
-                    case BTRConst.ReportID.MainCorrection:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.TAX_TRACK_MID;
-                    case BTRConst.ReportID.Revision:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.TAX_TRACK_COR;
-                    case BTRConst.ReportID.RevisionCorrection:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.TAX_TRACK_COR_MID;
 
                     default:
@@ -882,13 +882,13 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                 // Same ReportID-to-variant mapping as GetTAX_SALE.
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.Main:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.DEDUCATION;
-                    case BTRConst.ReportID.MainCorrection:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.DEDUCATION_MID;
-                    case BTRConst.ReportID.Revision:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.DEDUCATION_COR;
-                    case BTRConst.ReportID.RevisionCorrection:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.DEDUCATION_COR_MID;
 
                     default:

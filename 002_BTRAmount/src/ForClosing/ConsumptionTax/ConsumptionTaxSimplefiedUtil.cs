@@ -21,7 +21,7 @@ namespace BTRAmount.ForClosing.ConsumptionTax
         /// this instance.
         /// </summary>
         public ConsumptionTaxSimplefiedUtil()
-            : base(QuabeVo.BTRConst.SalesTaxMethod.簡易課税)
+            : base(QuabeVo.BTRConst.SalesTaxMethod.SimplifiedTax)
         {
         }
 
@@ -144,7 +144,7 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                     Setting.Si1 = DateTime.MinValue;
                     Setting.Ji2 = DateTime.MinValue;
                     Setting.Si2 = DateTime.MinValue;
-                    Setting.ShinkokuType = QuabeVo.BTRConst.ReportID.確定;
+                    Setting.ShinkokuType = QuabeVo.BTRConst.ReportID.Fix;
                 }
                 else
                 {
@@ -434,7 +434,7 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                     Si1 = DateTime.MinValue;
                     Ji2 = DateTime.MinValue;
                     Si2 = DateTime.MinValue;
-                    ShinkokuType = QuabeVo.BTRConst.ReportID.確定;
+                    ShinkokuType = QuabeVo.BTRConst.ReportID.Fix;
                 }
 
                 /// <summary>
@@ -943,13 +943,13 @@ namespace BTRAmount.ForClosing.ConsumptionTax
             {
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.確定:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.BASIC;
-                    case BTRConst.ReportID.中間:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.BASIC_MID;
-                    case BTRConst.ReportID.修正:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.BASIC_COR;
-                    case BTRConst.ReportID.修正_中間:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.BASIC_COR_MID;
 
                 }
@@ -964,13 +964,13 @@ namespace BTRAmount.ForClosing.ConsumptionTax
             {
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.確定:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.SALES;
-                    case BTRConst.ReportID.中間:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.SALES_MID;
-                    case BTRConst.ReportID.修正:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.SALES_COR;
-                    case BTRConst.ReportID.修正_中間:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.SALES_COR_MID;
 
                 }
@@ -985,13 +985,13 @@ namespace BTRAmount.ForClosing.ConsumptionTax
             {
                 switch (reportId)
                 {
-                    case BTRConst.ReportID.確定:
+                    case BTRConst.ReportID.Fix:
                         return ITEM_ID.DEDUCATION;
-                    case BTRConst.ReportID.中間:
+                    case BTRConst.ReportID.Middle:
                         return ITEM_ID.DEDUCATION_MID;
-                    case BTRConst.ReportID.修正:
+                    case BTRConst.ReportID.Cor_Fix:
                         return ITEM_ID.DEDUCATION_COR;
-                    case BTRConst.ReportID.修正_中間:
+                    case BTRConst.ReportID.Cor_Middle:
                         return ITEM_ID.DEDUCATION_COR_MID;
 
                 }

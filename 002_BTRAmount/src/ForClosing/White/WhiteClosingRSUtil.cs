@@ -9,7 +9,7 @@ namespace BTRAmount.ForClosing.White
 {
     public class WhiteClosingRSUtil: BlueWhiteRSUtil
     {
-        public WhiteClosingRSUtil() : base(QuabeVo.BTRConst.ReportType.WHITE_RETURN) { }
+        public WhiteClosingRSUtil() : base(QuabeVo.BTRConst.ReportType.White) { }
 
         public Page1 Page1Amount { get; private set; }
         public Page2 Page2Amount { get; private set; }
