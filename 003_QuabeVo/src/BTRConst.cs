@@ -1043,6 +1043,8 @@ namespace QuabeVo
 
         public enum DepAssetsTaxDiv
         {
+            /// <summary>未選択</summary>
+            UnSelected = 0,
             Taxable = 1,
             NonTaxable = 2,
             NA = 9,
@@ -1089,6 +1091,8 @@ namespace QuabeVo
             OneTime = 6,
             Immediately = 7,
             Arbitrarily = 8,
+            /// <summary>5年均等償却(一括償却資産の5年均等、計算は他と同じ扱い)</summary>
+            FiveDivExpenseDeposit = 9,
         }
 
         public enum DepMethodDivFilter
@@ -1177,6 +1181,40 @@ namespace QuabeVo
             LastPeriod = 2,
         }
 
+        /// <summary>償却額・期首償却累計額の入力区分(DEP_CUR_AMOUNT_FLG など): 1 自動計算、2 手動入力</summary>
+        public enum DepreciationCalcInputFlg
+        {
+            Calc = 1,
+            Input = 2,
+        }
+
+        /// <summary>期首償却累計額の入力区分(DEP_ACCUM_BEG_AMOUNT_FLG): 1 自動計算、2 手動入力</summary>
+        public enum AccumulatedDepBegAmountReg
+        {
+            Calc = 1,
+            Input = 2,
+        }
+
+        /// <summary>当期に売却・除却したか(DECREASE_IN_THIS_PERIOD)</summary>
+        public enum FixAssetsDecreaseInThisPeriod
+        {
+            No = 0,
+            Yes = 1,
+        }
+
+        /// <summary>固定資産の修正区分(MODIFIED): 0 変更なし、1 新規登録</summary>
+        public enum FixAssetUpdFlg
+        {
+            None = 0,
+            Insert = 1,
+        }
+
+        /// <summary>固定資産税の区分(FIXED_ASSET_TAX_DIV)。0 は未設定。</summary>
+        public enum FixAssetsTaxDiv
+        {
+            None = 0,
+        }
+
         public enum FADecreaseReasonDiv
         {
             None = 0,
@@ -1202,6 +1240,10 @@ namespace QuabeVo
         {
             FixedAssetsList = 0,
             ClosingReport = 1,
+            /// <summary>増加取崩資産</summary>
+            VariationAssets = 2,
+            /// <summary>割賦按分</summary>
+            Retryment = 3,
         }
 
         public enum Handicap
@@ -1767,6 +1809,8 @@ namespace QuabeVo
             TaxIncluded = 1,
             TaxExclusive = 2,
             Mentioned = 3,
+            /// <summary>旧税率の税抜入力(税額は計算する)。NOT_INPUT と並ぶ区分。</summary>
+            NOT_INPUT_2 = 4,
         }
 
         public enum TaxDiv
@@ -1804,6 +1848,13 @@ namespace QuabeVo
             PurchaseTaxFree = 33,
             ExemptPurchase = 34,
             Unknown = 35,
+            /// <summary>旧税率3%・5%の売上・預り金の区分(対応する現行区分なし)</summary>
+            TAX_OUTPUT_DEPOSIT_3P = 36,
+            TAX_3P_OUTPUT_INVOICE_INPUT_DEPO_SIT = 37,
+            TAX_3P_OUTPUT_INVOICE_INPUT_RES_TIT_UTION = 38,
+            TAX_3P_OUTPUT_INVOICE = 39,
+            TAX_OUTPUT_DEPOSIT_5P = 40,
+            TAX_OUTPUT_DEPOSIT_NONTAXATION_3P = 41,
         }
 
         public enum TaxPurchase

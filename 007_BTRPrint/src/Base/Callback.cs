@@ -1,4 +1,3 @@
-using BTRPrintEvent;
 
 namespace BTRPrint.Base
 {

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Util;
-using DBAccess.DBUtil;
-using DBAccess.DBAccess;
 
 using Infragistics.Win;
 using Infragistics.Win.Printing;
@@ -18,10 +16,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 
 using BTRConst = QuabeVo.BTRConst;
-using BTRPrintId = QuabeVo.BTRConst.PrintId;
+using BTRPrintId = BTRPrint.BTRPrintId;
 using BTRPrintUtil = BTRPrint.PrintUtil;
-using BTRBooksId = QuabeVo.BTRConst.BooksId;
-using BTRDiv = QuabeVo.BTRConst.Div;
 
 using BTRPrint.Ctrl;
 
@@ -1150,7 +1146,7 @@ namespace BTRPrint.Base
         /// </summary>
         /// <param name="id">印刷ID</param>
         /// <returns>描画タイプ</returns>
-        protected virtual PrintCtrl.DRAW_TYPE GetDrawType(BTRConst.PrintId.PRINT_ID id)
+        protected virtual PrintCtrl.DRAW_TYPE GetDrawType(BTRPrintId.PRINT_ID id)
         {
             // The base returns UNKNOWN for every id. Derived classes supply the real draw types.
             return PrintCtrl.DRAW_TYPE.UNKNOWN;

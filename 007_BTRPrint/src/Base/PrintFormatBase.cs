@@ -6,22 +6,17 @@ using System.Windows.Forms;
 using Infragistics.Win.Printing;
 
 using QuabeVo;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
+using AccType = BTRPrint.BTRPrintId.AccType;
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
 using DBAccess;
-using DBAccess.Base.ProcessDateClosing;
-using DBAccess.Base.Dealings;
-using DBAccess.Base.Mast;
-using DBAccess.Base.Tax;
-using DBAccess.Trial;
-using BTRPrint.Common;
 
 using BTRPrint.TrialBalance;
 
 using System;
 using System.Collections.Generic;
-using BTRPrintId;
+using static BTRPrint.BTRPrintId;
 
 namespace BTRPrint.Base
 {

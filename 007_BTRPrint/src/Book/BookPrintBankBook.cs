@@ -9,8 +9,8 @@ using QuabeVo;
 using BTRPrint.Base;
 using BTRPrint.Ctrl;
 using BTRPrint.PrintUtil;
-using BTRPrintId;
-using BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 using PrintFormat = QuabeVo.BTRConst.PrintFormat;
 
 namespace BTRPrint.Book 
@@ -641,7 +641,7 @@ namespace BTRPrint.Book
             // here but still return heights.
             switch (format)
             {
-                case PrintFormat.ThreeLines:
+                case PrintFormat.Lines3:
                     DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, X, Y, offsetY, m_listDataLine[0]);
                     offsetY += m_lineHeight;
                     offsetY = DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, X, Y, offsetY, m_listDataLine[1]);
@@ -698,13 +698,13 @@ namespace BTRPrint.Book
             base.SetPrintDataSettings();
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case PrintFormat.ThreeHeightTwoLine:
+                case PrintFormat.Lines1:
                     m_lineInJournal = 1;
                     break;
-                case PrintFormat.FourHeightTwoLine:
+                case PrintFormat.Lines2:
                     m_lineInJournal = 2;
                     break;
-                case PrintFormat.ThreeLines:
+                case PrintFormat.Lines3:
                     m_lineInJournal = 3;
                     // The tax layout puts the book and counter-account tax classes in row 2. Rows
                     // 1 and 3 are the same in both layouts.

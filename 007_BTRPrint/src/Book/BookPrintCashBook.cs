@@ -9,7 +9,7 @@ using BTRPrint.Ctrl;
 using BTRPrint.PrintUtil;
 using QuabeVo;
 using BTRAmount;
-using BTRPrintEvent;
+using static BTRPrint.BTRPrintEvent;
 
 namespace BTRPrint.Book
 {
@@ -537,7 +537,7 @@ namespace BTRPrint.Book
             QuabeVo.BTRConst.PrintFormat format = ((BookPrintFormat)m_format).PrintFormat;
 
             //仕訳一行目
-            if (format == BTRConst.PrintFormat.THREE_LINES_1)
+            if (format == BTRConst.PrintFormat.Lines3)
             {
                 DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, journalLeft, journalTop, lineTop, m_listDataLine[0]);
                 lineTop += m_lineHeight;
@@ -588,13 +588,13 @@ namespace BTRPrint.Book
 
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case BTRConst.PrintFormat.ONE_LINES:
+                case BTRConst.PrintFormat.Lines1:
                     m_lineInJournal = 1;
                     break;
-                case BTRConst.PrintFormat.TWO_LINES:
+                case BTRConst.PrintFormat.Lines2:
                     m_lineInJournal = 2;
                     break;
-                case BTRConst.PrintFormat.THREE_LINES_1:
+                case BTRConst.PrintFormat.Lines3:
                     m_lineInJournal = 3;
                     if (m_format.IsTax)
                     {

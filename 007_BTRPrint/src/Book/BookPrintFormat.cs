@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 
 namespace BTRPrint.Book
 {

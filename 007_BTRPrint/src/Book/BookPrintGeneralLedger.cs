@@ -1,5 +1,5 @@
 using BTRPrint.Ctrl;
-using BTRPrintEvent;
+using static BTRPrint.BTRPrintEvent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -511,7 +511,7 @@ namespace BTRPrint.Book
 
             // Only the three-line format draws entry text. The other formats set a line count but
             // add no data lines.
-            if (format == QuabeVo.BTRConst.PrintFormat.BT_FORMAT_0)
+            if (format == QuabeVo.BTRConst.PrintFormat.Lines3)
             {
                 //　行印刷
                 DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, left, top, height, m_listDataLine[0]);
@@ -581,19 +581,19 @@ namespace BTRPrint.Book
 
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case QuabeVo.BTRConst.PrintFormat.BT_FORMAT_2:
+                case QuabeVo.BTRConst.PrintFormat.Lines1:
                     {
                         //　一行
                         m_lineInJournal = 1;
                         break;
                     }
-                case QuabeVo.BTRConst.PrintFormat.BT_FORMAT_1:
+                case QuabeVo.BTRConst.PrintFormat.Lines2:
                     {
                         //　二行
                         m_lineInJournal = 2;
                         break;
                     }
-                case QuabeVo.BTRConst.PrintFormat.BT_FORMAT_0:
+                case QuabeVo.BTRConst.PrintFormat.Lines3:
                     {
                         //　三行
                         m_lineInJournal = 3;

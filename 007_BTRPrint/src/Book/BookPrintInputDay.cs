@@ -8,7 +8,7 @@ using QuabeVo;
 using BTRPrint.Ctrl;
 using BTRPrint.PrintUtil;
 using DBAccess.DataSet.BaseDataSet;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace BTRPrint.Book
 {
@@ -522,7 +522,7 @@ namespace BTRPrint.Book
             // frame and footers.
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case QuabeVo.BTRConst.PrintFormat.defaultOut:
+                case QuabeVo.BTRConst.PrintFormat.Lines3:
                     // rowHeight is passed as the vertical offset within the entry. With
                     // m_lineHeight 20, the first row is at offset 0 and journalHeight becomes 20.
                     DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, x, y, rowHeight, m_listDataLine[0]);
@@ -827,13 +827,13 @@ namespace BTRPrint.Book
             {
                 // m_lineInJournal is the number of text rows per entry: 1 for grid, 2 for oneline,
                 // 3 for defaultOut.
-                case QuabeVo.BTRConst.PrintFormat.grid:
+                case QuabeVo.BTRConst.PrintFormat.Lines1:
                     m_lineInJournal = 1;
                     break;
-                case QuabeVo.BTRConst.PrintFormat.oneline:
+                case QuabeVo.BTRConst.PrintFormat.Lines2:
                     m_lineInJournal = 2;
                     break;
-                case QuabeVo.BTRConst.PrintFormat.defaultOut:
+                case QuabeVo.BTRConst.PrintFormat.Lines3:
                     m_lineInJournal = 3;
                     if (m_format.IsTax)
                     {
@@ -1008,12 +1008,12 @@ namespace BTRPrint.Book
             }
 
             isEndLine = args.EndLine;
-            QuabeVo.BTRConst.TaxCalcDiv d_calc_div = QuabeVo.BTRConst.TaxCalcDiv.Include;
+            QuabeVo.BTRConst.TaxCalcDiv d_calc_div = QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded;
             // Defaults to Include when the callback did not return the key.
             if( inData.ContainsKey( BTRPrintId.PRINT_ID.DebitTaxCalcDiv)){
                 d_calc_div =  inData[BTRPrintId.PRINT_ID.DebitTaxCalcDiv].Tax_calc_div;
             }
-            QuabeVo.BTRConst.TaxCalcDiv c_calc_div = QuabeVo.BTRConst.TaxCalcDiv.Include;
+            QuabeVo.BTRConst.TaxCalcDiv c_calc_div = QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded;
             if( inData.ContainsKey( BTRPrintId.PRINT_ID.CreditTaxCalcDiv)){
                 c_calc_div = inData[BTRPrintId.PRINT_ID.CreditTaxCalcDiv].Tax_calc_div;
             }

@@ -6,14 +6,10 @@ using System.Drawing.Printing;
 using DBAccess;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using DBAccess.DataSetName;
-using DBAccess.SystemInfRow;
 using CommonUICtrl.Util;
-using CommonUICtrl.Const;
-using RES = BTRResource.MessageResource;
 using BTRPrint.Ctrl;
 using BTRPrint.Base;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 
 namespace BTRPrint.Book
 {
@@ -232,13 +228,13 @@ namespace BTRPrint.Book
             // A PrintFormat value outside these three keeps the default of one line per journal.
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case PrintFormat.LONG:
+                case PrintFormat.Lines1:
                     lineNum = 1;
                     break;
-                case PrintFormat.MIDDLE:
+                case PrintFormat.Lines2:
                     lineNum = 2;
                     break;
-                case PrintFormat.SHORT:
+                case PrintFormat.Lines3:
                     lineNum = 3;
                     break;
             }

@@ -5,12 +5,10 @@ namespace BTRPrint.Book {
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using BookPrintFormat = BTRPrint.Book.BookPrintFormat;
+    using static BTRPrint.BTRPrintId;
     using BTRPrint;
     using BTRPrint.Base;
     using BTRPrint.Ctrl;
-    using BTRPrintId;
-    using BTRPrintEvent;
     using QuabeVo;
     using PrintHelpterUtil = BTRPrint.PrintUtil.PrintHelpterUtil;
 
@@ -506,7 +504,7 @@ namespace BTRPrint.Book {
             BTRConst.PrintFormat pf = ((BookPrintFormat)m_format).PrintFormat;
             // Only Format3 defines data lines in SetPrintDataSettings, so other formats draw no
             // entry text.
-            if (pf == BTRConst.PrintFormat.Format3) {
+            if (pf == BTRConst.PrintFormat.Lines3) {
                 #region ３行形式
                 DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, left, top, lastHeight, m_listDataLine[0]);
                 lastHeight += m_lineHeight;
@@ -561,17 +559,17 @@ namespace BTRPrint.Book {
 
             base.SetPrintDataSettings();
             switch (((BookPrintFormat)m_format).PrintFormat) {
-                case BTRConst.PrintFormat.Format2:
+                case BTRConst.PrintFormat.Lines1:
                     // 2行
                     m_lineInJournal = 1;
 
                     break;
-                case BTRConst.PrintFormat.Format1:
+                case BTRConst.PrintFormat.Lines2:
                     // 1行
                     m_lineInJournal = 2;
 
                     break;
-                case BTRConst.PrintFormat.Format3:
+                case BTRConst.PrintFormat.Lines3:
                     // 3行
                     m_lineInJournal = 3;
                     if (m_format.IsTax) {

@@ -6,11 +6,12 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 
-using QuabeVo = QuabeVo.BTRConst;
+using BTRConst = QuabeVo.BTRConst;
 using BTRPrint.Ctrl;
-using BTRPrintId = BTRPrint.Ctrl.PrintId;
-using PRINT_ID = BTRPrint.Ctrl.PrintId.PRINT_ID;
-using BTRPrintEvent = BTRPrint.Ctrl.PrintEvent;
+using BTRPrintId = BTRPrint.BTRPrintId;
+using PRINT_ID = BTRPrint.BTRPrintId.PRINT_ID;
+using PrintId = BTRPrint.BTRPrintId;
+using BTRPrintEvent = BTRPrint.BTRPrintEvent;
 using System.Drawing.Text;
 
 #endregion
@@ -703,11 +704,11 @@ namespace BTRPrint.Book
             int x = rectDraw.X;
             int y = rectDraw.Y;
             int lineStep = 0;
-            QuabeVo.PrintFormat printFormat = ((BookPrintFormat)m_format).PrintFormat;
+            BTRConst.PrintFormat printFormat = ((BookPrintFormat)m_format).PrintFormat;
 
             switch (printFormat)
             {
-                case QuabeVo.PrintFormat.THE_3_LINES: //３行扱い
+                case BTRConst.PrintFormat.Lines3: //３行扱い
                     DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, x, y, lineStep, m_listDataLine[0]);
                     lineStep += m_lineHeight;
                     lineStep = DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, x, y, lineStep, m_listDataLine[1]);
@@ -747,17 +748,17 @@ namespace BTRPrint.Book
                 m_listHeaderCenter.Clear();
                 m_listHeaderRight.Clear();
 
-                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.BookName, "売掛帳"));
-                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.BusinessName, GetHeader(PrintId.PageHeaderId.BusinessName)));
-                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.YearGengo, GetHeader(PrintId.PageHeaderId.YearGengo)));
+                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.BookName, "売掛帳"));
+                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.BusinessName, GetHeader(Ctrl.PrintId.PageHeaderId.BusinessName)));
+                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.YearGengo, GetHeader(Ctrl.PrintId.PageHeaderId.YearGengo)));
 
-                m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.AccName, GetHeader(PrintId.PageHeaderId.AccName)));
+                m_listHeaderCenter.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.AccName, GetHeader(Ctrl.PrintId.PageHeaderId.AccName)));
 
                 // The None entry takes the first right-hand position, so the sub-account name and
                 // tax mode take the next two.
-                m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.None, null));
-                m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.SubAccName, GetHeader(PrintId.PageHeaderId.SubAccName)));
-                m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.TaxIncluded, GetHeader(PrintId.PageHeaderId.TaxIncluded)));
+                m_listHeaderRight.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.None, null));
+                m_listHeaderRight.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.SubAccName, GetHeader(Ctrl.PrintId.PageHeaderId.SubAccName)));
+                m_listHeaderRight.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.TaxIncluded, GetHeader(Ctrl.PrintId.PageHeaderId.TaxIncluded)));
             }
         }
         #endregion
@@ -773,13 +774,13 @@ namespace BTRPrint.Book
             // items only for THE_3_LINES.
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case QuabeVo.PrintFormat.THE_1_LINE:  //１行扱い
+                case BTRConst.PrintFormat.Lines1:  //１行扱い
                     m_lineInJournal = 1;
                     break;
-                case QuabeVo.PrintFormat.THE_2_LINES: //２行扱い
+                case BTRConst.PrintFormat.Lines2: //２行扱い
                     m_lineInJournal = 2;
                     break;
-                case QuabeVo.PrintFormat.THE_3_LINES: //３行扱い
+                case BTRConst.PrintFormat.Lines3: //３行扱い
                     m_lineInJournal = 3;
 
                     // 消費税の有無で明細行を切り替える

@@ -6,8 +6,8 @@ using System.Drawing.Printing;
 using BTRPrint.Base;
 using BTRPrint.Ctrl;
 using BTRPrint.PrintUtil;
-using BTRPrintEvent;
-using BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
 using CommonUICtrl;
 
 namespace BTRPrint.Book
@@ -506,11 +506,11 @@ namespace BTRPrint.Book
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
                 // These formats draw no detail lines in this class.
-                case QuabeVo.BTRConst.PrintFormat._6COLUMN:
-                case QuabeVo.BTRConst.PrintFormat._10COLUMN:
+                case QuabeVo.BTRConst.PrintFormat.Lines1:
+                case QuabeVo.BTRConst.PrintFormat.Lines2:
                     break;
 
-                case QuabeVo.BTRConst.PrintFormat._3LINES:
+                case QuabeVo.BTRConst.PrintFormat.Lines3:
                     DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, X, Y, height, m_listDataLine[0]);
                     height += m_lineHeight;
                     height = DrawJournalLine(isSkip, isDataHeader, g, font, brush, pen, X, Y, height, m_listDataLine[1]);
@@ -573,17 +573,17 @@ namespace BTRPrint.Book
 
             switch (((BookPrintFormat)m_format).PrintFormat)
             {
-                case QuabeVo.BTRConst.PrintFormat._6COLUMN:
+                case QuabeVo.BTRConst.PrintFormat.Lines1:
                     m_lineInJournal = 1;
                     break;
 
-                case QuabeVo.BTRConst.PrintFormat._10COLUMN:
+                case QuabeVo.BTRConst.PrintFormat.Lines2:
                     m_lineInJournal = 2;
                     break;
 
                 // Only this format defines detail lines; the carried-forward and total rows below
                 // are built for every format.
-                case QuabeVo.BTRConst.PrintFormat._3LINES:
+                case QuabeVo.BTRConst.PrintFormat.Lines3:
 
                     m_lineInJournal = 3;
                     //デザインします

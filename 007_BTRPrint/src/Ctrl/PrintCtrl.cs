@@ -345,11 +345,11 @@ namespace BTRPrint.Ctrl
         {
             string printText = GetCurrencyString(currency);
 
-            if (m_tax_calc_div == BTRConst.TaxCalcDiv.In)
+            if (m_tax_calc_div == BTRConst.TaxCalcDiv.TaxIncluded)
             {
                 printText = "内 (" + printText;
             }
-            else if (m_tax_calc_div == BTRConst.TaxCalcDiv.Out)
+            else if (m_tax_calc_div == BTRConst.TaxCalcDiv.TaxExclusive)
             {
                 printText = "外、 " + printText;
             }

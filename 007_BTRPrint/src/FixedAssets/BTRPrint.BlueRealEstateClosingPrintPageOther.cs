@@ -6,25 +6,21 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 
-using BtrConst;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 using QuabeVo;
 using BTRResource;
 
-using AmountEx = BTRAmount.AmountEx;
 
 using AAf = BTRPrint.FixedAssets.Format;
 
-using BTRPrintId;
+using static BTRPrint.BTRPrintId;
 using BTRPrint.Ctrl;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
+using BOOK_ID = BTRPrint.BTRPrintId.BOOK_ID;
 using BTRPrint.FixedAssets.PrintBase;
-using BTRPrint.UI;
 
-using BTRPrint.UI.BluePrintMain;
-using BTRPrint.Blue.Closing;
 
 using CommonUICtrl.Util;
 
@@ -275,14 +271,14 @@ namespace BTRPrint.FixedAssets
                         , m_dtFA.DEP_FLGColumn.ColumnName
                         , 1
                         , m_dtFA.DEP_METHODColumn
-                        , (byte)BTRConst.DepMethodDiv.TeiRitu
-                        , (byte)BTRConst.DepMethodDiv.TeiGaku
-                        , (byte)BTRConst.DepMethodDiv.Senkaho
-                        , (byte)BTRConst.DepMethodDiv.Kotei
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalance
+                        , (byte)BTRConst.DepMethodDiv.StraightLine
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalanceOld
+                        , (byte)BTRConst.DepMethodDiv.StraightLineOld
                         , m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName
-                        , (byte)BTRConst.DepMethodDiv.Kumiawase
-                        , (byte)BTRConst.DepMethodDiv.KoteiYear
-                        , (byte)BTRConst.DepMethodDiv.BfrBalance
+                        , (byte)BTRConst.DepMethodDiv.EqualBalance
+                        , (byte)BTRConst.DepMethodDiv.OneTime
+                        , (byte)BTRConst.DepMethodDiv.Immediately
                         );
 
             
@@ -297,14 +293,14 @@ namespace BTRPrint.FixedAssets
                               , m_dtFA.DEP_FLGColumn.ColumnName
                               , 1
                               , m_dtFA.DEP_METHODColumn
-                              , (byte)BTRConst.DepMethodDiv.TeiRitu
-                              , (byte)BTRConst.DepMethodDiv.TeiGaku
-                              , (byte)BTRConst.DepMethodDiv.Senkaho
-                              , (byte)BTRConst.DepMethodDiv.Kotei
+                              , (byte)BTRConst.DepMethodDiv.DecliningBalance
+                              , (byte)BTRConst.DepMethodDiv.StraightLine
+                              , (byte)BTRConst.DepMethodDiv.DecliningBalanceOld
+                              , (byte)BTRConst.DepMethodDiv.StraightLineOld
                               , m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName
-                              , (byte)BTRConst.DepMethodDiv.Kumiawase
-                              , (byte)BTRConst.DepMethodDiv.KoteiYear
-                              , (byte)BTRConst.DepMethodDiv.BfrBalance
+                              , (byte)BTRConst.DepMethodDiv.EqualBalance
+                              , (byte)BTRConst.DepMethodDiv.OneTime
+                              , (byte)BTRConst.DepMethodDiv.Immediately
                             ));
 
             // m_targetLineNum is the number of rows that pass the filter. DrawData compares
@@ -990,7 +986,7 @@ namespace BTRPrint.FixedAssets
                 dRowView = m_dvFixedAssets[rowIndex];
             }
 
-            AAf.FixedAssetsPrintFormat.DepMethodDiv devDiv = (AAf.FixedAssetsPrintFormat.DepMethodDiv)0;       // 	减価償却方法区分 
+            BTRConst.DepMethodDiv devDiv = (BTRConst.DepMethodDiv)0;       // 	减価償却方法区分 
 
             foreach (BTRPrint.Ctrl.PrintCtrl ctrl in line.ListCtrl)
             {
@@ -1094,7 +1090,7 @@ namespace BTRPrint.FixedAssets
 
                         if (dRowView != null && !DBAccess.Util.DataTableUtil.IsNull(dRowView[m_dtFA.DEP_METHODColumn.ColumnName]))
                         {
-                            string methods = QuabeVo.BTRConst.GetName(typeof(QuabeVo.BTRConst.DepMethodDiv), dRowView[m_dtFA.DEP_METHODColumn.ColumnName].ToString());
+                            string methods = QuabeVo.BTRConst.GetName(typeof(QuabeVo.BTRConst.DepMethodDiv), dRowView[m_dtFA.DEP_METHODColumn.ColumnName].ToString(), false);
                             if (!string.IsNullOrEmpty(methods))
                             {
                                 ctrl.Value = methods;
@@ -1118,14 +1114,14 @@ namespace BTRPrint.FixedAssets
                         {
                             // This assumes DEP_METHOD holds a byte. Any other stored type throws
                             // an invalid cast here.
-                            devDiv = (AAf.FixedAssetsPrintFormat.DepMethodDiv)(byte)dRowView[m_dtFA.DEP_METHODColumn.ColumnName]; 
+                            devDiv = (BTRConst.DepMethodDiv)(byte)dRowView[m_dtFA.DEP_METHODColumn.ColumnName]; 
                         }
 
                         switch (devDiv)
                         {
                             // Under the KoteiYear method, the useful life is left blank and the
                             // rate prints as 1/3.
-                            case AAf.FixedAssetsPrintFormat.DepMethodDiv.KoteiYear:
+                            case BTRConst.DepMethodDiv.OneTime:
                                 ctrl.Value = "";
                                 break;
 
@@ -1140,12 +1136,12 @@ namespace BTRPrint.FixedAssets
                         devDiv = 0;
                         if (dRowView != null && !DBAccess.Util.DataTableUtil.IsNull(dRowView[m_dtFA.DEP_METHODColumn.ColumnName])) 
                         {
-                            devDiv = (AAf.FixedAssetsPrintFormat.DepMethodDiv)(byte)dRowView[m_dtFA.DEP_METHODColumn.ColumnName]; 
+                            devDiv = (BTRConst.DepMethodDiv)(byte)dRowView[m_dtFA.DEP_METHODColumn.ColumnName]; 
                         }
 
                         switch (devDiv)
                         {
-                            case AAf.FixedAssetsPrintFormat.DepMethodDiv.KoteiYear:
+                            case BTRConst.DepMethodDiv.OneTime:
                                 ctrl.Value = "1/3";
                                 break;
 
@@ -1316,7 +1312,7 @@ namespace BTRPrint.FixedAssets
                     case BTRPrintId.PRINT_ID.TypeName:      //貸付先の種類
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.TYPE_NAMEColumn.ColumnName]))
                         {
-                            string typeName = QuabeVo.BTRConst.GetName(typeof(BTRConst.TypeName), dRow[m_dtRealEstate.TYPE_NAMEColumn.ColumnName].ToString());
+                            string typeName = QuabeVo.BTRConst.GetName(typeof(BTRConst.TypeName), dRow[m_dtRealEstate.TYPE_NAMEColumn.ColumnName].ToString(), false);
                             if (!string.IsNullOrEmpty(typeName))
                             {
                                 ctrl.Value = typeName;
@@ -1335,7 +1331,7 @@ namespace BTRPrint.FixedAssets
                     case BTRPrintId.PRINT_ID.UseName:       //利用の区分
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.USE_NAMEColumn.ColumnName]))
                         {
-                            string useName = QuabeVo.BTRConst.GetName(typeof(BTRConst.UseName), dRow[m_dtRealEstate.USE_NAMEColumn.ColumnName].ToString());
+                            string useName = QuabeVo.BTRConst.GetName(typeof(BTRConst.UseName), dRow[m_dtRealEstate.USE_NAMEColumn.ColumnName].ToString(), false);
                             if (!string.IsNullOrEmpty(useName))
                             {
                                 ctrl.Value = useName;
@@ -1684,9 +1680,9 @@ namespace BTRPrint.FixedAssets
             // other type gives zero totals.
             switch (this.PrintType)
             {
-                case BTRConst.PrintClosingBluePageOthers.OtherPage:
+                case BTRConst.PrintClosingBluePageOthers.FixedAssets:
                     return GetSummaryAmountFA(pId);
-                case BTRConst.PrintClosingBluePageOthers.RealEstatePage:
+                case BTRConst.PrintClosingBluePageOthers.RealEstate:
                     return GetSummaryAmountRE(pId);
                 default:
                     return 0;

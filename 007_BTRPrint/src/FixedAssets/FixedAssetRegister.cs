@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 using BTRPrint.FixedAssets.PrintBase;
 using BTRPrint.FixedAssets.Format;
 using BTRPrint.Ctrl;
-using BTRPrintId;
+using static BTRPrint.BTRPrintId;
 using BTRPrint.Base;
 
 using Infragistics.Win.UltraWinGrid;

@@ -10,10 +10,11 @@ using System.Windows.Forms;
 
 using BTRPrint.Base;
 using BTRPrint.Ctrl;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
+using BOOK_ID = BTRPrint.BTRPrintId.BOOK_ID;
 using BTRPrint.PrintUtil;
-using BTRPrintEvent;
-using BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
 
 using CommonUICtrl.Util;
 
@@ -24,12 +25,6 @@ using QuabeVo;
 
 namespace BTRPrint.Slip
 {
-    /// <summary>
-    /// Supplies the slip-level values (date and number) for the slip whose serial was last passed
-    /// to FireChangeTargetCallback in PreparePrintSlip.
-    /// </summary>
-    public delegate SlipPrintBase.SlipPrintValue GetSlipInfoCallBack();
-
     /// <summary>
     /// 伝票印刷の基底クラス
     /// </summary>

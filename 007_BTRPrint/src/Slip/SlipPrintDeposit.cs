@@ -2,15 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PelsaTix.BTR.CtrlBase.Data;
-using PelsaTix.BTR.CtrlBase.Base;
-using PelsaTix.BTR.CtrlBase.Schedule;
 
-using BankingCommonUtil;
 
-using BTRConst.Slip;
 
-using BTRPrintId;
 
 using BTRPrint.Ctrl;
 

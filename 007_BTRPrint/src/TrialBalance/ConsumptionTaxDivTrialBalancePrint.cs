@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using BTRPrint.Base;
 
 using QuabeVo;
-using BTRPrintId = BTRPrint.Ctrl.PrintId;
+using BTRPrintId = BTRPrint.BTRPrintId;
 
 namespace BTRPrint.TrialBalance
 {
@@ -880,7 +880,7 @@ namespace BTRPrint.TrialBalance
 
     private string GetTaxDivName(BTRConst.TaxDiv taxDiv)
     {
-      if (taxDiv == BTRConst.TaxDiv.ALL)
+      if (taxDiv == BTRConst.TaxDiv.None)
       {
         // ALL has its own resource string. Other values are looked up by their enum name.
         return Properties.Resources.CONSUMPTION_TAX_ALL_TAX_DIV;
@@ -896,30 +896,30 @@ namespace BTRPrint.TrialBalance
       if (ConsumptionTaxDivTrialBalancePrintFormat.PRINT_TARGET.Account
           == format.Target)
       {
-        if (format.AmountKind == BTRConst.AmountKind.WithoutTax)
+        if (format.AmountKind == BTRConst.AmountKind.Amount)
         {
           return CONSUMPTION_TAX_ACCOUNT_AMOUNT_COLUMNS;
         }
-        if (BTRConst.AmountKind.Tax == format.AmountKind)
+        if (BTRConst.AmountKind.TaxAmount == format.AmountKind)
         {
           return CONSUMPTION_TAX_ACCOUNT_TAX_COLUMNS;
         }
-        if (BTRConst.AmountKind.WithTax == format.AmountKind)
+        if (BTRConst.AmountKind.InTaxAmount == format.AmountKind)
         {
           return CONSUMPTION_TAX_ACCOUNT_IN_TAX_COLUMNS;
         }
       }
       else
       {
-        if (format.AmountKind == BTRConst.AmountKind.WithoutTax)
+        if (format.AmountKind == BTRConst.AmountKind.Amount)
         {
           return CONSUMPTION_TAX_SUB_ACCOUNT_AMOUNT_COLUMNS;
         }
-        if (BTRConst.AmountKind.Tax == format.AmountKind)
+        if (BTRConst.AmountKind.TaxAmount == format.AmountKind)
         {
           return CONSUMPTION_TAX_SUB_ACCOUNT_TAX_COLUMNS;
         }
-        if (BTRConst.AmountKind.WithTax == format.AmountKind)
+        if (BTRConst.AmountKind.InTaxAmount == format.AmountKind)
         {
           return CONSUMPTION_TAX_SUB_ACCOUNT_IN_TAX_COLUMNS;
         }

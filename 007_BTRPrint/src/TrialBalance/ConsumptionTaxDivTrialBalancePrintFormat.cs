@@ -1,19 +1,14 @@
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.Printing;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
-using BTRDB;
 using QuabeVo;
 using BTRAmount;
 using BTRResource;
-using ResEx;
-using UICtrl;
 using BTRPrint.Base;
 
 namespace BTRPrint.TrialBalance

@@ -14,7 +14,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using CommonUICtrl.BTRControls;
 using BTRPrint.Properties;
-using PRINT_ID = BTRPrintId.PRINT_ID;
+using PRINT_ID = BTRPrint.BTRPrintId.PRINT_ID;
 
 namespace BTRPrint.TrialBalance
 {
@@ -241,7 +241,7 @@ namespace BTRPrint.TrialBalance
 
             // ヘッダ行の行数を設定
             m_headerLineNum = 3;
-            FontDataSize = 8F;
+            FontDataSize = 8;
         }
 
         # region private Methods

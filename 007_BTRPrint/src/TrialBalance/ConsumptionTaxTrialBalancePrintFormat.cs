@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Collections.Generic;
 
-using QuabeVo.BTRConst;
 using CommonUICtrl.BTRControls;
 using BTRPrint.Base;
 

@@ -4,11 +4,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using BTRPrint.Ctrl;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
+using BOOK_ID = BTRPrint.BTRPrintId.BOOK_ID;
 using BTRPrint.Base;
 using Infragistics.Win.UltraWinGrid;
-using BTRPrint.Util;
-using QuabeVo.BTRConst;
 using BTRPrint.Properties;
 using DBAccess.Util;
 
@@ -217,7 +216,7 @@ namespace BTRPrint.TrialBalance
                     if (!row.IsACC_DIVNull())
                     {
                         div = (QuabeVo.BTRConst.AccDiv)row.ACC_DIV;
-                        if (div == QuabeVo.BTRConst.AccDiv.Sumup || div == QuabeVo.BTRConst.AccDiv.Sub || div == QuabeVo.BTRConst.AccDiv.All)
+                        if (div == QuabeVo.BTRConst.AccDiv.SumUp || div == QuabeVo.BTRConst.AccDiv.Detail_S || div == QuabeVo.BTRConst.AccDiv.Detail)
                         {
                             bool isDisp = true;
                             // When zero rows are hidden, a row is kept only if it has journal
@@ -261,7 +260,7 @@ namespace BTRPrint.TrialBalance
                     if (!row.IsACC_DIVNull())
                     {
                         div = (QuabeVo.BTRConst.AccDiv)row.ACC_DIV;
-                        if (div == QuabeVo.BTRConst.AccDiv.Sumup || div == QuabeVo.BTRConst.AccDiv.Sub || div == QuabeVo.BTRConst.AccDiv.All)
+                        if (div == QuabeVo.BTRConst.AccDiv.SumUp || div == QuabeVo.BTRConst.AccDiv.Detail_S || div == QuabeVo.BTRConst.AccDiv.Detail)
                         {
                             bool isDisp = true;
                             if (isNotDispZero)

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using BTRPrint.Ctrl;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
 using BTRPrint.Properties;
-using BTRPrint.Util;
-using QuabeVo.BTRConst;
 
-using DBAccess.Const;
 using System.Windows.Forms;
 using DBAccess.Util;
 
@@ -435,7 +432,7 @@ namespace BTRPrint.TrialBalance
             {
                 DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_TOTAL_ACCRow row = (DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_TOTAL_ACCRow)((System.Data.DataRowView)(m_gridRows[m_lineNo]).ListObject).Row;
                 QuabeVo.BTRConst.AccDiv div = (QuabeVo.BTRConst.AccDiv)row.ACC_DIV;
-                if (div == QuabeVo.BTRConst.AccDiv.Detail || div == QuabeVo.BTRConst.AccDiv.Group)
+                if (div == QuabeVo.BTRConst.AccDiv.Detail || div == QuabeVo.BTRConst.AccDiv.Detail_S)
                 {
                     return ACC_TYPE.Detail;
                 }

@@ -7,13 +7,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using BTRPrint.Ctrl;
-using BTRPrint.User;
 
 using QuabeVo;
-using QuabeVo.BTRNumber;
 using DBAccess.Util;
-using DBAccess.SearchAccount;
-using BTRResource.Amount;
 using Infragistics.Win.UltraWinGrid;
 #endregion
 
@@ -582,15 +578,15 @@ namespace BTRPrint.TrialBalance
 
             // 明細
             if (accDiv == (int)QuabeVo.BTRConst.AccDiv.Detail
-                || accDiv == (int)QuabeVo.BTRConst.AccDiv.Payable)
+                || accDiv == (int)QuabeVo.BTRConst.AccDiv.Detail_S)
             {
                 return ACC_TYPE.Detail;
             }
 
             // 集計
-            else if (accDiv == (int)QuabeVo.BTRConst.AccDiv.SumupA
-                || accDiv == (int)QuabeVo.BTRConst.AccDiv.SumupB
-                || accDiv == (int)QuabeVo.BTRConst.AccDiv.SumupC)
+            else if (accDiv == (int)QuabeVo.BTRConst.AccDiv.Parent5
+                || accDiv == (int)QuabeVo.BTRConst.AccDiv.Parent10
+                || accDiv == (int)QuabeVo.BTRConst.AccDiv.SumUp)
             {
                 // SumupA, SumupB and SumupC all map to Sumup1, so they share one background
                 // colour. Any other ACC_DIV value gives Unknown and no shading.

@@ -6,24 +6,16 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using PelsaTix.BTR.CtrlBase.Base;
-using PelsaTix.BTR.CtrlBase.Data;
-using PelsaTix.BTR.CtrlBase.Schedule;
 
 using DBAccess.Util;
 
-using BankingCommonUtil;
 
-using BTRConst;
-using BTRConst.SubAccount;
-using BTRConst.SubAccount.TBPrint;
-using BTRConst.Unit;
 
 using BTRPrint.Base;
 using BTRPrint.Ctrl;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
 
-using BTRPrintId;
+using static BTRPrint.BTRPrintId;
 
 using BTRResource;
 

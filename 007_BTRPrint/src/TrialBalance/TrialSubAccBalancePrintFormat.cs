@@ -5,7 +5,6 @@ using Infragistics.Win.Printing;
 using BTRPrint.Base;
 using CommonUICtrl.BTRControls;
 using DBAccess;
-using BtrConst;
 using BTRAmount.ForSummary;
 
 namespace BTRPrint.TrialBalance

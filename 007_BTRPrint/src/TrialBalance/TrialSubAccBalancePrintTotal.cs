@@ -8,7 +8,6 @@ using System.Data;
 
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using QuabeVo.BTRAmount;
 using BTRPrint.Ctrl;
 using BTRPrint.Base;
 

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -50,6 +51,8 @@ namespace CommonUICtrl.BTRControls
             /// <summary>月数(整数)</summary>
             Month,
             // Other spellings the designers use, each an alias of the kind it names.
+            CodeID = Integer,
+            Ratio4 = Ratio,
             BTRDebtorCreditorType = Integer,
             Byte = Integer,
             DiffRatio = Ratio,
@@ -75,6 +78,11 @@ namespace CommonUICtrl.BTRControls
             SplitRatio = Ratio,
         }
 
+        public delegate void TabKeyDownEventHandler(object sender, TabKeyDowEventArgs args);
+
+        /// <summary>Tab キー(Shift+Tab を含む)が押されたとき。Handled にすると既定のフォーカス移動をしません。</summary>
+        public event TabKeyDownEventHandler OnTabKeyDownEvent;
+
         private BTRStyleType m_StyleType;
         private BTRNumType m_NumType;
 
@@ -85,6 +93,18 @@ namespace CommonUICtrl.BTRControls
             this.Appearance.TextHAlign = HAlign.Right;
             this.StyleType = BTRStyleType.Style01;
             this.NumType = BTRNumType.Integer;
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Tab && OnTabKeyDownEvent != null)
+            {
+                TabKeyDowEventArgs args = new TabKeyDowEventArgs((keyData & Keys.Shift) == Keys.Shift);
+                OnTabKeyDownEvent(this, args);
+                if (args.Handled)
+                    return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>基本スタイルの種類を指定します。</summary>
@@ -117,6 +137,13 @@ namespace CommonUICtrl.BTRControls
         {
             get { object v = base.Value; return v == null || v == System.DBNull.Value ? 0 : System.Convert.ToDouble(v); }
             set { base.Value = value; }
+        }
+
+        /// <summary>値を消して 0(下限が 0 より大きいときは下限)に戻します。</summary>
+        public void ResetValue()
+        {
+            double min = MinValue == null ? 0 : System.Convert.ToDouble(MinValue);
+            Value = min > 0 ? min : 0;
         }
 
         /// <summary>数値の種類を指定します。割合は小数、それ以外は整数で扱います。</summary>

@@ -225,6 +225,8 @@ namespace CommonUICtrl.BTRControls
             none = Style01,
             normal = Style01,
             right = Style02,
+            Edit = Style01,
+            Edit_ReadOnly = ReadOnly3,
             st01_Normal = Style01,
         }
         #endregion

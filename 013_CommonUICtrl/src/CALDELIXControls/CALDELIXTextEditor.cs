@@ -2,7 +2,7 @@ using CommonUICtrl.BTRControls;
 
 namespace CommonUICtrl.CALDELIXControls
 {
-    /// <summary>旧名のテキストエディタ。BTRTextEditor そのもので、旧スタイル名を BTRTextEditor のスタイル値で表します。</summary>
+    /// <summary>旧名のテキストエディタ。BTRTextEditor そのもので、旧スタイル名を BTRTextEditor のスタイルに当てます。</summary>
     public class CALDELIXTextEditor : BTRTextEditor
     {
         public enum CALDELIXStyleType
@@ -22,6 +22,34 @@ namespace CommonUICtrl.CALDELIXControls
             NoMulti = (int)BTRMultiLine.False,
             NotAllowed = (int)BTRMultiLine.False,
             OneLine = (int)BTRMultiLine.False,
+        }
+
+        public new CALDELIXStyleType StyleType
+        {
+            get { return (CALDELIXStyleType)base.StyleType; }
+            set { base.StyleType = (BTRStyleType)value; }
+        }
+
+        public new CALDELIXMultiLine XMultiLine
+        {
+            get { return (CALDELIXMultiLine)base.XMultiLine; }
+            set { base.XMultiLine = (BTRMultiLine)value; }
+        }
+    }
+
+    /// <summary>旧名の金額エディタ。BTRAmountEditor そのもので、旧スタイル名(CALDELIXTextEditor の名前)を当てます。</summary>
+    public class CALDELIXAmountEditor : BTRAmountEditor
+    {
+        public new CALDELIXTextEditor.CALDELIXStyleType StyleType
+        {
+            get { return (CALDELIXTextEditor.CALDELIXStyleType)base.StyleType; }
+            set { base.StyleType = (BTRTextEditor.BTRStyleType)value; }
+        }
+
+        public new CALDELIXTextEditor.CALDELIXMultiLine XMultiLine
+        {
+            get { return (CALDELIXTextEditor.CALDELIXMultiLine)base.XMultiLine; }
+            set { base.XMultiLine = (BTRTextEditor.BTRMultiLine)value; }
         }
     }
 }

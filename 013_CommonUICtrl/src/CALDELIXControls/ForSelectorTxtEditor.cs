@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace CommonUICtrl.CALDELIXControls
 {
-	public class ForSelectorTxtEditor : CALDELIXTextEditor, IMouseFookProc
+	public class ForSelectorTxtEditor : CommonUICtrl.BTRControls.BTRTextEditor, IMouseFookProc
 	{
 		private MouseFookProc m_mouseFookProc;
 

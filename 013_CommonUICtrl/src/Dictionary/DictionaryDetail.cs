@@ -77,7 +77,7 @@ namespace CommonUICtrl.Dictionary
 		/// <summary>
 		/// 伝票仕訳種類
 		/// </summary>
-		private BTRConst.JournalType m_jnlType = BTRConst.JournalType.Receipt;
+		private BTRConst.JournalType m_jnlType = BTRConst.JournalType.DepositSlip;
 
 		/// <summary>
 		/// 表示可能な科目辞書
@@ -495,7 +495,7 @@ namespace CommonUICtrl.Dictionary
 										m_bsDictionaryList.DataSource = m_dtDicWithDetAdjust;
 
 										// 伝票の種類に応じて、科目の合わない辞書を除外する
-										if (m_jnlType == BTRConst.JournalType.Transfer)
+										if (m_jnlType == BTRConst.JournalType.TransferSlip)
 										{
 											// This runs only during a reload, so SetSlipKind must
 											// be called before the data loads for the journal type
@@ -505,7 +505,7 @@ namespace CommonUICtrl.Dictionary
 											// nothing here.
 											RemoveDictByAccId(true, 1110001);
 										}
-										else if (m_jnlType == BTRConst.JournalType.Payment)
+										else if (m_jnlType == BTRConst.JournalType.PaymentSlip)
 										{
 											RemoveDictByAccId(false, 1110001);
 										}

@@ -17,6 +17,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinChart;
+using BeforeExitEditModeEventArgs = Infragistics.Win.BeforeExitEditModeEventArgs;
 
 namespace CommonUICtrl.FixedAssets
 {
@@ -540,8 +541,8 @@ namespace CommonUICtrl.FixedAssets
                 {
                     // Residual values apply only to the two methods dated 1998-04-01. Null columns
                     // are skipped, so the editors keep whatever value they already had.
-                    case (int)BTRConst.DepMethodDiv.StraightLineDec19980401:
-                    case (int)BTRConst.DepMethodDiv.DecliningBalanceDec19980401:
+                    case (int)BTRConst.DepMethodDiv.StraightLineOld:
+                    case (int)BTRConst.DepMethodDiv.DecliningBalanceOld:
                         // 残存割合
                         //  null入っていたら、0
                         if (!FARow.IsRESIDUAL_RATIONull())
@@ -570,7 +571,7 @@ namespace CommonUICtrl.FixedAssets
                         break;
                     // The 100% declining-balance method and any unlisted method have no residual
                     // values, so all four are forced to 0.
-                    case (int)BTRConst.DepMethodDiv.DeclinigBalance100:
+                    case (int)BTRConst.DepMethodDiv.DecliningBalance:
                     default:
                         this.btrNEResRatio.Value            = 0;
                         this.btrAEResAmt.Value              = 0;
@@ -689,7 +690,7 @@ namespace CommonUICtrl.FixedAssets
             {
                 // When no method is chosen, NoCalc is selected and no rate is set. This assignment
                 // may itself raise the selection event.
-                this.itemSelDepMethod.SelectedValue = (byte)BTRConst.DepMethodDiv.NoCalc;
+                this.itemSelDepMethod.SelectedValue = (byte)BTRConst.DepMethodDiv.None;
                 return;
             }
 
@@ -697,10 +698,10 @@ namespace CommonUICtrl.FixedAssets
             {
                 // Expense-deposit and immediate-expense methods have no depreciation rate, so the
                 // current rate is left as it is.
-                case (int)BTRConst.DepMethodDiv.AllExpenseDeposit:      // 20100401追加
-                case (int)BTRConst.DepMethodDiv.ThreeDivExpenseDeposit:
+                case (int)BTRConst.DepMethodDiv.OneTime:      // 20100401追加
+                case (int)BTRConst.DepMethodDiv.EqualBalance:
                 case (int)BTRConst.DepMethodDiv.FiveDivExpenseDeposit:
-                case (int)BTRConst.DepMethodDiv.ImmediateExpenditure:   // 20100401追加
+                case (int)BTRConst.DepMethodDiv.Immediately:   // 20100401追加
                     return;
                 default:
                     double dDepRatio;
@@ -850,23 +851,23 @@ namespace CommonUICtrl.FixedAssets
             // 償却方法を逐次計算
             switch ((BTRConst.DepMethodDiv)((int)itemSelDepMethod.SelectedValue))
             {
-                case BTRConst.DepMethodDiv.StraightLineDec19980401:
+                case BTRConst.DepMethodDiv.StraightLineOld:
                     this.CalcBaseAmountByStraightLineOld();
                     break;
-                case BTRConst.DepMethodDiv.DecliningBalanceDec19980401:
+                case BTRConst.DepMethodDiv.DecliningBalanceOld:
                     this.CalcBaseAmountByDecliningBalanceOld();
                     break;
-                case BTRConst.DepMethodDiv.StraightLine100:
+                case BTRConst.DepMethodDiv.StraightLine:
                     this.CalcBaseAmountByStraightLine();
                     break;
-                case BTRConst.DepMethodDiv.DeclinigBalance100:
+                case BTRConst.DepMethodDiv.DecliningBalance:
                     this.CalcBaseAmountByDecliningBalance();
                     break;
-                case BTRConst.DepMethodDiv.NoCalc:
-                case BTRConst.DepMethodDiv.AllExpenseDeposit:
-                case BTRConst.DepMethodDiv.ThreeDivExpenseDeposit:
+                case BTRConst.DepMethodDiv.None:
+                case BTRConst.DepMethodDiv.OneTime:
+                case BTRConst.DepMethodDiv.EqualBalance:
                 case BTRConst.DepMethodDiv.FiveDivExpenseDeposit:
-                case BTRConst.DepMethodDiv.ImmediateExpenditure:
+                case BTRConst.DepMethodDiv.Immediately:
                 default:
                     
                     break;
@@ -990,7 +991,7 @@ namespace CommonUICtrl.FixedAssets
             // 定率法の償却基礎価額は以下の式で算出的
             // [定率法] 償却基本保証額＝取得価額×保証額
 
-            BTR_DEP_RATIO_MSTRow drRow = BTRDepreciation.GetDepRatioMstRow((int)BTRConst.DepMethodDiv.DeclinigBalance100, UsefulLife);
+            BTR_DEP_RATIO_MSTRow drRow = BTRDepreciation.GetDepRatioMstRow((int)BTRConst.DepMethodDiv.DecliningBalance, UsefulLife);
             double BegDepAmt = btrOptSetBegDepAccum.CheckedIndex == 0 ? btrAEBegDepAccumAmtBF.Value : btrAEBegDepAccumAmt.Value;
             double depAmt = GetDepreciationAmount(AcqAmt, DepRatio, RoundingDiv);
             double grhAmt = GetGuaranteedAmount(AcqAmt, UsefulLife, RoundingDiv, drRow);

@@ -17,7 +17,6 @@ namespace CommonUICtrl.FixedAssets
 {
     public partial class FixedAssetsEditDlg : Form
     {
-        private System.ComponentModel.IContainer components;
         private BindingSource m_bsQuantityUnit;
         private BindingSource m_bsIncreaseReason;
         private BindingSource m_bsDepDiv;
@@ -408,7 +407,7 @@ namespace CommonUICtrl.FixedAssets
                 return "-1";
             }
 
-            foreach (var item in m_FAAccSettings)
+            foreach (BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSRow item in m_FAAccSettings)
             {
                 // Settings may hold several rows for one account; the list keeps each ID once so
                 // the IN clause has no duplicates.
@@ -441,9 +440,9 @@ namespace CommonUICtrl.FixedAssets
                 BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSRow[] rows = (BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSRow[])m_FAAccSettings.Select(
                     string.Format("{0} = {1} AND ({2} = {3} OR {2} = {4} OR {2} = {5} OR {2} = {6} OR {2} = {7} OR {2} = {8} OR {2} = {9})",
                     m_FAAccSettings.DEP_FLGColumn.ColumnName, 1,// 償却の対象
-                    m_FAAccSettings.DEP_METHODColumn.ColumnName, (byte)QuabeVo.BTRConst.DepMethodDiv.InputMethod, (byte)QuabeVo.BTRConst.DepMethodDiv.SalaryMethod, (byte)QuabeVo.BTRConst.DepMethodDiv.EquableMethod,
-                    (byte)QuabeVo.BTRConst.DepMethodDiv.DeclineMethod08, (byte)QuabeVo.BTRConst.DepMethodDiv.DeclineMethod12, (byte)QuabeVo.BTRConst.DepMethodDiv.DirectEquableMethod,
-                    (byte)QuabeVo.BTRConst.DepMethodDiv.LumpSumMethod));
+                    m_FAAccSettings.DEP_METHODColumn.ColumnName, (byte)QuabeVo.BTRConst.DepMethodDiv.Arbitrarily, (byte)QuabeVo.BTRConst.DepMethodDiv.StraightLineOld, (byte)QuabeVo.BTRConst.DepMethodDiv.EqualBalance,
+                    (byte)QuabeVo.BTRConst.DepMethodDiv.DecliningBalanceOld, (byte)QuabeVo.BTRConst.DepMethodDiv.DecliningBalance, (byte)QuabeVo.BTRConst.DepMethodDiv.StraightLine,
+                    (byte)QuabeVo.BTRConst.DepMethodDiv.OneTime));
 
                 if (rows != null && rows.Length > 0) 
                 {
@@ -484,7 +483,7 @@ namespace CommonUICtrl.FixedAssets
                         // Each value missing from the settings row is reset to a default rather
                         // than left as it was: method unselected, residual and limit ratios 0,
                         // business and SGA ratios 100, real-estate ratio 0, depreciation flag 0.
-                        this.itemSelDepMethod.SelectedValue = (byte)QuabeVo.BTRConst.DepMethodDiv.UnSelected;
+                        this.itemSelDepMethod.SelectedValue = (byte)QuabeVo.BTRConst.DepMethodDiv.None;
                     }
 
                     // 残存割合(%)

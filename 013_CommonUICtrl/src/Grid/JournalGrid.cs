@@ -86,6 +86,20 @@ namespace CommonUICtrl.Grid
             public const string DISP_MEMO = "DISP_MEMO";
         }
 
+        // Keys of the debit/credit display columns, for screens that handle the grid's cell events.
+        public const string DISP_DEBIT_AMOUNT = "DISP_DEBIT_AMOUNT";
+        public const string DISP_CREDIT_AMOUNT = "DISP_CREDIT_AMOUNT";
+        public const string DISP_DEBIT_SUB_ACC_ID = "DISP_DEBIT_SUB_ACC_ID";
+        public const string DISP_CREDIT_SUB_ACC_ID = "DISP_CREDIT_SUB_ACC_ID";
+        public const string DISP_DEBIT_TAX_AMOUNT = "DISP_DEBIT_TAX_AMOUNT";
+        public const string DISP_CREDIT_TAX_AMOUNT = "DISP_CREDIT_TAX_AMOUNT";
+        public const string DISP_DEBIT_TAX_DIV = "DISP_DEBIT_TAX_DIV";
+        public const string DISP_CREDIT_TAX_DIV = "DISP_CREDIT_TAX_DIV";
+        public const string DISP_DEBIT_TAX_CALC_DIV = "DISP_DEBIT_TAX_CALC_DIV";
+        public const string DISP_CREDIT_TAX_CALC_DIV = "DISP_CREDIT_TAX_CALC_DIV";
+        public const string TEMP_DEBIT_AMOUNT = "TEMP_DEBIT_AMOUNT";
+        public const string TEMP_CREDIT_AMOUNT = "TEMP_CREDIT_AMOUNT";
+
         /// <summary>
         /// グリッドのスタイル
         /// </summary>
@@ -446,7 +460,7 @@ namespace CommonUICtrl.Grid
                         // In the day book, non-slip journals map to ITEM, and for those no
                         // drill-down opens.
                         if (this.GridJnlDataType == GridType.JournalDayBook &&
-                            openType == JournalType.ITEM)
+                            openType == JournalType.Book)
                         {
                             return;
                         }
@@ -470,16 +484,16 @@ namespace CommonUICtrl.Grid
             // not listed, falls back to ITEM.
             switch (jnlType)
             {
-                case JournalType.DEPOSIT_SLIP:
-                case JournalType.PAYMENT_SLIP:
-                case JournalType.TRANSFER_SLIP:
+                case JournalType.DepositSlip:
+                case JournalType.PaymentSlip:
+                case JournalType.TransferSlip:
 					return jnlType;
 
-                case JournalType.ITEM:
-                case JournalType.COLLECT_PAY1:
-                case JournalType.FIXED_ASSETS:
+                case JournalType.Book:
+                case JournalType.EasyInput:
+                case JournalType.Import:
                 default:
-                    return JournalType.ITEM;
+                    return JournalType.Book;
             }
         }
         /// <summary>
@@ -1341,27 +1355,27 @@ namespace CommonUICtrl.Grid
             // 課税事業者でない場合、免税の場合は税込として扱う
             if (CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING)
             {
-                taxCalcDiv = TaxCalcDiv.INCLUSIVE;
+                taxCalcDiv = TaxCalcDiv.TaxIncluded;
             }
             else
             {
                 byte taxAccMethod = displayForceTaxMethod == -1 ? CommonData.SalesTaxRow.ACCOUNT_METHOD : (byte)displayForceTaxMethod;
                 if (taxAccMethod == (int)SalesConstDefinition.AccountMethod.NON_TAXATION)
                 {
-                    taxCalcDiv = TaxCalcDiv.INCLUSIVE;
+                    taxCalcDiv = TaxCalcDiv.TaxIncluded;
                 }
             }
 
             // For taxable rates, NOT_INPUT, TWO_TIME_INPUT and NON_TAXATION_INCLUSIVE show the net
             // amount alone. Every other case shows net + tax. For example, DB 1000 with tax 80
             // shows 1000 under TWO_TIME_INPUT and 1080 under INCLUSIVE.
-            if (taxRateDiv == TaxRateDiv.TAX_BLSINESS)
+            if (taxRateDiv == TaxRateDiv.DoCalc)
             {
                 switch (taxCalcDiv)
                 {
-                    case TaxCalcDiv.NOT_INPUT:
-                    case TaxCalcDiv.TWO_TIME_INPUT:
-                    case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
+                    case TaxCalcDiv.TaxExclusive:
+                    case TaxCalcDiv.Mentioned:
+                    case TaxCalcDiv.None:
                         retValue = dbAmount;
                         break;
                     default:
@@ -1417,11 +1431,11 @@ namespace CommonUICtrl.Grid
                 &&
                 IsDisplayTaxAmount() == true
                 &&
-                rateDiv == (int)TaxRateDiv.TAX_BLSINESS
+                rateDiv == (int)TaxRateDiv.DoCalc
                 )
             {
-                if (calcDiv == (byte)TaxCalcDiv.INCLUSIVE
-                    || calcDiv == (byte)TaxCalcDiv.TWO_TIME_INPUT
+                if (calcDiv == (byte)TaxCalcDiv.TaxIncluded
+                    || calcDiv == (byte)TaxCalcDiv.Mentioned
                     || calcDiv == (byte)TaxCalcDiv.NOT_INPUT_2)
                 {
                     return taxAmount;
@@ -1439,13 +1453,13 @@ namespace CommonUICtrl.Grid
             switch (GridJnlDataType)
             {
                 case GridType.TransferSlip:
-                    return JournalType.TRANSFER_SLIP;
+                    return JournalType.TransferSlip;
                 case GridType.DepositSlip:
-                    return JournalType.DEPOSIT_SLIP;
+                    return JournalType.DepositSlip;
                 case GridType.PaymentSlip:
-                    return JournalType.PAYMENT_SLIP;
+                    return JournalType.PaymentSlip;
                 default:
-                    return JournalType.ITEM;
+                    return JournalType.Book;
             }
         }
 
@@ -1736,13 +1750,13 @@ namespace CommonUICtrl.Grid
 
                 // 相手科目の調整
                 double debitAmount = GetNeedSumUpTaxAmountForCreditAmount(gridRow);
-                if (orgtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT
-                    && pairtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                if (orgtaxCalcDiv == (int)TaxCalcDiv.Mentioned
+                    && pairtaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                 {
                     gridRow.Cells[m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName].Value
                         = gridRow.Cells[m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName].Value;
                 }
-                else if (orgtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                else if (orgtaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                 {
                     SetAmountCreditAmount(gridRow, taxAmount + debitAmount, 0d);
                 }
@@ -1779,13 +1793,13 @@ namespace CommonUICtrl.Grid
 
                 // 相手科目の調整
                 double dispDebitAmount = GetNeedSumUpTaxAmountForDebitAmount(gridRow);
-                if (orgtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT
-                    && pairtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                if (orgtaxCalcDiv == (int)TaxCalcDiv.Mentioned
+                    && pairtaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                 {
                     gridRow.Cells[m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName].Value
                         = gridRow.Cells[m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName].Value;
                 }
-                else if (orgtaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                else if (orgtaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                 {
                     SetAmountDebitAmount(gridRow, taxAmount + dispDebitAmount, 0d);
                 }
@@ -1819,15 +1833,15 @@ namespace CommonUICtrl.Grid
             // the tax. NOT_INPUT and unknown values leave the row as it is.
             switch ((TaxCalcDiv)orgTaxCalcDiv)
             {
-                case TaxCalcDiv.INCLUSIVE:
-                case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
+                case TaxCalcDiv.TaxIncluded:
+                case TaxCalcDiv.None:
                     gridRow.Cells[m_dtJournal.DEBIT_AMOUNTColumn.ColumnName].Value = (dispAmountValue - debitTaxAmountValue);
                     gridRow.Cells[m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName].Value = debitTaxAmountValue;
                     break;
-                case TaxCalcDiv.TWO_TIME_INPUT:
+                case TaxCalcDiv.Mentioned:
                     gridRow.Cells[m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName].Value = debitTaxAmountValue;
                     break;
-                case TaxCalcDiv.NOT_INPUT:
+                case TaxCalcDiv.TaxExclusive:
                 default:
                     break;
             }
@@ -1846,15 +1860,15 @@ namespace CommonUICtrl.Grid
 
             switch ((TaxCalcDiv)orgTaxCalcDiv)
             {
-                case TaxCalcDiv.INCLUSIVE:
-                case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
+                case TaxCalcDiv.TaxIncluded:
+                case TaxCalcDiv.None:
                     gridRow.Cells[m_dtJournal.CREDIT_AMOUNTColumn.ColumnName].Value = (dispAmountValue - creditTaxAmountValue);
                     gridRow.Cells[m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName].Value = creditTaxAmountValue;
                     break;
-                case TaxCalcDiv.TWO_TIME_INPUT:
+                case TaxCalcDiv.Mentioned:
                     gridRow.Cells[m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName].Value = creditTaxAmountValue;
                     break;
-                case TaxCalcDiv.NOT_INPUT:
+                case TaxCalcDiv.TaxExclusive:
                 default:
                     break;
             }
@@ -2051,11 +2065,11 @@ namespace CommonUICtrl.Grid
             // For a taxable rate, an empty or NOT_INPUT calc division is refilled from the account
             // settings. An explicit choice is kept. Non-taxable rates force NOT_INPUT and lock the
             // cell.
-            if (taxRateDiv == (int)TaxRateDiv.TAX_BLSINESS)
+            if (taxRateDiv == (int)TaxRateDiv.DoCalc)
             {
                 if (DataTableUtil.IsNull(gridRow.Cells[dispTaxCalcDivColName].Value) == true
                     ||
-                    ((byte)gridRow.Cells[dispTaxCalcDivColName].Value) == (byte)TaxCalcDiv.NOT_INPUT)
+                    ((byte)gridRow.Cells[dispTaxCalcDivColName].Value) == (byte)TaxCalcDiv.TaxExclusive)
                 {
                     object accIdValue = gridRow.Cells[m_dtJournal.DEBIT_ACC_IDColumn.ColumnName].Value;
                     object subAccIdValue = gridRow.Cells[m_dtJournal.DEBIT_SUB_ACC_IDColumn.ColumnName].Value;
@@ -2071,7 +2085,7 @@ namespace CommonUICtrl.Grid
             }
             else
             {
-                gridRow.Cells[dispTaxCalcDivColName].Value = (byte)TaxCalcDiv.NOT_INPUT;
+                gridRow.Cells[dispTaxCalcDivColName].Value = (byte)TaxCalcDiv.TaxExclusive;
                 gridRow.Cells[dispTaxCalcDivColName].Activation = Activation.Disabled;
             }
         }
@@ -2094,11 +2108,11 @@ namespace CommonUICtrl.Grid
 											   };
 
             byte taxRateDiv = SetTaxDiv(taxDivIDValue, gridRow, colNames);
-            if (taxRateDiv == (int)TaxRateDiv.TAX_BLSINESS)
+            if (taxRateDiv == (int)TaxRateDiv.DoCalc)
             {
                 if (DataTableUtil.IsNull(gridRow.Cells[dispTaxCalcDivColName].Value) == true
                     ||
-                    ((byte)gridRow.Cells[dispTaxCalcDivColName].Value) == (byte)TaxCalcDiv.NOT_INPUT)
+                    ((byte)gridRow.Cells[dispTaxCalcDivColName].Value) == (byte)TaxCalcDiv.TaxExclusive)
                 {
                     object accIdValue = gridRow.Cells[m_dtJournal.CREDIT_ACC_IDColumn.ColumnName].Value;
                     object subAccIdValue = gridRow.Cells[m_dtJournal.CREDIT_SUB_ACC_IDColumn.ColumnName].Value;
@@ -2112,7 +2126,7 @@ namespace CommonUICtrl.Grid
             }
             else
             {
-                gridRow.Cells[dispTaxCalcDivColName].Value = (byte)TaxCalcDiv.NOT_INPUT;
+                gridRow.Cells[dispTaxCalcDivColName].Value = (byte)TaxCalcDiv.TaxExclusive;
                 gridRow.Cells[dispTaxCalcDivColName].Activation = Activation.Disabled;
             }
         }
@@ -2183,17 +2197,17 @@ namespace CommonUICtrl.Grid
         private byte GetTaxCalcDiv(UserDataSet.TAX_DIV_SELECTRow taxRow, BTR_ACCOUNTRow accRow, BTR_SUB_ACCOUNTRow subAccRow)
         {
             //対象が税無しの場合は税計算区分なしに固定
-            if (taxRow == null || taxRow.TAX_RATE_DIV != (int)TaxRateDiv.TAX_BLSINESS)
+            if (taxRow == null || taxRow.TAX_RATE_DIV != (int)TaxRateDiv.DoCalc)
             {
-                return (int)TaxCalcDiv.NOT_INPUT;
+                return (int)TaxCalcDiv.TaxExclusive;
             }
 
             //消費税の科目は計算区分を固定する
             if (accRow != null)
             {
-                if (accRow.ACC_ID == (int)AccID.ApexID1190009 || accRow.ACC_ID == (int)AccID.ApexID2119015)
+                if (accRow.ACC_ID == (int)AccID.ACC_1190009 || accRow.ACC_ID == (int)AccID.ACC_2119015)
                 {
-                    return (int)TaxCalcDiv.NON_TAXATION_INCLUSIVE;
+                    return (int)TaxCalcDiv.None;
                 }
             }
 
@@ -2204,18 +2218,18 @@ namespace CommonUICtrl.Grid
                 if (CommonData.SalesTaxRow.ACCOUNT_METHOD
                         == (int)SalesConstDefinition.AccountMethod.NON_TAXATION)
                 {
-                    return (int)TaxCalcDiv.INCLUSIVE;
+                    return (int)TaxCalcDiv.TaxIncluded;
                 }
 
                 //本則課税方式の場合、計算区分はまず補助科目参照を優先して引き当てる
                 if (CommonData.SalesTaxRow.ACCOUNT_METHOD
                      == (int)SalesConstDefinition.AccountMethod.TAXATION)
                 {
-                    if (subAccRow != null && subAccRow.TAX_CALC_DIV != (int)TaxCalcDiv.NOT_INPUT)
+                    if (subAccRow != null && subAccRow.TAX_CALC_DIV != (int)TaxCalcDiv.TaxExclusive)
                     {
                         return subAccRow.TAX_CALC_DIV;
                     }
-                    else if (accRow != null && accRow.TAX_CALC_DIV != (int)TaxCalcDiv.NOT_INPUT)
+                    else if (accRow != null && accRow.TAX_CALC_DIV != (int)TaxCalcDiv.TaxExclusive)
                     {
                         return accRow.TAX_CALC_DIV;
                     }
@@ -2226,18 +2240,18 @@ namespace CommonUICtrl.Grid
                 if (CommonData.SalesTaxRow.ACCOUNT_METHOD
                     == (int)SalesConstDefinition.AccountMethod.INVOICE)
                 {
-                    return (int)TaxCalcDiv.INCLUSIVE;
+                    return (int)TaxCalcDiv.TaxIncluded;
                 }
             }
             else
             {
                 //課税事業者でなければ、税計算区分を税込入力に固定する
-                return (int)TaxCalcDiv.INCLUSIVE;
+                return (int)TaxCalcDiv.TaxIncluded;
             }
 
 			// Reached only by a paying business whose accounting method is none of the three
 			// listed.
-			return (int)TaxCalcDiv.NOT_INPUT;
+			return (int)TaxCalcDiv.TaxExclusive;
 		}
 
         /// <summary>
@@ -2357,10 +2371,10 @@ namespace CommonUICtrl.Grid
             // is taken from the credit columns, unless the debit side is itself TWO_TIME_INPUT.
             switch ((TaxCalcDiv)creditTaxCalcDiv)
             {
-                case TaxCalcDiv.INCLUSIVE:
-                case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
-                case TaxCalcDiv.TWO_TIME_INPUT:
-                    if (debitTaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                case TaxCalcDiv.TaxIncluded:
+                case TaxCalcDiv.None:
+                case TaxCalcDiv.Mentioned:
+                    if (debitTaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                     {
                         return GetTrueAmount(gridRow, m_dtJournal.DEBIT_AMOUNTColumn.ColumnName,
                                                             m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName,
@@ -2369,7 +2383,7 @@ namespace CommonUICtrl.Grid
                     return GetTrueAmount(gridRow, m_dtJournal.CREDIT_AMOUNTColumn.ColumnName,
                                             m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName,
                                             m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName);
-                case TaxCalcDiv.NOT_INPUT:
+                case TaxCalcDiv.TaxExclusive:
                 case TaxCalcDiv.NOT_INPUT_2:
                 default:
                     return GetTrueAmount(gridRow, m_dtJournal.DEBIT_AMOUNTColumn.ColumnName,
@@ -2391,10 +2405,10 @@ namespace CommonUICtrl.Grid
 
             switch ((TaxCalcDiv)creditTaxCalcDiv)
             {
-                case TaxCalcDiv.INCLUSIVE:
-                case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
-                case TaxCalcDiv.TWO_TIME_INPUT:
-                    if (debitTaxCalcDiv == (int)TaxCalcDiv.TWO_TIME_INPUT)
+                case TaxCalcDiv.TaxIncluded:
+                case TaxCalcDiv.None:
+                case TaxCalcDiv.Mentioned:
+                    if (debitTaxCalcDiv == (int)TaxCalcDiv.Mentioned)
                     {
                         return GetTrueAmount(gridRow, m_dtJournal.CREDIT_AMOUNTColumn.ColumnName,
                                                             m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName,
@@ -2403,7 +2417,7 @@ namespace CommonUICtrl.Grid
                     return GetTrueAmount(gridRow, m_dtJournal.DEBIT_AMOUNTColumn.ColumnName,
                                             m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName,
                                             m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName);
-                case TaxCalcDiv.NOT_INPUT:
+                case TaxCalcDiv.TaxExclusive:
                 case TaxCalcDiv.NOT_INPUT_2:
                 default:
                     return GetTrueAmount(gridRow, m_dtJournal.CREDIT_AMOUNTColumn.ColumnName,
@@ -2428,16 +2442,16 @@ namespace CommonUICtrl.Grid
             // division counts net + tax. For example, 1000 with tax 80 gives 1000 or 1080.
             switch ((TaxCalcDiv)taxCalcDiv)
             {
-                case TaxCalcDiv.INCLUSIVE:
+                case TaxCalcDiv.TaxIncluded:
                     amount = gridRow.Cells[amtCol].Value;
                     taxAmount = gridRow.Cells[taxAmtCol].Value;
                     break;
-                case TaxCalcDiv.TWO_TIME_INPUT:
-                case TaxCalcDiv.NON_TAXATION_INCLUSIVE:
+                case TaxCalcDiv.Mentioned:
+                case TaxCalcDiv.None:
                     amount = gridRow.Cells[amtCol].Value;
                     taxAmount = (object)0d;
                     break;
-                case TaxCalcDiv.NOT_INPUT:
+                case TaxCalcDiv.TaxExclusive:
                 case TaxCalcDiv.NOT_INPUT_2:
                 default:
                     amount = gridRow.Cells[amtCol].Value;
@@ -2511,25 +2525,25 @@ namespace CommonUICtrl.Grid
                     AccID accIdEnum = (AccID)groupAccID;
                     switch (accIdEnum)
                     {
-                        case AccID.ApexID3111000:      //売上高グループ
+                        case AccID.ACC_3111000:      //売上高グループ
                             taxAccMethod = CommonData.SalesTaxRow.AM_SALES;
                             taxCalcDiv = CommonData.SalesTaxRow.TCD_SALES;
                             taxRoundDiv = CommonData.SalesTaxRow.ROUND_DIV;
                             break;
-                        case AccID.ApexID1210000:      //固定資産グループ
-                        case AccID.ApexID1220000:
-                        case AccID.ApexID1300000:
+                        case AccID.ACC_1210000:      //固定資産グループ
+                        case AccID.ACC_1220000:
+                        case AccID.ACC_1300000:
                             taxAccMethod = CommonData.SalesTaxRow.AM_FIXED_ASSETS;
                             taxCalcDiv = CommonData.SalesTaxRow.TCD_FIXED_ASSETS;
                             taxRoundDiv = CommonData.SalesTaxRow.ROUND_DIV;
                             break;
-                        case AccID.ApexID1140000:       //棚卸資産グループ
+                        case AccID.ACC_1140000:       //棚卸資産グループ
                             taxAccMethod = CommonData.SalesTaxRow.AM_INVENTORY;
                             taxCalcDiv = CommonData.SalesTaxRow.TCD_INVENTORY;
                             taxRoundDiv = CommonData.SalesTaxRow.ROUND_DIV;
                             break;
-                        case AccID.ApexID3121000:
-                        case AccID.ApexID3122000:
+                        case AccID.ACC_3121000:
+                        case AccID.ACC_3122000:
                             taxAccMethod = CommonData.SalesTaxRow.AM_EXPENSES;
                             taxCalcDiv = CommonData.SalesTaxRow.TCD_EXPENSES;
                             taxRoundDiv = CommonData.SalesTaxRow.ROUND_DIV;
@@ -2543,7 +2557,7 @@ namespace CommonUICtrl.Grid
                     //免税の場合は税込入力にする
                     if (taxAccMethod == (int)SalesConstDefinition.AccountMethod.NON_TAXATION)
                     {
-                        taxCalcDiv = (int)TaxCalcDiv.INCLUSIVE;
+                        taxCalcDiv = (int)TaxCalcDiv.TaxIncluded;
                     }
                     // If the account or sub-account has its own calc division, control falls
                     // through to the global defaults below rather than using that value.
@@ -2556,7 +2570,7 @@ namespace CommonUICtrl.Grid
                     CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING)
             {
                 taxAccMethod = CommonData.SalesTaxRow.ACCOUNT_METHOD;
-                taxCalcDiv = (int)TaxCalcDiv.INCLUSIVE;
+                taxCalcDiv = (int)TaxCalcDiv.TaxIncluded;
                 taxRoundDiv = CommonData.SalesTaxRow.ROUND_DIV;
                 return;
             } 
@@ -2580,11 +2594,11 @@ namespace CommonUICtrl.Grid
                 case TaxDiv.TAX_3P_OUTPUT_INVOICE_INPUT_DEPO_SIT:
                 case TaxDiv.TAX_3P_OUTPUT_INVOICE_INPUT_RES_TIT_UTION:
                 case TaxDiv.TAX_3P_OUTPUT_INVOICE:
-                    return (int)AccID.ApexID2119015;
+                    return (int)AccID.ACC_2119015;
 
                 case TaxDiv.TAX_OUTPUT_DEPOSIT_5P:
                 case TaxDiv.TAX_OUTPUT_DEPOSIT_NONTAXATION_3P:
-                    return (int)AccID.ApexID1190009;
+                    return (int)AccID.ACC_1190009;
             }
 
             return 0;
@@ -2599,7 +2613,7 @@ namespace CommonUICtrl.Grid
         private int GetTaxDivIDForSubAccSetting(BTR_SUB_ACCOUNTRow subAccRow, BTR_ACCOUNTRow accRow)
         {
             //補助科目に区分が設定されていない場合や、補助科目未使用の場合は科目を参照する
-            if (subAccRow == null || subAccRow.IsTAX_DIVNull() || subAccRow.TAX_DIV == (int)TaxDiv.TAX_NONTAXATION
+            if (subAccRow == null || subAccRow.IsTAX_DIVNull() || subAccRow.TAX_DIV == (int)TaxDiv.Excluded
                 || subAccRow.IsIS_NOTHING_SUB_ACCNull() || subAccRow.IS_NOTHING_SUB_ACC==1)
             {
                 return GetTaxDivIDForAccSetting(accRow);
@@ -2612,7 +2626,7 @@ namespace CommonUICtrl.Grid
             }
             else
             {
-                taxBizDiv = (int)TaxBizDiv.NONE;
+                taxBizDiv = (int)TaxBizDiv.None;
             }
             return GetTaxRowID(subAccRow.TAX_DIV, taxBizDiv);
         }
@@ -2624,7 +2638,7 @@ namespace CommonUICtrl.Grid
         private int GetTaxDivIDForAccSetting(BTR_ACCOUNTRow accRow)
         {
             // 0 means no tax division: no account, no setting, or non-taxable.
-            if (accRow == null || accRow.IsTAX_DIVNull() || accRow.TAX_DIV == (int)TaxDiv.TAX_NONTAXATION)
+            if (accRow == null || accRow.IsTAX_DIVNull() || accRow.TAX_DIV == (int)TaxDiv.Excluded)
             {
                 return 0;
             }
@@ -2636,7 +2650,7 @@ namespace CommonUICtrl.Grid
             }
             else
             {
-                taxBizDiv = (int)TaxBizDiv.NONE;
+                taxBizDiv = (int)TaxBizDiv.None;
             }
             return GetTaxRowID(accRow.TAX_DIV, taxBizDiv);
         }
@@ -2859,7 +2873,7 @@ namespace CommonUICtrl.Grid
                 &&
                 (byte)taxCalcDivValue == (int)TaxCalcDiv.NOT_INPUT_2)
             {
-                taxCalcDivValue = (byte)TaxCalcDiv.INCLUSIVE;
+                taxCalcDivValue = (byte)TaxCalcDiv.TaxIncluded;
             }
 
             SetDispTaxDiv(accIDValue, taxDivValue, taxRateDivValue, taxBizDivValue, taxCalcDivValue, dispTaxDivCell, dispTaxCalcDivCell, displayForceTaxMethod);
@@ -2883,7 +2897,7 @@ namespace CommonUICtrl.Grid
                 &&
                 (byte)taxCalcDivValue == (int)TaxCalcDiv.NOT_INPUT_2)
             {
-                taxCalcDivValue = (byte)TaxCalcDiv.INCLUSIVE;
+                taxCalcDivValue = (byte)TaxCalcDiv.TaxIncluded;
             }
             SetDispTaxDiv(accIDValue, taxDivValue, taxRateDivValue, taxBizDivValue, taxCalcDivValue, dispTaxDivCell, dispTaxCalcDivCell, displayForceTaxMethod);
         }
@@ -2906,7 +2920,7 @@ namespace CommonUICtrl.Grid
                 &&
                 (byte)taxCalcDivValue == (int)TaxCalcDiv.NOT_INPUT_2)
             {
-                taxCalcDivValue = (byte)TaxCalcDiv.INCLUSIVE;
+                taxCalcDivValue = (byte)TaxCalcDiv.TaxIncluded;
             }
             SetDispTaxDiv(accIDValue, taxDivValue, taxRateDivValue, taxBizDivValue, taxCalcDivValue, dispTaxDivCell, dispTaxCalcDivCell, displayForceTaxMethod);
         }
@@ -2928,7 +2942,7 @@ namespace CommonUICtrl.Grid
                 &&
                 (byte)taxCalcDivValue == (int)TaxCalcDiv.NOT_INPUT_2)
             {
-                taxCalcDivValue = (byte)TaxCalcDiv.INCLUSIVE;
+                taxCalcDivValue = (byte)TaxCalcDiv.TaxIncluded;
             }
             SetDispTaxDiv(accIDValue, taxDivValue, taxRateDivValue, taxBizDivValue, taxCalcDivValue, dispTaxDivCell, dispTaxCalcDivCell, displayForceTaxMethod);
         }
@@ -3126,15 +3140,15 @@ namespace CommonUICtrl.Grid
                         // journal types it stays editable.
                         switch ((JournalType)(byte)dispCell.Row.Cells[m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value)
                         {
-                            case JournalType.DEPOSIT_SLIP:
-                            case JournalType.PAYMENT_SLIP:
-                            case JournalType.TRANSFER_SLIP:
+                            case JournalType.DepositSlip:
+                            case JournalType.PaymentSlip:
+                            case JournalType.TransferSlip:
                                 // DataGridの入力行の場合、コラムへの入力の途中であることに注意する
                                 dispCell.Activation = Activation.Disabled;
                                 break;
-                            case JournalType.ITEM:
-                            case JournalType.COLLECT_PAY1:
-                            case JournalType.FIXED_ASSETS:
+                            case JournalType.Book:
+                            case JournalType.EasyInput:
+                            case JournalType.Import:
                             default:
                                 break;
                         }
@@ -3193,7 +3207,7 @@ namespace CommonUICtrl.Grid
                     // Non-paying businesses and non-taxable divisions show blank tax cells. The
                     // cells are locked unless the account's own tax division is a taxable rate.
                     if( CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING 
-                        || taxDiv == (int)TaxDiv.TAX_NONTAXATION)
+                        || taxDiv == (int)TaxDiv.Excluded)
                     {
                         BTR_ACCOUNTRow accRow = this.GetAccountRowByAccId(accId);
                         UserDataSet.TAX_DIV_SELECTRow taxRow = null;
@@ -3210,7 +3224,7 @@ namespace CommonUICtrl.Grid
 
                         if (CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING
                             || taxRow == null
-                            || taxRow.TAX_RATE_DIV != (int)TaxRateDiv.TAX_BLSINESS)
+                            || taxRow.TAX_RATE_DIV != (int)TaxRateDiv.DoCalc)
                         {
                             dispTaxDivCell.Activation = Activation.Disabled;
                             dispTaxCalcDivCell.Activation = Activation.Disabled;
@@ -3229,7 +3243,7 @@ namespace CommonUICtrl.Grid
                             dispTaxDivCell.Value = taxId;
                             dispTaxDivCell.Activation = Activation.AllowEdit;
 
-                            if (accId == (int)AccID.ApexID1190009 || accId == (int)AccID.ApexID2119015)
+                            if (accId == (int)AccID.ACC_1190009 || accId == (int)AccID.ACC_2119015)
                             {
                                 dispTaxCalcDivCell.Value = System.DBNull.Value;
                                 dispTaxCalcDivCell.Activation = Activation.Disabled;
@@ -3237,7 +3251,7 @@ namespace CommonUICtrl.Grid
                             else
                             {
                                 dispTaxCalcDivCell.Value = taxCalcDiv;
-                                dispTaxCalcDivCell.Activation = taxCalcDiv==(int)TaxCalcDiv.NOT_INPUT ? 
+                                dispTaxCalcDivCell.Activation = taxCalcDiv==(int)TaxCalcDiv.TaxExclusive ? 
                                                                 Activation.Disabled : Activation.AllowEdit;
                             }
                         }
@@ -3253,7 +3267,7 @@ namespace CommonUICtrl.Grid
                             dispTaxDivCell.Value = taxId;
                             dispTaxDivCell.Activation = Activation.AllowEdit;
 
-                            if ( accId == (int)AccID.ApexID1190009 || accId == (int)AccID.ApexID2119015)
+                            if ( accId == (int)AccID.ACC_1190009 || accId == (int)AccID.ACC_2119015)
                             {
                                 dispTaxCalcDivCell.Value = System.DBNull.Value;
                                 dispTaxCalcDivCell.Activation = Activation.Disabled;
@@ -3261,7 +3275,7 @@ namespace CommonUICtrl.Grid
                             else
                             {
                                 dispTaxCalcDivCell.Value = taxCalcDiv;
-                                dispTaxCalcDivCell.Activation = taxCalcDiv == (int)TaxCalcDiv.NOT_INPUT ?
+                                dispTaxCalcDivCell.Activation = taxCalcDiv == (int)TaxCalcDiv.TaxExclusive ?
                                                                 Activation.Disabled : Activation.AllowEdit;
                             }
                         }
@@ -3939,13 +3953,13 @@ namespace CommonUICtrl.Grid
                         byte jnlType = (byte)this.ActiveRow.Cells[m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value;
                         switch ((JournalType)jnlType)
                         {
-                            case JournalType.ITEM:
-                            case JournalType.FIXED_ASSETS:
+                            case JournalType.Book:
+                            case JournalType.Import:
                                 return true;
 
-                            case JournalType.DEPOSIT_SLIP:
-                            case JournalType.PAYMENT_SLIP:
-                            case JournalType.TRANSFER_SLIP:
+                            case JournalType.DepositSlip:
+                            case JournalType.PaymentSlip:
+                            case JournalType.TransferSlip:
                                 int numOfJournal = (int)this.ActiveRow.Cells[m_dtJournal.NUM_OF_JOURNALColumn.ColumnName].Value;
                                 if (numOfJournal == 1)
                                 {
@@ -3964,9 +3978,9 @@ namespace CommonUICtrl.Grid
                         byte jnlType = (byte)gridRow.Cells[m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value;
                         switch ((JournalType)jnlType)
                         {
-                            case JournalType.DEPOSIT_SLIP:
-                            case JournalType.PAYMENT_SLIP:
-                            case JournalType.TRANSFER_SLIP:
+                            case JournalType.DepositSlip:
+                            case JournalType.PaymentSlip:
+                            case JournalType.TransferSlip:
 								int serialId = (int)gridRow.Cells[m_dtJournal.SERIAL_IDColumn.ColumnName].Value;
 								// 伝票の仕訳数を登録する
 								if (!journalCounts.ContainsKey(serialId))
@@ -3982,8 +3996,8 @@ namespace CommonUICtrl.Grid
 								journalCounts[serialId] = journalCounts[serialId] - 1;
 								break;
 
-                            case JournalType.ITEM:
-                            case JournalType.FIXED_ASSETS:
+                            case JournalType.Book:
+                            case JournalType.Import:
                                 break;
                         }
                     }
@@ -4104,15 +4118,15 @@ namespace CommonUICtrl.Grid
 			// 免税の場合は税込として扱う
 			if (CommonData.SalesTaxRow.ACCOUNT_METHOD == (int)SalesConstDefinition.AccountMethod.NON_TAXATION)
 			{
-				calcDiv = TaxCalcDiv.INCLUSIVE;
+				calcDiv = TaxCalcDiv.TaxIncluded;
 			}
 
 			// Tax is carried across only from a taxable other side under TWO_TIME_INPUT.
-			if (pairRateDiv == (int)TaxRateDiv.TAX_BLSINESS)
+			if (pairRateDiv == (int)TaxRateDiv.DoCalc)
 			{
 				switch (calcDiv)
 				{
-					case TaxCalcDiv.TWO_TIME_INPUT:
+					case TaxCalcDiv.Mentioned:
 						return pairTaxAmount;
 					default:
 						return 0;
@@ -4135,13 +4149,13 @@ namespace CommonUICtrl.Grid
 			// 基本設定
 			switch ((RoundDiv)taxRoundDiv)
 			{
-				case RoundDiv.FLOOR:			/* 切捨て */
+				case RoundDiv.Truncation:			/* 切捨て */
 					returnValue = (double)System.Math.Floor(taxAmount);
 					break;
-				case RoundDiv.CEILING:		/* 切上げ */
+				case RoundDiv.Appreciation:		/* 切上げ */
 					returnValue = (double)System.Math.Ceiling(taxAmount);
 					break;
-				case RoundDiv.ROUND:			/* 四捨五入 */
+				case RoundDiv.Rounding:			/* 四捨五入 */
                     // Math.Round defaults to banker's rounding, so 2.5 becomes 2 and 3.5 becomes
                     // 4.
                     returnValue = System.Math.Round(taxAmount);
@@ -4355,9 +4369,9 @@ namespace CommonUICtrl.Grid
             {
                 // Non-paying businesses and the NON_TAXATION method treat every division except
                 // NON_TAXATION_INCLUSIVE as INCLUSIVE.
-                if (calcDiv != (int)TaxCalcDiv.NON_TAXATION_INCLUSIVE)
+                if (calcDiv != (int)TaxCalcDiv.None)
                 {
-                    calcDiv = (int)TaxCalcDiv.INCLUSIVE;
+                    calcDiv = (int)TaxCalcDiv.TaxIncluded;
                 }
             }
 
@@ -4366,7 +4380,7 @@ namespace CommonUICtrl.Grid
             double taxRate
                 = double.Parse(CommonData.SalesTaxRow.TAX_RATE.ToString());
            
-            if (rateDiv == (int)TaxRateDiv.TAX_BLSINESS)
+            if (rateDiv == (int)TaxRateDiv.DoCalc)
             {
                 // INCLUSIVE takes the tax out of the total plus the other side's tax. For example,
                 // 1080 at 0.08 gives tax 1080 - 1000 = 80 and net 1000. TWO_TIME_INPUT adds tax on
@@ -4374,14 +4388,14 @@ namespace CommonUICtrl.Grid
                 switch ((TaxCalcDiv)calcDiv)
                 {
                     // 入力金額から
-                    case TaxCalcDiv.INCLUSIVE:
+                    case TaxCalcDiv.TaxIncluded:
                     case TaxCalcDiv.NOT_INPUT_2:
                         // 表記より２回入力の表記にするため
                         dispAmount = (dispAmount + pairTaxAmount);
                         dbTaxAmount = GetRoundAmount(taxRoundDiv, dispAmount - (dispAmount / (1 + taxRate)));
                         dbAmount = dispAmount - (double)dbTaxAmount;
                         break;
-                    case TaxCalcDiv.TWO_TIME_INPUT:
+                    case TaxCalcDiv.Mentioned:
                         dbTaxAmount = GetRoundAmount(taxRoundDiv, dispAmount * taxRate);
                         dbAmount = dispAmount;
                         break;

@@ -237,7 +237,7 @@ namespace CommonUICtrl.RealEstateIncome
 			// The row is tied to the current period and marked New. The update user and time are
 			// set from the current user and clock.
 			e.Row.Cells[m_dtRealEstate.PERIOD_IDColumn.ColumnName].Value = CommonData.PeriodRow.ID;
-			e.Row.Cells[m_dtRealEstate.STATUS_FLGColumn.ColumnName].Value = BTRConst.StatusFlg.New;
+			e.Row.Cells[m_dtRealEstate.STATUS_FLGColumn.ColumnName].Value = BTRConst.StatusFlg.Active;
 			e.Row.Cells[m_dtRealEstate.ORDERColumn.ColumnName].Value = GetOrder();
 			e.Row.Cells[m_dtRealEstate.CODE1Column.ColumnName].Value = String.Empty;
 			e.Row.Cells[m_dtRealEstate.LABELColumn.ColumnName].Value = String.Empty;

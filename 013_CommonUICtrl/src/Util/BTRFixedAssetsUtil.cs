@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 
+using QuabeVo;
 using static QuabeVo.BTRConst;
 using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DataSet.BaseDataSet;
@@ -208,7 +209,7 @@ namespace CommonUICtrl.Util
 
 
             btrFARow.PERIOD_ID = CommonData.PeriodRow.ID;   // 会計期間
-            btrFARow.STATUS_FLG = (byte)FixAssetsStatusFlg.Continue; // ステータス
+            btrFARow.STATUS_FLG = (byte)StatusFlg.Active; // ステータス
             btrFARow.MODIFIED = (byte)BTRConst.FixAssetUpdFlg.Insert; // 修正区分
             btrFARow.REGISTER_PERIOD_ID = btrFARow.PERIOD_ID; //　登録会計期間
             btrFARow.ORDER = 1; // 順序
@@ -223,7 +224,7 @@ namespace CommonUICtrl.Util
             btrFARow.ACQUISITION_DATE = CommonData.PeriodRow.END_DATE; // 取得日
             btrFARow.SERVICE_IN_DATE = btrFARow.ACQUISITION_DATE; // 供用開始日            
             btrFARow.ACQUISITION_AMOUNT = 0; // 取得価額
-            btrFARow.INCREASE_REASON = (byte)FixAssetsIncreaseReason.Acquisition;
+            btrFARow.INCREASE_REASON = (byte)FAIncreaseReasonDiv.Acquisition;
 
             btrFARow.ACC_ID = 0;
             btrFARow.SUB_ACC_ID = 0;
@@ -234,12 +235,12 @@ namespace CommonUICtrl.Util
             // the net-amount rule visible.
             btrFARow.NET_ACQUISITION_AMOUNT = btrFARow.ACQUISITION_AMOUNT - btrFARow.ADVANCED_DEP_AMOUNT; // "正味取得価額"
             btrFARow.DECREASE_IN_THIS_PERIOD = 0; // この期間に除却
-            btrFARow.DECREASE_REASON = (byte)FixAssetsDecreaseReason.None; // 除却事由
+            btrFARow.DECREASE_REASON = (byte)FADecreaseReasonDiv.None; // 除却事由
             btrFARow.SELLOUT_AMOUNT = 0; // 売却額
             // DateTime.MaxValue is used here and in DECREASE_DATE as the "not disposed" date.
             btrFARow.OUT_OF_SERVICE_DATE = DateTime.MaxValue; // 除却日
-            btrFARow.DEP_FLG = (byte)DepreciationFixedAssets.ReCalc; // 償却
-            btrFARow.DEP_METHOD = (byte)FixAssetDepMethod.AverageCost; // 償却方法
+            btrFARow.DEP_FLG = (byte)DepDiv.Dep; // 償却
+            btrFARow.DEP_METHOD = (byte)DepMethodDiv.StraightLine; // 償却方法
             btrFARow.USEFUL_LIFE = 05; // 耐用年数
             btrFARow.DEP_RATIO = 0f; // 償却率
             btrFARow.MEMORANDUM_AMOUNT = 1; // 備忘価額
@@ -464,13 +465,13 @@ namespace CommonUICtrl.Util
         public static bool IsDepAssets(BTR_FIXED_ASSETSRow btrFARow)
         {
             // 償却フラグが０
-            if (btrFARow.DEP_FLG == (byte)DepreciationFixedAssets.None)
+            if (btrFARow.DEP_FLG == (byte)DepDiv.NonDep)
             {
                 return false;
             }
 
             // 償却方法が０
-            if (btrFARow.DEP_METHOD == (byte)FixAssetDepMethod.None)
+            if (btrFARow.DEP_METHOD == (byte)DepMethodDiv.None)
             {
                 return false;
             }

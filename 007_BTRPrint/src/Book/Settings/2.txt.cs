@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using Infragistics.Win.UltraWinSchedule;
-using CommonBaseData = CommonUICtrl.Util.CommonBaseData.CommonData;
 using DataTableUtil = DBAccess.Util.DataTableUtil;
-using UITextFormat = CommonUICtrl.Util.CommonBaseData.CommonConst.TextFormat;
 
 namespace BTRPrint.Book.Settings
 {

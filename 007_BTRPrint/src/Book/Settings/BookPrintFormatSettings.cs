@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
 using Eldato.Garderio.IGLib.UI.Selector;
-using CommonUICtrl.Controls;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace BTRPrint.Book.Settings
 {

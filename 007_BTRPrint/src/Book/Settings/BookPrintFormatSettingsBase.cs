@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using CommonUICtrl;
 using DBAccess;
 using System.Drawing.Printing;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
+using Infragistics.Win.Printing;
 using CommonUICtrl.BTRControls;
 
 namespace BTRPrint.Book.Settings

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
-using BTRPrint.Book.Format.PrintSubLedger;
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static QuabeVo.BTRConst;
 using DBAccess.Util;
 using System.Data;
 
@@ -85,7 +84,7 @@ namespace BTRPrint.Book.Settings
             BookPrintFormat format = (BookPrintFormat)m_format;
 
             // 印刷対象は印刷設定からのみ指定する
-            format.PrintAcc = PrintAccout.PRINT_ACC_SELECTED_AT_FORMAT;
+            format.PrintAcc = PrintAccout.Select;
 
             format.ListPrintAccAndSubAcc = GetSelectedPrintAccAndSubAccList();
         }

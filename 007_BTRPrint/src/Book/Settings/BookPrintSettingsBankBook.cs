@@ -4,8 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using BTRAmount;
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using Infragistics.Win;
@@ -117,7 +117,7 @@ namespace BTRPrint.Book.Settings
             // otherwise.
             BookPrintFormat prtFormat = (BookPrintFormat)this.m_format;
             // This dialog always prints the chosen accounts, so the mode is fixed to SelectedOne.
-            prtFormat.PrintAcc = QuabeVo.BTRConst.PrintAccout.SelectedOne;
+            prtFormat.PrintAcc = QuabeVo.BTRConst.PrintAccout.Select;
             prtFormat.ListPrintAccAndSubAcc = this.GetSelectedPrintAccAndSubAccList();
         }
 

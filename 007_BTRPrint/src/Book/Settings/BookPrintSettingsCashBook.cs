@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using BTRConst = QuabeVo.BTRConst;
-using CommonBaseData = CommonUICtrl.Util.CommonBaseData.CommonData;
+using CommonBaseData = CommonUICtrl.Util.CommonBaseData;
 using DataTableUtil = DBAccess.Util.DataTableUtil;
 
 namespace BTRPrint.Book.Settings
@@ -37,7 +37,7 @@ namespace BTRPrint.Book.Settings
         {
             base.OnLoad(e);
 
-            CommonBaseData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess)
+            CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess)
             {
                 m_dtAcc = dbAccess.GetAccountDataTableWithNonSelectedAcc();
 
@@ -64,7 +64,7 @@ namespace BTRPrint.Book.Settings
             base.SaveSettingsToFormat();
 
             BookPrintFormat printFormat = (BookPrintFormat)m_format;
-            printFormat.PrintAcc = BTRConst.PrintAccout.CASH;
+            printFormat.PrintAcc = BTRConst.PrintAccout.Select;
             printFormat.ListPrintAcc = this.GetSelectedPrintAccIDList();
         }
 

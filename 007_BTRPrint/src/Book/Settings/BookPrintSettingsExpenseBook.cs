@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Util.CommonBaseData;
+using static QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
@@ -90,7 +90,7 @@ namespace BTRPrint.Book.Settings
             // on top.
             base.SaveSettingsToFormat();
             
-            ((BookPrintFormat)m_format).PrintAcc = PrintAccout.ACC_SELECTED;			//勘定科目の選択印刷
+            ((BookPrintFormat)m_format).PrintAcc = PrintAccout.Select;			//勘定科目の選択印刷
             ((BookPrintFormat)m_format).ListPrintAcc = GetSelectedPrintAccIDList();		//選択勘定科目IDリスト
         }
 

@@ -6,12 +6,11 @@ using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
 using Infragistics.Win.Misc;
 using System.Drawing;
 using Infragistics.Win;
-using Eldato.Garderio.IGLib.UI.Util;
 using Eldato.Garderio.IGLib.UI.Selector.ItemSelector;
 using CommonUICtrl.BTRControls;
 using DBAccess.Util;
 using QuabeVo;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
 using DBAccess.DataSet.BaseDataSet;
 
@@ -287,7 +286,7 @@ namespace BTRPrint.Book.Settings
             //リスト表示データの絞込み
             m_bsAcc.Filter = string.Format("{0} = {1} AND {2} <> 0",
                                            m_dtAcc.ACC_DIVColumn.ColumnName,
-                                           (int)BTRConst.AccDiv.Income,
+                                           (int)BTRConst.AccDiv.Detail,
                                            m_dtAcc.ACC_IDColumn.ColumnName);
             // The filter keeps only income accounts and drops rows whose ACC_ID is 0, so the
             // selector never lists those.
@@ -315,7 +314,7 @@ namespace BTRPrint.Book.Settings
             BookPrintFormat format = (BookPrintFormat)m_format;
 
             //印刷科目の設定
-            format.PrintAcc = BTRConst.PrintAccout.All_Acc;
+            format.PrintAcc = BTRConst.PrintAccout.AllAcc;
             // PrintAcc is always All_Acc here; the chosen accounts travel only in ListPrintAcc.
             format.ListPrintAcc = GetSelectedPrintAccIDList();
         }

@@ -11,17 +11,11 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using BtrConst;
 using CommonUICtrl ;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Selector.ItemSelector;
 using BTRAmount ;
-using BTRPrint.Book.Print.BookIF;
-using BTRPrint.Book.Doc ;
 using DBAccess;
-using DBAccess.DataAccess;
-using DBAccess.DataSetExtension.DataTableFormatter;
-using DBAccess.DataSetExtension.OutputFormatter;
 using BTRResource;
 
 namespace BTRPrint.Book.Settings

@@ -8,8 +8,8 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
+using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using QuabeVo;
@@ -111,7 +111,7 @@ namespace BTRPrint.Book.Settings
 			// 買掛金ならではの設定値を取得
 			var format = (BookPrintFormat)m_format;
 			// This ledger always prints a single account.
-			format.PrintAcc = BTRConst.PrintAccout.SINGLE;
+			format.PrintAcc = BTRConst.PrintAccout.OneAcc;
 			format.ListPrintAccAndSubAcc = GetSelectedPrintAccAndSubAccList();
 		}
 

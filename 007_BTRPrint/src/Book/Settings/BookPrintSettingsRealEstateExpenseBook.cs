@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess;
 using DBAccess.Util;
@@ -66,7 +66,7 @@ namespace BTRPrint.Book.Settings
             BookPrintFormat format = (BookPrintFormat)this.m_format;
             // The account mode and the chosen list are saved together, after the common settings
             // from the base.
-            format.PrintAcc         = QuabeVo.BTRConst.PrintAccout.SpecialAccount;
+            format.PrintAcc         = QuabeVo.BTRConst.PrintAccout.Select;
             format.ListPrintAcc     = this.GetSelectedPrintAccIDList();
         }
 

@@ -7,9 +7,9 @@ using QuabeVo;
 using BTRResource;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 
@@ -319,7 +319,7 @@ namespace BTRPrint.Book.Settings
             BookPrintFormat format = (BookPrintFormat)m_format;
 
             // Always SPECIFY, even though the list below may be null or empty.
-            format.PrintAcc = BTRConst.PrintAccout.SPECIFY;
+            format.PrintAcc = BTRConst.PrintAccout.Select;
             format.ListPrintAccAndSubAcc = GetSelectedPrintAccAndSubAccList();
 
         }

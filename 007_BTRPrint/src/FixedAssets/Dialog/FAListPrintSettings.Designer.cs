@@ -293,7 +293,7 @@ namespace BTRPrint.FixedAssets.Dialog
             this.periodSelector1.Location = new System.Drawing.Point(14, 23);
             this.periodSelector1.Name = "periodSelector1";
             this.periodSelector1.Size = new System.Drawing.Size(429, 21);
-            this.periodSelector1.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.TwoSelectorBox;
+            this.periodSelector1.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             this.periodSelector1.TabIndex = 0;
             this.periodSelector1.UseClosingButton = false;
             // 

@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using BTRPrint.Base;
 using QuabeVo;
-using QuabeVo.DataSet;
-using QuabeVo.BaseClass;
 
 namespace BTRPrint.FixedAssets.Dialog
 {

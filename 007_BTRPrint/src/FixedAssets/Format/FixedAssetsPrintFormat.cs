@@ -1,12 +1,8 @@
 using BTRPrint.Base;
-using BTRAmount.CalcBase.DataTableExpression;
 using Infragistics.Win.UltraWinGrid;
 using DBAccess.Util;
 using DBAccess.DBAccessor;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
-using Eldato.Garderio.IGLib.UI.Selector.ListSelector;
-using Eldato.Garderio.IGLib.UI.Util;
 using DBAccess.DataSet.BaseDataSet;
 using Infragistics.Win;
 using System.Windows.Forms;

@@ -7,7 +7,12 @@ using System.Drawing;
 using QuabeVo;
 
 
-namespace ZenvaRo.Book
+using ZenvaRo = BTRPrint;
+using ZenvaRoId = BTRPrint.BTRPrintId;
+using ZenvaRoValue = BTRPrint.BTRPrintValue;
+using ZenvaRoEvent = BTRPrint.BTRPrintEvent;
+
+namespace BTRPrint.Book
 {
     public class BookPrintExpenseBook : BookPrintJournalBase
     {
@@ -560,7 +565,7 @@ namespace ZenvaRo.Book
             #region フォント印刷処理
             switch (((BookPrintFormat)this.m_format).PrintFormat)
             {
-                case CALDELIXConst.PrintFormat.BF_3LINES: // 複数行表示
+                case BTRConst.PrintFormat.Lines3: // 複数行表示
                     //--- 1行目 ---
                     DrawJournalLine(isSkip,
                                     isDataHeader,
@@ -659,13 +664,13 @@ namespace ZenvaRo.Book
 
             switch (((BookPrintFormat)this.m_format).PrintFormat)
             {
-                case CALDELIXConst.PrintFormat.BF_1LINE:
+                case BTRConst.PrintFormat.Lines1:
                     m_lineInJournal = 1; //--- 1仕訳＝1行 ---
                     break;
-                case CALDELIXConst.PrintFormat.BF_2LINES:
+                case BTRConst.PrintFormat.Lines2:
                     m_lineInJournal = 2; //--- 1仕訳＝2行 ---
                     break;
-                case CALDELIXConst.PrintFormat.BF_3LINES:
+                case BTRConst.PrintFormat.Lines3:
                     m_lineInJournal = 3; //--- 1仕訳＝3行 ---
 
                     // ヘッダの各行の数字に支持される印刷項目のリストを作る

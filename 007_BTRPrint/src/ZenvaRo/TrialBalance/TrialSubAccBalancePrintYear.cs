@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using ZenvaRo.Ctrl;
-using ZenvaRoId;
+using BTRPrint.Ctrl;
 using System.Data;
 using DBAccess.Util;
 
-namespace ZenvaRo.TrialBalance
+using ZenvaRo = BTRPrint;
+using ZenvaRoId = BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintId;
+
+namespace BTRPrint.TrialBalance
 {
     /// <summary>
     /// 科目コード単位で補助科目残高別（年間）印刷出力を行うクラスです。

@@ -268,7 +268,7 @@ namespace CommonUICtrl.AppSettings.BaseCtrl
             // ProductKeyEntry
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.btrLabel5);
             this.Controls.Add(this.btrTitle1);
             this.Controls.Add(this.btrLabel4);

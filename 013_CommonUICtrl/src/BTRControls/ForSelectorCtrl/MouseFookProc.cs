@@ -131,6 +131,13 @@ namespace CommonUICtrl.BTRControls.ForSelectorCtrl
         void m_mainControl_HandleDestroyed(object sender, EventArgs e)
         {
             DoNeedCloseSubDialogEvent();
+            if (!IsWindows)
+            {
+                if (m_messageFilter != null)
+                    Application.RemoveMessageFilter(m_messageFilter);
+                m_messageFilter = null;
+                return;
+            }
             // An unset handle is Zero here; unhooking it just fails and is harmless.
             WinApi.UnhookWindowsHookEx(m_hMouseHookProc);
             WinApi.UnhookWindowsHookEx(m_hKeybordHookProc);
@@ -261,6 +268,16 @@ namespace CommonUICtrl.BTRControls.ForSelectorCtrl
         // フックを開始メソッド
         public void StartFookWindow()
         {
+            // Windows hooks exist only on Windows; elsewhere the application's message filter watches the same clicks and keys.
+            if (!IsWindows)
+            {
+                if (m_messageFilter == null)
+                {
+                    m_messageFilter = new HookMessageFilter(this);
+                    Application.AddMessageFilter(m_messageFilter);
+                }
+                return;
+            }
             // マウスフック開始
             if (IntPtr.Zero == m_hMouseHookProc)
             {
@@ -282,6 +299,55 @@ namespace CommonUICtrl.BTRControls.ForSelectorCtrl
                     m_keybordHookProcedure = new HookProc(KeyboardProc);
                     m_hKeybordHookProc = WinApi.SetWindowsHookEx(WinApi.WH_KEYBOARD, m_keybordHookProcedure, IntPtr.Zero, WinApi.GetCurrentThreadId());
                 }
+            }
+        }
+
+        private static bool IsWindows
+        {
+            get { return Environment.OSVersion.Platform == PlatformID.Win32NT; }
+        }
+
+        private HookMessageFilter m_messageFilter;
+
+        /// <summary>
+        /// Outside Windows: closes the sub window on a press outside the own windows, and on Escape while it is shown,
+        /// as the mouse and keyboard hooks do on Windows.
+        /// </summary>
+        private class HookMessageFilter : IMessageFilter
+        {
+            private const int WM_KEYDOWN = 0x0100;
+            private readonly MouseFookProc m_owner;
+
+            public HookMessageFilter(MouseFookProc owner)
+            {
+                m_owner = owner;
+            }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg == WM_KEYDOWN && (Keys)(int)m.WParam == Keys.Escape
+                    && m_owner.m_formSubForm != null && m_owner.m_formSubForm.Visible)
+                {
+                    m_owner.DoNeedCloseSubDialogEvent();
+                    return true;
+                }
+                switch (m.Msg)
+                {
+                    case (int)WinApi.MouseMessage.WM_LBUTTONDOWN:
+                    case (int)WinApi.MouseMessage.WM_LBUTTONDBLCLK:
+                    case (int)WinApi.MouseMessage.WM_RBUTTONDOWN:
+                    case (int)WinApi.MouseMessage.WM_RBUTTONDBLCLK:
+                    case (int)WinApi.MouseMessage.WM_MBUTTONDOWN:
+                    case (int)WinApi.MouseMessage.WM_MBUTTONDBLCLK:
+                    case (int)WinApi.MouseMessage.WM_MOUSEWHEEL:
+                    case (int)WinApi.MouseMessage.WM_NCLBUTTONDOWN:
+                    case (int)WinApi.MouseMessage.WM_NCRBUTTONDOWN:
+                    case (int)WinApi.MouseMessage.WM_NCMBUTTONDOWN:
+                        if (!m_owner.CheckObjectWindowHandle(m.HWnd))
+                            m_owner.DoNeedCloseSubDialogEvent();
+                        break;
+                }
+                return false;
             }
         }
     }

@@ -95,11 +95,14 @@ namespace CommonUICtrl.Selector.ItemSelector
 
         public delegate void SelectedItemEventHandler(object sender, SelectedItemEventArgs e);
         public delegate void OpenListItemDlgEventHandler(object sender, OpenListItemDlgEventArgs e);
+        public delegate void SelectorKeyDownEvent(object sender, KeyEventArgs e);
 
         /// <summary>項目が選択されたとき(DoEventPublish が true のとき)</summary>
         public event SelectedItemEventHandler SelectedItemEvent;
         /// <summary>一覧を開く直前</summary>
         public event OpenListItemDlgEventHandler OpenItemListDlgEvent;
+        /// <summary>コード欄・表示欄でキーが押されたとき(Handled にするとセレクタ自身は処理しません)</summary>
+        public event SelectorKeyDownEvent SelectorKeyDown;
 
         protected UltraTextEditor UTxtEditCode;
         protected UltraComboEditor UCmbItemSelector;
@@ -137,9 +140,9 @@ namespace CommonUICtrl.Selector.ItemSelector
             DoEventPublish = true;
             ValueColumnsPlus = new string[0];
 
-            UTxtEditCode.KeyDown += (s, e) => UTxtEditCode_KeyDown(s, e);
+            UTxtEditCode.KeyDown += (s, e) => { if (!RaiseSelectorKeyDown(e)) UTxtEditCode_KeyDown(s, e); };
             UTxtEditCode.Leave += UTxtEditCode_Leave;
-            UCmbItemSelector.KeyDown += (s, e) => UCmbItemSelector_KeyDown(s, e);
+            UCmbItemSelector.KeyDown += (s, e) => { if (!RaiseSelectorKeyDown(e)) UCmbItemSelector_KeyDown(s, e); };
             UCmbItemSelector.BeforeDropDown += UCmbItemSelector_BeforeDropDown;
             UCmbItemSelector.SelectionChanged += UCmbItemSelector_SelectionChanged;
         }
@@ -407,6 +410,13 @@ namespace CommonUICtrl.Selector.ItemSelector
         #endregion
 
         #region 内部処理
+
+        /// <summary>SelectorKeyDown を発行し、受け手が処理したかを返します。</summary>
+        private bool RaiseSelectorKeyDown(KeyEventArgs e)
+        {
+            SelectorKeyDown?.Invoke(this, e);
+            return e.Handled;
+        }
 
         private void UTxtEditCode_Leave(object sender, EventArgs e)
         {

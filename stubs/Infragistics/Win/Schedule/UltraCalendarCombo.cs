@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinSchedule
 
     public class UltraCalendarCombo : UltraControlBase, ISupportInitialize
     {
-        private const string DateFormat = "yyyy/MM/dd";
+        private string format = "yyyy/MM/dd";
         private readonly TextBox box = new TextBox();
         private readonly Button dropButton = new EditorPartButton("\u25BC");
         private object value;
@@ -77,6 +77,13 @@ namespace Infragistics.Win.UltraWinSchedule
         }
 
         public int NonAutoSizeHeight { get; set; }
+
+        /// <summary>The format the date is shown in (and typed dates are read with first).</summary>
+        public string Format
+        {
+            get { return format; }
+            set { format = string.IsNullOrEmpty(value) ? "yyyy/MM/dd" : value; ShowValue(); }
+        }
 
         /// <summary>The date (a DateTime) or null.</summary>
         public object Value
@@ -129,7 +136,7 @@ namespace Infragistics.Win.UltraWinSchedule
             showing = true;
             try
             {
-                box.Text = value == null ? nullDateLabel : ((DateTime)value).ToString(DateFormat, CultureInfo.InvariantCulture);
+                box.Text = value == null ? nullDateLabel : ((DateTime)value).ToString(format, CultureInfo.InvariantCulture);
             }
             finally
             {
@@ -147,7 +154,7 @@ namespace Infragistics.Win.UltraWinSchedule
                 return;
             }
             DateTime d;
-            if (DateTime.TryParseExact(text, new[] { DateFormat, "yyyyMMdd", "yyyy/M/d", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+            if (DateTime.TryParseExact(text, new[] { format, "yyyy/MM/dd", "yyyyMMdd", "yyyy/M/d", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
                 || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d))
                 Value = d;
             else

@@ -3,7 +3,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using QuabeVo;
 
-namespace ZenvaRo.TrialBalance.Dialog
+using ZenvaRo = BTRPrint;
+
+namespace BTRPrint.TrialBalance.Dialog
 {
     /// <summary>
     /// 消費税区分別試算表印刷パラメータ用設定ダイアログ
@@ -27,11 +29,11 @@ namespace ZenvaRo.TrialBalance.Dialog
         /// <summary>
         /// 対象属性
         /// </summary>
-        public CALDELIXConst.ConsumptionTaxDivTrialParts Target
+        public BTRConst.ConsumptionTaxDivTrialParts Target
         {
             // The cast needs a selection. The designer leaves SelectedValue null until OnLoad
             // selects the first entry, so read this only after the form has loaded.
-            get { return (CALDELIXConst.ConsumptionTaxDivTrialParts)itemSelector1.SelectedValue; }
+            get { return (BTRConst.ConsumptionTaxDivTrialParts)itemSelector1.SelectedValue; }
         }
 
         #endregion
@@ -49,7 +51,7 @@ namespace ZenvaRo.TrialBalance.Dialog
             #region 画面コードの初期化
             // The rows are built from the enum here, replacing the designer's typed DataSource.
             // They must exist before Initialize selects index 0.
-            this.m_dtTarget = QuabeVo.CALDELIXConst.EnumToDataTable(typeof(CALDELIXConst.ConsumptionTaxDivTrialParts));
+            this.m_dtTarget = BTRConst.EnumToDataTable(typeof(BTRConst.ConsumptionTaxDivTrialParts));
             this.m_bsTarget.DataSource = this.m_dtTarget;
             #endregion
 

@@ -1,4 +1,4 @@
-namespace ZenvaRo.TrialBalance.Dialog
+namespace BTRPrint.TrialBalance.Dialog
 {
     partial class ConsumptionTaxTrialBalancePrintSettings
     {
@@ -90,7 +90,7 @@ namespace ZenvaRo.TrialBalance.Dialog
             // 
             // caldelixBtnPreview
             // 
-            this.caldelixBtnPreview.ButtonType = CommonUICtrl.CALDELIXControls.CALDELIXButton.CALDELIXButtonType.Execute;
+            this.caldelixBtnPreview.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.Run;
             this.caldelixBtnPreview.Location = new System.Drawing.Point(13, 346);
             this.caldelixBtnPreview.TabIndex = 7;
             this.caldelixBtnPreview.Text = "プレビュー";

@@ -5,9 +5,10 @@ using Infragistics.Win.UltraWinGrid;
 
 using QuabeVo;
 using QuabeVo.DataSet;
-using ZenvaRo.Base;
+using BTRPrint.Base;
 
-namespace ZenvaRo.TrialBalance.Dialog
+
+namespace BTRPrint.TrialBalance.Dialog
 {
     public partial class ConsumptionTaxTrialBalancePrintSettings : PrintSettingsBase
     {
@@ -77,7 +78,7 @@ namespace ZenvaRo.TrialBalance.Dialog
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            m_dtTarget = QuabeVo.CALDELIXConst.EnumToDataTable(typeof(QuabeVo.CALDELIXConst.ConsumptionTaxTrialParts));
+            m_dtTarget = BTRConst.EnumToDataTable(typeof(BTRConst.ConsumptionTaxTrialParts));
             this.m_bsTarget.DataSource = this.m_dtTarget;
 
             // Must run after the table is bound, because Initialize ticks the grid rows and finds

@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using BTRPrint;
+using BTRPrint.Book;
+using BTRPrint.Book.Settings;
+using CommonUICtrl.Util;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// 007_BTRPrint: a book page drawn by the program's own printer classes, and the margin rule of the book print settings.
+	/// No printer is installed here, so the page is drawn on a bitmap through the document's PrintPage handler.
+	/// </summary>
+	public class PrintTests
+	{
+		/// <summary>The journal day book, started as StartPrint starts it, but drawing into the test's Graphics.</summary>
+		private class InputDayOnBitmap : BookPrintInputDay
+		{
+			internal bool DrawFirstPage(BookPrintFormat format, int journals, Graphics g, Rectangle page)
+			{
+				m_bookId = BTRPrintId.BOOK_ID.InputDayBook;
+				m_format = format;
+				m_targetJournalNum = journals;
+				m_isFirstPage = true;
+				m_isPrintAllPages = true;
+				m_pageNo = 0;
+				m_JournalNo = 0;
+				GetNeededInfo();
+				var e = new PrintPageEventArgs(g, Rectangle.Inflate(page, -40, -40), page, null);
+				PrintPage(this, e);
+				return e.HasMorePages;
+			}
+		}
+
+		[Fact]
+		public void JournalDayBookDrawsItsJournalsOnOnePage()
+		{
+			string copy = Path.GetTempFileName();
+			File.Copy(TemplateFile.Template, copy, true);
+			var thread = System.Threading.Thread.CurrentThread;
+			var culture = thread.CurrentCulture;
+			var uiCulture = thread.CurrentUICulture;
+			try
+			{
+				// the program runs in a Japanese culture (Mono's Application.CurrentCulture is the UI culture): the header prints the era year
+				thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
+				Assert.True(CommonBaseData.SetDBFileForDBString(copy));
+				var asked = new List<int>();
+				using (var printer = new InputDayOnBitmap())
+				using (var page = new Bitmap(827, 1169))
+				using (var g = Graphics.FromImage(page))
+				{
+					printer.printPageCallBack += delegate (BTRPrintEvent.PrintEventArgs args)
+					{
+						asked.Add(args.LineNumber);
+						foreach (BTRPrintValue value in args.DicValue.Values)
+						{
+							// the month totals come as month -> column -> amount, as the journal screen hands them over
+							if (value.PrintId == BTRPrintId.PRINT_ID.MonthDebitTotal) value.Value = new Dictionary<int, Dictionary<string, double>> { { 4, new Dictionary<string, double> { { "DEBIT_AMOUNT", 6000.0 } } } };
+							else if (value.PrintId == BTRPrintId.PRINT_ID.MonthCreditTotal) value.Value = new Dictionary<int, Dictionary<string, double>> { { 4, new Dictionary<string, double> { { "CREDIT_AMOUNT", 6000.0 } } } };
+							else if (value.PrintId == BTRPrintId.PRINT_ID.MonthJournalCount) value.Value = null;
+							else if (value.ObjType == typeof(DateTime)) value.Value = new DateTime(2026, 4, 1 + args.LineNumber);
+							else if (value.ObjType == typeof(string)) value.Value = "売上 " + args.LineNumber;
+							else if (value.ObjType == typeof(double)) value.Value = 1000.0 * (args.LineNumber + 1);
+							else if (value.ObjType == typeof(int)) value.Value = 1;
+						}
+						return true;
+					};
+					g.Clear(Color.White);
+					var format = new BookPrintFormat { PrintFormat = QuabeVo.BTRConst.PrintFormat.Lines3, PrintAllPages = true };
+
+					bool more = printer.DrawFirstPage(format, 3, g, new Rectangle(0, 0, page.Width, page.Height));
+
+					Assert.False(more);
+					// the first entry is asked for once more with the column header row; nothing past the third
+					Assert.Equal(new[] { 0, 1, 2 }, asked.Distinct().ToArray());
+					int inked = 0;
+					for (int y = 90; y < 250; y += 2)
+						for (int x = 40; x < page.Width - 40; x += 2)
+							if (page.GetPixel(x, y).GetBrightness() < 0.5f) inked++;
+					Assert.True(inked > 100, "no journal lines drawn: " + inked);
+				}
+			}
+			finally
+			{
+				thread.CurrentCulture = culture;
+				thread.CurrentUICulture = uiCulture;
+				CommonBaseData.DBCloseProcess(null, false);
+				File.Delete(copy);
+			}
+		}
+
+		/// <summary>A book print settings dialog whose settings the test writes to a format, as Print/Preview does.</summary>
+		private class BookSettings : BookPrintSettingsBase
+		{
+			internal BookPrintFormat Save(bool margin, bool punch, bool mirror)
+			{
+				Format = new BookPrintFormat();
+				btrCheckMargin.Checked = margin;
+				btrCheckMarginLeftPuch.Checked = punch;
+				btrCheckMarginRightSame.Checked = mirror;
+				SaveSettingsToFormat();
+				return (BookPrintFormat)Format;
+			}
+		}
+
+		[Fact]
+		public void BookSettingsPunchHoleMarginForcesTwentyMillimetresLeftAndMirrorsIt()
+		{
+			using (var dialog = new BookSettings())
+			{
+				// 20 mm in hundredths of an inch, copied to the right when mirroring is on
+				BookPrintFormat punched = dialog.Save(true, true, true);
+				Assert.Equal(79, punched.MarginLeft);
+				Assert.Equal(79, punched.MarginRight);
+
+				// mirroring is ignored while the margin option is off: the right margin is the 10 mm default
+				BookPrintFormat plain = dialog.Save(false, false, true);
+				Assert.Equal(39, plain.MarginLeft);
+				Assert.Equal(39, plain.MarginRight);
+				Assert.Equal(1, plain.PrintCopies);
+			}
+		}
+	}
+}
