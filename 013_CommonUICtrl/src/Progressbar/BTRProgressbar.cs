@@ -146,6 +146,15 @@ namespace CommonUICtrl.Progressbar
 			// The process runs on the calling thread and the dialog gets its own thread, so the
 			// caller blocks here while the dialog stays responsive.
 			stBar = new BTRProgressbar(timer);
+			// Mono's WinForms cannot run a second UI thread safely (the process crashes), so there the
+			// process runs without the progress window.
+			if (Type.GetType("Mono.Runtime") != null)
+			{
+				using (stBar)
+				{
+					return process(stBar);
+				}
+			}
 			//プログレスバーをThread化し表示する
 			ThreadStart Starter = new ThreadStart(stBar.ShowProgressWindow);
 			Thread ThWork = new Thread(Starter);

@@ -35,6 +35,9 @@ namespace Infragistics.Win.Misc
             set { base.Padding = new System.Windows.Forms.Padding(value.Width, value.Height, value.Width, value.Height); }
         }
 
+        /// <summary>Whether the label changes its look under the mouse (kept; the label has no hot-track look).</summary>
+        public DefaultableBoolean UseHotTracking { get; set; }
+
         public UIElementBorderStyle BorderStyleOuter { get { return borderStyleOuter; } set { borderStyleOuter = value; Invalidate(); } }
         public UIElementBorderStyle BorderStyleInner { get { return borderStyleInner; } set { borderStyleInner = value; Invalidate(); } }
 
