@@ -5,7 +5,7 @@ namespace JournalCtrl
         /// <summary> 
         /// 必要なデザイナ変数です。
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        protected System.ComponentModel.IContainer components = null;
 
         #region コンポーネント デザイナで生成されたコード
 
@@ -36,14 +36,14 @@ namespace JournalCtrl
 			appearance1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
 			this.UGridJnlEdit.DisplayLayout.Override.RowAlternateAppearance = appearance1;
 			this.UGridJnlEdit.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
-			this.UGridJnlEdit.GridJnlDataType = CommonUICtrl.Grid.JournalGrid.GridType.NonScreen;
+			this.UGridJnlEdit.GridJnlDataType = CommonUICtrl.Grid.JournalGrid.GridType.none;
 			this.UGridJnlEdit.HeaderBackColor = System.Drawing.Color.Empty;
 			this.UGridJnlEdit.HeaderBorderColor = System.Drawing.Color.Empty;
 			this.UGridJnlEdit.Location = new System.Drawing.Point(24, 17);
 			this.UGridJnlEdit.Name = "UGridJnlEdit";
 			this.UGridJnlEdit.RowSelectors = Infragistics.Win.DefaultableBoolean.Default;
 			this.UGridJnlEdit.Size = new System.Drawing.Size(550, 80);
-			this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.CaptionMenu;
+			this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.StyleJnl01;
 			this.UGridJnlEdit.SupportDataErrorInfo = Infragistics.Win.UltraWinGrid.SupportDataErrorInfo.None;
 			this.UGridJnlEdit.TabIndex = 0;
 			this.UGridJnlEdit.Text = "journalGrid1";
@@ -62,7 +62,7 @@ namespace JournalCtrl
 		}
 		#endregion
 
-		private Infragistics.Win.UltraWinCalcManager.UltraCalcManager ultraCalcManager1;
+		protected Infragistics.Win.UltraWinCalcManager.UltraCalcManager ultraCalcManager1;
 
     }
 }

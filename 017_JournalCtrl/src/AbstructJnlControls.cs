@@ -142,43 +142,43 @@ namespace JournalCtrl
             m_jnlSearchBase = null;
             switch (gridType)
             {
-                case CommonUICtrl.Grid.JournalGrid.GridType.TranferInput:
+                case CommonUICtrl.Grid.JournalGrid.GridType.TransferSlip:
                     m_jnlSearchBase= new JnlSearchTransferSlip(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.Deposit:
+                case CommonUICtrl.Grid.JournalGrid.GridType.DepositSlip:
                     m_jnlSearchBase = new JnlSearchDepositSlip(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.Withdraw:
+                case CommonUICtrl.Grid.JournalGrid.GridType.PaymentSlip:
                     m_jnlSearchBase = new JnlSearchDepositSlip(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.GeneralLedgerScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.GeneralLedger:
                     m_jnlSearchBase = new JnlSearchGeneralLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.BusinessAssistantLedgerScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.SubLedger:
                     m_jnlSearchBase = new JnlSearchSubLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.DayBookScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.JournalDayBook:
                     m_jnlSearchBase = new JnlSearchDayBook(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.FixedAssetGeneralLedgerScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.CashBook:
                     m_jnlSearchBase = new JnlSearchGeneralLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.FixedAssetRegisterScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.BankBook:
                     m_jnlSearchBase = new JnlSearchSubLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.FixedAssetRetirementScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.ReceivableBook:
                     m_jnlSearchBase = new JnlSearchSubLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.FixedAssetTransferScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.PayableBook:
                     m_jnlSearchBase = new JnlSearchSubLedger(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.ExpenseAccountScreen:
+                case CommonUICtrl.Grid.JournalGrid.GridType.ExpenseBook:
                     m_jnlSearchBase = new JnlSearchExpenseBook(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.HouseholdBookScreen: 
+                case CommonUICtrl.Grid.JournalGrid.GridType.RealEstateExpenseBook: 
                     m_jnlSearchBase = new JnlSearchExpenseBook(gridType);
                     break;
-                case CommonUICtrl.Grid.JournalGrid.GridType.ProfitAndLossStatementInput:
+                case CommonUICtrl.Grid.JournalGrid.GridType.CustomBook:
                     m_jnlSearchBase = new JnlSearchGeneralLedger(gridType);
                     break;
                 default:break;
@@ -526,7 +526,7 @@ namespace JournalCtrl
 			if (DialogResult.OK == result)
 			{
 				// With PrintKind NONE nothing is printed, yet OK still returns true.
-				if (BTRPrint.Base.PrintFormatBase.PRINT_KIND.NONE != format.PrintKind)
+				if (BTRPrint.Base.PrintFormatBase.PRINT_KIND.None != format.PrintKind)
 				{
 					DoPrint(format.PrintKind);
 				}

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using JournalCtrl.Print;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
-using BTR.CommonModule.BaseClass;
 
 namespace JournalCtrl
 {
@@ -24,7 +23,7 @@ namespace JournalCtrl
             InitializeComponent();
 
             // 出納帳で使うグリッドをセット
-            UGridJnlEdit.GridJnlDataType = GridType.Cashbook;
+            UGridJnlEdit.GridJnlDataType = GridType.CashBook;
 
             // The single amount columns are hidden because the cashbook shows separate income and
             // expense columns instead.
@@ -33,7 +32,7 @@ namespace JournalCtrl
             UGridJnlEdit.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
 
             // 共通で使う
-            UBtnJnlSearch.Tag = GridType.Cashbook;
+            UBtnJnlSearch.Tag = GridType.CashBook;
 
             this.UBtnPrint.Click += new EventHandler(UBtnPrint_Click);
             

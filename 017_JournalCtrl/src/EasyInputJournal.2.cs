@@ -8,18 +8,16 @@ using System.Windows.Forms;
 
 using CommonUICtrl.Selector;
 using Infragistics.Win.UltraWinGrid;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.Util;
 using DBAccess.DBAccessor.UserDataAdapter;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using CommonUICtrl.Grid;
-using CommonUICtrl.Controls.Bundle;
 using QuabeVo;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.Util.CommonGridCelShareData;
 using Infragistics.Win.UltraWinToolTip;
 
 namespace JournalCtrl

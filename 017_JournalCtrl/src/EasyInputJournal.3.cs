@@ -1,17 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BridgeConstData;
 using DbAccessor = DBAccess.DBAccessor;
 using Infragistics.Win.UltraWinGrid;
-using BridgeDictionary;
-using CommonDialog.Customer;
-using CommonDialog.Dictionary;
 using CommonUICtrl.Util;
-using CommonDialog.Kamoku;
-using JournalCtrl.Forms.Dialog;
-using CommonDialog.Memo;
-using JournalCtrl.Util;
 
 namespace JournalCtrl
 {

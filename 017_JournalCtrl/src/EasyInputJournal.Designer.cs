@@ -4,17 +4,16 @@ using System.Text;
 using System.Windows.Forms;
 using QuabeVo;
 
-using DBAccess.Config;
 using DBAccess.Util;
 using DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSet;
+using BaseDataSet = DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using CommonUICtrl.Util;
 using CommonUICtrl.Grid;
 using CommonUICtrl.Selector;
 using CommonUICtrl.Selector.ItemSelector;
-using QuabeVo.BTRConst;
-using CommonData = CommonUICtrl.Util.CommonBaseData.CommonData;
+using static QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
 namespace JournalCtrl
 {
     partial class EasyInputJournal

@@ -11,18 +11,15 @@ using DBAccess.Util;
 
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
-using CommonUICtrl.Selector.EventArgs;
 
 using CommonUICtrl.Selector.ItemSelector;
 
 using CommonDialog;
 using UserDataSet = DBAccess.DataSet.UserDataSet;
-using CommonUICtrl.Util.CommonBaseData;
-using BtrPrint;
+using static CommonUICtrl.Util.CommonBaseData;
+using BTRPrint;
 using CommonUICtrl.Util;
 using DBAccess.DBAccessor;
-using JournalCtrl.Resources;
-using BtrPrint.Util;
 namespace JournalCtrl
 {
     /// <summary>

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
-using BTCLogic;
 using CommonUICtrl.Dictionary;
-using CommonDialog.JournalEntryDialog;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 using CommonUICtrl.Grid;
 using CommonDialog;
 using DBAccess.DataSet.BaseDataSet;
+using BaseDataSet = DBAccess.DataSet.BaseDataSet;
 using Infragistics.Win.UltraWinGrid;
-using JournalCommon;
-using DBAccess.DateSource;
-using BTCDictionaryModel;
 using BTRResource;
 using JournalCtrl.Print;
 
@@ -40,8 +36,8 @@ namespace JournalCtrl
             UGridJnlEdit.DisplayLayout.Bands[0].Columns["DISP_TAX_AMOUNT"].Header.Caption = "消費税額";
 
             // The grid type and the search button tag carry the same value.
-            UGridJnlEdit.GridJnlDataType = GridType.ExpenseJournalList;
-            UBtnJnlSearch.Tag = GridType.ExpenseJournalList;
+            UGridJnlEdit.GridJnlDataType = GridType.ExpenseBook;
+            UBtnJnlSearch.Tag = GridType.ExpenseBook;
             UGridJnlEdit.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
 
             UBtnPrint.Click +=new EventHandler(UBtnPrint_Click);

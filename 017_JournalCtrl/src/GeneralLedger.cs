@@ -6,8 +6,7 @@ using JournalCtrl.Print;
 using BTRPrint.Base;
 using CommonUICtrl.Selector.ItemSelector;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using CommonUICtrl.Util.CommonBaseData;
-using JournalCtrl.Process;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace JournalCtrl
 {
@@ -27,7 +26,7 @@ namespace JournalCtrl
 			// and AllowAddNew.Yes, so they must run after InitializeComponent.
 			InitializeComponent();
 
-			this.UBtnJnlSearch.Tag = JournalGrid.GridType.GENERAL_LEDGER;
+			this.UBtnJnlSearch.Tag = JournalGrid.GridType.GeneralLedger;
 
 			// グリッドの設定
 			this.UGridJnlEdit.DisplayLayout.Bands[0].Columns["DISP_DEBIT_AMOUNT"].Header.Caption = "借方金額";
@@ -35,7 +34,7 @@ namespace JournalCtrl
 			this.UGridJnlEdit.DisplayLayout.Bands[0].Columns["DISP_AMOUNT"].Hidden = true;
 			this.UGridJnlEdit.DisplayLayout.Bands[0].Columns["DISP_TAX_AMOUNT"].Hidden = true;
 			this.UGridJnlEdit.DisplayLayout.Bands[0].Columns["DISP_MEMO"].Hidden = true;
-			this.UGridJnlEdit.GridJnlDataType = JournalGrid.GridType.GENERAL_LEDGER;
+			this.UGridJnlEdit.GridJnlDataType = JournalGrid.GridType.GeneralLedger;
 			// 行の追加モードをなしにする
 			this.UGridJnlEdit.DisplayLayout.Bands[0].Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
 			this.UGridJnlEdit.ReadOnly = true;

@@ -5,7 +5,6 @@ using DBAccess;
 using Infragistics.Win.UltraWinGrid;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Grid;
-using CommonUICtrl.ItemListDlg;
 using CommonUICtrl.Selector;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Util;
@@ -80,7 +79,7 @@ namespace JournalCtrl
             this.UBtnJnlSearch.Click += new System.EventHandler(this.UBtnJnlSearch_Click);
             // The Tag carries the grid type so that the shared search handler knows which screen
             // started the search.
-            this.UBtnJnlSearch.Tag = JournalGrid.GridType.InputDayBook;
+            this.UBtnJnlSearch.Tag = JournalGrid.GridType.JournalDayBook;
 
             this.UBtrEndSearch.Click += new System.EventHandler(this.UBtrEndSearch_Click);
 

@@ -13,7 +13,6 @@ using CommonUICtrl;
 using CommonUICtrl.Grid;
 using CommonUICtrl.Util;
 using CommonUICtrl.Progressbar;
-using CommonUICtrl.Period;
 using CommonUICtrl.Dictionary;
 using CommonUICtrl.Resources;
 

@@ -1,18 +1,10 @@
 using System.Windows.Forms;
-using JournalCtrl.work;
-using BtrPrint;
-using BtrConst;
-using BtrConst.Server;
-using CommonUICtrl.BTRControls.CustomEventArgs;
+using BTRPrint;
 using CommonUICtrl.BTRControls.BTRStickySelector;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.Selector.ItemSelector.SearchCondition;
 using NJJournal = Infragistics.Win.UltraWinGrid.UltraCombo;
-using ERP.Com;
-using BtrResources;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using ERP.Logic;
 
 namespace JournalCtrl{
     public partial class InputDayBook : AbstructJnlControls{

@@ -11,11 +11,10 @@ using DBAccess.Util;
 using DBAccess.DataSet.BaseDataSet;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Grid.JournalGrid;
 using CommonUICtrl.Selector.ItemSelector;
 
-using QuabeVo.BTRConst;
 
 namespace JournalCtrl
 {
@@ -318,7 +317,7 @@ namespace JournalCtrl
             switch (UGridJnlEdit.GridJnlDataType)
             {
                 case GridType.KaikeiLedge:
-                case GridType.GeneralLedge:
+                case GridType.GeneralLedger:
                     includesOrNot = (this.btrCheckEditor1.Checked == true) ? 1 : 0;
                     break;
                 default:
@@ -453,7 +452,7 @@ namespace JournalCtrl
             switch (UGridJnlEdit.GridJnlDataType)
             {
                 case GridType.KaikeiLedge:
-                case GridType.GeneralLedge:
+                case GridType.GeneralLedger:
                     includesOrNot = (this.btrCheckEditor1.Checked == true) ? 1 : 0;
                     break;
                 default:

@@ -2,11 +2,10 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
 
-using BtrConst;
 using DBAccess;
 using CommonUICtrl;
 using CommonDialog;
-using BtrPrint;
+using BTRPrint;
 
 namespace JournalCtrl
 {

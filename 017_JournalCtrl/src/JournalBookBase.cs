@@ -13,9 +13,9 @@ using CommonDialog;
 using CommonUICtrl.Selector.ItemSelector;
 using DBAccess.DBAccessor;
 using QuabeVo;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 using CommonUICtrl.BTRControls;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using BTRResource;
 
 
@@ -56,7 +56,6 @@ namespace JournalCtrl {
         /// <summary>
         /// Called with the ACC_ID of the newly chosen account.
         /// </summary>
-        public delegate void AccountChangedCallBack(int accID);
         public AccountChangedCallBack AccountChanged;
 
 		private int  m_rowIndex = 0;

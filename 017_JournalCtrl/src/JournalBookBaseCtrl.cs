@@ -4,40 +4,24 @@ using System.Windows.Forms;
 
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.BTRControls.BTRGrid;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.BTRControls.BTRGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 using CommonUICtrl.Selector;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.CommonDialog.MessageDialog;
-using CommonUICtrl.Selector.PeriodSelector;
+using static CommonUICtrl.Selector.PeriodSelector;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.ComboBoxSet;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.ConstData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess;
-using DBAccess.Base;
-using DBAccess.Account;
-using DBAccess.Basic;
-using DBAccess.DataSet.AccountDataSetTableAdapters;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.BasicDataSetTableAdapters;
-using DBAccess.Interface;
 using DBAccess.Util;
-using DBAccess.Util.ConstData;
 
-using BTResourse;
-using BTResourse.Strings.Common;
-using BTResourse.Strings.JournalBook;
 
-using BtrConst;
-using BtrPrint;
-using BtrPrint.Base;
-using BtrPrint.Info.Journal;
+using BTRPrint;
+using BTRPrint.Base;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinCalcManager;
 
@@ -54,36 +38,6 @@ namespace JournalCtrl
 	{
 		#region private変数
 		
-		// 次の入力日
-		private int m_rowIndex;
-		// 次入力した行かどうかのフラグ
-		private bool m_flg;
-
-		// 貸方科目データセット
-		protected BindingSource					m_bsConAcc;
-		// 貸方補助科目データセット
-		private BindingSource					m_bsConSubAcc;
-		// 課税取引データセット
-		private BindingSource					m_bsTax;
-		// 課税取引データセット（貸方）
-		private BindingSource					m_bsConTax;
-		// 税額計算区分データセット
-		private BindingSource					m_bsTaxCalc;
-		// 税額計算区分データセット
-		private BindingSource					m_bsConTaxCalc;
-
-		// 補助科目セレクタ（グリッド内部で使用）
-		private EmbeddableItemSelector			ItmSlctrSubAcc;
-		// 補助科目データセット（グリッド内部で使用）
-		private BindingSource					m_bsSubAcc;
-		// 科目セレクタ（科目選択用）
-		protected ItemSelector					ItmSlctrSelectAcc;
-		// 補助科目セレクタ（補助科目選択用）
-		protected ItemSelector					ItmSlctrSelectSubAcc;
-		// 科目データセット（科目選択用）
-		public BindingSource					m_bsSelectAcc;
-		// 補助科目データセット（補助科目選択用）
-		public BindingSource					m_bsSelectSubAcc;
 
 		#endregion
 

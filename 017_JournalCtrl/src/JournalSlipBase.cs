@@ -6,15 +6,12 @@ using Infragistics.Win;
 
 using CommonUICtrl;
 using DBAccess;
-using BtrConst;
 using DBAccess.DataSet.BaseDataSet;
 using System.Drawing;
 using System.Drawing.Printing;
 
-using DBAccess.Const;
 
-using DBAccess.Func;
-using BtrPrint;
+using BTRPrint;
 
 namespace JournalCtrl
 {

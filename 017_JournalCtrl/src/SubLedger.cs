@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Grid;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Util;
 
@@ -30,7 +30,7 @@ namespace JournalCtrl
             this.InitializeComponent();
 
             // 入力モード
-            UGridJnlEdit.GridJnlDataType = GridType.Sublist;
+            UGridJnlEdit.GridJnlDataType = GridType.SubLedger;
 
             UGridJnlEdit.DisplayLayout.Bands[0].Override.AllowAddNew = AllowAddNew.Yes;
 
@@ -52,7 +52,7 @@ namespace JournalCtrl
             UGridJnlEdit.RowSelectors = DefaultableBoolean.False;
 
             //検索ハンドラから使うのでTag属性にJNLタイプ挿入
-            UBtnJnlSearch.Tag = GridType.Sublist;
+            UBtnJnlSearch.Tag = GridType.SubLedger;
 
             //税込表示チェック
             btrCheckEditor1.Visible = (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE == 1);

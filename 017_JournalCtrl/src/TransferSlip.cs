@@ -15,15 +15,12 @@ using DBAccess.Util;
 using CommonUICtrl;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.UserConfigData;
-using CommonUICtrl.Win;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Grid.JournalGrid;
 using Infragistics.Win.Misc;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 
 using CommonDialog;
 using CommonUICtrl.Progressbar;

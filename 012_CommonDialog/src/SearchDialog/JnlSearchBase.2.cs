@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using CommonDialog.Resources;
+using CommonUICtrl.Resources;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
@@ -146,11 +146,11 @@ namespace CommonDialog.SearchDialog
             int      nStickyType = (int)gridRow.Cells[colKey].Value;
 
             switch((BTRConst.StickyType)nStickyType){
-                case BTRConst.StickyType.BlueCard:     gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A1; break;
-                case BTRConst.StickyType.BlueLight:    gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A2; break;
-                case BTRConst.StickyType.BlueLargeSize:gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A3; break;
-                case BTRConst.StickyType.BlueBullet:   gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A4; break;
-                case BTRConst.StickyType.NonCategory:  break;
+                case BTRConst.StickyType.Red:          gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A1; break;
+                case BTRConst.StickyType.Blue:         gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A2; break;
+                case BTRConst.StickyType.Green:        gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A3; break;
+                case BTRConst.StickyType.Yellow:       gridRow.Cells[colName].Appearance.Image = BTRResource.Image.SubImage.A4; break;
+                case BTRConst.StickyType.None:         break;
             }
         }
 
@@ -208,8 +208,8 @@ namespace CommonDialog.SearchDialog
                 {
                     // The tax list depends on two settings: whether SALES_TAX_METHOD equals
                     // TaxForm, and whether PURCHASE_TAX_CREDIT equals All.
-                    m_dtTaxDiv = dbAccess.GetTaxDataTableForJnlEdit(CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)BTRConst.TaxMethod.TaxForm,
-                                                                        CommonBaseData.CommonData.SalesTaxRow.PURCHASE_TAX_CREDIT == (int)BTRConst.TaxMethodPurchase.All);
+                    m_dtTaxDiv = dbAccess.GetTaxDataTableForJnlEdit(CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)BTRConst.SalesTaxMethod.SimplifiedTax,
+                                                                        CommonBaseData.CommonData.SalesTaxRow.PURCHASE_TAX_CREDIT == (int)BTRConst.TaxPurchase.Individual);
 
                     return true;
                 });
@@ -249,14 +249,14 @@ namespace CommonDialog.SearchDialog
                 m_bsAcc.DataSource = m_dtAcc;
                 // Lists only accounts whose ACC_DIV is Credit, and leaves out the row with ACC_ID
                 // 0.
-                m_bsAcc.Filter = string.Format("{0} = {1} AND {2} <> 0", m_dtAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.Credit, m_dtAcc.ACC_IDColumn.ColumnName);
+                m_bsAcc.Filter = string.Format("{0} = {1} AND {2} <> 0", m_dtAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.Detail, m_dtAcc.ACC_IDColumn.ColumnName);
 
                 m_bsSubAcc.DataSource = m_dtSubAcc;
                 // Until one account is picked, only sub-account rows with ACC_ID 0 are listed.
                 m_bsSubAcc.Filter = string.Format("{0} = 0", m_dtSubAcc.ACC_IDColumn.ColumnName);
 
                 m_bsAcc2.DataSource = DataTableUtil.DeepCopyDataTable(m_dtAcc);
-                m_bsAcc2.Filter = string.Format("{0} = {1} AND {2} <> 0", m_dtAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.Credit, m_dtAcc.ACC_IDColumn.ColumnName);
+                m_bsAcc2.Filter = string.Format("{0} = {1} AND {2} <> 0", m_dtAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.Detail, m_dtAcc.ACC_IDColumn.ColumnName);
 
                 m_bsSubAcc2.DataSource = DataTableUtil.DeepCopyDataTable(m_dtSubAcc);
                 m_bsSubAcc2.Filter = string.Format("{0} = 0", m_dtSubAcc.ACC_IDColumn.ColumnName);

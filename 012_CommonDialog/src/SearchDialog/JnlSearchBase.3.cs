@@ -6,36 +6,15 @@ using System.Windows.Forms;
 
 using Infragistics.Win;
 
-using DBAccess.Collections.BaseControls.TaxDiv;
-using DBAccess.Collections.BaseControls.Money;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using DBAccess.DataSet.BaseDataSet;
-using Eldato.Garderio.IGLib.Status;
-using Eldato.Garderio.IGLib.Status.Data;
-using Eldato.Garderio.IGLib.Status.Utils;
 using Eldato.Garderio.IGLib.UI;
-using Eldato.Garderio.IGLib.UI.BtrNumEditExt;
 using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
-using Eldato.Garderio.IGLib.UI.VisualStyle;
-using Eldato.Garderio.IGLib.UI.Report.FormIcon;
-using Eldato.Garderio.IGLib.UI.JournalList;
-using Eldato.Garderio.IGLib.UI.Util;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.LogWrite;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.ControlEntity;
 using QuabeVo.Resources;
-using CommonDialog.Utils;
-using CommonUICtrl.Controller;
-using CommonUICtrl.Util.Exceptions;
-using CommonDialog.Constant;
-using ClsColors = Eldato.Garderio.IGLib.UI.VisualStyle.Colors;
-using CommonDialog.Properties;
-using CommonDialog.Configuration;
-using CommonDialog.Resources;
-using CommonDialog.Report;
-using CommonUICtrl.Util.Message;
+using CommonUICtrl.Resources;
 
 namespace CommonDialog.SearchDialog
 {

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 
-using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabs;
@@ -14,40 +13,17 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 
-using BtrConst;
-using BtrConst.Message;
 
-using PrimalState = Primal.Other.NonDB.State;
-using Primal.Other.RefString;
-using Primal.WindowsForm;
-using Primal.EscapeMerge;
-using Primal.Other.RefString.Association;
 
-using Eldato.Garderio.DBAccess;
-using PrimalNortavoDBAF;
-using Eldato.Garderio.IGLib.Common;
 using DBAccess.DataSet.BaseDataSet;
-using Eldato.Garderio.IGLib.Common.Command;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.SRate;
-using CommonUICtrl.Util.TaxRate;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
-using BtrConst.Convert;
-using DBAccess.DataSet.UserDataSet;
 using CommonUICtrl.BTRControls;
 
-using CommonUICtrl.Grid.Base;
-using CommonUICtrl.Grid.CustomCells.BTRDiv;
 
-using CommonUICtrl.Grid.DisplaySorting.Grid;
-using CommonUICtrl.Grid.DisplaySorting.Grid.TypeSort;
-using CommonUICtrl.Grid.DisplaySorting.Grid.ColumnsSort;
-using CommonUICtrl.Grid.DisplaySorting;
 using QuabeVo;
-using CommonDialog.Grid.DisplayItemsSelect;
-using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
 
 
 namespace CommonDialog.SearchDialog

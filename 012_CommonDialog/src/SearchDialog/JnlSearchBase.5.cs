@@ -3,16 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CommonUICtrl.BTRControls;
-using Eldato.Garderio.Database;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using CommonDialog.CalendarDialog;
 using QuabeVo;
+using static QuabeVo.BTRConst;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using DBAccess.DBAccessor;
-using BTRPeriod = BtrConst.BtrConst.BTRPeriod;
 using BlueTaxReturnDataSet = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using BTR_SEARCH_CONDITION_DATARow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SEARCH_CONDITION_DATARow;
 using BTR_SEARCH_CONDITION_DATADataTable = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SEARCH_CONDITION_DATADataTable;
@@ -20,17 +18,8 @@ using BTR_ACCOUNTRow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACC
 using BTR_SUB_ACCOUNTDataTable = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SUB_ACCOUNTDataTable;
 using BTR_SUB_ACCOUNTRow = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SUB_ACCOUNTRow;
 
-using Eldato.Garderio.UserInterface;
-using Eldato.Garderio.Database;
 using Eldato.Garderio.IGLib.UI;
-using Eldato.Garderio.IGLib.UI.DropDownAreaUI;
-using Eldato.Garderio.IGLib.UI.EditorArea.Area.EditArea;
-using Eldato.Garderio.IGLib.UI.EditorArea.Area.ListArea;
 using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
-using Eldato.Garderio.IGLib.Dialog;
-using Eldato.Garderio.IGLib.Dialog.EditComponent;
-using Eldato.Garderio.IGLib.Dialog.SelectorDialog.AddNewItemDialog;
-using Eldato.Garderio.IGLib.Dialog.SelectorDialog.ComponentSelectorDialog;
 using System.Collections.Generic;
 using System.Data;
 
@@ -741,8 +730,8 @@ namespace CommonDialog.SearchDialog
             // Which tax categories load depends on the sales tax method being tax-included and on
             // purchase tax credit using credit accounting. The shared SalesTaxRow must already be
             // loaded.
-            this.m_dtTaxDiv = dbAccess.GetTaxDataTableForJnlEdit(CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD == (byte)SalesTaxMethod.TaxIncluded,
-                CommonBaseData.CommonData.SalesTaxRow.PURCHASE_TAX_CREDIT == (byte)PurchaseTaxMethod.CreditAccounting);
+            this.m_dtTaxDiv = dbAccess.GetTaxDataTableForJnlEdit(CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD == (byte)SalesTaxMethod.SimplifiedTax,
+                CommonBaseData.CommonData.SalesTaxRow.PURCHASE_TAX_CREDIT == (byte)TaxPurchase.Individual);
             return true;
         }
 

@@ -2,16 +2,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using CommonUICtrl.BTRControls;
-using BtrConst;
 using BTRResource;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
-using DBAccess.IGLibDB;
-using DBAccess.DataSet.UserDataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 #region using
 using DBAccess.DataSet;
@@ -23,13 +21,29 @@ namespace CommonDialog.SearchDialog
     public partial class JnlSearchBase : BTRDialogBase
     {
         /// <summary>
-        /// These are const values, so C# copies them into every compiled caller. Derived dialogs in
-        /// other assemblies keep the old text until they are rebuilt.
+        /// Read-only fields (the derived dialogs read them through this.).
         /// </summary>
-        protected const string colKey = "KEY";
-        protected const string colName = "NAME";
-        protected const string C_DIV = "DIV";
-        protected const string C_VAL = "VALUE";
+        protected readonly string colKey = "KEY";
+        protected readonly string colName = "NAME";
+        protected readonly string C_DIV = "DIV";
+        protected readonly string C_VAL = "VALUE";
+
+        /// <summary>
+        /// 検索条件の区分（C_DIV の値）のうち、条件の再現で引く項目
+        /// </summary>
+        protected enum ItemDiv
+        {
+            SlipNoFrom = 2, SlipNoTo = 3,
+            DateFrom = 5, DateTo = 6,
+            AmountFrom = 9, AmountTo = 10,
+            RecapFrom = 12, Recap = 13,
+            Acc = 16, SubAcc = 18, AccCounterplan = 20, SubAccCounterplan = 22,
+            WorkDateFrom = 24, WorkDateTo = 25,
+            JournalNoFrom = 27, JournalNoTo = 28,
+            TaxFrom = 30, TaxTo = 31,
+            TaxDiv = 34, TaxCalcDiv = 36, TaxDiv2 = 38, TaxCalcDiv2 = 40,
+            Sticky = 42, DealType = 44, JournalGeneOrign = 46, JournalMemo = 48,
+        }
 
         /// <summary>
         /// Only components registered in this container are disposed here. Controls are released

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CommonUICtrl.Util;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using CommonDialog.Resources;
+using CommonUICtrl.Resources;
 
 namespace CommonDialog.SearchDialog
 {
@@ -243,7 +243,7 @@ namespace CommonDialog.SearchDialog
 
             // The saved condition row with C_DIV 14 holds the each-account flag; the unboxing cast
             // throws if that value is not a bool.
-            btrCheckSelectEachAcc.Checked = (bool)row[JnlSearchBase.C_VAL];
+            btrCheckSelectEachAcc.Checked = (bool)row[C_VAL];
             // The detail panel follows the restored flag, so it is shown only when each-account
             // mode was saved.
             btrPanelSub.Visible = btrCheckSelectEachAcc.Checked;
@@ -560,31 +560,24 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsStringType1
             // 
-            this.m_bsStringType1.Sort = "KEY ASC";
             // 
             // m_bsStringType2
             // 
-            this.m_bsStringType2.Sort = "KEY ASC";
             // 
             // m_bsCat1
             // 
-            this.m_bsCat1.Sort = "KEY ASC";
             // 
             // m_bsDispSort
             // 
-            this.m_bsDispSort.Sort = "KEY ASC";
             // 
             // m_bsDealType
             // 
-            this.m_bsDealType.Sort = "KEY ASC";
             // 
             // m_bsJournalGeneOrign
             // 
-            this.m_bsJournalGeneOrign.Sort = "KEY ASC";
             // 
             // m_bsTaxCalc2
             // 
-            this.m_bsTaxCalc2.Sort = "KEY ASC";
             // 
             // m_bsAcc2
             // 

@@ -6,17 +6,17 @@ namespace CommonDialog.SearchDialog
     using System.Linq;
     using System.Text;
     using System.Windows.Forms;
-    using CommonUICtrl.Grid.JournalGrid;
-    using CommonUICtrl.Util.CommonBaseData;
+    using static CommonUICtrl.Grid.JournalGrid;
+    using static CommonUICtrl.Util.CommonBaseData;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinEditors;
-    using CommonDialog.Resources;
+    using CommonUICtrl.Resources;
 
     /// <summary>
     /// Journal search dialog for deposit slips. It adds account and tax conditions matching either
     /// the debit or the credit side to the base search.
     /// </summary>
-    public class JnlSearchDepositSlip : CommonDialog.SearchDialog.JnlSearchBase
+    public class JnlSearchDepositSlip : global::CommonDialog.SearchDialog.JnlSearchBase
     {
         /// <summary> 
         /// 必要なデザイナ変数です。
@@ -150,23 +150,23 @@ namespace CommonDialog.SearchDialog
             this.btrCheckJournalGeneOrign.BeginInit();
             this.btrCheckDealType.BeginInit();
             this.btrCheckSticky.BeginInit();
-            this.m_bsTaxCalc.BeginInit();
-            this.m_bsSticky.BeginInit();
-            this.m_bsStringType1.BeginInit();
-            this.m_bsStringType2.BeginInit();
-            this.m_bsCat1.BeginInit();
-            this.m_bsDispSort.BeginInit();
-            this.m_bsDealType.BeginInit();
-            this.m_bsJournalGeneOrign.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsTaxCalc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSticky)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsStringType1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsStringType2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsCat1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsDispSort)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsDealType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsJournalGeneOrign)).BeginInit();
             this.uPanelTaxDivs2.ClientArea.SuspendLayout();
             this.uPanelTaxDivs2.SuspendLayout();
             this.btrCheckTaxCalcDiv2.BeginInit();
             this.btrCheckTaxDiv2.BeginInit();
-            this.m_bsTaxCalc2.BeginInit();
-            this.m_bsAcc2.BeginInit();
-            this.m_bsSubAcc2.BeginInit();
-            this.m_bsSubAcc.BeginInit();
-            this.m_bsAcc.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsTaxCalc2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsAcc2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSubAcc2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSubAcc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsAcc)).BeginInit();
             this.btrPanelSub.ClientArea.SuspendLayout();
             this.btrPanelSub.SuspendLayout();
             this.btrCheckAcc.BeginInit();
@@ -269,39 +269,30 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsTaxCalc
             // 
-            this.m_bsTaxCalc.Sort = "KEY ASC";
             // 
             // m_bsSticky
             // 
-            this.m_bsSticky.Sort = "KEY ASC";
             // 
             // m_bsStringType1
             // 
-            this.m_bsStringType1.Sort = "KEY ASC";
             // 
             // m_bsStringType2
             // 
-            this.m_bsStringType2.Sort = "KEY ASC";
             // 
             // m_bsCat1
             // 
-            this.m_bsCat1.Sort = "KEY ASC";
             // 
             // m_bsDispSort
             // 
-            this.m_bsDispSort.Sort = "KEY ASC";
             // 
             // m_bsDealType
             // 
-            this.m_bsDealType.Sort = "KEY ASC";
             // 
             // m_bsJournalGeneOrign
             // 
-            this.m_bsJournalGeneOrign.Sort = "KEY ASC";
             // 
             // m_bsTaxCalc2
             // 
-            this.m_bsTaxCalc2.Sort = "KEY ASC";
             // 
             // m_bsAcc2
             // 
@@ -638,23 +629,23 @@ namespace CommonDialog.SearchDialog
             this.btrCheckJournalGeneOrign.EndInit();
             this.btrCheckDealType.EndInit();
             this.btrCheckSticky.EndInit();
-            this.m_bsTaxCalc.EndInit();
-            this.m_bsSticky.EndInit();
-            this.m_bsStringType1.EndInit();
-            this.m_bsStringType2.EndInit();
-            this.m_bsCat1.EndInit();
-            this.m_bsDispSort.EndInit();
-            this.m_bsDealType.EndInit();
-            this.m_bsJournalGeneOrign.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsTaxCalc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSticky)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsStringType1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsStringType2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsCat1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsDispSort)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsDealType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsJournalGeneOrign)).EndInit();
             this.uPanelTaxDivs2.ClientArea.ResumeLayout(false);
             this.uPanelTaxDivs2.ResumeLayout(false);
             this.btrCheckTaxCalcDiv2.EndInit();
             this.btrCheckTaxDiv2.EndInit();
-            this.m_bsTaxCalc2.EndInit();
-            this.m_bsAcc2.EndInit();
-            this.m_bsSubAcc2.EndInit();
-            this.m_bsSubAcc.EndInit();
-            this.m_bsAcc.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsTaxCalc2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsAcc2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSubAcc2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsSubAcc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.m_bsAcc)).EndInit();
             this.btrPanelSub.ClientArea.ResumeLayout(false);
             this.btrPanelSub.ResumeLayout(false);
             this.btrCheckAcc.EndInit();

@@ -234,35 +234,27 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsTaxCalc
             // 
-            this.m_bsTaxCalc.Sort = "KEY ASC";
             // 
             // m_bsSticky
             // 
-            this.m_bsSticky.Sort = "KEY ASC";
             // 
             // m_bsStringType1
             // 
-            this.m_bsStringType1.Sort = "KEY ASC";
             // 
             // m_bsStringType2
             // 
-            this.m_bsStringType2.Sort = "KEY ASC";
             // 
             // m_bsCat1
             // 
-            this.m_bsCat1.Sort = "KEY ASC";
             // 
             // m_bsDispSort
             // 
-            this.m_bsDispSort.Sort = "KEY ASC";
             // 
             // m_bsDealType
             // 
-            this.m_bsDealType.Sort = "KEY ASC";
             // 
             // m_bsJournalGeneOrign
             // 
-            this.m_bsJournalGeneOrign.Sort = "KEY ASC";
             // 
             // uPanelTaxDivs2
             // 
@@ -270,7 +262,6 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsTaxCalc2
             // 
-            this.m_bsTaxCalc2.Sort = "KEY ASC";
             // 
             // m_bsAcc2
             // 
@@ -613,10 +604,10 @@ namespace CommonDialog.SearchDialog
             // 相手方、自分方のラベル設定
             if( isChecked ) 
             {
-                this.btrCheckTaxDiv.Text = CommonDialog.Resources.ResourcesStr.OPPONENT_TAX_DIV;
-                this.btrCheckTaxCalcDiv.Text = CommonDialog.Resources.ResourcesStr.OPPONENT_TAX_CALC_DIV;
-                this.btrCheckTaxDiv2.Text = CommonDialog.Resources.ResourcesStr.MY_TAX_DIV;
-                this.btrCheckTaxCalcDiv2.Text = CommonDialog.Resources.ResourcesStr.MY_TAX_CALC_DIV;
+                this.btrCheckTaxDiv.Text = CommonUICtrl.Resources.ResourcesStr.OPPONENT_TAX_DIV;
+                this.btrCheckTaxCalcDiv.Text = CommonUICtrl.Resources.ResourcesStr.OPPONENT_TAX_CALC_DIV;
+                this.btrCheckTaxDiv2.Text = CommonUICtrl.Resources.ResourcesStr.MY_TAX_DIV;
+                this.btrCheckTaxCalcDiv2.Text = CommonUICtrl.Resources.ResourcesStr.MY_TAX_CALC_DIV;
             }
         }
 

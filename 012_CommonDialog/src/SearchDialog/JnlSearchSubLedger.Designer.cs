@@ -211,27 +211,21 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsStringType1
             // 
-            this.m_bsStringType1.Sort = "KEY ASC";
             // 
             // m_bsStringType2
             // 
-            this.m_bsStringType2.Sort = "KEY ASC";
             // 
             // m_bsCat1
             // 
-            this.m_bsCat1.Sort = "KEY ASC";
             // 
             // m_bsDispSort
             // 
-            this.m_bsDispSort.Sort = "KEY ASC";
             // 
             // m_bsDealType
             // 
-            this.m_bsDealType.Sort = "KEY ASC";
             // 
             // m_bsJournalGeneOrign
             // 
-            this.m_bsJournalGeneOrign.Sort = "KEY ASC";
             // 
             // uPanelTaxDivs2
             // 
@@ -239,7 +233,6 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsTaxCalc2
             // 
-            this.m_bsTaxCalc2.Sort = "KEY ASC";
             // 
             // m_bsAcc2
             // 

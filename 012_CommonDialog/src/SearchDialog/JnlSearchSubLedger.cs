@@ -6,12 +6,8 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using BTRResource.Resources;
-using BtrConst;
-using BtrConst.GlConst;
 using DBAccess;
 using CommonUICtrl.Grid;
-using Eldato.Garderio.IGLib.Library.Data;
 
 namespace CommonDialog.SearchDialog
 {
@@ -91,12 +87,12 @@ namespace CommonDialog.SearchDialog
             if (bSelectChecked)
             {
                 // 相手方
-                btrCheckTaxDiv.Text = CommonDialog.Resources.ResourcesStr.OPPONENT_TAX_DIV;
-                btrCheckTaxCalcDiv.Text = CommonDialog.Resources.ResourcesStr.OPPONENT_TAX_CALC_DIV;
+                btrCheckTaxDiv.Text = CommonUICtrl.Resources.ResourcesStr.OPPONENT_TAX_DIV;
+                btrCheckTaxCalcDiv.Text = CommonUICtrl.Resources.ResourcesStr.OPPONENT_TAX_CALC_DIV;
 
                 // 自分方
-                btrCheckTaxDiv2.Text = CommonDialog.Resources.ResourcesStr.MY_TAX_DIV;
-                btrCheckTaxCalcDiv2.Text = CommonDialog.Resources.ResourcesStr.MY_TAX_CALC_DIV;
+                btrCheckTaxDiv2.Text = CommonUICtrl.Resources.ResourcesStr.MY_TAX_DIV;
+                btrCheckTaxCalcDiv2.Text = CommonUICtrl.Resources.ResourcesStr.MY_TAX_CALC_DIV;
             }
         }
         #endregion

@@ -212,39 +212,30 @@ namespace CommonDialog.SearchDialog
             // 
             // m_bsTaxCalc
             // 
-            this.m_bsTaxCalc.Sort = "KEY ASC";
             // 
             // m_bsSticky
             // 
-            this.m_bsSticky.Sort = "KEY ASC";
             // 
             // m_bsStringType1
             // 
-            this.m_bsStringType1.Sort = "KEY ASC";
             // 
             // m_bsStringType2
             // 
-            this.m_bsStringType2.Sort = "KEY ASC";
             // 
             // m_bsCat1
             // 
-            this.m_bsCat1.Sort = "KEY ASC";
             // 
             // m_bsDispSort
             // 
-            this.m_bsDispSort.Sort = "KEY ASC";
             // 
             // m_bsDealType
             // 
-            this.m_bsDealType.Sort = "KEY ASC";
             // 
             // m_bsJournalGeneOrign
             // 
-            this.m_bsJournalGeneOrign.Sort = "KEY ASC";
             // 
             // m_bsTaxCalc2
             // 
-            this.m_bsTaxCalc2.Sort = "KEY ASC";
             // 
             // m_bsAcc2
             // 
@@ -466,12 +457,12 @@ namespace CommonDialog.SearchDialog
             this.btrCheckSelectEachAcc.Checked = false;
             this.btrCheckSelectEachAcc.Visible = true;
             this.btrPanelSub.Visible = false;
-            this.btrCheckAcc.Text = CommonDialog.Resources.ResourcesStr.ACC;
-            this.btrCheckSubAcc.Text = CommonDialog.Resources.ResourcesStr.ACC_SUB;
+            this.btrCheckAcc.Text = CommonUICtrl.Resources.ResourcesStr.ACC;
+            this.btrCheckSubAcc.Text = CommonUICtrl.Resources.ResourcesStr.ACC_SUB;
 
             this.mItmSlctrAcc2.Visible = true;
             this.btrCheckAcc2.Visible = true;
-            this.btrCheckSubAcc2.Text = CommonDialog.Resources.ResourcesStr.CREDIT_ACC_SUB;
+            this.btrCheckSubAcc2.Text = CommonUICtrl.Resources.ResourcesStr.CREDIT_ACC_SUB;
             this.btrCheckSubAcc2.Enabled = false;
             // The credit sub-account list starts filtered on ACC_ID 0, and its checkbox starts
             // disabled.
@@ -489,8 +480,8 @@ namespace CommonDialog.SearchDialog
             // Only the checked state relabels the first tax controls as debit-side.
             if(condition == true)
             {
-                btrCheckTaxDiv.Text =  CommonDialog.Resources.ResourcesStr.DEBID_TAX_DIV;
-                btrCheckTaxCalcDiv.Text =  CommonDialog.Resources.ResourcesStr.DEBID_TAX_CALC_DIV;
+                btrCheckTaxDiv.Text =  CommonUICtrl.Resources.ResourcesStr.DEBID_TAX_DIV;
+                btrCheckTaxCalcDiv.Text =  CommonUICtrl.Resources.ResourcesStr.DEBID_TAX_CALC_DIV;
             }
         }
 

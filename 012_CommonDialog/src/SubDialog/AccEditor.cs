@@ -4,10 +4,9 @@ using System.Windows.Forms;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using QuabeVo.DataSet;
 using DBAccess.Util;
 using CommonUICtrl.BTRControls;
-using CommonDialog.Resources;
+using CommonUICtrl.Resources;
 
 namespace CommonDialog.SubDialog
 {
@@ -32,9 +31,9 @@ namespace CommonDialog.SubDialog
 
             this.ItmSlctrTaxDiv.SelectedItemEvent += new CommonUICtrl.Selector.ItemSelector.ItemSelector.SelectedItemEventHandler(ItmSlctrTaxDiv_SelectedItemEvent);
             //入力サイズ制御設定
-            UTxtAccLabel.MaxLength = row.Table.ACC_LABELColumn.MaxLength;
-            UTxtCode1.MaxLength = row.Table.CODE1Column.MaxLength;
-            UTxtCode2.MaxLength = row.Table.CODE2Column.MaxLength;
+            UTxtAccLabel.MaxLength = dtCopyDestination.ACC_LABELColumn.MaxLength;
+            UTxtCode1.MaxLength = dtCopyDestination.CODE1Column.MaxLength;
+            UTxtCode2.MaxLength = dtCopyDestination.CODE2Column.MaxLength;
 
             this.UTxtCode1.KeyPress += new KeyPressEventHandler(UTxtCode1_KeyPress);
             this.UTxtCode2.KeyPress += new KeyPressEventHandler(UTxtCode2_KeyPress);
@@ -382,7 +381,7 @@ namespace CommonDialog.SubDialog
                 cTemp = this.UTxtCode1.Text[idx];
                 if (-1 == CommonUICtrl.Resources.ResourcesStr.CODE1_FILTER.IndexOf(cTemp))
                 {
-                    ErrProvider.SetError(UTxtCode1, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_FILTER_MES2, this.ultraLabel9.Text, CommonUICtrl.Resources.ResourcesStr.CODE1_FILTER));
+                    ErrProvider.SetError(UTxtCode1, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_FILTER_MES2, this.ultraLabel9.Text, CommonUICtrl.Resources.ResourcesStr.CODE1_FILTER));
                     bAns = false;
                     break;
                 }
@@ -394,7 +393,7 @@ namespace CommonDialog.SubDialog
                 cTemp = this.UTxtCode2.Text[idx];
                 if (-1 == CommonUICtrl.Resources.ResourcesStr.CODE2_FILTER.IndexOf(cTemp))
                 {
-                    ErrProvider.SetError(UTxtCode2, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_FILTER_MES2, this.ultraLabel2.Text, CommonUICtrl.Resources.ResourcesStr.CODE2_FILTER));
+                    ErrProvider.SetError(UTxtCode2, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_FILTER_MES2, this.ultraLabel2.Text, CommonUICtrl.Resources.ResourcesStr.CODE2_FILTER));
                     bAns = false;
                     break;
                 }
@@ -402,32 +401,32 @@ namespace CommonDialog.SubDialog
 
             if (ItmSlctrTaxDiv.SelectedValue == null)
             {
-                ErrProvider.SetError(ItmSlctrTaxDiv, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel4.Text));
+                ErrProvider.SetError(ItmSlctrTaxDiv, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel4.Text));
                 bAns = false;
             }
 
             if (ItmSlctrTaxCalcDiv.SelectedValue == null)
             {
-                ErrProvider.SetError(ItmSlctrTaxCalcDiv, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_NO_SELECT_MES,this.btrTitle1.Text));
+                ErrProvider.SetError(ItmSlctrTaxCalcDiv, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_NO_SELECT_MES,this.btrTitle1.Text));
                 bAns = false;
             }
 
             if (ItmSlctrRound.SelectedValue == null)
             {
-                ErrProvider.SetError(ItmSlctrRound, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel6.Text));
+                ErrProvider.SetError(ItmSlctrRound, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel6.Text));
                 bAns = false;
             }
 
             if (ItmSlctrBizDiv.SelectedValue == null)
             {
-                ErrProvider.SetError(ItmSlctrBizDiv, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel10.Text));
+                ErrProvider.SetError(ItmSlctrBizDiv, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel10.Text));
                 bAns = false;
             }
             
 
             if (ItmSlctrDrcr.SelectedValue == null)
             {
-                ErrProvider.SetError(ItmSlctrDrcr, string.Format(CommonDialog.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel5.Text));
+                ErrProvider.SetError(ItmSlctrDrcr, string.Format(CommonUICtrl.Resources.ResourcesStr.ERROR_NO_SELECT_MES, this.ultraLabel5.Text));
                 bAns = false;
             }
 

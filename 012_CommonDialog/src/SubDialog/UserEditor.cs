@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.TableAdapter.BaseDataAdapter.BlueTaxReturnDataSetTableAdapters;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace CommonDialog.SubDialog
 {

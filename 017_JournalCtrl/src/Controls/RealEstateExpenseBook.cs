@@ -12,16 +12,8 @@ using Infragistics.Win.UltraWinToolTip;
 
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.ItemSelector;
-using CommonUICtrl.ListSelector;
-using CommonUICtrl.Calendar;
 using CommonUICtrl.Grid;
-using CommonUICtrl.Grid.Base;
 using CommonUICtrl.Dictionary;
-using CommonUICtrl.Logic;
-using CommonUICtrl.Input;
-using CommonUICtrl.Information;
-using Btr01Const;
 
 #endregion
 

@@ -4,22 +4,12 @@ using System.Windows.Forms;
 
 using BTRConst = QuabeVo.BTRConst;
 
-using BLCommon = BTRResource.BLCommon;
-using CommonData = CommonUICtrl.Util.CommonBaseData.CommonData;
-using JournalInfoSetBL = BTRResource.BL.Journal.JournalInfoSet;
-using JourBL = BTRResource.BL.Journal.Journal;
 
-using TextUtil = CommonUICtrl.Util.Text.TextUtil;
-using JournalInfoSet = BTRResource.Common.Journal.JournalInfoSet;
-using BTRMessage = BTRResource.Common.BTRMessage;
-using btrErrCode = QuabeVo.CommonError.btrErrCode;
 
-using SQLBuilder = DBAccess.Object.SQLBuilder;
 using BlueTaxReturnDS = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 using _print = BTRPrint;
 using Cult = System.Globalization.CultureInfo;
-using Convert = CommonUICtrl.Util.Convert;
 
 namespace JournalCtrl.Print
 {
@@ -188,11 +178,11 @@ namespace JournalCtrl.Print
             DialogResult dialog_rslt = printDlg.ShowDialog();
 
             // Null is returned both when the dialog is cancelled and when OK is pressed with
-            // PRINT_KIND.NONE, so callers cannot tell the two apart and must treat null as "print
+            // PRINT_KIND.None, so callers cannot tell the two apart and must treat null as "print
             // nothing".
             if (DialogResult.OK == dialog_rslt)
             {
-                if (BTRPrint.Base.PrintFormatBase.PRINT_KIND.NONE != format.PrintKind)
+                if (BTRPrint.Base.PrintFormatBase.PRINT_KIND.None != format.PrintKind)
                 {
                     return format;
                 }
@@ -248,54 +238,54 @@ namespace JournalCtrl.Print
             // callback.
             switch (bookId)
             {
-                case BTRPrint.BTRPrintId.BOOK_ID.INPUT_DAY: // 仕訳帳
+                case BTRPrint.BTRPrintId.BOOK_ID.InputDayBook: // 仕訳帳
                     bookJournal = new _print.Book.BookPrintInputDay();
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.GENERAL_LEDGER:      // 総勘定
+                case BTRPrint.BTRPrintId.BOOK_ID.GeneralLedger:      // 総勘定
                     bookJournal = new _print.Book.BookPrintGeneralLedger();
                     ((BTRPrint.Book.BookPrintGeneralLedger)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.SUB_LEDGER:      // 補助元帳
+                case BTRPrint.BTRPrintId.BOOK_ID.SubLedger:      // 補助元帳
                     bookJournal = new _print.Book.BookPrintSubLedger();
                     ((BTRPrint.Book.BookPrintSubLedger)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.CASH_BOOK:        // 現金出納帳
+                case BTRPrint.BTRPrintId.BOOK_ID.CashBook:        // 現金出納帳
                     bookJournal = new _print.Book.BookPrintCashBook();
                     ((BTRPrint.Book.BookPrintCashBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.BANK_BOOK:        // 預金帳
+                case BTRPrint.BTRPrintId.BOOK_ID.BankBook:        // 預金帳
                     bookJournal = new _print.Book.BookPrintBankBook();
                     ((BTRPrint.Book.BookPrintBankBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.RECEIVABLE_BOOK: // 売掛帳
+                case BTRPrint.BTRPrintId.BOOK_ID.ReceivableBook: // 売掛帳
                     bookJournal = new _print.Book.BookPrintReceivableBook();
                     ((BTRPrint.Book.BookPrintReceivableBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.PAYABLE_BOOK:       // 買掛帳
+                case BTRPrint.BTRPrintId.BOOK_ID.PayableBook:       // 買掛帳
                     bookJournal = new _print.Book.BookPrintPayableBook();
                     ((BTRPrint.Book.BookPrintPayableBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.EXPENSE_BOOK:        // 経費帳
+                case BTRPrint.BTRPrintId.BOOK_ID.ExpenseBook:        // 経費帳
                     bookJournal = new _print.Book.BookPrintExpenseBook();
                     ((BTRPrint.Book.BookPrintExpenseBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.REAL_ESTATE_EXPENSE_BOOK: // 不動産所得経費帳
+                case BTRPrint.BTRPrintId.BOOK_ID.RealEstateExpenseBook: // 不動産所得経費帳
                     bookJournal = new _print.Book.BookPrintRealEstateExpenseBook();
                     ((BTRPrint.Book.BookPrintRealEstateExpenseBook)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.TRANSFER_SLIP: // 振替伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.TransferSlip: // 振替伝票
                     // The three slip printers also pull slip contents through GetSlipInfoCallBack,
                     // which forwards to DoGetSlipInfoCallBack in the derived class.
                     bookJournal = new _print.Slip.SlipPrintTransfer();
                     ((BTRPrint.Slip.SlipPrintTransfer)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     ((BTRPrint.Slip.SlipPrintTransfer)bookJournal).getSlipInfoCallBack += GetSlipInfoCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.DEPOSIT_SLIP: // 入金伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.DepositSlip: // 入金伝票
                     bookJournal = new _print.Slip.SlipPrintDeposit();
                     ((BTRPrint.Slip.SlipPrintDeposit)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     ((BTRPrint.Slip.SlipPrintDeposit)bookJournal).getSlipInfoCallBack += GetSlipInfoCallBack;
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.PAYMENT_SLIP: // 出金伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.PaymentSlip: // 出金伝票
                     bookJournal = new _print.Slip.SlipPrintPayment();
                     ((BTRPrint.Slip.SlipPrintPayment)bookJournal).changePrintTargetCallBack += changePrintTargetCallBack;
                     ((BTRPrint.Slip.SlipPrintPayment)bookJournal).getSlipInfoCallBack += GetSlipInfoCallBack;
@@ -317,20 +307,20 @@ namespace JournalCtrl.Print
             // 印刷項目の初期化
             switch (bookId)
             {
-                case BTRPrint.BTRPrintId.BOOK_ID.INPUT_DAY: // 仕訳帳
-                case BTRPrint.BTRPrintId.BOOK_ID.GENERAL_LEDGER: // 総勘定
-                case BTRPrint.BTRPrintId.BOOK_ID.SUB_LEDGER: // 補助元帳
-                case BTRPrint.BTRPrintId.BOOK_ID.CASH_BOOK: // 現金出納帳
-                case BTRPrint.BTRPrintId.BOOK_ID.BANK_BOOK: // 預金帳
-                case BTRPrint.BTRPrintId.BOOK_ID.RECEIVABLE_BOOK: // 売掛帳
-                case BTRPrint.BTRPrintId.BOOK_ID.PAYABLE_BOOK: // 買掛帳
-                case BTRPrint.BTRPrintId.BOOK_ID.EXPENSE_BOOK: // 経費帳
-                case BTRPrint.BTRPrintId.BOOK_ID.REAL_ESTATE_EXPENSE_BOOK: // 不動産所得経費帳
+                case BTRPrint.BTRPrintId.BOOK_ID.InputDayBook: // 仕訳帳
+                case BTRPrint.BTRPrintId.BOOK_ID.GeneralLedger: // 総勘定
+                case BTRPrint.BTRPrintId.BOOK_ID.SubLedger: // 補助元帳
+                case BTRPrint.BTRPrintId.BOOK_ID.CashBook: // 現金出納帳
+                case BTRPrint.BTRPrintId.BOOK_ID.BankBook: // 預金帳
+                case BTRPrint.BTRPrintId.BOOK_ID.ReceivableBook: // 売掛帳
+                case BTRPrint.BTRPrintId.BOOK_ID.PayableBook: // 買掛帳
+                case BTRPrint.BTRPrintId.BOOK_ID.ExpenseBook: // 経費帳
+                case BTRPrint.BTRPrintId.BOOK_ID.RealEstateExpenseBook: // 不動産所得経費帳
                     ((BTRPrint.Book.BookPrintJournalBase)bookJournal).StartPrint(bookId, (BTRPrint.Book.BookPrintFormat)format, lineNum);
                     break;
-                case BTRPrint.BTRPrintId.BOOK_ID.TRANSFER_SLIP: // 振替伝票
-                case BTRPrint.BTRPrintId.BOOK_ID.DEPOSIT_SLIP: // 入金伝票
-                case BTRPrint.BTRPrintId.BOOK_ID.PAYMENT_SLIP: // 出金伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.TransferSlip: // 振替伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.DepositSlip: // 入金伝票
+                case BTRPrint.BTRPrintId.BOOK_ID.PaymentSlip: // 出金伝票
                     ((BTRPrint.Slip.SlipPrintBase)bookJournal).StartPrint(bookId, (BTRPrint.Slip.SlipPrintFormat)format, lineNum);
                     break;
             }

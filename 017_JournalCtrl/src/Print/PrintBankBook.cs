@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 using CommonUICtrl.Util;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 using BTRPrint.Base;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 namespace JournalCtrl.Print
 {
@@ -33,7 +33,7 @@ namespace JournalCtrl.Print
             BookPrintSettingsBankBook pSettings = new BookPrintSettingsBankBook();
             pSettings.AccRows = AccRows;
             pSettings.SubAccRows = SubAccRows;
-            pSettings.SetBookInfo(BOOK_ID.ID_BANK);
+            pSettings.SetBookInfo(BOOK_ID.BankBook);
             BookPrintFormat format = ShowPrintSettings(pSettings);
             if (format == null)
             {
@@ -62,7 +62,7 @@ namespace JournalCtrl.Print
             m_journalBase.SetPrintSettings(format);
 
             m_format = format;
-            StartPrint(BOOK_ID.ID_BANK, format, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
+            StartPrint(BOOK_ID.BankBook, format, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
             // StartPrint has returned by this point, so the journal base is released. The page
             // callbacks use it, so it must stay alive until printing ends.
             m_journalBase.Dispose();

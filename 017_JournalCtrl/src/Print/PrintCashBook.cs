@@ -2,12 +2,11 @@ using BTRPrint;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
 using BTRPrint.Base;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 
 using CommonUICtrl.Util;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 using JournalCtrl.Print.DummyCtrl;
 
@@ -43,7 +42,7 @@ namespace JournalCtrl.Print
             // 伝票印刷設定情報を取得
             BookPrintSettingsCashBook settings = new BookPrintSettingsCashBook();
             settings.AccRows = AccRows;
-            settings.SetBookInfo(BOOK_ID.CASH);
+            settings.SetBookInfo(BOOK_ID.CashBook);
 
             // 帳票フォーマット情報取得
             BookPrintFormat formatInfo = ShowPrintSettings(settings);
@@ -77,7 +76,7 @@ namespace JournalCtrl.Print
             m_format = formatInfo;
             
             // 印刷開始
-            StartPrint(BOOK_ID.CASH, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
+            StartPrint(BOOK_ID.CashBook, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
             // ダミーコントロールを破棄
             m_journalBase.Dispose();
             // Both callbacks read m_journalBase, so it is disposed and cleared only after

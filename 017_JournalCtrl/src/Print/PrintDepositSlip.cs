@@ -1,9 +1,9 @@
 using BTRPrint.Base;
-using BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintId;
 using BTRPrint.Book;
 using BTRPrint.Slip;
-using BTRPrint.BTRPrintEvent;
-using QuabeVo.BTRConst;
+using static BTRPrint.BTRPrintEvent;
+using static QuabeVo.BTRConst;
 using JournalCtrl.Print.DummyCtrl;
 using CommonUICtrl.Util;
 
@@ -62,7 +62,7 @@ namespace JournalCtrl.Print
             m_journalSlip.SetPrintSettings(formatInfo);
 
             // 印刷開始
-            return StartPrint(BOOK_ID.DEPOSIT_SLIP, formatInfo, 0, ChangePrintTargetCallBack);
+            return StartPrint(BOOK_ID.DepositSlip, formatInfo, 0, ChangePrintTargetCallBack);
         }
 
         #region ユーザークラスコールバックメソッド

@@ -2,12 +2,11 @@ using BTRPrint;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
 using BTRPrint.Base;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 
 using CommonUICtrl.Util;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 using JournalCtrl.Print.DummyCtrl;
 
@@ -44,7 +43,7 @@ namespace JournalCtrl.Print
             // 伝票印刷設定情報を取得
             BookPrintSettingsGeneralLedger settings = new BookPrintSettingsGeneralLedger();
             settings.AccRows = AccRows;
-            settings.SetBookInfo(BOOK_ID.GENERAL_LEDGER);
+            settings.SetBookInfo(BOOK_ID.GeneralLedger);
 
             // 帳票フォーマット情報取得
             BookPrintFormat formatInfo = ShowPrintSettings(settings);
@@ -78,7 +77,7 @@ namespace JournalCtrl.Print
             m_format = formatInfo;
             
             // 印刷開始
-            StartPrint(BOOK_ID.GENERAL_LEDGER, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
+            StartPrint(BOOK_ID.GeneralLedger, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
             // ダミーコントロールを破棄
             m_journalBase.Dispose();
             // Both callbacks read m_journalBase, so it is disposed and cleared only after

@@ -2,12 +2,11 @@ using BTRPrint;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
 using BTRPrint.Base;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 
 using CommonUICtrl.Util;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 using JournalCtrl.Print.DummyCtrl;
 
@@ -46,7 +45,7 @@ namespace JournalCtrl.Print
             settings.AccRows = AccRows;
             // The dialog gets the sub-account rows along with the account rows.
             settings.SubAccRows = SubAccRows;
-            settings.SetBookInfo(BOOK_ID.AP);
+            settings.SetBookInfo(BOOK_ID.PayableBook);
 
             // 帳票フォーマット情報取得
             BookPrintFormat formatInfo = ShowPrintSettings(settings);
@@ -81,7 +80,7 @@ namespace JournalCtrl.Print
             m_format = formatInfo;
             
             // 印刷開始
-            StartPrint(BOOK_ID.AP, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
+            StartPrint(BOOK_ID.PayableBook, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
             // ダミーコントロールを破棄
             m_journalBase.Dispose();
             // Both callbacks read m_journalBase, so it is disposed and cleared only after

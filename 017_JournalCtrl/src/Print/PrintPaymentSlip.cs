@@ -52,7 +52,7 @@ namespace JournalCtrl.Print
             m_journalSlip.SetPrintSettings(format);
 
             //印刷処理　実行部分共通関数
-            return StartPrint(BTRPrint.BTRPrintId.BOOK_ID.PAYMENT_SLIP,
+            return StartPrint(BTRPrint.BTRPrintId.BOOK_ID.PaymentSlip,
                 format, 0, ChangePrintTargetCallBack);
         }
 

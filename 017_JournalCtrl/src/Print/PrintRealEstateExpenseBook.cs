@@ -2,11 +2,11 @@ using System;
 using BTRPrint.Base;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 using JournalCtrl.Print.DummyCtrl;
 
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 
 namespace JournalCtrl.Print
 {
@@ -29,7 +29,7 @@ namespace JournalCtrl.Print
             //印刷設定ダイアログ(共通部）を表示
             BookPrintSettingsRealEstateExpenseBook cls = new BookPrintSettingsRealEstateExpenseBook();
             cls.AccRows = this.AccRows;
-            cls.SetBookInfo(BOOK_ID.REAL_ESTATE_LEDGER_BOOK);
+            cls.SetBookInfo(BOOK_ID.RealEstateExpenseBook);
             BookPrintFormat format = this.ShowPrintSettings(cls);
             if (null == format)
             {
@@ -50,7 +50,7 @@ namespace JournalCtrl.Print
             }
 
             //ベースジャーナルの作成
-            m_journalBase = new CtrlJournalBookBase(GridType.RealEsateBook);
+            m_journalBase = new CtrlJournalBookBase(GridType.RealEstateExpenseBook);
 
             //印刷設定情報を保存
             m_journalBase.SetPrintSettings(format);
@@ -58,7 +58,7 @@ namespace JournalCtrl.Print
             m_format = format;
             
             //印刷
-            this.StartPrint(BOOK_ID.REAL_ESTATE_LEDGER_BOOK, format, 0, new ChangePrintTargetCallBack(this.ChangePrintTargetCallBack));
+            this.StartPrint(BOOK_ID.RealEstateExpenseBook, format, 0, new ChangePrintTargetCallBack(this.ChangePrintTargetCallBack));
             // StartPrint must finish before disposal, because the callbacks read entries through
             // m_journalBase.
             m_journalBase.Dispose();

@@ -1,18 +1,14 @@
 using JournalCtrl.Print.DummyCtrl;
-using QuabeVo.BTRConst;
 using Infragistics.Win.UltraWinGrid;
 using BTRPrint.Book;
 using BTRPrint.Book.Settings;
 using QuabeVo;
-using QuabeVo.BTRInfo;
 using DBAccess;
 using BTRPrint;
-using BTRPrint.PrintObj;
 using CommonUICtrl.Util;
-using CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Grid.JournalGrid;
 using BTRPrint.Base;
-using BTRPrint.BTRPrintEvent;
-using Infragistics.Shared;
+using static BTRPrint.BTRPrintEvent;
 using DBAccess.Util;
 namespace JournalCtrl.Print
 {
@@ -41,7 +37,7 @@ namespace JournalCtrl.Print
 			BookPrintSettingsSubLedger bookPrintSettingsSubLedger = new BookPrintSettingsSubLedger ();
 			bookPrintSettingsSubLedger.AccRows = base.AccRows;
 			bookPrintSettingsSubLedger.SubAccRows = base.SubAccRows;
-			bookPrintSettingsSubLedger.SetBookInfo (BTRPrintId.BOOK_ID.GENERAL_LEDGER_SUBACCOUNT_TAXLESS);
+			bookPrintSettingsSubLedger.SetBookInfo (BTRPrintId.BOOK_ID.SubLedger);
 			BookPrintFormat bookPrintFormat = base.ShowPrintSettings (bookPrintSettingsSubLedger) as BookPrintFormat;
 			// A null format means the settings dialog gave no BookPrintFormat, so nothing is
 			// printed.
@@ -59,12 +55,12 @@ namespace JournalCtrl.Print
 				BtrMessageBox.ErrorMessageBox ("印刷対象の科目情報の取得に失敗しました。");
 				return true;
 			}
-			this.m_journalBase = new CtrlJournalBookBase (GridType.BOOK);
+			this.m_journalBase = new CtrlJournalBookBase (GridType.SubLedger);
 			// The journal control must be configured before StartPrint, because the target
 			// callback loads data through it.
 			this.m_journalBase.SetPrintSettings (bookPrintFormat);
 			this.m_format = bookPrintFormat;
-			base.StartPrint (BTRPrintId.BOOK_ID.GENERAL_LEDGER_SUBACCOUNT_TAXLESS, bookPrintFormat, 0, new ChangePrintTargetCallBack (this.ChangePrintTargetCallBack));
+			base.StartPrint (BTRPrintId.BOOK_ID.SubLedger, bookPrintFormat, 0, new ChangePrintTargetCallBack (this.ChangePrintTargetCallBack));
 			// StartPrint is expected to finish every page before returning; the journal control is
 			// disposed right after, so callbacks must not run later.
 			this.m_journalBase.Dispose ();

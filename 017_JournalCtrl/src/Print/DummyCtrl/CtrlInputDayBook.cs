@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using BTRPrint;
 using BTRPrint.Base;
 using BTRPrint.Book;
-using BTRPrint.BookHead;
-using BTRPrint.BookBody;
-using BTRPrint.BTRPrintId;
-using BTRPrint.BTRPrintEvent;
-using BTRPrint.Util;
+using static BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintEvent;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
 
@@ -18,12 +15,10 @@ using CommonUICtrl.Util;
 
 using Infragistics.Win.UltraWinGrid;
 
-using InputJournalCtrl.Journal;
 using BTRResource;
 using CommonDialog;
 using QuabeVo;
-using QuabeVo.BTRConst;
-using CommonDialog.UICommon;
+using static QuabeVo.BTRConst;
 
 namespace JournalCtrl.Print.DummyCtrl
 {

@@ -16,9 +16,9 @@ using BTRPrint;
 using BTRPrint.Book;
 using BTRPrint.Base;
 using PRINT_ID = BTRPrint.BTRPrintId.PRINT_ID;
-using CommonUICtrl.Grid.JournalGrid;
-using CommonUICtrl.Util.CommonBaseData;
-using QuabeVo.BTRConst;
+using static CommonUICtrl.Grid.JournalGrid;
+using static CommonUICtrl.Util.CommonBaseData;
+using static QuabeVo.BTRConst;
 using DBAccess.DBAccessor;
 
 namespace JournalCtrl.Print.DummyCtrl
