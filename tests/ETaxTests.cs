@@ -1,6 +1,14 @@
+using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using BTRAmount.ForClosing.ConsumptionTax;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using DBAccess.Util;
+using VelleZo.Procedure;
 using VelleZo;
 using VelleZo.DataType;
 using VelleZo.Form;
@@ -105,5 +113,80 @@ public class ETaxTests
         Assert.Equal(2, rows.Count);
         Assert.Equal("鈴木花子", rows[1].SelectSingleNode("s:AIH00020", ns).InnerText);
         Assert.Equal("800000", rows[1].SelectSingleNode("s:AIH00050", ns).InnerText);
+    }
+
+    static void Zeroed(DataRow row)
+    {
+        foreach (DataColumn column in row.Table.Columns)
+            if (column.DataType == typeof(string)) row[column] = "";
+            else if (!column.AutoIncrement && column.DataType != typeof(DateTime) && column.DataType != typeof(byte[])) row[column] = Convert.ChangeType(0, column.DataType);
+    }
+
+    // The consumption tax calculation (一般用 第一表) as the settings page stores it for the final return, read by 002's
+    // ConsumptionTaxMainUtil and written into the e-Tax return by RSH0010: taxable sales 5,000,000, purchases' tax 156,000.
+    [Fact]
+    public void StoredConsumptionTaxCalculationGoesIntoTheETaxReturn()
+    {
+        string copy = BlueTaxReturn.Tests.TemplateFile.NewDataFile();
+        try
+        {
+            Assert.True(CommonBaseData.SetDBFileForDBString(copy));
+            var settings = new BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSDataTable();
+            var setting = settings.NewBTR_SOA_CON_TAX_SETTINGSRow();
+            Zeroed(setting);
+            setting.PERIOD_ID = 1;
+            setting.REPORT_ID = 1;
+            setting.DECLARATION_DIV = 1;   // 確定申告
+            setting.IS_ACTIVE = 1;
+            setting.INTERIM_RETURN_FROM = setting.MIDDOLE_INTERIM_RETURN_FROM = new DateTime(2026, 1, 1);
+            setting.INTERIM_RETURN_TO = setting.MIDDOLE_INTERIM_RETURN_TO = new DateTime(2026, 12, 31);
+            settings.AddBTR_SOA_CON_TAX_SETTINGSRow(setting);
+
+            var calc = new DataTable("TaxAccount");
+            calc.Columns.Add("ID", typeof(int));
+            for (int i = 1; i <= 16; i++) calc.Columns.Add("TAXACCOUNT" + i, typeof(double));
+            DataRow line = calc.Rows.Add(1);
+            line["TAXACCOUNT1"] = 5000000.0;   // ① 課税標準額
+            line["TAXACCOUNT2"] = 390000.0;    // ② 消費税額
+            line["TAXACCOUNT4"] = 156000.0;    // ④ 控除対象仕入税額
+            line["TAXACCOUNT7"] = 156000.0;    // ⑦ 控除税額小計
+            line["TAXACCOUNT9"] = 234000.0;    // ⑨ 差引税額
+            line["TAXACCOUNT11"] = 234000.0;   // ⑪ 納付税額
+            var ds = new DataSet("DSTaxAccount");
+            ds.Tables.Add(calc);
+            var stored = new BlueTaxReturnDataSet.BTR_SOA_CON_TAXDataTable();
+            var item = stored.NewBTR_SOA_CON_TAXRow();
+            Zeroed(item);
+            item.PERIOD_ID = 1;
+            item.REPORT_ID = 1;
+            item.ITEM_ID = (int)ConsumptionTaxMainUtil.Page1.ITEM_ID.TAX_STANDARD;
+            item.DATA = QuabeVo.BTRConst.GetSerializedBytes(ds);
+            stored.AddBTR_SOA_CON_TAXRow(item);
+            CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
+            {
+                Assert.NotNull(db.UpdateSoaConTaxSettingsDataTable(settings));
+                Assert.NotNull(db.UpdateSoaConTaxDataTable(stored));
+                return true;
+            });
+
+            var ret = new RSH0010();
+            ret.SettingITValues(Taxpayer());
+            ret.SetSHA010Value(new ConsumptionTaxMainUtil());
+            var xml = new XmlDocument();
+            xml.LoadXml(ret.CreateXml("青色太郎").OuterXml);
+            var ns = new XmlNamespaceManager(xml.NameTable);
+            ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shohi");
+            var form = xml.SelectSingleNode("//s:SHA010", ns);
+            Assert.Equal("5000000", form.SelectSingleNode(".//s:AAB00010", ns).InnerText);
+            Assert.Equal("390000", form.SelectSingleNode(".//s:AAB00020", ns).InnerText);
+            Assert.Equal("156000", form.SelectSingleNode(".//s:AAB00050", ns).InnerText);
+            Assert.Equal("234000", form.SelectSingleNode(".//s:AAB00100", ns).InnerText);
+            Assert.Null(form.SelectSingleNode(".//s:AAB00030", ns));   // lines left empty stay out
+        }
+        finally
+        {
+            CommonBaseData.DBCloseProcess(null, false);
+            File.Delete(copy);
+        }
     }
 }

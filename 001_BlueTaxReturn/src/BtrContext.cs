@@ -9,6 +9,7 @@ using BlueTaxReturn.Standard;
 using BlueTaxReturn.Easy;
 using BlueTaxReturn.BaseForm;
 using QuabeVo;
+using CommandButton = QuabeVo.CommandButton;
 
 
 namespace BlueTaxReturn
@@ -65,7 +66,7 @@ namespace BlueTaxReturn
 		List<FunctionElementBase>		m_functionList;
 		Function						m_function;
 
-		CommandButton m_command;
+		CommandButtonList m_command;
 		Dictionary<string, CommandButton.Command>	m_commandDic;
 
 		private bool m_isNeedUpdate;
@@ -188,7 +189,7 @@ namespace BlueTaxReturn
 			m_funcTreeList = m_function.CreateFunctionTreeList( m_functionList );
 
 			//コマンドボタンリスト作成
-			m_command = new CommandButton();
+			m_command = new CommandButtonList();
 			m_command.Initialize();
 			m_commandDic = m_command.CommandList;
 

@@ -68,7 +68,7 @@ namespace BlueTaxReturn
                 //スタイルライブラリの読み込み
                 //まずリソースに一時的に保存してから
                 byte[] resourceBytes;
-                resourceBytes = Resources.StyleLibrary;
+                resourceBytes = Properties.Resources.StyleLibrary;
                 using (MemoryStream resBytes = new MemoryStream(resourceBytes))
                 {
                     // The style library is loaded before FirstSetup and MainForm are created, so

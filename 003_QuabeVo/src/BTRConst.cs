@@ -1266,6 +1266,16 @@ namespace QuabeVo
             FAAccount = 7,
             RealEstate = 8,
             RealEstateAccount = 9,
+            // 取込メニュー（001 ImportExport）：Y形式の仕訳、科目辞書、外部辞書の種類
+            Y = 10,
+            DIC_ACC = 11,
+            DIC_ACC_2 = 12,
+            DIC_ACC_3 = 13,
+            DIC_ACC_TEST = 14,
+            ExtJournalDic = 15,
+            ExtDefRegister = 16,
+            ExtVoucherDic = 17,
+            ExtSlipDic = 18,
         }
 
         public enum JOURNAL_COLUMN_TYPE
@@ -1638,17 +1648,34 @@ namespace QuabeVo
             GrandC = 15,
         }
 
+        // 青色決算書の月別売上に載せる科目（家事消費等・雑収入）の科目ID
+        public enum ReportAccount
+        {
+            RentsA = 3111004,
+            RentsB = 3210005,
+        }
+
+        // 決算書科目（BTR_SOA_ACCOUNT_*）の REPORT_GROUP：青色損益計算書の経費・繰戻額等・繰入額等の明細行
+        public enum ReportGroup
+        {
+            BlueExpenseCost = 30,
+            BlueExpenseManage = 40,
+            BlueExpenseTransportation = 50,
+        }
+
         public enum ReportID
         {
             Fix = 1,
             Middle = 2,
             Cor_Fix = 3,
             Cor_Middle = 4,
-            // 収支内訳の帳票ID
-            R10 = 10,
-            R11 = 11,
-            R20 = 20,
-            R30 = 30,
+            // 消費税の申告区分（DECLARATION_DIV）の別名
+            R10 = Middle,
+            R11 = Fix,
+            R20 = Cor_Fix,
+            R30 = Cor_Middle,
+            // 決算書（別表ではなく決算書そのもの）
+            SOA = 0,
         }
 
         public enum ReportType

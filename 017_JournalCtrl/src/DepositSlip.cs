@@ -46,7 +46,7 @@ namespace JournalCtrl
         /// 入金伝票入力コントロールクラスのコンストラクタです。
         /// </summary>
         public DepositSlip()
-            : base(BTRConst.JournalType.Deposit)
+            : base(BTRConst.JournalType.DepositSlip)
         {
             InitializeComponent();
             // 伝票入力を初期化
@@ -333,7 +333,7 @@ namespace JournalCtrl
             //伝票番号順で読み込む
             BlueTaxReturnDataSet.BTR_JOURNALRow[] rows = (BlueTaxReturnDataSet.BTR_JOURNALRow[])dtTemp.Select(
                         string.Format("{0} = {1}",
-                         UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)BTRConst.JournalType.Deposit),
+                         UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)BTRConst.JournalType.DepositSlip),
                         string.Format("{0} ASC", UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName)
                                  );
             // The rows are already filtered to deposit slips and sorted by SLIP_NO, so adding each
@@ -506,7 +506,7 @@ namespace JournalCtrl
 
             UBtnJnlSearch.Click += new EventHandler(UBtnJnlSearch_Click);
             // 遷移のタイプ設定
-            UBtnJnlSearch.Tag = JournalGrid.GridType.Deposit;
+            UBtnJnlSearch.Tag = JournalGrid.GridType.DepositSlip;
             // 遷移キャンセルボタン
             UBtrEndSearch.Click += new EventHandler(UBtrEndSearch_Click);
             // 保存
@@ -547,7 +547,7 @@ namespace JournalCtrl
             ToolStripDelRow.Enabled = false;
             ToolStripCopyRow.Enabled = false;
             // 伝票表のスタイル設定
-            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.LIGHT_TYPE;
+            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.StyleJnl01;
             // イベント
             ToolStripAddRow.Click += new EventHandler(ToolStrip_Click);
             ToolStripDelRow.Click += new EventHandler(ToolStrip_Click);
@@ -849,7 +849,7 @@ namespace JournalCtrl
             switch (e.ListType)
             {
                 // 科目選択用
-                case BTRGrid.ValueListType.BillData:
+                case BTRGrid.ValueListType.Account:
                     // Both account lists share one table and one filter: only rows with ACC_DIV =
                     // 1 and a non-zero ACC_ID are offered.
                     DataTableUtil.AddIsNothingAccount(
@@ -861,18 +861,18 @@ namespace JournalCtrl
                     m_bsCrAcc.Filter = "ACC_DIV = 1 AND ACC_ID <> 0";
                     break;
                 // 補助科目選択用
-                case BTRGrid.ValueListType.SubAcc:
+                case BTRGrid.ValueListType.SubAccount:
                     // Debit and credit sub-account lists are bound to the same table, and likewise
                     // for the tax lists below.
                     m_bsDrSubAcc.DataSource = e.TableData;
                     m_bsCrSubAcc.DataSource = e.TableData;
                     break;
                 // 消費税区分
-                case BTRGrid.ValueListType.TaxDiv:
+                case BTRGrid.ValueListType.Tax:
                     m_bsDrTax.DataSource = m_bsCrTax.DataSource = e.TableData;
                     break;
                 // 計算区分選択用
-                case BTRGrid.ValueListType.TaxCalcDiv:
+                case BTRGrid.ValueListType.TaxCalc:
                     m_bsDrTaxCalc.DataSource = e.TableData;
                     m_bsCrTaxCalc.DataSource = e.TableData;
                     break;

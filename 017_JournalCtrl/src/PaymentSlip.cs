@@ -59,7 +59,7 @@ namespace JournalCtrl
         /// columns are relabelled as the counter entry the user types.
         /// </summary>
         public PaymentSlip()
-            : base(BTRConst.JournalType.Shikiri)
+            : base(BTRConst.JournalType.PaymentSlip)
         {
             InitializeComponent();
             InitializeSlip();
@@ -367,7 +367,7 @@ namespace JournalCtrl
         {
             switch (e.ListType)
             {
-                case BTRGrid.ValueListType.ACCOUNT:
+                case BTRGrid.ValueListType.Account:
                     DataTableUtil.AddIsNothingAccount((BlueTaxReturnDataSet.BTR_ACCOUNTDataTable)e.TableData, CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.ID);
 
                     m_bsDrAcc.DataSource = e.TableData;
@@ -377,15 +377,15 @@ namespace JournalCtrl
                     m_bsDrAcc.Filter = "ACC_DIV = 1 AND ACC_ID <> 0";
                     m_bsCrAcc.Filter = "ACC_DIV = 1 AND ACC_ID <> 0";
                     break;
-                case BTRGrid.ValueListType.SUB_ACCOUNT:
+                case BTRGrid.ValueListType.SubAccount:
                     m_bsDrSubAcc.DataSource = e.TableData;
                     m_bsCrSubAcc.DataSource = e.TableData;
                     break;
-                case BTRGrid.ValueListType.TAX:
+                case BTRGrid.ValueListType.Tax:
                     // Debit and credit tax lists are bound to the same table instance.
                     m_bsCrTax.DataSource = m_bsDrTax.DataSource = e.TableData;
                     break;
-                case BTRGrid.ValueListType.TAXCALC:
+                case BTRGrid.ValueListType.TaxCalc:
                     m_bsDrTaxCalc.DataSource = e.TableData;
                     m_bsCrTaxCalc.DataSource = e.TableData;
                     break;
@@ -431,7 +431,7 @@ namespace JournalCtrl
             ItmSlctrDebitSubAcc.OpenItemListDlgEvent += new CommonUICtrl.Selector.ItemSelector.ItemSelector.OpenListItemDlgEventHandler(ItmSlctrDebitSubAcc_OpenItemListDlgEvent);
 
             this.UBtnJnlSearch.Click += new EventHandler(UBtnJnlSearch_Click);
-            this.UBtnJnlSearch.Tag = JournalGrid.GridType.Shikiri;
+            this.UBtnJnlSearch.Tag = JournalGrid.GridType.PaymentSlip;
             this.UBtrEndSearch.Click += new EventHandler(UBtrEndSearch_Click);
             this.UBtnSaveJnl.Click += new EventHandler(UBtnSaveJnl_Click);
             this.BTRBtnFirst.Click += new EventHandler(this.BTRBtnFirst_Click);
@@ -462,7 +462,7 @@ namespace JournalCtrl
             ToolStripDelRow.Enabled = false;
             ToolStripCopyRow.Enabled = false;
 
-            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.Shikiri;
+            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.StyleJnl01;
 
             ToolStripAddRow.Click += new EventHandler(ToolStrip_Click);
             ToolStripDelRow.Click += new EventHandler(ToolStrip_Click);
@@ -566,7 +566,7 @@ namespace JournalCtrl
             // Only payment-type rows are kept, ordered by SLIP_NO. A slip spans several journal
             // rows with one SERIAL_ID, so the Contains check keeps each slip once, at the position
             // of its first row.
-            foreach (BlueTaxReturnDataSet.BTR_JOURNALRow row in dtTemp.Select(string.Format("{0} = {1}", UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)BTRConst.JournalType.Shikiri), string.Format("{0} ASC", UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName)))
+            foreach (BlueTaxReturnDataSet.BTR_JOURNALRow row in dtTemp.Select(string.Format("{0} = {1}", UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)BTRConst.JournalType.PaymentSlip), string.Format("{0} ASC", UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName)))
             {
                 if (!m_listSlip.Contains(row.SERIAL_ID))
                 {

@@ -21,6 +21,8 @@ using Infragistics.Win.Misc;
 using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 using static QuabeVo.BTRConst;
+using QuabeVo;
+using CommonUICtrl.Grid;
 
 using CommonDialog;
 using CommonUICtrl.Progressbar;
@@ -64,7 +66,7 @@ namespace JournalCtrl
         /// コンストラクタ
         /// </summary>
         public TransferSlip()
-            : base(JournalType.FURIKAE)
+            : base(JournalType.TransferSlip)
         {
             InitializeComponent();
             InitializeSlip();
@@ -195,7 +197,7 @@ namespace JournalCtrl
             if (sender == ToolStripAddRow)
             {
                 //行の保存チェック
-                if (UGridJnlEdit.CheckUserInputDataForSlip(false))
+                if (UGridJnlEdit.CheckUserInputDataForSlip(false, true))
                 {
                     UGridJnlEdit.Rows.TemplateAddRow.Activate();
                     if (UGridJnlEdit.ActiveRow != null)
@@ -405,7 +407,7 @@ namespace JournalCtrl
                 }
                 else
                 {
-                    UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, e.Cell.Value);
+                    UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, e.Cell.Value, UGridJnlEdit.GetNeedSumUpTaxAmountForDebitAmount(e.Cell.Row));
                     InitializeDisplayValue(e.Cell.Row);
                 }
             }
@@ -419,7 +421,7 @@ namespace JournalCtrl
                 }
                 else
                 {
-                    UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, e.Cell.Value);
+                    UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, e.Cell.Value, UGridJnlEdit.GetNeedSumUpTaxAmountForCreditAmount(e.Cell.Row));
                     InitializeDisplayValue(e.Cell.Row);
                 }
             }
@@ -453,7 +455,7 @@ namespace JournalCtrl
                 {
                     e.Cell.Row.Cells["DISP_DEBIT_AMOUNT"].Appearance.ForeColor = Color.Empty;
                     e.Cell.Row.Cells["DISP_DEBIT_AMOUNT"].ActiveAppearance.ForeColor = Color.Empty;
-                    UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, e.Cell.Row.Cells["DISP_DEBIT_AMOUNT"].Value);
+                    UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, e.Cell.Row.Cells["DISP_DEBIT_AMOUNT"].Value, UGridJnlEdit.GetNeedSumUpTaxAmountForDebitAmount(e.Cell.Row));
                     InitializeDisplayValue(e.Cell.Row);
                 }
             }
@@ -472,7 +474,7 @@ namespace JournalCtrl
                 {
                     e.Cell.Row.Cells["DISP_CREDIT_AMOUNT"].Appearance.ForeColor = Color.Empty;
                     e.Cell.Row.Cells["DISP_CREDIT_AMOUNT"].ActiveAppearance.ForeColor = Color.Empty;
-                    UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, e.Cell.Row.Cells["DISP_CREDIT_AMOUNT"].Value);
+                    UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, e.Cell.Row.Cells["DISP_CREDIT_AMOUNT"].Value, UGridJnlEdit.GetNeedSumUpTaxAmountForCreditAmount(e.Cell.Row));
                     InitializeDisplayValue(e.Cell.Row);
                 }
             }
@@ -521,7 +523,7 @@ namespace JournalCtrl
                 }
                 // The displayed amount is passed through again so that values derived from it
                 // follow the new calculation setting.
-                UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, trg_val);
+                UGridJnlEdit.SetAmountDebitAmount(e.Cell.Row, trg_val, UGridJnlEdit.GetNeedSumUpTaxAmountForDebitAmount(e.Cell.Row));
 
                 InitializeDisplayValue(e.Cell.Row);
             }
@@ -538,7 +540,7 @@ namespace JournalCtrl
                 {
                     org_tax_val = (double)e.Cell.Row.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName].Value;
                 }
-                UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, trg_val);
+                UGridJnlEdit.SetAmountCreditAmount(e.Cell.Row, trg_val, UGridJnlEdit.GetNeedSumUpTaxAmountForCreditAmount(e.Cell.Row));
 
                 InitializeDisplayValue(e.Cell.Row);
             }
@@ -556,7 +558,7 @@ namespace JournalCtrl
         {
             switch (e.ListType)
             {
-                case BTRGrid.ValueListType.ACCOUNT:
+                case BTRGrid.ValueListType.Account:
                     {
                         // The accounts table is extended with AddIsNothingAccount before it is
                         // bound. Debit and credit share one table, and both are filtered to
@@ -569,18 +571,18 @@ namespace JournalCtrl
                         m_bsCrAcc.Filter = "ACC_DIV = 1";
                     }
                     break;
-                case BTRGrid.ValueListType.SUB_ACCOUNT:
+                case BTRGrid.ValueListType.SubAccount:
                     {
                         m_bsDrSubAcc.DataSource = e.TableData;
                         m_bsCrSubAcc.DataSource = e.TableData;
                     }
                     break;
-                case BTRGrid.ValueListType.TAX:
+                case BTRGrid.ValueListType.Tax:
                     {
                         m_bsDrTax.DataSource = m_bsCrTax.DataSource = e.TableData;
                     }
                     break;
-                case BTRGrid.ValueListType.TAX_CALC:
+                case BTRGrid.ValueListType.TaxCalc:
                     {
                         m_bsDrTaxCalc.DataSource = m_bsCrTaxCalc.DataSource = e.TableData;
                     }
@@ -645,7 +647,7 @@ namespace JournalCtrl
             //検索ボタン押下処理
             UBtnJnlSearch.Click += new EventHandler(UBtnJnlSearch_Click);
             // The Tag holds the grid type used by the search handler.
-            UBtnJnlSearch.Tag = JournalGrid.GridType.Nomal;
+            UBtnJnlSearch.Tag = JournalGrid.GridType.TransferSlip;
 
             //検索終了ボタン押下処理
             this.UBtrEndSearch.Click += new EventHandler(UBtrEndSearch_Click);
@@ -698,7 +700,7 @@ namespace JournalCtrl
             ToolStripDelRow.Enabled = false;
             ToolStripCopyRow.Enabled = false;
 
-            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.TRANSFER_SLIP;
+            UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.StyleJnl01;
 
             #region ツールストリップの動作
 
@@ -836,7 +838,7 @@ namespace JournalCtrl
             m_listSlip.Clear();
             // Only transfer-type rows are kept, because the query result may also hold other
             // journal types.
-            string filter = string.Format("{0} = {1}", UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)JournalType.FURIKAE);
+            string filter = string.Format("{0} = {1}", UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName, (byte)JournalType.TransferSlip);
             string sort = string.Format("{0} ASC", UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName);
             BTR_JOURNALRow[] rows = (BTR_JOURNALRow[])dtTemp.Select(filter, sort);
             foreach (BTR_JOURNALRow row in rows)

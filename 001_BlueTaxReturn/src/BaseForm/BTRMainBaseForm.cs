@@ -4,12 +4,21 @@ using System.ComponentModel;
 using System.Drawing;
 
 using QuabeVo;
+using Notify = QuabeVo.Notify;
+using CommandButton = QuabeVo.CommandButton;
 using CommonUICtrl.Util;
 
 namespace BlueTaxReturn.BaseForm
 {
     public class BTRMainBaseForm : BTRBaseForm
     {
+        /// <summary>画面モード変更を要求した側 (ModeChangeRequestHandler の modeFrom)</summary>
+        public static class BTRGUIMode
+        {
+            /// <summary>簡単モードからの要求 (MainForm.OnModeChange の 1)</summary>
+            public const int Principle = 1;
+        }
+
         /// <summary>
         /// 標準版かを示す
         /// </summary>

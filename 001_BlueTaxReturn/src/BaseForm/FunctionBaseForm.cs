@@ -12,12 +12,10 @@ namespace BlueTaxReturn.BaseForm
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinTabControl;
     using QuabeVo;
-    using QuabeVo.IniFile;
     using QuabeVo.Notify;
     using BTRResource;
     using BTRResource.Image;
     using BTRResource.Icon;
-    using CommonUICtrl.BasicCtrl;
     using CommonUICtrl.Dictionary;
     using BTRPrint;
     using BTRPrint.Base;
@@ -141,7 +139,7 @@ namespace BlueTaxReturn.BaseForm
             // object after the dialog closes.
             printDlg.Format = format;
             if (DialogResult.OK == printDlg.ShowDialog() &&
-                format.PrintKind != PrintFormatBase.PRINT_KIND.PRINT_KIND_NONE)
+                format.PrintKind != PrintFormatBase.PRINT_KIND.None)
             {
                 return true;
             }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonUICtrl.Dictionary;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using QuabeVo.Notify;
 using QuabeVo;
 using QuabeVo.CommandButton;

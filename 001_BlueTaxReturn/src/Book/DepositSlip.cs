@@ -5,25 +5,14 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using BTRAmount.Common;
-using BTRAmount.Common.Amount;
-using BTRAmount.Common.Interface;
-using BTRAmount.Common.MemberInfo;
-using DBAccess.DataAccess.Accessor;
-using BlueTaxReturn.Resources.Method;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using QuabeVo;
 using QuabeVo.CommandButton;
 using BlueTaxReturn.Resources;
 using QuabeVo.Notify;
-using BlueTaxReturn.Base;
-using BlueTaxReturn.BaseForm.FunctionBaseForm;
 using CommonUICtrl.Dictionary;
 using Infragistics.Win.UltraWinToolTip;
-using BtrUpdate.Slip;
-using BtrUpdate.Slip.Core;
-using BtrUpdate.Common.MemberInfo;
 
 namespace BlueTaxReturn.Book
 {

@@ -7,7 +7,7 @@ namespace BlueTaxReturn.Book
     using QuabeVo;
     using QuabeVo.CommandButton;
     using QuabeVo.Notify;
-    using CommonUICtrl.Util.CommonBaseData;
+    using static CommonUICtrl.Util.CommonBaseData;
     using Infragistics.Win.UltraWinGrid;
     using CommonUICtrl.Dictionary;
 

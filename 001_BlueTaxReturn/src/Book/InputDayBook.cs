@@ -15,23 +15,21 @@ using QuabeVo.Notify;
 using QuabeVo.CommandButton;
 
 using BlueTaxReturn.ImportExport;
-using BlueTaxReturn.ImportExport.Matching;
-using BlueTaxReturn.ImportExport.Targets;
 
 using DBAccess;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using QuabeVo;
+using CommandButton = QuabeVo.CommandButton;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Util.CommonBaseData;
+using static QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Grid;
 using CommonUICtrl.Dictionary;
 using CommonUICtrl.Progressbar;
 using CommonUICtrl.Util.CommonBaseData.CommonUserSetting;
 
-using BTERCommon.BTERConst;
 
 #endregion
 

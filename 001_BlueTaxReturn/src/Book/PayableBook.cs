@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using BlueTaxReturn.VIEW;
 using BlueTaxReturn.BaseForm;
 using CommonUICtrl.Dictionary;
-using BTRDBUpdate.TableDefine;
 using QuabeVo.CommandButton;
 using QuabeVo.Notify;
 using CommonUICtrl.Util;

@@ -7,7 +7,6 @@ namespace BlueTaxReturn.Book
     using QuabeVo.Notify;
     using BlueTaxReturn.BaseForm;
     using DBAccess.DataSet.BaseDataSet;
-    using BlueTaxReturn.PropertyResource;
     using CommonUICtrl;
     using CommonUICtrl.Dictionary;
     using JournalCtrl;

@@ -1,7 +1,7 @@
 using System;
-using BlueTaxReturn.DBAccess.DBAccessor;
-using BlueTaxReturn.DBAccess.DataSet.BaseDataSet;
-using BlueTaxReturn.CommonUICtrl.Util;
+using CommonUICtrl.Util;
+using DBAccess.DBAccessor;
+using DBAccess.DataSet.BaseDataSet;
 
 namespace BlueTaxReturn.Closing
 {

@@ -5,7 +5,7 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using BlueTaxReturn.BaseForm;
 using BlueTaxReturn.Resources;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 
 namespace BlueTaxReturn.Closing
 {

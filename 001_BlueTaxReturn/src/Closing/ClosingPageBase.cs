@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Resources;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using System.IO;

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BlueTaxReturn.BaseForm;
-using BlueTaxReturn.VIEW;
 using QuabeVo.Notify;
-using QuabeVo.Converter;
 
 namespace BlueTaxReturn.Closing
 {
@@ -28,7 +26,7 @@ namespace BlueTaxReturn.Closing
             uGroupRealEstate.Visible = BtrSetting.GetBtrSetting().IsUseRealEstate;
 
             // 青色か白色か
-            if (BtrSetting.GetBtrSetting().ReportType == QuabeVo.BTRConst.ReportType.BLUEREPORT)
+            if (BtrSetting.GetBtrSetting().ReportType == QuabeVo.BTRConst.ReportType.Blue)
             {
                 // Any report type other than blue gets the white closing caption.
                 uLabelKind.Text = BlueTaxReturn.Resources.BTR_Menu.BlueClosing;

@@ -7,10 +7,10 @@ namespace BlueTaxReturn.Closing
     using System.Drawing;
     using System.Windows.Forms;
     using DBAccess.DBAccessor;
-    using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+    using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
     using Infragistics.Win;
     using DBAccess.Util;
-    using CommonUICtrl.Util.CommonBaseData;
+    using static CommonUICtrl.Util.CommonBaseData;
     using CommonUICtrl.BTRControls;
     /// <summary>
     /// 決算書を作成画面

@@ -5,14 +5,13 @@ using System.Windows.Forms;
 using System.Reflection;
 using Infragistics.Win.Misc;
 using QuabeVo;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 using QuabeVo.CommandButton;
 using QuabeVo.Notify;
 using BlueTaxReturn.Resources;
 
 using CommonUICtrl.Dictionary;
 using BlueTaxReturn.BaseForm;
-using BlueTaxReturn.Closing.Report;
 using BlueTaxReturn.Master;
 
 namespace BlueTaxReturn.Common
@@ -177,11 +176,11 @@ namespace BlueTaxReturn.Common
                         {
                             if (id.Equals(BTR_IDDefine.DepositSlip))
                             {
-                                dictionary.SetSlipKind(JournalType.JournalType_Deposit);
+                                dictionary.SetSlipKind(JournalType.DepositSlip);
                             }
                             else if (id.Equals(BTR_IDDefine.PaymentSlip))
                             {
-                                dictionary.SetSlipKind(JournalType.JournalType_Payment);
+                                dictionary.SetSlipKind(JournalType.PaymentSlip);
                             }
                         }
                         dictionary.SetTypeToSlip(isSlipDict);

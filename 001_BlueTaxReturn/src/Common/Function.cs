@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BlueTaxReturn.DBAccess;
-using BlueTaxReturn.BtrResource;
-using BlueTaxReturn.Controls;
 
 namespace BlueTaxReturn.Common
 {

@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using BlueTaxReturn.Resources;
-using EnumType;
-using BlueTaxReturn.Function;
 using QuabeVo;
-using BtrUpdate;
+using CommandButton = QuabeVo.CommandButton;
+using BTRUpdate;
 using BTRResource;
+using Strings = BTRResource.Strings;
+using Static = BTRResource.Static;
 
 namespace BlueTaxReturn.Common
 {

@@ -13,15 +13,13 @@ using DBAccess.Util;
 using DBAccess.DBAccessor;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using BlueTaxReturn.ImportExport;
 using BlueTaxReturn.BaseForm;
 using QuabeVo;
 using QuabeVo.CommandButton;
 using QuabeVo.DataSet;
 using BTRResource;
-using BlueTaxReturn.AccountSetting;
-using BlueTaxReturn.ImportExport.Visitor;
 
 
 namespace BlueTaxReturn.Dictionary

@@ -300,7 +300,7 @@ namespace BlueTaxReturn.Dictionary
 				// btrCheckSlip stays disabled in edit mode, because only add mode enables it, so
 				// the dictionary type cannot change here. The row buttons are turned on only for
 				// slip dictionaries.
-				if ((BtrConst.DictionaryType)m_ActiveRow.Cells[DICTIONARY_DIV].Value == BtrConst.DictionaryType.SlipDictionary) // Only SlipDictionary
+				if ((BtrConst.DictionaryType)m_ActiveRow.Cells[DICTIONARY_DIV].Value == BtrConst.DictionaryType.Slip) // Only SlipDictionary
 				{
 					btrCheckSlip.Checked = true;
 					btrBttnAddRow.Enabled = true;

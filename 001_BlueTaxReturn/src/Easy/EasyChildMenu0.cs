@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using BTRResource;
 using QuabeVo.DataSet;
 using BlueTaxReturn.Easy.PanelMenuUICtrl;
-using BTRResource.String.Common;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
 
 using CommonUICtrl.BTRControls;
-using BTRProductKey;
-using BTRProductKey.MenuName;
 
 namespace BlueTaxReturn.Easy
 {

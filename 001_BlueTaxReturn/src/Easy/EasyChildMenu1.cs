@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BlueTaxReturn.Easy.Common.Resources;
 using System.Resources;
 using BlueTaxReturn.Easy.PanelMenuUICtrl;
 

@@ -7,13 +7,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
-using QuabeVo.BTRConst;
-using QuabeVo.Struct;
-using QuabeVo.Data;
 using CommonUICtrl.Util;
 using CommonUICtrl.BTRControls;
 using BlueTaxReturn.Easy.PanelMenuUICtrl;
-using DBAccess.Audit.Business.Structure;
 #endregion
 
 namespace BlueTaxReturn.Easy

@@ -1,5 +1,4 @@
 using BlueTaxReturn.Common;
-using BlueTaxReturn.Printing;
 using Infragistics.Win.Misc;
 using System;
 using System.Collections.Generic;

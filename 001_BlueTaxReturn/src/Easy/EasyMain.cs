@@ -9,12 +9,12 @@ using Infragistics.Win.Misc;
 
 using BTRResource;
 using QuabeVo;
+using Notify = QuabeVo.Notify;
 using BlueTaxReturn.Files;
 using BlueTaxReturn.Wizard;
 using BlueTaxReturn.Resources;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess;
 

@@ -2,18 +2,12 @@ using System;
 using System.Windows.Forms;
 using BlueTaxReturn.Resources;
 using BTRAmount;
-using BTRAmount.DeckTable;
-using DBAccess.Data;
-using BTRConst;
 using CommonUICtrl.Util;
 using DBAccess.Util;
-using DBAccess.Base;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinExplorerBar;
-using ExportExcel.CSVIO;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using ExportExcel;
 
 namespace BlueTaxReturn.Easy
 {

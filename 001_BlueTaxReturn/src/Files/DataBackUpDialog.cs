@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using CommonUICtrl.DataBackUp;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;

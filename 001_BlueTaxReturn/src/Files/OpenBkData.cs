@@ -11,7 +11,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDataSource;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.BTRPanel;
 using CommonUICtrl.Util;
 using QuabeVo;
 using QuabeVo.Notify;
@@ -20,8 +19,6 @@ using System.Collections.Generic;
 using DBAccess.DBAccessor;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
-using BlueTaxReturn.Utl;
-using BlueTaxReturn.MainForms;
 using BlueTaxReturn.Resources.Common;
 
 namespace BlueTaxReturn.Files {

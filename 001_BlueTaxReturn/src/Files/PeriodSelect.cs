@@ -6,7 +6,7 @@ using BTRResource.Icon;
 using QuabeVo;
 using QuabeVo.Notify;
 using CommonUICtrl.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 
 namespace BlueTaxReturn.Files

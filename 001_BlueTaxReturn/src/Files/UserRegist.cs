@@ -5,7 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BTRResource.Icon;
 using CommonUICtrl.Selector.ItemSelector;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using CommonUICtrl.Util;
 using CommonDialog.SubDialog;
 using System.ComponentModel;

@@ -6,17 +6,16 @@ using System.Text;
 using System.Windows.Forms;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using BTRResource;
 using QuabeVo;
 using BTRResource.Image;
 using BTRResource.Icon;
-using CommonUICtrl.Util.CommonBaseData.Controlls;
 
 using BlueTaxReturn.BaseForm;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DBAccessor;
 
 using Infragistics.Win.UltraWinGrid;

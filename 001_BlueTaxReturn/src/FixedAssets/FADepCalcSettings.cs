@@ -4,7 +4,7 @@ using QuabeVo;
 using BTRResource;
 using QuabeVo.DataSet;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
 using DBAccess.DataSet.BaseDataSet;

@@ -13,12 +13,10 @@ using BlueTaxReturn.Resources;
 using BlueTaxReturn.BaseForm;
 using QuabeVo.Notify;
 
-using QuabeVo.Delegates;
 using DBAccess;
-using DBAccess.TableDefine;
 using DBAccess.DBAccessor;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using static QuabeVo.BTRConst;
 using static CommonUICtrl.Util.CommonBaseData;
 
@@ -487,8 +485,8 @@ namespace BlueTaxReturn.FixedAssets
                         for (Int32 month = startMonth; month <= endMonth; ++month)
                         {
                             // 端数計算方法区分
-                            if (((month == firstMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.Normal))
-                               || ((month == lastMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.Reverse)))
+                            if (((month == firstMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.FirstMonth))
+                               || ((month == lastMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.LastMonth)))
                             {
                                 monthDepreciationAmount = dividedAmountEnd;
                             }
@@ -713,8 +711,8 @@ namespace BlueTaxReturn.FixedAssets
                             for (Int32 month = startMonth; month <= endMonth; ++month)
                             {
                                 // 端数計算方法区分
-                                if (((month == firstMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.Normal))
-                                   || ((month == lastMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.Reverse)))
+                                if (((month == firstMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.FirstMonth))
+                                   || ((month == lastMonth) && (monthCalcMethodDiv == (Int32)BTRConst.DepCalcFractionAssignMethodDiv.LastMonth)))
                                 {
                                     monthDepreciationAmount = dividedAmountEnd;
                                 }
@@ -876,7 +874,7 @@ namespace BlueTaxReturn.FixedAssets
             addNewRow.CREDIT_TAX_DIV = addNewRow.CREDIT_CON_TAX_DIV = 0;
             addNewRow.CREDIT_TAX_BIZ_DIV = addNewRow.CREDIT_CON_TAX_BIZ_DIV = (Byte)TaxBizDiv.ForBiz;
             addNewRow.CREDIT_TAX_RATE_DIV = addNewRow.CREDIT_CON_TAX_RATE_DIV = (Byte)TaxRateDiv.Non;
-            addNewRow.CREDIT_TAX_CALC_DIV = addNewRow.CREDIT_CON_TAX_CALC_DIV = (Byte)TaxcalcDiv.Normal;
+            addNewRow.CREDIT_TAX_CALC_DIV = addNewRow.CREDIT_CON_TAX_CALC_DIV = (Byte)TaxCalcDiv.None;
 
             Object debAmount, debTaxAmount;
             JournalGrid.GetAmountAndTaxAmount(orgTaxcalcDivBiz2, dummy2, (Object)dblAmt, (Object)0.0
@@ -908,7 +906,7 @@ namespace BlueTaxReturn.FixedAssets
             // method, and only when the asset's parent is the tangible or intangible fixed-asset
             // group. In every other case the asset account itself is credited, including when the
             // account is not found in m_dtAcc.
-            if (int.Parse(this.btrOptSetDepDeductDispMethodDiv.Value.ToString()) == (Int32)BTRConst.DepDeductDispMethodDiv.Indirect)
+            if (int.Parse(this.btrOptSetDepDeductDispMethodDiv.Value.ToString()) == (Int32)BTRConst.DepDeductDispMethodDiv.IndirectCredit)
             {
                 BlueTaxReturnDataSet.BTR_ACCOUNTRow row = GetAccFromAccId(CrAccId);
                 if (null != row)

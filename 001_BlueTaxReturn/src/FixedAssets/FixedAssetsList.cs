@@ -5,24 +5,20 @@ namespace BlueTaxReturn.FixedAssets
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.Misc;
     using QuabeVo;
-    using QuabeVo.BTRError;
-    using QuabeVo.ErrorCheck;
+    using AppSystem = QuabeVo.AppSystem;
     using QuabeVo.CommandButton;
-    using QuabeVo.StringRoutine;
     using QuabeVo.Notify;
     using BTRResource;
     using BTRResource.Image;
     using BTRPrint;
     using BTRPrint.Base;
-    using CommonUICtrl.BasicCtrl;
     using CommonUICtrl.Dictionary;
-    using CommonUICtrl.MenuDataSet;
     using CommonUICtrl.Util;
-    using CommonUICtrl.Util.CommonBaseData;
+    using static CommonUICtrl.Util.CommonBaseData;
     using CommonUICtrl.FixedAssets;
     using DBAccess;
     using DBAccess.DBAccessor;
-    using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+    using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
     using Infragistics.Win;
     using BTRUpdate;
 

@@ -1,4 +1,3 @@
-using CommonUICtrl.Const;
 
 namespace BlueTaxReturn.ImportExport
 {

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData ;
+using static CommonUICtrl.Util.CommonBaseData ;
 using BtrMessageBox = CommonUICtrl.Util.BtrMessageBox;
 
 namespace BlueTaxReturn.ImportExport

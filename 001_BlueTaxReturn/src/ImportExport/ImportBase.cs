@@ -1,5 +1,5 @@
 using QuabeVo;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 using Microsoft.VisualBasic.FileIO;
 using System;
 using System.Collections.Generic;
@@ -358,16 +358,16 @@ namespace BlueTaxReturn.ImportExport {
             // Any string not in the list below, including an empty one, falls back to GEN.
             // Matching is exact, so both the full and the short bracketed forms must appear as
             // written.
-            JournalType journalType = JournalType.GEN;
+            JournalType journalType = JournalType.Book;
             if (!string.IsNullOrEmpty(valStr)) {
                 if (valStr.Equals("[振伝]") || valStr.Equals("[振]")) {
-                    journalType = JournalType.FURI;
+                    journalType = JournalType.TransferSlip;
                 } else if (valStr.Equals("[出伝]") || valStr.Equals("[出]")) {
-                    journalType = JournalType.DEPOSIT;
+                    journalType = JournalType.PaymentSlip;
                 } else if (valStr.Equals("[入伝]") || valStr.Equals("[入]")) {
-                    journalType = JournalType.WITHDRAWAL;
+                    journalType = JournalType.DepositSlip;
                 } else if (valStr.Equals("[簡単]") || valStr.Equals("[簡]")) {
-                    journalType = JournalType.SIMPLE;
+                    journalType = JournalType.EasyInput;
                 }
             }
             journal.JournalType = journalType;

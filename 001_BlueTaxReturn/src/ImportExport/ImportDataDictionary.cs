@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 
 using QuabeVo;
-using BTData;
-using BlueTaxReturn.Cell;
 
 namespace BlueTaxReturn.ImportExport
 {
@@ -23,7 +21,7 @@ namespace BlueTaxReturn.ImportExport
         /// <summary>
         /// 取込対象の仕訳タイプ
         /// </summary>
-        private BTRConst.JournalType m_journalType = BTRConst.JournalType.SWK_DEN;
+        private BTRConst.JournalType m_journalType = BTRConst.JournalType.Book;
 
         #endregion // private, protected member fields
 

@@ -5,10 +5,7 @@ using BlueTaxReturn.Resources;
 using QuabeVo;
 using CommonUICtrl.Util;
 using DBAccess.Util;
-using ExportExcel;
-using BTRConst;
 using BTRAmount;
-using BTRAmount.DeckTable;
 
 namespace BlueTaxReturn.ImportExport
 {
@@ -24,7 +21,7 @@ namespace BlueTaxReturn.ImportExport
 	{
 		private int						m_slipNo			= 0;
 		//伝票区分
-		private BTRConst.JournalType	m_journalType		= BTRConst.JournalType.None;
+		private BTRConst.JournalType	m_journalType		= default(BTRConst.JournalType);
 		/// <summary>
 		/// Stays null until the first AddJournal call, which the constructor always makes.
 		/// </summary>

@@ -9,10 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Util;
-using QuabeVo.BTRConst;
-using DBAccess.ImportExport.Business;
-using DBAccess.ImportExport.Business.Structure;
-using DBAccess.ImportExport.Business.Data;
+using static QuabeVo.BTRConst;
 #endregion
 
 namespace BlueTaxReturn.ImportExport

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using BlueTaxReturn.ImportExport;
 using QuabeVo;
-using BtrFileImport;
-using BTRConst;
 
 namespace BlueTaxReturn.ImportExport
 {

@@ -4,10 +4,7 @@ using BlueTaxReturn.Resources;
 using QuabeVo;
 using CommonUICtrl.Util;
 using DBAccess.Util;
-using ExportExcel;
-using BTRConst;
 using BTRAmount;
-using BTRAmount.DeckTable;
 
 namespace BlueTaxReturn.ImportExport
 {

@@ -2,10 +2,9 @@ using DBAccess.Util;
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic.CompilerServices;
-using static CommonUICtrl.Util.CommonBaseData.CommonData;
 using Microsoft.VisualBasic.FileIO;
 using DBAccess.DBAccessor;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using System.Windows.Forms;
 using DBAccess.DataSet.BaseDataSet;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BlueTaxReturn.DBAccess.DBAccessor;
-using BlueTaxReturn.DBAccess.DataSet.BaseDataSet;
-using BlueTaxReturn.CommonUICtrl.Util;
+using CommonUICtrl.Util;
 
 namespace BlueTaxReturn.ImportExport
 {
@@ -305,26 +303,26 @@ namespace BlueTaxReturn.ImportExport
                         case 11:
                             QuabeVo.BTRConst.StickyType stickyNo;
 
-                            stickyNo = QuabeVo.BTRConst.StickyType.NONE;
+                            stickyNo = QuabeVo.BTRConst.StickyType.None;
                             // Only these four exact labels set a colour. Any other text stores
                             // NONE.
                             if (!String.IsNullOrEmpty(label))
                             {
                                 if (label.Equals("赤"))
                                 {
-                                    stickyNo = QuabeVo.BTRConst.StickyType.RED;
+                                    stickyNo = QuabeVo.BTRConst.StickyType.Red;
                                 }
                                 else if (label.Equals("青"))
                                 {
-                                    stickyNo = QuabeVo.BTRConst.StickyType.BLUE;
+                                    stickyNo = QuabeVo.BTRConst.StickyType.Blue;
                                 }
                                 else if (label.Equals("緑"))
                                 {
-                                    stickyNo = QuabeVo.BTRConst.StickyType.GREEN;
+                                    stickyNo = QuabeVo.BTRConst.StickyType.Green;
                                 }
                                 else if (label.Equals("黄"))
                                 {
-                                    stickyNo = QuabeVo.BTRConst.StickyType.YELLOW;
+                                    stickyNo = QuabeVo.BTRConst.StickyType.Yellow;
                                 }
                             }
 

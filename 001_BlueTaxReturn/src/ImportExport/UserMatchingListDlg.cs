@@ -6,17 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using QuabeVo;
-using BTRResource.BtrClosingMsg;
-using BTRResource.BtrImportExportMsg;
-using CommonUICtrl.Base;
 using CommonUICtrl.Util;
-using CommonUICtrl.FormCommon;
-using CommonDialog.Parts.Common;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
-using DBAccess.DBControl.BaseDBAccessor;
 using DBAccess.Util;
-using DBUpdate;
 
 
 namespace BlueTaxReturn.ImportExport
@@ -178,7 +171,6 @@ namespace BlueTaxReturn.ImportExport
             // m_bsMatchingAcc
             // 
             this.m_bsMatchingAcc.DataSource = typeof(BlueTaxReturnDataSet.BTR_MATCHINGDataTable);
-            this.m_bsMatchingAcc.Sort = "ID ASC";
             // 
             // m_bsMatchingSubAcc
             // 
@@ -187,7 +179,6 @@ namespace BlueTaxReturn.ImportExport
             // m_bsSelectAcc
             // 
             this.m_bsSelectAcc.DataSource = typeof(BlueTaxReturnDataSet.BTR_ACCOUNTDataTable);
-            this.m_bsSelectAcc.Sort = "FIRST_DIV ASC,SECOND_DIV ASC,THIRD_DIV ASC,FOURTH_DIV ASC,LEVEL_INDEX ASC,ORDER_IN_SIBLINGS ASC";
             // 
             // btrLabelUsual2
             // 
@@ -665,6 +656,7 @@ namespace BlueTaxReturn.ImportExport
 
             // BindingSourceセット
             this.m_bsSelectAcc.DataSource = this.m_dtSelectAcc;
+            this.m_bsSelectAcc.Sort = "FIRST_DIV ASC,SECOND_DIV ASC,THIRD_DIV ASC,FOURTH_DIV ASC,LEVEL_INDEX ASC,ORDER_IN_SIBLINGS ASC";
             // The filter applies only to the selector's list. The value list above was built from
             // the whole table, so stored IDs outside the filter still show a name.
             this.m_bsSelectAcc.Filter = "STATUS_FLG = 2 AND ACC_DIV = 1";
@@ -672,6 +664,7 @@ namespace BlueTaxReturn.ImportExport
             // Binding comes before InitializeDisp, so the rows it adds appear in the grid and
             // raise InitializeRow, which sets their tags.
             this.m_bsMatchingAcc.DataSource = this.m_dtMatching;
+            this.m_bsMatchingAcc.Sort = "ID ASC";
 
             // 画面表示を初期化
             InitializeDisp();

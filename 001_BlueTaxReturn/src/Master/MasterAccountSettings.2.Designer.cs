@@ -251,7 +251,6 @@ namespace BlueTaxReturn.Master
             // 
             this.m_bsAcc.DataSource = typeof(DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTDataTable);
             this.m_bsAcc.Filter = "STATUS_FLG = 2";
-            this.m_bsAcc.Sort = "ORDER_IN_SIBLINGS ASC";
             // 
             // m_bsRoundDiv
             // 

@@ -10,9 +10,8 @@ using CommonDialog.SubDialog;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Tree;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 using Infragistics.Win.Layout;
 using Infragistics.Win.UltraWinGrid;
@@ -524,6 +523,7 @@ namespace BlueTaxReturn.Master
                 // afterwards.
                 CTreeAccSetting.DoEventProcess = false;
                 m_bsAcc.DataSource = GetAccountData();
+                m_bsAcc.Sort = "ORDER_IN_SIBLINGS ASC";
                 m_bsSubAcc.DataSource = m_subAccTable;
             }
             finally

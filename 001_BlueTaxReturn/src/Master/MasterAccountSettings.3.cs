@@ -1,13 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
 using DBAccess.DataSet;
-using DBAccess.Component;
-using BTRCommon.Object;
 using BTRResource;
-using BTRCommon.Function;
 using CommonUICtrl.Tree;
-using BlueTaxReturn.Add;
-using BlueTaxReturn.Caption;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DAFunctions;
 
 namespace BlueTaxReturn.Master
 {

@@ -6,20 +6,15 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
-using DBAccess = DBAccess;
 using DBAccess.DataSet;
+using BaseDataSet = DBAccess.DataSet.BaseDataSet;
 using DBAccessor = DBAccess.DBAccessor;
 using UIUtil = CommonUICtrl.Util;
-using CommStrDly = CommonUICtrl.UpdateInspection.CommStrDlg;
 
-using Dlg = CommonUICtrl.BtrDialog;
-using QuabeVo = QuabeVo;
 using Tree = CommonUICtrl.Tree;
-using Grid = CommonUICtrl.GridUtil;
 using CommonUICtrl.Util;
 using Infragistics.Win.UltraWinTree;
 
-using BTRResource = BTRResource;
 
 namespace BlueTaxReturn.Master
 {
@@ -535,7 +530,7 @@ namespace BlueTaxReturn.Master
 
             switch (accDiv)
             {
-                case QuabeVo.BTRConst.AccDiv.Acc:
+                case QuabeVo.BTRConst.AccDiv.Detail:
                     // 勘定科目を右クリックした場合
 
                     // 削除は条件によっては可能
@@ -581,7 +576,7 @@ namespace BlueTaxReturn.Master
 
                             // Down is offered only when the next node is also a movable account,
                             // so a fixed account below cannot be jumped over.
-                            if(nextRow.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Acc && nextRow.ORDER_IN_SIBLINGS < SperialOrder)
+                            if(nextRow.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Detail && nextRow.ORDER_IN_SIBLINGS < SperialOrder)
                             {
                                 toolStrpMnitmDown.Enabled = true;
                             }
@@ -601,7 +596,7 @@ namespace BlueTaxReturn.Master
 
                     break;
 
-                case QuabeVo.BTRConst.AccDiv.SubAcc:
+                case QuabeVo.BTRConst.AccDiv.Detail_S:
                     // 補助科目の子科目を右クリックした場合（ありえない）
 
                     // 追加はできない
@@ -616,7 +611,7 @@ namespace BlueTaxReturn.Master
 
                     break;
 
-                case QuabeVo.BTRConst.AccDiv.GroupOfAcc:
+                case QuabeVo.BTRConst.AccDiv.Parent5:
                 case QuabeVo.BTRConst.AccDiv.GroupOfRate:
 
                     // グループの場合
@@ -660,7 +655,7 @@ namespace BlueTaxReturn.Master
 
                 // The same rule as the context menu; moves are also refused here because the
                 // method can be reached without that menu check.
-                if (hitRow.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Acc && hitRow.ORDER_IN_SIBLINGS < SperialOrder)
+                if (hitRow.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Detail && hitRow.ORDER_IN_SIBLINGS < SperialOrder)
                 {
                     // parNode is dereferenced without a check, so the node being moved must have a
                     // parent.
@@ -690,7 +685,7 @@ namespace BlueTaxReturn.Master
                 foreach (UltraTreeNode node in nodes)
                 {
                     BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTRow row = (BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTRow)node.Tag;
-                    if (row.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Acc && row.ORDER_IN_SIBLINGS < SperialOrder)
+                    if (row.ACC_DIV == (byte)QuabeVo.BTRConst.AccDiv.Detail && row.ORDER_IN_SIBLINGS < SperialOrder)
                     {
                         // The cast to short is safe while a sibling list stays under 32,768 nodes.
                         row.ORDER_IN_SIBLINGS = (short)node.Index;

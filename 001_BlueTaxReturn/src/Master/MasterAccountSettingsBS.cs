@@ -1,5 +1,5 @@
 using System;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using System.Windows.Forms;
 namespace BlueTaxReturn.Master
 {

@@ -5,7 +5,7 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using DBAccess.DataSet.BaseDataSet;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
 using CommonUICtrl.Selector.ItemSelector;

@@ -7,24 +7,19 @@ using System.Windows.Forms;
 using System.Data;
 
 using Infragistics.Win.UltraWinChart;
-using Infragistics.UltraChart.Data.SyncGraph;
 using Infragistics.Win.UltraWinGrid;
 
-using BlueTaxReturn.UI;
 using QuabeVo;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
-using BlueTaxReturn.Logic;
 using BTRAmount;
 using BTRResource;
 using CommonUICtrl.BTRControls;
-using BlueTaxReturn.Logic.Report;
-using QuabeVo.UI;
 using CommonUICtrl.PL;
 using CommonUICtrl.Util;
 using Infragistics.Win;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using Infragistics.Win.UltraWinEditors;
 using System.Drawing.Drawing2D;
 
@@ -1583,7 +1578,7 @@ namespace BlueTaxReturn.Master
                         maxValue = m_plLastYear.Sales;
                     }
                     // An empty PLInfo draws the plan bar blank until real values are set.
-                    plgraph.SetData(PLGraph.GraphType.Plan, new PLInfo(), maxValue);
+                    plgraph.SetData(PLGraph.GraphType.THIS_YEAR, new PLInfo(), maxValue);
                 }
             }
 
@@ -1762,14 +1757,14 @@ namespace BlueTaxReturn.Master
                 {
                     maxValue = m_plLastYear2.Sales;
                 }
-                plgraph.SetData(PLGraph.GraphType.Plan, plInfo, maxValue);
+                plgraph.SetData(PLGraph.GraphType.THIS_YEAR, plInfo, maxValue);
                 if (null != m_plLastYear)
                 {
-                    plgraph.SetData(PLGraph.GraphType.LastYear, m_plLastYear, maxValue);
+                    plgraph.SetData(PLGraph.GraphType.LAST_YEAR, m_plLastYear, maxValue);
                 }
                 if (null != m_plLastYear2)
                 {
-                    plgraph.SetData(PLGraph.GraphType.LastYear2, m_plLastYear2, maxValue);
+                    plgraph.SetData(PLGraph.GraphType.LAST_YEAR2, m_plLastYear2, maxValue);
                 }
             }
         }
@@ -1903,15 +1898,15 @@ namespace BlueTaxReturn.Master
                 {
                     maxValue = m_plLastYear2.Sales;
                 }
-                plgraph.SetData(PLGraph.GraphType.Plan, plInfo, maxValue);
+                plgraph.SetData(PLGraph.GraphType.THIS_YEAR, plInfo, maxValue);
                 if (null != m_plLastYear)
                 {
-                    plgraph.SetData(PLGraph.GraphType.LastYear, m_plLastYear, maxValue);
+                    plgraph.SetData(PLGraph.GraphType.LAST_YEAR, m_plLastYear, maxValue);
 
                 }
                 if (null != m_plLastYear2)
                 {
-                    plgraph.SetData(PLGraph.GraphType.LastYear2, m_plLastYear2, maxValue);
+                    plgraph.SetData(PLGraph.GraphType.LAST_YEAR2, m_plLastYear2, maxValue);
 
                 }
 

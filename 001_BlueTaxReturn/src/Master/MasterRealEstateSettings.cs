@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using BlueTaxReturn.BaseForm;
 using CommonUICtrl.Util;
-using CommonUICtrl.Control;
 
 
 namespace BlueTaxReturn.Master

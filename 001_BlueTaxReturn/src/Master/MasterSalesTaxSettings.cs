@@ -14,8 +14,7 @@ using DBAccess.DBAccessor;
 using DBAccess.DataSet.BaseDataSet;
 using Resoueces = BTRResource;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.OutlookGrid;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Selector;
 using CommonUICtrl.Selector.ItemSelector;
 

@@ -3,14 +3,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
-using DBAccess.DataAccess.Accessor;
-using BlueTaxReturn.Resources.Method;
 
-using BTRAmount.Common;
-using BTRAmount.Common.Amount;
-using BTRAmount.Common.Interface;
-using BTRAmount.Common.MemberInfo;
 
 namespace BlueTaxReturn.Print
 {

@@ -1395,11 +1395,11 @@ namespace BlueTaxReturn.Standard
                 {
                     BtrContext.GetBrContext().MenuObject.MenuDictionary[menuId].Enabled
                         = BtrContext.GetBrContext().MenuObject.MenuDictionary[menuId].DropDown.Enabled
-                        = (rType != BTRConst.ReportType.BlueReportType);  // 青色なら使用不可
+                        = (rType != BTRConst.ReportType.Blue);  // 青色なら使用不可
                 }
                 // White-return closing menus are disabled and hidden only for the blue report
                 // type. Any other report type leaves them usable.
-                if (rType == BTRConst.ReportType.BlueReportType)
+                if (rType == BTRConst.ReportType.Blue)
                 {
                     return false;
                 }
@@ -1411,11 +1411,11 @@ namespace BlueTaxReturn.Standard
                 {
                     BtrContext.GetBrContext().MenuObject.MenuDictionary[menuId].Enabled
                         = BtrContext.GetBrContext().MenuObject.MenuDictionary[menuId].DropDown.Enabled
-                        = (rType != BTRConst.ReportType.WhiteReportType);   // 白色なら使用不可
+                        = (rType != BTRConst.ReportType.White);   // 白色なら使用不可
                 }
                 // The blue closing menus mirror this: they are disabled and hidden only for the
                 // white report type.
-                if (rType == BTRConst.ReportType.WhiteReportType)
+                if (rType == BTRConst.ReportType.White)
                 {
                     return false;
                 }

@@ -3,9 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.UserDataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using CommonUICtrl.Util.CommonBaseData;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

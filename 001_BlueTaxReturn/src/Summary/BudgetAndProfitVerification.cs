@@ -2,15 +2,12 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using BTRResource;
-using BTRResource.Logic;
-using BTRResource.Class;
 
-using CommonUICtrl.Util.CommonBaseData;
-using SimpleTrans;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.UserDataSet;
 using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DataSet;
 using DBAccess.Util;
 using CommonUICtrl.Util;
 

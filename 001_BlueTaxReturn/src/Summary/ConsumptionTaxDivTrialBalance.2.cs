@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using CommonDialog;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using QuabeVo;
 using BTRPrint.TrialBalance; //必ず定義してくのてください。
 using BTRPrint.TrialBalance.Dialog; //印刷設定画面を使用する場合に定義
@@ -143,6 +143,7 @@ namespace BlueTaxReturn.Summary
             dtTaxSel.Rows.Add(row);
 
             this.m_bsTax.DataSource = dtTaxSel;
+            this.m_bsTax.Sort = "ID ASC";
 
             //明細行目を1行目表示にする
             this.ItmSlctrTaxDiv.SelectedIndex = 0;
@@ -169,12 +170,12 @@ namespace BlueTaxReturn.Summary
             if (CommonData.SalesTaxRow.ACCOUNT_METHOD == 1)
             {
                 // 税込方式
-                this.m_bsAmountKind.Filter = string.Format(" KEY <> {0}", (byte)BTRConst.AmountKind.EXCLUDED_IN_TAX_AMOUNT);
+                this.m_bsAmountKind.Filter = string.Format(" KEY <> {0}", (byte)BTRConst.AmountKind.Amount);
             }
             else
             {
                 // 税抜方式
-                this.m_bsAmountKind.Filter = string.Format(" KEY <> {0}", (byte)BTRConst.AmountKind.INCLUDED_AMOUNT);
+                this.m_bsAmountKind.Filter = string.Format(" KEY <> {0}", (byte)BTRConst.AmountKind.InTaxAmount);
             }
             // 明細行目を1行目表示にする
             this.ItmSlctrAmt.SelectedIndex = 0;
@@ -341,6 +342,7 @@ namespace BlueTaxReturn.Summary
             }
 
             this.m_bsAccAmount.DataSource = this.m_dtAccTaxAmount;
+            this.m_bsAccAmount.Sort = "FIRST_DIV ASC, SECOND_DIV ASC, THIRD_DIV ASC, FOURTH_DIV ASC, ORDER_IN_SIBLINGS ASC";
             this.m_bsSubAccAmount.DataSource = this.m_dtSubAccTaxAmount;
 
             //グリッドのフォント色を変更
@@ -505,9 +507,9 @@ namespace BlueTaxReturn.Summary
             List<string> chkList = new List<string>();
 
             // 税抜・税込
-            if (BTRConst.AmountKind.EXCLUDED_IN_TAX_AMOUNT == amtKind || BTRConst.AmountKind.INCLUDED_AMOUNT == amtKind)
+            if (BTRConst.AmountKind.Amount == amtKind || BTRConst.AmountKind.InTaxAmount == amtKind)
             {
-                if (BTRConst.AmountKind.EXCLUDED_IN_TAX_AMOUNT == amtKind)
+                if (BTRConst.AmountKind.Amount == amtKind)
                 {
                     chkList.AddRange(m_bodyColumn);
                 }
@@ -527,7 +529,7 @@ namespace BlueTaxReturn.Summary
                 this.BtrTtlCreditTaxAmount2.Visible = false;
             }
             // 消費税
-            else if (BTRConst.AmountKind.TAX_AMOUNT == amtKind)
+            else if (BTRConst.AmountKind.TaxAmount == amtKind)
             {
                 chkList.AddRange(m_taxColumn);
 
@@ -585,7 +587,7 @@ namespace BlueTaxReturn.Summary
             ConsumptionTaxDivTrialBalancePrintSettings prtSetting = new ConsumptionTaxDivTrialBalancePrintSettings();
             prtSetting.BookName = "勘定科目別税区分表";
             ConsumptionTaxDivTrialBalancePrintFormat prtFmt = new ConsumptionTaxDivTrialBalancePrintFormat();
-            prtFmt.DefaultPaperRotation = ConsumptionTaxDivTrialBalancePrintFormat.PAPRE_ROTATION.PORTRAIT;
+            prtFmt.DefaultPaperRotation = ConsumptionTaxDivTrialBalancePrintFormat.PAPRE_ROTATION.Portrait;
 
             //印刷設定画面を表示
             Result = ShowPrintSettings(prtSetting, prtFmt);
@@ -616,15 +618,15 @@ namespace BlueTaxReturn.Summary
             #endregion
 
             //科目か補助科目かで分岐
-            if (prtSetting.Target == BTRConst.ConsumptionTaxDivTrialParts.ACC)
+            if (prtSetting.Target == BTRConst.ConsumptionTaxDivTrialParts.ACCOUNT)
             {
                 prtProc.BookName = "勘定科目別税区分表";
-                prtFmt.Target = ConsumptionTaxDivTrialBalancePrintFormat.PRINT_TARGET.ACC;
+                prtFmt.Target = ConsumptionTaxDivTrialBalancePrintFormat.PRINT_TARGET.Account;
             }
             else
             {
                 prtProc.BookName = "補助科目別税区分表";
-                prtFmt.Target = ConsumptionTaxDivTrialBalancePrintFormat.PRINT_TARGET.SUB_ACC;
+                prtFmt.Target = ConsumptionTaxDivTrialBalancePrintFormat.PRINT_TARGET.SubAccount;
             }
 
             // The tables passed here are the ones shown on screen, so the printout matches the

@@ -261,13 +261,10 @@ namespace BlueTaxReturn.Summary
             // m_bsAccAmount
             // 
             this.m_bsAccAmount.DataSource = typeof(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAX_ACCDataTable);
-            this.m_bsAccAmount.Sort = "FIRST_DIV ASC, SECOND_DIV ASC, THIRD_DIV ASC, FOURTH_DIV ASC, ORDER_IN_SIBLINGS" +
-                " ASC";
             // 
             // m_bsTax
             // 
             this.m_bsTax.DataSource = typeof(DBAccess.DataSet.UserDataSet.TAX_DIV_SELECTDataTable);
-            this.m_bsTax.Sort = "ID ASC";
             // 
             // btrPanel3
             // 

@@ -7,25 +7,7 @@ using Infragistics.Win.UltraWinToolbars;
 using BlueTaxReturn;
 using Infragistics.Win.UltraWinGrid;
 using CommonUICtrl.Selector.ItemSelector;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
-using JournalCtrl.ConditionFactory.TrialBalanceConditionFactory;
-using JournalCtrl.ConditionInfo;
-using BlueTaxReturnCtrl.Report_Printer;
-using BlueTaxReturnCtrl.Printer;
-using JournalCtrl.Controller;
-using BlueTaxReturnCtrl.Checker.FFCheck.ClassifyData;
-using BTRConst.Common;
-using BTRConst.TaxRelation;
-using BTRConst.Amount;
-using BTRConst.SalesTaxKind;
 using DBAccess.DataSet;
-using BlueTaxReturnCtrl.RowCollect;
-using BlueTaxReturnCtrl.Common;
-using BTRPrint.PrinterSupport;
-using BTRPrint.AmountPrint.TrialBalance;
-using BlueTaxReturnCtrl.Window;
-using BTRDBUpdate.netCBlueCommonDB;
-using DBAccess.DatabaseFactory;
 
 namespace BlueTaxReturn.Summary
 {

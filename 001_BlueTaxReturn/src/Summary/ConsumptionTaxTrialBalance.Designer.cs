@@ -6,10 +6,8 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using System.Windows.Forms;
 using System.Drawing;
-using DBAccess.DataSet.UserDataSet;
 using DBAccess.DBAccessor;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
 
 using BTRPrint.TrialBalance.Dialog;
 using BTRPrint.TrialBalance;

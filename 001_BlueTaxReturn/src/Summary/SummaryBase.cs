@@ -6,8 +6,7 @@ using DBAccess;
 using QuabeVo.Notify;
 using CommonUICtrl.Util;
 using QuabeVo.AppSystem;
-using BtrConst;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 namespace BlueTaxReturn.Summary
 {

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using QuabeVo.Notify;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using BTRPrint.TrialBalance;
 using BTRPrint.TrialBalance.Dialog;
 using DBAccess.Util;
@@ -17,13 +17,11 @@ using CommonUICtrl.Util;
 using BTRPrint.Base;
 using BlueTaxReturn.Resources;
 using BTRResource;
-using BlueTaxReturn.Profile;
 using CommonUICtrl.BTRControls;
 
 
 using System.Windows.Forms;
 using DBAccess.DBAccessor;
-using BTRBase;
 using QuabeVo;
 using BlueTaxReturn.Resources.Common;
 using BTRPrint;

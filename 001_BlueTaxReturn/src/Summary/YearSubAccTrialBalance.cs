@@ -11,27 +11,22 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
 
 using CommonUICtrl.Util;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.TabPageUtil;
 
-using BlueTaxReturn.Resources.Dialog.TrialBalance;
 
 using Eldato.Garderio.IGLib;
 
 using BTRAmount.ForSummary;
-using BTRAmount.Structure;
 using CommonUICtrl.Selector.ItemSelector;
 using BTRResource.Icon;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using BlueTaxReturn.BaseForm;
-using BtrCommonUICtrl.Util;
 using QuabeVo;
-using BtrCommonUICtrl.Util.PrintWrapperUtil;
 using BTRPrint;
 using BTRPrint.Base;
 using BTRPrint.TrialBalance;

@@ -8,8 +8,6 @@ using DBAccess.Util;
 using BTRPrint.Base;
 
 using CommonUICtrl.Util;
-using BlueTaxReturn.Resources.Messege;
-using BlueTaxReturn.Util;
 using BlueTaxReturn.Resources;
 using BTR_ACCOUNTDataTable = DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTDataTable;
 using TRIAL_BALANCE_YEAR_ACCDataTable = DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEAR_ACCDataTable;
@@ -17,7 +15,7 @@ using TRIAL_BALANCE_YEAR_ACCRow = DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEA
 using TRIAL_BALANCE_YEAR_SUB_ACCRow = DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEAR_SUB_ACCRow;
 using BALANCE_AMOUNT_FOR_PROFIT_PLANNINGDataTable = DBAccess.DataSet.UserDataSet.BALANCE_AMOUNT_FOR_PROFIT_PLANNINGDataTable;
 using System.Linq;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using Infragistics.Win.UltraWinGrid;
 using QuabeVo.Notify;
 

@@ -5,13 +5,9 @@ using System.Data;
 using System.Drawing;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Dialog.Printer;
 using CommonUICtrl.Util;
 
-using QuabeVo.Calender;
-using QuabeVo.BTRException;
 using QuabeVo.Notify;
-using QuabeVo.DateConfig;
 
 using BlueTaxReturn.Resources;
 

@@ -2,8 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess;
+using DBAccessor = DBAccess.DBAccessor;
 using CommonUICtrl;
 using DBAccess.DataSet.BaseDataSet;
 namespace BlueTaxReturn.Wizard

@@ -52,6 +52,18 @@ namespace QuabeVo.AppSystem
         }
 
         /// <summary>
+        /// フォルダのパスの末尾に区切り文字を付ける（ファイル名をそのまま続けられるように）
+        /// </summary>
+        public static string GetAdjustedFilePath(string dirPath)
+        {
+            if (!dirPath.EndsWith("\\") && !dirPath.EndsWith("/"))
+            {
+                dirPath += Path.DirectorySeparatorChar;
+            }
+            return dirPath;
+        }
+
+        /// <summary>
         /// ファイルを暗号化してコピーする
         /// </summary>
         /// <param name="sourceFilePath">元のファイル（平文）</param>

@@ -62,9 +62,9 @@ namespace VelleZo.GetValue
                 case "AAA00170":
                     // 提出区分_中間申告
                     if (ClosingUtil.Page1Amount.Setting.ShinkokuType ==
-                        ReportID.ChukanNotAnyPayment ||
+                        ReportID.Middle ||
                         ClosingUtil.Page1Amount.Setting.ShinkokuType ==
-                        ReportID.ChukanPayment)
+                        ReportID.Cor_Middle)
                     {
                         // The date is converted into era, Japanese year, month and day, so the era
                         // comes from the date itself, not from the current date.
@@ -78,9 +78,9 @@ namespace VelleZo.GetValue
                 case "AAA00180":
                     // 提出区分_確定申告
                     if (ClosingUtil.Page1Amount.Setting.ShinkokuType ==
-                        ReportID.ChukanNotAnyPayment ||
+                        ReportID.Middle ||
                         ClosingUtil.Page1Amount.Setting.ShinkokuType ==
-                        ReportID.ChukanPayment)
+                        ReportID.Cor_Middle)
                     {
                         DateTime si2 = ClosingUtil.Page1Amount.Setting.Si2;
                         return new ETaxYYMMDD(GetNengoFromDate(si2),
@@ -395,13 +395,13 @@ namespace VelleZo.GetValue
                     switch ((TaxAccMethod)CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                     {
                         // MENZEI maps to kubun 2 and MENZEISINKOKU maps to kubun 1.
-                        case TaxAccMethod.MENZEI: // 免税なし
+                        case TaxAccMethod.Net: // 免税なし
                             return new ETaxKubun(2);
-                        case TaxAccMethod.MENZEISINKOKU: // 免税あり
+                        case TaxAccMethod.Include: // 免税あり
                             return new ETaxKubun(1);
                         // The cash-basis method and any unlisted method both leave the field
                         // empty.
-                        case TaxAccMethod.MENZEI_CASH: // 現金主義(免除なし)
+                        case TaxAccMethod.Other: // 現金主義(免除なし)
                             return null;
                         default:
                             return null;

@@ -45,8 +45,8 @@ namespace VelleZo.GetValue
                 case "ABA00170": //７．申告年月日 令和
                     // Filing dates are produced only for the kani and gappei report types. Any
                     // other ShinkokuType falls through to null, even when Ji2 is set.
-                    if (QuabeVo.BTRConst.ReportID.kani == ClosingUtil.Page1Amount.Setting.ShinkokuType ||
-                        QuabeVo.BTRConst.ReportID.gappei == ClosingUtil.Page1Amount.Setting.ShinkokuType)
+                    if (QuabeVo.BTRConst.ReportID.Middle == ClosingUtil.Page1Amount.Setting.ShinkokuType ||
+                        QuabeVo.BTRConst.ReportID.Cor_Middle == ClosingUtil.Page1Amount.Setting.ShinkokuType)
                     {
                         // The era comes from the whole date, but the year is converted separately
                         // from the Gregorian year. For example, a Ji2 of 2021-03-15 gives an
@@ -61,8 +61,8 @@ namespace VelleZo.GetValue
                 case "ABA00180": //８．修正申告年月日 令和
                     // The amended-return date follows the same report-type rule as the filing
                     // date, but reads Si2 instead of Ji2.
-                    if (QuabeVo.BTRConst.ReportID.kani == ClosingUtil.Page1Amount.Setting.ShinkokuType ||
-                        QuabeVo.BTRConst.ReportID.gappei == ClosingUtil.Page1Amount.Setting.ShinkokuType)
+                    if (QuabeVo.BTRConst.ReportID.Middle == ClosingUtil.Page1Amount.Setting.ShinkokuType ||
+                        QuabeVo.BTRConst.ReportID.Cor_Middle == ClosingUtil.Page1Amount.Setting.ShinkokuType)
                     {
                         return new ETaxYYMMDD(
                                  VelleZo.GetValue.Base.GetValueBase.GetNengoFromDate(ClosingUtil.Page1Amount.Setting.Si2),

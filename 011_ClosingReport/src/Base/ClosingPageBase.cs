@@ -1,30 +1,23 @@
 namespace ClosingReport.Base
 {
     using ClosingReport.Settings;
-    using ClosingReport.Settings.White;
     using System;
     using System.Data;
     using System.Reflection;
     using System.Resources;
     using System.Windows.Forms;
-    using QuabeVo.BTRConst;
+    using static QuabeVo.BTRConst;
     using BTRAmount.ForClosing.Base;
     using CommonUICtrl.Util;
-    using CommonUICtrl.Util.CommonBaseData;
-    using CommonUICtrl.Controls;
+    using static CommonUICtrl.Util.CommonBaseData;
     using CommonUICtrl.BTRControls;
     using System.Data.SqlClient;
-    using BtrPrint;
-    using ClosingReport.Business.White;
     using System.Text;
     using System.IO;
-    using BTRTaxCommon.BTRTaxConst;
-    using Document;
     using System.Collections.Generic;
     using System.Runtime.Serialization.Formatters.Binary;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
-    using DBAccess.QueryModeler.Update;
     using DBAccess.DataSet.BaseDataSet;
 
     /// <summary> 

@@ -4,13 +4,9 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using CALDELIXAmount.Common;
-using CALDELIXAmount.ForClosing.Base;
+using BTRAmount.ForClosing.Base;
 using ClosingReport.Base;
-using ClosingReport.Windows;
-using ClosingReport.Utils;
 
-using CALDELIXPrint.CommonUICtrl;
 using ClosingReport.Print.UICtrl;
 
 namespace ClosingReport.Print
@@ -94,7 +90,7 @@ namespace ClosingReport.Print
 		{
 			InitializeComponent();
 
-			this.Icon = CALDELIXResource.Icon.AppIcon.aoiro;
+			this.Icon = BTRResource.Icon.AppIcon.aoiro;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -379,7 +375,7 @@ namespace ClosingReport.Print
 		{
 			// FirstDiv Blue
 			//	1:ReportType
-			string filter = string.Format("(FIRST_DIV = {0}) AND (REPORT_TYPE = {1}) AND (REPORT_GROUP = {2})", (int)ClosingDefineData.ClosingMenu.MENU_BLUE.前払金および立替金の内訳書, 1, groupID);
+			string filter = string.Format("(FIRST_DIV = {0}) AND (REPORT_TYPE = {1}) AND (REPORT_GROUP = {2})", (int)QuabeVo.BTRConst.SoaAccFirstDiv.ProfitAndLoss, 1, groupID);
 			return ((BlueWhiteUtilBase)this.m_closingUtil).SoaAccDataTable.Select(filter, "SOA_ACC_ID");
 		}
 

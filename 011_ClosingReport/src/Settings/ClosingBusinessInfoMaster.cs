@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ClosingReport.Enums;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using CommonUICtrl.Util;

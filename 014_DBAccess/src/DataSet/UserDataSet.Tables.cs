@@ -1016,9 +1016,9 @@ namespace DBAccess.DataSet {
             public event TRIAL_BALANCE_YEAR_ACCRowChangeEventHandler TRIAL_BALANCE_YEAR_ACCRowDeleting;
             public event TRIAL_BALANCE_YEAR_ACCRowChangeEventHandler TRIAL_BALANCE_YEAR_ACCRowDeleted;
             public void AddTRIAL_BALANCE_YEAR_ACCRow(UserDataSet.TRIAL_BALANCE_YEAR_ACCRow row) { this.Rows.Add(row); }
-            public UserDataSet.TRIAL_BALANCE_YEAR_ACCRow AddTRIAL_BALANCE_YEAR_ACCRow(double CLOSING_BALANCE, double BALANCE, uint EXIST_JNL, double TEMPORARY_BALANCE, int ACC_ID, short ACC_DRCR, int PARENT_ACC_ID, int SUB_ACC_COUNT, byte ACC_DIV, byte FIRST_DIV, byte SECOND_DIV, byte THIRD_DIV, byte FOURTH_DIV, int SUM_ACC_DIV, byte SUMMARY_METHOD_DIV, byte SYSTEM_ACC_DIV, int ORDER_IN_SIBLINGS, string ACC_LABEL, double START_BALANCE, double MONTH01, double MONTH02, double MONTH03, double MONTH04, double MONTH05, double MONTH06, double FIRST_QUARTER, double SECOND_QUARTER, double FIRST_HALF, double MONTH07, double MONTH08, double MONTH09, double MONTH10, double MONTH11, double MONTH12, double THIRD_QUARTER, double FOURTH_QUARTER, double SECOND_HALF) {
+            public UserDataSet.TRIAL_BALANCE_YEAR_ACCRow AddTRIAL_BALANCE_YEAR_ACCRow(int ACC_ID, short ACC_DRCR, int PARENT_ACC_ID, int SUB_ACC_COUNT, byte ACC_DIV, byte FIRST_DIV, byte SECOND_DIV, byte THIRD_DIV, byte FOURTH_DIV, int SUM_ACC_DIV, byte SUMMARY_METHOD_DIV, byte SYSTEM_ACC_DIV, int ORDER_IN_SIBLINGS, string ACC_LABEL, double START_BALANCE, double MONTH01, double MONTH02, double MONTH03, double MONTH04, double MONTH05, double MONTH06, double FIRST_QUARTER, double SECOND_QUARTER, double FIRST_HALF, double MONTH07, double MONTH08, double MONTH09, double MONTH10, double MONTH11, double MONTH12, double THIRD_QUARTER, double FOURTH_QUARTER, double SECOND_HALF, double TEMPORARY_BALANCE, double CLOSING_BALANCE, double BALANCE, uint EXIST_JNL) {
                 UserDataSet.TRIAL_BALANCE_YEAR_ACCRow rowTRIAL_BALANCE_YEAR_ACCRow = ((UserDataSet.TRIAL_BALANCE_YEAR_ACCRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {CLOSING_BALANCE, BALANCE, EXIST_JNL, TEMPORARY_BALANCE, ACC_ID, ACC_DRCR, PARENT_ACC_ID, SUB_ACC_COUNT, ACC_DIV, FIRST_DIV, SECOND_DIV, THIRD_DIV, FOURTH_DIV, SUM_ACC_DIV, SUMMARY_METHOD_DIV, SYSTEM_ACC_DIV, ORDER_IN_SIBLINGS, ACC_LABEL, START_BALANCE, MONTH01, MONTH02, MONTH03, MONTH04, MONTH05, MONTH06, FIRST_QUARTER, SECOND_QUARTER, FIRST_HALF, MONTH07, MONTH08, MONTH09, MONTH10, MONTH11, MONTH12, THIRD_QUARTER, FOURTH_QUARTER, SECOND_HALF};
+                object[] columnValuesArray = new object[] {ACC_ID, ACC_DRCR, PARENT_ACC_ID, SUB_ACC_COUNT, ACC_DIV, FIRST_DIV, SECOND_DIV, THIRD_DIV, FOURTH_DIV, SUM_ACC_DIV, SUMMARY_METHOD_DIV, SYSTEM_ACC_DIV, ORDER_IN_SIBLINGS, ACC_LABEL, START_BALANCE, MONTH01, MONTH02, MONTH03, MONTH04, MONTH05, MONTH06, FIRST_QUARTER, SECOND_QUARTER, FIRST_HALF, MONTH07, MONTH08, MONTH09, MONTH10, MONTH11, MONTH12, THIRD_QUARTER, FOURTH_QUARTER, SECOND_HALF, TEMPORARY_BALANCE, CLOSING_BALANCE, BALANCE, EXIST_JNL};
                 rowTRIAL_BALANCE_YEAR_ACCRow.ItemArray = columnValuesArray; this.Rows.Add(rowTRIAL_BALANCE_YEAR_ACCRow); return rowTRIAL_BALANCE_YEAR_ACCRow;
             }
             public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
@@ -1064,10 +1064,6 @@ namespace DBAccess.DataSet {
                 this.columnSECOND_HALF = base.Columns["SECOND_HALF"];
             }
             private void InitClass() {
-                this.columnCLOSING_BALANCE = base.Columns.Add("CLOSING_BALANCE", typeof(double));
-                this.columnBALANCE = base.Columns.Add("BALANCE", typeof(double));
-                this.columnEXIST_JNL = base.Columns.Add("EXIST_JNL", typeof(uint));
-                this.columnTEMPORARY_BALANCE = base.Columns.Add("TEMPORARY_BALANCE", typeof(double));
                 this.columnACC_ID = base.Columns.Add("ACC_ID", typeof(int));
                 this.columnACC_DRCR = base.Columns.Add("ACC_DRCR", typeof(short));
                 this.columnPARENT_ACC_ID = base.Columns.Add("PARENT_ACC_ID", typeof(int));
@@ -1101,6 +1097,22 @@ namespace DBAccess.DataSet {
                 this.columnTHIRD_QUARTER = base.Columns.Add("THIRD_QUARTER", typeof(double));
                 this.columnFOURTH_QUARTER = base.Columns.Add("FOURTH_QUARTER", typeof(double));
                 this.columnSECOND_HALF = base.Columns.Add("SECOND_HALF", typeof(double));
+                this.columnTEMPORARY_BALANCE = base.Columns.Add("TEMPORARY_BALANCE", typeof(double));
+                this.columnCLOSING_BALANCE = base.Columns.Add("CLOSING_BALANCE", typeof(double));
+                this.columnBALANCE = base.Columns.Add("BALANCE", typeof(double));
+                this.columnEXIST_JNL = base.Columns.Add("EXIST_JNL", typeof(uint));
+                this.columnMONTH01.DefaultValue = 0D;
+                this.columnMONTH02.DefaultValue = 0D;
+                this.columnMONTH03.DefaultValue = 0D;
+                this.columnMONTH04.DefaultValue = 0D;
+                this.columnMONTH05.DefaultValue = 0D;
+                this.columnMONTH06.DefaultValue = 0D;
+                this.columnMONTH07.DefaultValue = 0D;
+                this.columnMONTH08.DefaultValue = 0D;
+                this.columnMONTH09.DefaultValue = 0D;
+                this.columnMONTH10.DefaultValue = 0D;
+                this.columnMONTH11.DefaultValue = 0D;
+                this.columnMONTH12.DefaultValue = 0D;
             }
             public UserDataSet.TRIAL_BALANCE_YEAR_ACCRow NewTRIAL_BALANCE_YEAR_ACCRow() { return ((UserDataSet.TRIAL_BALANCE_YEAR_ACCRow)(this.NewRow())); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TRIAL_BALANCE_YEAR_ACCRow(builder); }

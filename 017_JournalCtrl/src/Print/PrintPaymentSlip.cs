@@ -47,7 +47,7 @@ namespace JournalCtrl.Print
             format.ListSlip = ListSlip;
 
             // JournalCtrlの設定
-            m_journalSlip = new DummyCtrl.CtrlJournalSlipBase(BTRConst.JournalType.PAYMENT);
+            m_journalSlip = new DummyCtrl.CtrlJournalSlipBase(BTRConst.JournalType.PaymentSlip);
 
             m_journalSlip.SetPrintSettings(format);
 

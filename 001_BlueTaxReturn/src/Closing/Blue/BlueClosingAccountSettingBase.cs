@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using DBAccess;
-using QuabeVo.CommonResource;
 using Infragistics.Win.UltraWinEditors;
-using CommonUICtrl.Message;
 using BlueTaxReturn.Closing.Blue;
 using Infragistics.Win.UltraWinCalcManager;
 using ClosingReport;
@@ -14,12 +12,10 @@ using ClosingReport.Settings.Blue;
 using UserDataSet = DBAccess.DataSet.UserDataSet;
 using BaseDataSet = DBAccess.DataSet.BaseDataSet;
 using StandardDataSet = DBAccess.DataSet.StandardDataSet;
-using BtrClosingLibrary;
 using CMN001 = QuabeVo.CommonConst.CMN001;
 using CmnUserMessage = CommonUICtrl.Message.CmnUserMessage;
 using BTRControls = CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.CommonCalcFunction;
+using static CommonUICtrl.Util.CommonBaseData;
 
 
 namespace BlueTaxReturn.Closing.Blue

@@ -11,17 +11,15 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinExplorerBar;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinCalcManager;
 using BTRAmount;
-using BTRConst;
 using BTRResource;
 using QuabeVo;
-using BtrPrint;
+using BTRPrint;
 namespace BlueTaxReturn.Closing.Blue
 {
     /// <summary>

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess;
 using QuabeVo.CommandButton;
 

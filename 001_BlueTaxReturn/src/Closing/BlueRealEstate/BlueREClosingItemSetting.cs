@@ -3,12 +3,11 @@ using System.Windows.Forms;
 using ClosingReport.Settings;
 using ClosingReport.Settings.BlueRealEstate;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 
 namespace BlueTaxReturn.Closing.BlueRealEstate
 {
-    using ClosingCommon;
 
     public partial class BlueREClosingItemSetting : ClosingCommon.ClosingBase
     {

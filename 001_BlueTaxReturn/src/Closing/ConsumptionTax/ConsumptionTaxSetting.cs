@@ -4,9 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonUICtrl;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonDialog;
-using CommonDialog.Dialogs;
 namespace BlueTaxReturn.Closing.ConsumptionTax
 {
     /// <summary>

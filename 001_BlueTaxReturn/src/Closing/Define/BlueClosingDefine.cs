@@ -1,26 +1,20 @@
 using System.Windows.Forms;
 
 using BlueTaxReturn.Resources;
-using DBAccess.Data;
 using BTRAmount;
-using BTRAmount.DeckTable;
-using BTRConst;
 using BTRDBUpdate;
 using BTRPrint;
 using QuabeVo;
 using CommonUICtrl.Util;
 using CommonUICtrl;
 using ClosingReport;
-using BlueTaxReturn.BlueCalcTax;
 using Infragistics.Win.UltraWinTabControl;
 using DBAccess.Util;
-using DBAccess.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using BlueTaxReturn.Closing.IncomeTax;
-using ExportExcel;
 
 #if BlueReturn
 using BlueTaxReturn;
@@ -39,9 +33,6 @@ using BlueTaxReturn.Option;
 using BlueTaxReturn.RealEstate;
 #else
 using BlueTaxReturn;
-using BlueTaxReturn.Closing.Consumption;
-using BlueTaxReturn.Closing.Prev;
-using BlueTaxReturn.Closing.BlueClosing;
 #endif
 
 namespace BlueTaxReturn.Closing.Define

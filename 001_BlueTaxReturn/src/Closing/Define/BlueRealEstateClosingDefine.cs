@@ -1,19 +1,14 @@
 using System.Windows.Forms;
 
 using BlueTaxReturn.Resources;
-using DBAccess.Data;
 using BTRAmount;
-using BTRAmount.DeckTable;
-using BTRConst;
 using BTRDBUpdate;
 using BTRPrint;
 using QuabeVo;
 using CommonUICtrl.Util;
 using ClosingReport;
-using BlueTaxReturn.BlueCalcTax;
 using Infragistics.Win.UltraWinTabControl;
 using DBAccess.Util;
-using DBAccess.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
@@ -40,9 +35,6 @@ using BlueTaxReturn.RealEstate;
 #else
 using BlueTaxReturn;
 using BlueTaxReturn.Closing.IncomeTax;
-using BlueTaxReturn.Closing.Consumption;
-using ExportExcel;
-using BlueTaxReturn.Closing.BlueClosing;
 #endif
 
 namespace BlueTaxReturn.Closing.Define

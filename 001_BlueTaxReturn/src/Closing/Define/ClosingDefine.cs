@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using DBAccess;
 
 using QuabeVo;
-using QuabeVo.BTRConst;
 using QuabeVo.CommandButton ;
 using BlueTaxReturn;
-using BTRResource.Text;
-using BtrPrint;
+using BTRPrint;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

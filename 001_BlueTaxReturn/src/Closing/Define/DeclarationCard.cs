@@ -2,15 +2,10 @@ using System.Windows.Forms;
 
 using BlueTaxReturn.Resources;
 using BTRAmount;
-using BTRAmount.DeckTable;
-using BTRConst;
 using BTRDBUpdate;
 using QuabeVo;
-using BlueTaxReturn.BlueCalcTax;
 using ClosingReport;
-using DBAccess.Data;
 using DBAccess.Util;
-using DBAccess.Base;
 using CommonUICtrl.Util;
 
 using Infragistics.Win;
@@ -39,10 +34,6 @@ using BlueTaxReturn.RealEstate;
 #else
 using BlueTaxReturn;
 using BlueTaxReturn.Closing.IncomeTax;
-using BlueTaxReturn.Closing.Consumption;
-using BlueTaxReturn.Closing.Prev;
-using ExportExcel;
-using BlueTaxReturn.Closing.BlueClosing;
 #endif
 
 //*****************************************************************************

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using BlueTaxReturn.Constant;
-using BlueTaxReturn.Printout;
-using BlueTaxReturn.Closing.Control;
 using DBAccess;
 using QuabeVo;
 using Infragistics.Win.UltraWinGrid;

@@ -2,15 +2,10 @@ using System.Windows.Forms;
 
 using BlueTaxReturn.Resources;
 using BTRAmount;
-using BTRAmount.DeckTable;
-using BTRConst;
 using BTRDBUpdate;
 using QuabeVo;
-using BlueTaxReturn.BlueCalcTax;
 using ClosingReport;
-using DBAccess.Data;
 using DBAccess.Util;
-using DBAccess.Base;
 using CommonUICtrl.Util;
 using CommonUICtrl;
 using EasyClosing = BlueTaxReturn.Easy.EasyClosing;
@@ -33,8 +28,6 @@ using BlueTaxReturn.SlipInput;
 using ExportExcel;
 #else
 using BlueTaxReturn;
-using BlueTaxReturn.Closing.Consumption;
-using ExportExcel;
 #endif
 
 //*****************************************************************************

@@ -4,13 +4,12 @@ using System.Windows.Forms;
 using System.Data;
 
 using QuabeVo;
+using CommandButton = QuabeVo.CommandButton;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.Misc;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.UpdateBase;
-using CommonUICtrl.Util.ScheduleAppointment;
 using System.Collections.Generic;
 
 namespace BlueTaxReturn.Closing.White

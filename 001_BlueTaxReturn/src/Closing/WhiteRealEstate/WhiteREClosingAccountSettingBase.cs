@@ -1,8 +1,8 @@
 namespace BlueTaxReturn.Closing.WhiteRealEstate
 {
     using ClosingReport;
+    using CommandButton = QuabeVo.CommandButton;
     using CommonUICtrl.BTRControls;
-    using CommonUICtrl.Util.CommonBaseData;
     using ClosingReport.Settings.WhiteRealEstate;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

@@ -8,12 +8,8 @@ using Infragistics.Win.UltraWinTree;
 
 using CommonUICtrl.Util;
 using CommonUICtrl.BTRControls;
-using BaseLogic.Util;
 using BTRAmount;
-using BaseLogic.BaseData;
 using ClosingReport.Settings;
-using CommonCls.BaseData;
-using Common;
 
 namespace BlueTaxReturn.Closing.WhiteRealEstate
 {

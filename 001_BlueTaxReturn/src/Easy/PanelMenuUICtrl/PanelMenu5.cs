@@ -10,7 +10,6 @@ using CommonUICtrl.BTRControls;
 using BTRResource;
 using BlueTaxReturn;
 using BlueTaxReturn.Resources;
-using BlueTaxReturn.Forms.PanelMenuUICtrl;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using BlueTaxReturn.Forms.PanelMenuUICtrl;
 using BlueTaxReturn.Resources;
 using BTRResource;
 

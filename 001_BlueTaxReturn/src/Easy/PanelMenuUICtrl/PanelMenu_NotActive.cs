@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using DBAccess;
 using DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSetTableAdapters;
 using CommonUICtrl.BTRControls;
-using BTRConst.ClosingReport;
 using BlueTaxReturn.Summary;
 using BTRResource;
 

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using BlueTaxReturn.Common;
-using BlueTaxReturn.Common.Domain;
 using DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSetAdapters;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
-using BlueTaxReturn.Application.AppManager;
 using BlueTaxReturn.Closing;
-using BlueTaxReturn.CommonCtrl;
-using BlueTaxReturn.SystemSetting;
 using System.Collections.Generic;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl

@@ -3,11 +3,8 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using BlueTaxReturn.CommonTool.ExTextBox;
-using BlueTaxReturn.Attach;
 using Infragistics.Win.UltraWinMaskedEdit;
 using System.Data.SqlClient;
-using BlueTaxReturn.CommonTool.DtoC;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 {

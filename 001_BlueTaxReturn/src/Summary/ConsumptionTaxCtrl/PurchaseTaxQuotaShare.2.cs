@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
-using BtrLibrary;
 using Infragistics.Win.UltraWinGrid;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl

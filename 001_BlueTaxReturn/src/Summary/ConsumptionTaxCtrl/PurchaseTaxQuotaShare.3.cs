@@ -1,12 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BlueTaxReturn.Summary.Util;
 using Infragistics.Win.UltraWinGrid;
 using CommonUICtrl.Util;
 using DBAccess.Util;
 using QuabeVo;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using System.Collections.Generic;
 using System.Drawing;
 using Infragistics;

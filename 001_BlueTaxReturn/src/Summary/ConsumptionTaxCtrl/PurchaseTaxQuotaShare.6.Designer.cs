@@ -1,11 +1,7 @@
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.VisualBasic;
-using BlueTaxReturn.BtrResource;
-using BlueTaxReturn.CommonConstant;
-using BlueTaxReturn.SubForms;
 using System.Windows.Forms;
 using System.Drawing;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
 using Appearance = Infragistics.Win.Appearance;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using DBAccess;
-using BTRConst.Summary;
 using DBAccess.DataSet;
-using DBAccess.DataSet.UserDataSetTableAdapters;
 using BTRResource;
 
 

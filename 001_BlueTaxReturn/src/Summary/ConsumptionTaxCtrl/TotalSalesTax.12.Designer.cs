@@ -2,7 +2,6 @@ using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using CommonUICtrl.BTRControls.BTRTitle;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 {

@@ -1,9 +1,5 @@
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl {
     partial class TotalSalesTax {
-        /// <summary> 
-        /// 必要なデザイナ変数です。
-        /// </summary>
-        private System.ComponentModel.IContainer components;
 
         #region コンポーネント デザイナで生成されたコード
         /// <summary> 

@@ -3,12 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonUICtrl.BTRControls.BTRButton;
-using CommonUICtrl.BTRControls.BTRTitle;
 using DBAccess.DataSet;
-using BtrResource.ClassResource;
-using BlueTaxReturn.CommonProcedure.Resource;
-using BlueTaxReturn.CommonProcedure;
 using VelleZo;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl

@@ -2,19 +2,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using BTRDBUpdate;
-using BTRResource.Core;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.GridColoring;
 using DBAccess;
-using DBAccess.DataSet.UserDataSet;
 using VelleZo;
-using VelleZo.Struct;
 using Infragistics.Win.UltraWinGrid;
 using JournalCtrl;
-using BlueTaxReturn.Util;
-using BlueTaxReturn.Structure;
-using BlueTaxReturn.SalesSchedule.SalesCtrl;
-using BlueTaxReturn.SalesSchedule;
 using BlueTaxReturn.Summary.ConsumptionTaxCtrl;
 
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl

@@ -1,4 +1,4 @@
-using CommonUICtrl.BTRControls.BTRTitle;
+using static CommonUICtrl.BTRControls.BTRTitle;
 namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 {
     partial class TotalSalesTax

@@ -147,7 +147,6 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
             // m_bsSalesTax
             // 
             this.m_bsSalesTax.DataSource = typeof(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAX_SEGDataTable);
-            this.m_bsSalesTax.Sort = "TAX_BIZ_DIV ASC";
             // 
             // BtrGridSalesTax
             // 

@@ -49,6 +49,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
             
             //2.一時Dataをアタッチする
             m_bsSalesTax.DataSource = dt;
+            m_bsSalesTax.Sort = "TAX_BIZ_DIV ASC";
         }
 
         #endregion Public Methods
@@ -255,6 +256,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
             
             //データアタッチ
             this.m_bsSalesTax.DataSource = dt;
+            this.m_bsSalesTax.Sort = "TAX_BIZ_DIV ASC";
 
             //フォーマット作業します。。。。
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow ugr in this.BtrGridSalesTax.Rows)

@@ -12,7 +12,6 @@ using CommonDialog.SubDialog;
 
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Util;
-using CommonUICtrl.Select_BTReturnBase;
 using DBAccess.DataSet;
 
 namespace BlueTaxReturn.Wizard.Pages

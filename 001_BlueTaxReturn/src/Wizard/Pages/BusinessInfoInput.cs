@@ -4,6 +4,7 @@ namespace BlueTaxReturn.Wizard.Pages
     using System.Windows.Forms;
     using DBAccess.DataSet.BaseDataSet;
     using BTRResource;
+    using Strings = BTRResource.Strings;
     using CommonUICtrl.BTRControls;
     using CommonUICtrl.MasterWizardCtrl;
 

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using BlueTaxReturn.Resources.Common;
 using CommonDialog.SubDialog;
 using CommonUICtrl.BTRControls;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 
 namespace BlueTaxReturn.Wizard.Pages
 {

@@ -120,7 +120,7 @@ namespace BTRAmount.ForClosing.Blue
 			private void InitializeArea1()
 			{
 				string filter = string.Format("(FIRST_DIV = {0}) AND ((SOA_ACC_DIV={1}) OR (SOA_ACC_DIV={2}))",
-					(byte)BTRConst.FirstDiv.Account, 
+					(byte)BTRConst.SoaAccFirstDiv.ProfitAndLoss, 
 					(byte)BTRConst.SoaAccDiv.Detail, 
 					(byte)BTRConst.SoaAccDiv.SumUp);
 
@@ -235,7 +235,7 @@ namespace BTRAmount.ForClosing.Blue
 				if (null == this.m_rows)
 				{
 					string filter = string.Format("(FIRST_DIV = {0}) AND (REPORT_TYPE = {1}) AND ((REPORT_GROUP = {2}) OR (REPORT_GROUP = {3}) OR (REPORT_GROUP = {4}))",
-						(byte)BTRConst.FirstDiv.Account, (byte)BTRConst.ReportType.Blue, 
+						(byte)BTRConst.SoaAccFirstDiv.ProfitAndLoss, (byte)BTRConst.ReportType.Blue, 
 						(byte)BTRConst.ReportGroup.BlueExpenseCost,
 						(byte)BTRConst.ReportGroup.BlueExpenseManage,
 						(byte)BTRConst.ReportGroup.BlueExpenseTransportation);
@@ -575,7 +575,7 @@ namespace BTRAmount.ForClosing.Blue
 					{
 						switch ((byte)row[m_closingUtil.SoaItemTable.ITEM_IDColumn.ColumnName])
 						{
-							case (byte)BTRConst.SoaItemID.Salary:
+							case (byte)SOA_ITEM_ID.SALARY:
 								if (!DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									dataSalary = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
@@ -584,7 +584,7 @@ namespace BTRAmount.ForClosing.Blue
 
 								break;
 
-							case (byte)BTRConst.SoaItemID.Senju:
+							case (byte)SOA_ITEM_ID.SENJUSHA:
 								if (!DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									dataSen = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
@@ -593,7 +593,7 @@ namespace BTRAmount.ForClosing.Blue
 
 								break;
 
-							case (byte)BTRConst.SoaItemID.KashiTsukeKin:
+							case (byte)SOA_ITEM_ID.KASHI:
 								if (!DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									dataShuushi = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
@@ -1033,7 +1033,7 @@ namespace BTRAmount.ForClosing.Blue
 					{
 						switch ((byte)row[m_closingUtil.SoaItemTable.ITEM_IDColumn.ColumnName])
 						{
-							case (byte)BTRConst.SoaItemID.Rishi:
+							case (byte)SOA_ITEM_ID.INTEREST:
 								if (DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									// A Rishi row with null DATA skips to the next row and leaves
@@ -1043,7 +1043,7 @@ namespace BTRAmount.ForClosing.Blue
 								}
 								data = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
 								break;
-							case (byte)BTRConst.SoaItemID.Tokushu:
+							case (byte)SOA_ITEM_ID.TAX_ACCOUNTANT:
 								if (!DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									data2 = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
@@ -1230,7 +1230,7 @@ namespace BTRAmount.ForClosing.Blue
 			{
 				DataView dv = new DataView();
 				string sort = BTRConst.LabelColumn.SOA_ACC_ID;
-				string filter = string.Format("(FIRST_DIV = {0}) AND (SOA_ACC_DIV = {1})", (byte)BTRConst.FirstDiv.Active, (byte)BTRConst.SoaAccDiv.Detail);
+				string filter = string.Format("(FIRST_DIV = {0}) AND (SOA_ACC_DIV = {1})", (byte)BTRConst.SoaAccFirstDiv.Assets, (byte)BTRConst.SoaAccDiv.Detail);
 				DataRow[] drs = m_closingUtil.SoaAccDataTable.Select(filter, sort);
 
 				double totalBeginAmount = 0, totalEndAmount = 0;
@@ -1300,7 +1300,7 @@ namespace BTRAmount.ForClosing.Blue
 			{
 				DataView dv = new DataView();
 				string sort = BTRConst.LabelColumn.SOA_ACC_ID;
-				string filter = string.Format("((FIRST_DIV = {0}) OR (FIRST_DIV = {1})) AND (SOA_ACC_DIV = {2})", (byte)BTRConst.FirstDiv.Liability, (byte)BTRConst.FirstDiv.Capital, (byte)BTRConst.SoaAccDiv.Detail);
+				string filter = string.Format("((FIRST_DIV = {0}) OR (FIRST_DIV = {1})) AND (SOA_ACC_DIV = {2})", (byte)BTRConst.SoaAccFirstDiv.Liability, (byte)BTRConst.SoaAccFirstDiv.Capital, (byte)BTRConst.SoaAccDiv.Detail);
 				DataRow[] drs = m_closingUtil.SoaAccDataTable.Select(filter, sort);
 
 				double totalBeginAmount = 0, totalEndAmount = 0;
@@ -1382,14 +1382,14 @@ namespace BTRAmount.ForClosing.Blue
 					{
 						switch ((byte)row[m_closingUtil.SoaItemTable.ITEM_IDColumn.ColumnName])
 						{
-							case (byte)BTRConst.SoaItemID.Const:
+							case (byte)SOA_ITEM_ID.Const1:
 								if (DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									continue;
 								}
 								constData = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
 								break;
-							case (byte)BTRConst.SoaItemID.Array:
+							case (byte)SOA_ITEM_ID.Const2:
 								if (!DBAccess.Util.DataTableUtil.IsNull(row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName]))
 								{
 									arrayData = (byte[])row[m_closingUtil.SoaItemTable.DATAColumn.ColumnName];
@@ -1400,7 +1400,7 @@ namespace BTRAmount.ForClosing.Blue
 				}
 				// Rows are sorted by SOA_ACC_ID then REPORT_GROUP, and that order is what pairs
 				// each label with the stored amount rows below it by position alone.
-				string filter = string.Format("(FIRST_DIV={0}) AND (SOA_ACC_DIV <> 3)", (byte)BTRConst.FirstDiv.Cost);
+				string filter = string.Format("(FIRST_DIV={0}) AND (SOA_ACC_DIV <> 3)", (byte)BTRConst.SoaAccFirstDiv.ManufacturingExpenses);
 				string sort = BTRConst.LabelColumn.SOA_ACC_ID + " ASC, " + BTRConst.LabelColumn.REPORT_GROUP + " ASC";
 				BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_GENERALRow[] rows = (BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_GENERALRow[])m_closingUtil.SoaAccDataTable.Select(filter, sort);
 

@@ -1518,7 +1518,7 @@ namespace BTRAmount.ForClosing.Blue
 
                     // Only the special-notes item is kept. If several rows match, the last one
                     // wins.
-                    if (itemid == BTRConst.BLUE_ITEM_ID.BLUE_ITEM_ID_SPECIAL)
+                    if (itemid == (byte)BlueWhiteUtilBase.SOA_ITEM_ID.RE_SUMMARY)
                     {
 
                         searialized = row.DATA;

@@ -9,7 +9,6 @@ using CommonUICtrl.BTRControls;
 using BTRAmount.ForClosing.Base;
 using CommonUICtrl;
 using Infragistics.Win.UltraWinTabControl;
-using DBAccess.Main;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabbedMdi;
 

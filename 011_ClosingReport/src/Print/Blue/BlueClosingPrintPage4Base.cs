@@ -79,7 +79,7 @@ namespace ClosingReport.Print.Blue
         /// </summary>
         private void InitializeComponent()
         {
-            System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(BlueClosingPrintPage4Base));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BlueClosingPrintPage4Base));
             this.SuspendLayout();
             // 
             // BlueClosingPrintPage4Base

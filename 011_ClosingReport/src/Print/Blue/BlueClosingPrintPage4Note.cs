@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using ClosingReport.Print.BlueRealEstate;
 using BTRAmount.ForClosing.Base;
-using ClosingReport.Print.BlueCooWanSaleHonin;
 
 namespace ClosingReport.Print.Blue
 {

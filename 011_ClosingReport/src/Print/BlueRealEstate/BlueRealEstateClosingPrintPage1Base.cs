@@ -10,7 +10,7 @@ using BTRAmount.ForClosing.Base;
 using BTRResource.Icon;
 using ClosingReport.Print.UICtrl;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using Infragistics.Win.Printing;
 using ClosingReport.Print.Blue;
 using ClosingReportImage = BTRResource.Image.ClosingReport;

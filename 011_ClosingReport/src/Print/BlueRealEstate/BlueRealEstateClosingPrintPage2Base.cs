@@ -2,17 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using DBAccess.DataSet.BaseDataSet.ClosingDataSetTableAdapters;
 using DBAccess.DataSet.BaseDataSet;
 using ClosingReport.Print.UICtrl;
 using ClosingReport.Print.Blue;
 using BTRAmount.ForClosing.Blue;
 using BTRAmount.ForClosing.Base;
-using CommonUICtrl.Util.TablesData;
 using CommonUICtrl.Util;
-using BTRAmount.StringUtil;
-using ClosingReport.Print.BlueReal;
-using BTRAmount.Calc.Depreciation;
 
 namespace ClosingReport.Print.BlueRealEstate
 {
@@ -237,7 +232,7 @@ namespace ClosingReport.Print.BlueRealEstate
             DrawCtrl(ctrl, g, name.X, 125, m_fontTyp, closingUtil.Page2Amount.Name);
 
             // 納税者番号
-            if (!string.IsNullOrEmpty(this.m_closingUtil.BusinessInfo.NozeishaBago))
+            if (!string.IsNullOrEmpty(((BlueWhiteUtilBase)this.m_closingUtil).BusinessInfo.NozeishaBago))
             {
                 // Base-layout box for the taxpayer number, scaled like every other position. Y -13
                 // places it above the top of the printable area.

@@ -321,12 +321,12 @@ namespace ClosingReport.Print.BlueRealEstate
             PrintCtrl1[] ctrl = new PrintCtrl1[totalColum];
             PrintCtrl1.DRAW_TYPE[] drawType = null;
             drawType = new PrintCtrl1.DRAW_TYPE[]{
-                PrintCtrl1.DRAW_TYPE.STRING,
+                PrintCtrl1.DRAW_TYPE.STRING_LEFT,
                 PrintCtrl1.DRAW_TYPE.CURRENCY_SMALL,
                 PrintCtrl1.DRAW_TYPE.NUMERIC_RIGHT,
                 PrintCtrl1.DRAW_TYPE.CURRENCY_SMALL,
                 PrintCtrl1.DRAW_TYPE.CURRENCY_SMALL,
-                PrintCtrl1.DRAW_TYPE.STRING,
+                PrintCtrl1.DRAW_TYPE.STRING_LEFT,
                 PrintCtrl1.DRAW_TYPE.NUMERIC_CENTER,
                 PrintCtrl1.DRAW_TYPE.FLOAT,
                 PrintCtrl1.DRAW_TYPE.NUMERIC_RIGHT,
@@ -336,7 +336,7 @@ namespace ClosingReport.Print.BlueRealEstate
                 PrintCtrl1.DRAW_TYPE.FLOAT,
                 PrintCtrl1.DRAW_TYPE.CURRENCY_SMALL,
                 PrintCtrl1.DRAW_TYPE.CURRENCY_SMALL,
-                PrintCtrl1.DRAW_TYPE.STRING
+                PrintCtrl1.DRAW_TYPE.STRING_LEFT
             };
 
             int intCtrlOffsetYPoint = 0;

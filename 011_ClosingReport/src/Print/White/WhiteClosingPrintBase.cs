@@ -2,8 +2,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using CALDELIXAmount.Common;
-using CALDELIXAmount.ForClosing.Base;
+using BTRAmount.ForClosing.Base;
 
 
 namespace ClosingReport.Print.White

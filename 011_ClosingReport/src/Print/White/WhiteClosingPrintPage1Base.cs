@@ -8,9 +8,10 @@ using System.Drawing.Drawing2D;
 using System.Globalization;
 using ClosingReport.Print.UICtrl;
 using CommonUICtrl.Util;
-using CALDELIXAmount.ForClosing.Base;
-using CALDELIXAmount.ForClosing.White;
-using CaldelixPrint;
+using BTRAmount.ForClosing.Base;
+using BTRAmount.ForClosing.White;
+using BTRPrint;
+using CALDELIXFixedAssetsUtil = CommonUICtrl.Util.BTRFixedAssetsUtil;
 
 #endregion
 
@@ -104,7 +105,7 @@ namespace ClosingReport.Print.White {
         public WhiteClosingPrintPage1Base(BlueWhiteUtilBase closingUtil, bool bIsNote)
             : base(closingUtil) {
             InitializeComponent();
-            this.Icon = CALDELIXResource.Icon.AppIcon.aoiro;
+            this.Icon = BTRResource.Icon.AppIcon.aoiro;
             // bIsNote only selects which background image PrintPage draws.
             m_bIsNote = bIsNote;
         }
@@ -140,7 +141,7 @@ namespace ClosingReport.Print.White {
             if (IsOCR == false) {
                 // The form image is drawn only when not printing for OCR, and before any text so
                 // the text lands on top of it. The note variant uses the page 3 image.
-                Bitmap printImage = m_bIsNote ? CALDELIXResource.Image.ClosingReport.Print_White_Page_3 : CALDELIXResource.Image.ClosingReport.Print_White_Page_1;
+                Bitmap printImage = m_bIsNote ? BTRResource.Image.ClosingReport.Print_White_Page_3 : BTRResource.Image.ClosingReport.Print_White_Page_1;
                 g.DrawImage(printImage, new Rectangle(this.m_drawPageOffsetLeft, this.m_drawPageOffsetTop, m_pageWidth, m_pageHeight));
             }
             DrawTitle(ppea, g, rectPage);

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonClass;
 using BTRResource;
-using INI;
 using BTRAmount.ForClosing.Base;
-using ClosingReport.Print.PrintUtil;
 
 namespace ClosingReport.Print.WhiteRealEstate {
     /// <summary>

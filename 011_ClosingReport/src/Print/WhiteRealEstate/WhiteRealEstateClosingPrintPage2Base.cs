@@ -4,12 +4,13 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
-using CALDELIXAmount.ForClosing.Base;
-using CALDELIXAmount.ForClosing.White;
+using BTRAmount.ForClosing.Base;
+using BTRAmount.ForClosing.White;
 using ClosingReport.Print.UICtrl;
 using ClosingReport.Print.White;
 using CommonUICtrl.Util;
 using Infragistics.Win;
+using CALDELIXFixedAssetsUtil = CommonUICtrl.Util.BTRFixedAssetsUtil;
 
 namespace ClosingReport.Print.WhiteRealEstate
 {
@@ -88,7 +89,7 @@ namespace ClosingReport.Print.WhiteRealEstate
             {
                 // m_bIsNote selects the Page_4 image in place of Page_2. The values are placed
                 // identically on both.
-                Bitmap bmp = ( m_bIsNote ) ? CALDELIXResource.Image.ClosingReport.Print_WhiteRealEstate_Page_4 : CALDELIXResource.Image.ClosingReport.Print_WhiteRealEstate_Page_2;
+                Bitmap bmp = ( m_bIsNote ) ? BTRResource.Image.ClosingReport.Print_WhiteRealEstate_Page_4 : BTRResource.Image.ClosingReport.Print_WhiteRealEstate_Page_2;
                 int x = m_drawPageOffsetLeft;
                 int y = m_drawPageOffsetTop;
 

@@ -10,7 +10,6 @@ using DBAccess.DBAccessor;
 using ClosingReport.Resources.Common;
 using QuabeVo;
 using static CommonUICtrl.Util.CommonBaseData;
-using BTRResource.BlueTaxReturnCommon;
 using Infragistics.Win.UltraWinTree;
 
 namespace ClosingReport.Settings.Blue

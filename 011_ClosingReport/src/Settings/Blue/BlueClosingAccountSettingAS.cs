@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 
 namespace ClosingReport.Settings.Blue
 {

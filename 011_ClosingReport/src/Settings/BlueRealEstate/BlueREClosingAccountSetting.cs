@@ -11,7 +11,7 @@ using static QuabeVo.BTRConst;
 using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using DBAccess.DBAccessor;
 
 using Infragistics.Win;

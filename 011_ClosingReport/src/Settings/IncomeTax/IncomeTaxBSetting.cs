@@ -8,7 +8,7 @@ namespace ClosingReport.Settings.IncomeTax
     /// <summary>
     /// 所得税B・法人税確定申告書((B面) 設定画面のコントロールクラスです。
     /// </summary>
-    public partial class IncomeTaxBSetting : ClosingReport.Base.ClosingBase
+    public partial class IncomeTaxBSetting : ClosingReport.Settings.ClosingBase
     {
         private DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSDataTable m_dtSoaIncomeTaxBSettings;
         private DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSRow m_SoaIncomeTaxBSettingsRow;

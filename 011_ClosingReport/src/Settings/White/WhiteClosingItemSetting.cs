@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using CALDELIXResource;
-using CALDELIXResource.Image;
+using BTRResource;
+using BTRResource.Image;
 using ClosingReport.Base;
-using ClosingReport.Enum;
 using ClosingReport.Settings.White.WhiteClosingItemSettingPages;
 using ClosingReport.PrintDialog;
 
@@ -37,9 +36,9 @@ namespace ClosingReport.Settings.White
                 PageForms[2] = null;
                 string[] pageTitles = new string[]
                 {
-                    CALDELIX_ClosingItemName.WhiteBusiness,
-                    CALDELIX_ClosingItemName.White_P1,
-                    CALDELIX_ClosingItemName.White_P2
+                    BTR_ClosingItemName.WhiteBusiness,
+                    BTR_ClosingItemName.White_P1,
+                    BTR_ClosingItemName.White_P2
                 };
                 this.ListImage.Add(SubImage.white_business);
                 this.ListImage.Add(SubImage.white_p1);

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using CALDELIXResource;
-using CALDELIXResource.Image;
+using BTRResource;
+using BTRResource.Image;
 using ClosingReport.Base;
-using ClosingReport.Enum;
 using ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages;
 using ClosingReport.PrintDialog;
 
@@ -37,9 +36,9 @@ namespace ClosingReport.Settings.WhiteRealEstate
                 PageForms[2] = null;
                 string[] pageTitles = new string[]
                 {
-                    CALDELIX_ClosingItemName.WhiteRealEstateBusiness,
-                    CALDELIX_ClosingItemName.WhiteRealEstate_P1,
-                    CALDELIX_ClosingItemName.WhiteRealEstate_P2
+                    BTR_ClosingItemName.WhiteRealEstateBusiness,
+                    BTR_ClosingItemName.WhiteRealEstate_P1,
+                    BTR_ClosingItemName.WhiteRealEstate_P2
                 };
                 this.ListImage.Add(SubImage.white_realestate_business);
                 this.ListImage.Add(SubImage.white_realestate_p1);

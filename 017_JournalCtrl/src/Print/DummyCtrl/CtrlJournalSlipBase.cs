@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using DBAccess;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinCalcManager;
-using CommonUICtrl.Grid.JournalGrid.GridCalcManager;
+using CommonUICtrl.Grid;
 using DBAccess.Util;
 using static BTRPrint.BTRPrintEvent;
 using static BTRPrint.BTRPrintId;
@@ -92,9 +92,9 @@ namespace JournalCtrl.Print.DummyCtrl
 		{
 			foreach (KeyValuePair<PRINT_ID, BTRPrintValue> current in dicValue) {
 				// Total fields take the slip-wide sums rather than values from the current row.
-				if (current.Value.PrintId == PRINT_ID.TOTAL_DEBIT) {
+				if (current.Value.PrintId == PRINT_ID.SlipDebitTotal) {
 					current.Value.Value = this.m_debitTotal;
-				} else if (current.Value.PrintId == PRINT_ID.TOTAL_CREDIT) {
+				} else if (current.Value.PrintId == PRINT_ID.SlipCreditTotal) {
 					current.Value.Value = this.m_creditTotal;
 				} else {
 					this.GetPrintValue (gridRow, current.Value);
@@ -117,86 +117,86 @@ namespace JournalCtrl.Print.DummyCtrl
 				value.Value = DBNull.Value;
 				try {
 					switch (value.PrintId) {
-					case PRINT_ID.DEBIT_ACC_ID:
+					case PRINT_ID.DebitAccId:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_DEBIT_ACC_ID"].Value)) {
 							// Account and tax-division columns use the cell's display text, so
 							// names print instead of IDs; amount columns below use the raw value.
 							value.Value = gridRow.Cells ["DISP_DEBIT_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.DEBIT_SUB_ACC_ID:
+					case PRINT_ID.DebitSubAccId:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_DEBIT_SUB_ACC_ID"].Value)) {
 							value.Value = gridRow.Cells ["DISP_DEBIT_SUB_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_DIV:
+					case PRINT_ID.DebitTaxDiv:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_DEBIT_TAX_DIV"].Value)) {
 							value.Value = gridRow.Cells ["DISP_DEBIT_TAX_DIV"].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_ACC_ID:
+					case PRINT_ID.CreditAccId:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_CREDIT_ACC_ID"].Value)) {
 							value.Value = gridRow.Cells ["DISP_CREDIT_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_SUB_ACC_ID:
+					case PRINT_ID.CreditSubAccId:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_CREDIT_SUB_ACC_ID"].Value)) {
 							value.Value = gridRow.Cells ["DISP_CREDIT_SUB_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_DIV:
+					case PRINT_ID.CreditTaxDiv:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_CREDIT_TAX_DIV"].Value)) {
 							value.Value = gridRow.Cells ["DISP_CREDIT_TAX_DIV"].Text;
 						}
 						break;
-					case PRINT_ID.SUMMARY:
+					case PRINT_ID.Summary:
 						if (!DataTableUtil.IsNull (gridRow.Cells [this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value)) {
 							value.Value = gridRow.Cells [this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.DEBIT_AMOUNT:
+					case PRINT_ID.DebitAmount:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_DEBIT_AMOUNT"].Value)) {
 							value.Value = gridRow.Cells ["DISP_DEBIT_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_AMOUNT:
+					case PRINT_ID.DebitTaxAmount:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_DEBIT_TAX_AMOUNT"].Value)) {
 							value.Value = gridRow.Cells ["DISP_DEBIT_TAX_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.CREDIT_AMOUNT:
+					case PRINT_ID.CreditAmount:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_CREDIT_AMOUNT"].Value)) {
 							value.Value = gridRow.Cells ["DISP_CREDIT_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_AMOUNT:
+					case PRINT_ID.CreditTaxAmount:
 						if (!DataTableUtil.IsNull (gridRow.Cells ["DISP_CREDIT_TAX_AMOUNT"].Value)) {
 							value.Value = gridRow.Cells ["DISP_CREDIT_TAX_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_CALC_DIV:
+					case PRINT_ID.DebitTaxCalcDiv:
 						if (!DataTableUtil.IsNull (gridRow.Cells [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value)) {
 							// The column holds a byte, so it is unboxed as byte before conversion
 							// to the enum; unboxing straight to int would throw.
 							value.Tax_calc_div = (TaxCalcDiv)((int)((byte)gridRow.Cells [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value));
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_CALC_DIV:
+					case PRINT_ID.CreditTaxCalcDiv:
 						if (!DataTableUtil.IsNull (gridRow.Cells [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value)) {
 							value.Tax_calc_div = (TaxCalcDiv)((int)((byte)gridRow.Cells [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value));
 						}
 						break;
-					case PRINT_ID.DATE_OCCURED:
+					case PRINT_ID.Date:
 						if (!DataTableUtil.IsNull (gridRow.Cells [this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value)) {
 							value.Value = gridRow.Cells [this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.SLIP_NUMBER:
+					case PRINT_ID.SlipNo:
 						if (!DataTableUtil.IsNull (gridRow.Cells [this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value)) {
 							value.Value = gridRow.Cells [this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.TOTAL_TEXT:
+					case PRINT_ID.SlipTotalLabel:
 						value.Value = "合計";
 						break;
 					}

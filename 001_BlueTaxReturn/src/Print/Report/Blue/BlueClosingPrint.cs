@@ -1,5 +1,3 @@
-using BlueTaxReturn.CommonUICtrl.Util;
-using BlueTaxReturn.DBAccess.DBAccessor;
 
 namespace BlueTaxReturn.Print.Report.Blue
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 
 using CommonUICtrl;
-using CommonUICtrl.CommonUIClass;
 using CommonUICtrl.Util;
 using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
@@ -15,8 +14,6 @@ using DBAccess.DBAccessor;
 
 using QuabeVo;
 using DBAccess.Util;
-using CommonUICtrl.Const;
-using DBAccess.Table.Const;
 
 namespace BlueTaxReturn.Print.Report.Blue {
     /// <summary>

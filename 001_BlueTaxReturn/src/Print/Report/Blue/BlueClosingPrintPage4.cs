@@ -8,7 +8,6 @@ using System.Data;
 using QuabeVo;
 using BlueTaxReturn;
 
-using BlueTaxReturn.Dialog;
 using BlueTaxReturn.Closing;
 using BlueTaxReturn.Print.UICtrl;
 using BlueTaxReturn.Print.Report.Blue;
@@ -17,17 +16,14 @@ using BlueTaxReturn.Print.Report.Blue;
 using BlueTaxReturn.Print;
 
 // ダイアログタイトル用
-using BlueTaxReturn.Dialog.Blue7;
 
 // 大蔵省令様式／１．貸借対照表
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 
 // 大蔵省令様式２．５．９．１２．１３．１４．
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.UserDataSet;
 
 // 様式 保存／ロード 用
-using StateKeeper;
-using StateKeeper.FormData;
 using CommonUICtrl;
 using System.Diagnostics;
 using DBAccess;

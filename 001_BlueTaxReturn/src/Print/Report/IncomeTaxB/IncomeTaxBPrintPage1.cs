@@ -8,10 +8,9 @@ using BlueTaxReturn.Print.UICtrl;
 using DBAccess.Util;
 using DBAccess.DataSet.BaseDataSet;
 using QuabeVo;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess;
 using BlueTaxReturn.Closing;
-using BlueTaxReturn.Print.Util;
 using BlueTaxReturn.Closing.Define;
 
 namespace BlueTaxReturn.Print.Report.IncomeTaxB

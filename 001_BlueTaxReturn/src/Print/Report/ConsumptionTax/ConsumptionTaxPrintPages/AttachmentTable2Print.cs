@@ -6,7 +6,7 @@ using System.Globalization;
 using BlueTaxReturn.Closing.Define;
 using QuabeVo;
 using CommonUICtrl.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.Util;
 
 namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages

@@ -9,7 +9,6 @@ using QuabeVo;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using DBAccess.Util;
-using CommonUICtrl.Util.BaseClass;
 using CommonUICtrl.Util;
 
 using BlueTaxReturn.Closing.Define;
