@@ -107,5 +107,42 @@ namespace BlueTaxReturn.Tests
 			}
 			Assert.Equal(new[] { "amount too high", "closing entry", "inside, highest amount" }, Found(query).OrderBy(s => s).ToArray());
 		}
+
+		/// <summary>The transfer slip screen, with the steps a user's buttons take.</summary>
+		private class Slip : JournalCtrl.TransferSlip
+		{
+			public BlueTaxReturnDataSet.BTR_JOURNALDataTable Rows { get { return UGridJnlEdit.m_dtJournal; } }
+			public bool Register() { return SaveJnlDataForSlip(); }
+			public void First() { ToFirstSlip(); }
+		}
+
+		[Fact]
+		public void TransferSlip_RegisteredSlip_ReachesTheJournalTableAndCanBeOpenedAgain()
+		{
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var slip = new Slip();
+				form.Controls.Add(slip);
+				form.Show();
+				var row = slip.Rows.NewBTR_JOURNALRow();   // a row as the grid's add-row makes it
+				CommonUICtrl.Grid.JournalGrid.SetDefaultValueToRow(row);
+				row.DEBIT_ACC_ID = Cash;
+				row.CREDIT_ACC_ID = Sales;
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = 1200;
+				row.SUMMARY = "transfer";
+				slip.Rows.AddBTR_JOURNALRow(row);
+				Assert.True(slip.Register());
+
+				BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+				CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+				var saved = all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Single(r => r.SUMMARY == "transfer");
+				Assert.Equal((byte)QuabeVo.BTRConst.JournalType.TransferSlip, saved.JOURNAL_TYPE);
+				Assert.True(saved.SERIAL_ID > 0 && saved.SLIP_NO > 0);
+				Assert.Equal(0, slip.Rows.Count);   // after registering, a new empty slip is shown
+
+				slip.First();
+				Assert.Equal(new[] { "transfer" }, slip.Rows.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
+			}
+		}
 	}
 }

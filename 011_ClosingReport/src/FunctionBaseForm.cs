@@ -279,7 +279,7 @@ namespace ClosingReport
             {
                 // PrintKind is read after the dialog closes, so the kind chosen in the dialog
                 // decides the result. DISPLAY returns false, as does any result other than OK.
-                if (format.PrintKind != PrintFormatBase.PRINT_KIND.DISPLAY)
+                if (format.PrintKind != PrintFormatBase.PRINT_KIND.Preview)
                 {
                     return true;
                 }

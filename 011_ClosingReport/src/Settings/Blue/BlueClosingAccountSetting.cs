@@ -103,15 +103,15 @@ namespace ClosingReport.Settings.Blue
                 // both EXTRAORD ones and INHABITANT all map to SPECIAL.
                 switch ((BTRConst.AccFirstDiv)rows[0].FIRST_DIV)
                 {
-                    case BTRConst.AccFirstDiv.PRO_SALES: soaAccFirstDiv = (byte)BTRConst.SoaAccSFirrstDiv.SALES; break;
-                    case BTRConst.AccFirstDiv.GE_ADMIN: soaAccFirstDiv = (byte)BTRConst.SoaAccSFirrstDiv.ADMIN; break;
-                    case BTRConst.AccFirstDiv.NON_OPE: soaAccFirstDiv = (byte)BTRConst.SoaAccSFirrstDiv.NON_OPE; break;
+                    case BTRConst.AccFirstDiv.PRO_SALES: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.SALES; break;
+                    case BTRConst.AccFirstDiv.GE_ADMIN: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.ADMIN; break;
+                    case BTRConst.AccFirstDiv.NON_OPE: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.NON_OPE; break;
 
                     case BTRConst.AccFirstDiv.AMORT_RESERVE:
                     case BTRConst.AccFirstDiv.EXTRAORD_BENEFIT:
                     case BTRConst.AccFirstDiv.EXTRAORD_LOSS:
                     case BTRConst.AccFirstDiv.INHABITANT:
-                        soaAccFirstDiv = (byte)BTRConst.SoaAccSFirrstDiv.SPECIAL; break;
+                        soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.SPECIAL; break;
                 }
 
                 switch ((BTRConst.AccFirstDiv)rows[0].ACC_DIV)

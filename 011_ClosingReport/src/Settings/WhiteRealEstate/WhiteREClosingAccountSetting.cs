@@ -10,10 +10,10 @@ using QuabeVo;
 using ClosingReport.Resources.Common;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Tree;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.UserDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using Infragistics.Win.UltraWinTree;
 
 #endregion
