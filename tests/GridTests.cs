@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using System.Windows.Forms;
+using CommonUICtrl.BTRControls;
+using Infragistics.Excel;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// The program's BTRGrid on the grid stand-in, bound to a DataTable: typing into a cell writes the row and raises
+	/// AfterCellUpdate, a Sum summary shows the column's total, and the Excel export holds the grid's values. Needs a display (xvfb-run).
+	/// </summary>
+	public class GridTests
+	{
+		private static DataTable Rents()
+		{
+			DataTable t = new DataTable("BTR_REAL_ESTATE");
+			t.Columns.Add("NAME", typeof(string));
+			t.Columns.Add("RENT_MONTH_AMOUNT", typeof(decimal));
+			t.Rows.Add("北棟", 1200m);
+			t.Rows.Add("南棟", 800m);
+			return t;
+		}
+
+		private static Form Show(BTRGrid grid)
+		{
+			Form form = new Form { Width = 500, Height = 300 };
+			grid.Dock = DockStyle.Fill;
+			form.Controls.Add(grid);
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		private static DataGridView View(BTRGrid grid)
+		{
+			return grid.Controls.OfType<DataGridView>().First();
+		}
+
+		[Fact]
+		public void TypedValue_ReachesTheRow_FiresAfterCellUpdate_AndTheSumFollows()
+		{
+			DataTable table = Rents();
+			BTRGrid grid = new BTRGrid();
+			grid.DataSource = table;
+			using (Form form = Show(grid))
+			{
+				UltraGridBand band = grid.DisplayLayout.Bands[0];
+				band.Summaries.AddRange(new[] { new SummarySettings("", SummaryType.Sum, null, "RENT_MONTH_AMOUNT", 1, true,
+					"BTR_REAL_ESTATE", 0, SummaryPosition.UseSummaryPositionColumn, "RENT_MONTH_AMOUNT", 1, true) });
+				Application.DoEvents();
+				DataGridView view = View(grid);
+				int amountCol = view.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.DisplayIndex == 1).Index;
+				Assert.Contains("2000", Convert.ToString(view.Rows[2].Cells[amountCol].FormattedValue).Replace(",", ""));
+
+				string updated = null;
+				grid.AfterCellUpdate += new CellEventHandler((s, e) => updated = e.Cell.Column.Key);
+				grid.ActiveCell = grid.Rows[1].Cells["RENT_MONTH_AMOUNT"];
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				Application.DoEvents();
+				view.EditingControl.Text = "950";
+				grid.ActiveCell = grid.Rows[0].Cells["NAME"];
+				Application.DoEvents();
+
+				Assert.Equal(950m, table.Rows[1]["RENT_MONTH_AMOUNT"]);
+				Assert.Equal("RENT_MONTH_AMOUNT", updated);
+				Assert.Equal(2150m, Convert.ToDecimal(band.Summaries[0].Value));
+				Assert.Contains("2150", Convert.ToString(view.Rows[2].Cells[amountCol].FormattedValue).Replace(",", ""));
+			}
+		}
+
+		[Fact]
+		public void ExcelExport_WritesAFileWhoseCellsHoldTheGridsValues()
+		{
+			BTRGrid grid = new BTRGrid();
+			grid.DataSource = Rents();
+			string path = Path.Combine(Path.GetTempPath(), "gridtest-" + Guid.NewGuid().ToString("N") + ".xls");
+			try
+			{
+				using (Form form = Show(grid))
+				{
+					Workbook book = new UltraGridExcelExporter().Export(grid, WorkbookFormat.Excel97To2003);
+					book.Save(path);
+				}
+				string[] cells = XDocument.Load(path).Descendants().Where(e => e.Name.LocalName == "Data").Select(e => e.Value).ToArray();
+				Assert.Equal(new[] { "北棟", "1200", "南棟", "800" }, cells.Skip(cells.Length - 4));
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+	}
+}
