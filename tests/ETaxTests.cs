@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using BTRAmount.ForClosing.ConsumptionTax;
+using BTRAmount.ForClosing.IncomeTax;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
@@ -185,6 +186,45 @@ public class ETaxTests
         }
         finally
         {
+            CommonBaseData.DBCloseProcess(null, false);
+            File.Delete(copy);
+        }
+    }
+
+    // Return B (KOA020) through RKO0010 from the tables its settings pages store: the taxable income goes out cut to
+    // thousands, the tax on it as 002's IncomeTaxBUtil computes it, and the income detail rows of the second page.
+    [Fact]
+    public void IncomeTaxReturnBIsWrittenIntoTheETaxReturn()
+    {
+        string copy = BlueTaxReturn.Tests.TemplateFile.NewDataFile();
+        var culture = System.Windows.Forms.Application.CurrentCulture;
+        try
+        {
+            // the program runs in the Japanese culture (era names of the dates)
+            System.Windows.Forms.Application.CurrentCulture = new System.Globalization.CultureInfo("ja-JP");
+            Assert.True(CommonBaseData.SetDBFileForDBString(copy));
+            BlueTaxReturn.Tests.AmountTests.StoreIncomeTaxB(23, IncomeTaxBUtil.Page1.TaxColumnName, "TAX1", 3300000L);
+            BlueTaxReturn.Tests.AmountTests.StoreIncomeTaxB(26, IncomeTaxBUtil.Page2.IncomeDetailColumnName,
+                "INCOME_KIND1", "給与", "INCOME_NAME1", "株式会社青空", "INCOME_AMOUNT1", 1200000L, "WITHHOLDING1", 30000L, "WITHHOLDING_TOTAL", 30000L);
+
+            var ret = new RKO0010();
+            ret.SettingITValues(Taxpayer());
+            ret.SetKOA020Value(new IncomeTaxBUtil(QuabeVo.BTRConst.ReportType.Blue));
+            Assert.Empty(ret.Validate());
+            var xml = new XmlDocument();
+            xml.LoadXml(ret.CreateXml("青色太郎").OuterXml);
+            var ns = new XmlNamespaceManager(xml.NameTable);
+            ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+            var form = xml.SelectSingleNode("//s:KOA020", ns);
+            Assert.Equal("3300000", form.SelectSingleNode(".//s:ABB00580", ns).InnerText);
+            Assert.Equal("232500", form.SelectSingleNode(".//s:ABB00590", ns).InnerText);   // 3,300,000 x 20% - 427,500
+            Assert.Null(form.SelectSingleNode(".//s:ABB00600", ns));                          // empty lines stay out
+            Assert.Equal("株式会社青空", form.SelectSingleNode(".//s:ABD00040", ns).InnerText);
+            Assert.Equal("30000", form.SelectSingleNode(".//s:ABD00070", ns).InnerText);
+        }
+        finally
+        {
+            System.Windows.Forms.Application.CurrentCulture = culture;
             CommonBaseData.DBCloseProcess(null, false);
             File.Delete(copy);
         }

@@ -108,6 +108,165 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { "amount too high", "closing entry", "inside, highest amount" }, Found(query).OrderBy(s => s).ToArray());
 		}
 
+		/// <summary>Opens a book control on an account and months, as a drill-down from a summary does, and returns its grid.</summary>
+		private static CommonUICtrl.Grid.JournalGrid OpenBook(System.Windows.Forms.Form form, JournalCtrl.JournalBookBase book, int accId, int startMonth, int endMonth)
+		{
+			form.Controls.Add(book);
+			form.Show();
+			book.AccID = accId;
+			book.StartMonthIndex = startMonth;
+			book.EndMonthIndex = endMonth;
+			book.RefreshData();
+			return FindControls<CommonUICtrl.Grid.JournalGrid>(book).Single();
+		}
+
+		/// <summary>The opening balance the book shows above its balance column.</summary>
+		private static double Opening(CommonUICtrl.Grid.JournalGrid grid)
+		{
+			return double.Parse(grid.DisplayLayout.Bands[0].Columns["Dummy"].Header.Caption, System.Globalization.NumberStyles.Number);
+		}
+
+		[Fact]
+		public void CashBook_ShowsTheCashJournalsOfTheMonthsWithARunningBalance()
+		{
+			const int PettyCash = 1110002;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, 2, 3), 1000, "cash sale");
+			AddJournal(dt, new DateTime(2026, 2, 20), 300, "cash paid back");
+			dt[1].DEBIT_ACC_ID = Sales;
+			dt[1].CREDIT_ACC_ID = Cash;
+			AddJournal(dt, new DateTime(2026, 3, 1), 500, "second sale");
+			AddJournal(dt, new DateTime(2026, 3, 2), 999, "petty cash, other account");
+			dt[3].DEBIT_ACC_ID = PettyCash;
+			AddJournal(dt, new DateTime(2026, 5, 1), 700, "outside the months");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var grid = OpenBook(form, new JournalCtrl.CashBook(), Cash, 2, 3);
+				var rows = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().ToList();
+				Assert.Equal(new[] { "cash sale", "cash paid back", "second sale" }, rows.Select(r => (string)r.Cells["SUMMARY"].Value).ToArray());
+				// receipts in the debit column, payments in the credit column, the balance running on from the opening one
+				Assert.Equal(new object[] { 1000.0, DBNull.Value, 500.0 }, rows.Select(r => r.Cells["DISP_DEBIT_AMOUNT"].Value).ToArray());
+				Assert.Equal(new object[] { DBNull.Value, 300.0, DBNull.Value }, rows.Select(r => r.Cells["DISP_CREDIT_AMOUNT"].Value).ToArray());
+				double opening = Opening(grid);
+				Assert.Equal(new[] { opening + 1000, opening + 700, opening + 1200 }, rows.Select(r => (double)r.Cells["BALANCE_AMOUNT"].Value).ToArray());
+			}
+		}
+
+		[Fact]
+		public void GeneralLedgerScreen_DrilledDownToSales_ShowsItsJournalsWithTheCreditSideBalance()
+		{
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, 2, 3), 1000, "cash sale");
+			AddJournal(dt, new DateTime(2026, 2, 20), 300, "sale returned");
+			dt[1].DEBIT_ACC_ID = Sales;
+			dt[1].CREDIT_ACC_ID = Cash;
+			AddJournal(dt, new DateTime(2026, 3, 1), 500, "second sale");
+			AddJournal(dt, new DateTime(2026, 4, 1), 800, "outside the months");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+
+			// the drill-down a summary sends: account, first and last month
+			using (var screen = new BlueTaxReturn.Book.GeneralLedger())
+			{
+				screen.ExecuteNotify(this, new QuabeVo.Notify.NotifyEventArgs(this, null, QuabeVo.Notify.NotifyId.SET_BOOK_PARAMETERS_FOR_DRILL_DOWN, Sales, 2, 3, null, null));
+				screen.Show();
+
+				var grid = FindControls<JournalCtrl.GeneralLedger>(screen).Single().retGeneralGrid();
+				var rows = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().ToList();
+				Assert.Equal(new[] { "cash sale", "sale returned", "second sale" }, rows.Select(r => (string)r.Cells["SUMMARY"].Value).ToArray());
+				// sales is a credit account: credits raise its balance, debits lower it; the opening balance heads the balance column
+				double opening = Opening(grid);
+				Assert.Equal(new[] { opening + 1000, opening + 700, opening + 1200 }, rows.Select(r => (double)r.Cells["BALANCE_AMOUNT"].Value).ToArray());
+			}
+		}
+
+		[Fact]
+		public void ExpenseBook_ShowsEachExpenseAsOneSignedAmount()
+		{
+			const int Travel = 3122004;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, 4, 2), 1200, "train fare");
+			dt[0].DEBIT_ACC_ID = Travel;
+			dt[0].CREDIT_ACC_ID = Cash;
+			AddJournal(dt, new DateTime(2026, 4, 9), 200, "fare refunded");
+			dt[1].CREDIT_ACC_ID = Travel;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var grid = OpenBook(form, new JournalCtrl.ExpenseBook(), Travel, 4, 4);
+				var rows = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().ToList();
+				Assert.Equal(new[] { "train fare", "fare refunded" }, rows.Select(r => (string)r.Cells["SUMMARY"].Value).ToArray());
+				// the expense column carries the amount, a refund (credit to the expense) as a negative one
+				Assert.Equal(new object[] { 1200.0, -200.0 }, rows.Select(r => r.Cells["DISP_AMOUNT"].Value).ToArray());
+				Assert.Equal(new[] { Opening(grid) + 1200, Opening(grid) + 1000 }, rows.Select(r => (double)r.Cells["BALANCE_AMOUNT"].Value).ToArray());
+			}
+		}
+
+		private static System.Collections.Generic.IEnumerable<T> FindControls<T>(System.Windows.Forms.Control parent) where T : System.Windows.Forms.Control
+		{
+			foreach (System.Windows.Forms.Control child in parent.Controls)
+			{
+				if (child is T) yield return (T)child;
+				foreach (T found in FindControls<T>(child)) yield return found;
+			}
+		}
+
+		[Fact]
+		public void EasyInput_EnteredJournal_ReachesTheJournalTable()
+		{
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var easy = new JournalCtrl.EasyInputJournal();
+				form.Controls.Add(easy);
+				form.Show();
+				// what the user types into the entry step, found by the controls' names
+				Find<CommonUICtrl.BTRControls.BTRDateTimeEditor>(easy, "UDtTmEdtrDate").Value = new DateTime(2026, 6, 15);
+				Find<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrDrAcc").SelectedValue = Cash;
+				Find<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrCrAcc").SelectedValue = Sales;
+				Find<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value = 4321;
+				Find<Infragistics.Win.UltraWinEditors.UltraTextEditor>(easy, "UTxtEdtrSummary").Text = "easy sale";
+				PressOkOnNextBox(() => Find<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB").PerformClick());
+			}
+
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			var saved = all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Single(r => r.SUMMARY == "easy sale");
+			Assert.Equal(new DateTime(2026, 6, 15), saved.JOURNAL_DATE);
+			Assert.Equal(Cash, saved.DEBIT_ACC_ID);
+			Assert.Equal(Sales, saved.CREDIT_ACC_ID);
+			Assert.Equal(4321.0, saved.DEBIT_AMOUNT);
+			Assert.Equal((byte)QuabeVo.BTRConst.JournalType.EasyInput, saved.JOURNAL_TYPE);
+			Assert.True(saved.SERIAL_ID > 0);
+		}
+
+		private static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control
+		{
+			return FindControls<T>(parent).Single(c => c.Name == name);
+		}
+
+		/// <summary>Runs the action and presses OK on the message box it shows, as the user would.</summary>
+		private static void PressOkOnNextBox(Action action)
+		{
+			using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+						foreach (System.Windows.Forms.Control c in open.Controls)
+							if (open.Modal && c is System.Windows.Forms.Button && ((System.Windows.Forms.Button)c).Text.Replace("&", "") == "OK")
+							{
+								timer.Stop();
+								((System.Windows.Forms.Button)c).PerformClick();
+								return;
+							}
+				};
+				timer.Start();
+				action();
+			}
+		}
+
 		/// <summary>The transfer slip screen, with the steps a user's buttons take.</summary>
 		private class Slip : JournalCtrl.TransferSlip
 		{

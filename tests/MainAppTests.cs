@@ -1,8 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
+using CommonUICtrl.Util;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.Win32;
+using QuabeVo.AppSystem;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
@@ -14,19 +24,12 @@ namespace BlueTaxReturn.Tests
 	public class MainAppTests
 	{
 		/// <summary>
-		/// Screens named by the menu whose class is not in the built assembly yet (they wait for 011 and 017
-		/// through BookTemplate, BtrContext and the closing pages; YearTrialBalanceGraph has no class at all). The list only shrinks.
+		/// Screens named by the menu whose class is not in the built assembly yet (their files wait in the csproj;
+		/// YearTrialBalanceGraph and ConsumptionMethodSetting have no class at all). The list only shrinks.
 		/// </summary>
 		static readonly HashSet<string> Pending = new HashSet<string> {
-			"BankBook", "BlueClosingAccountSetting", "BlueClosingItemSetting", "BlueREClosingAccountSetting",
-			"BlueREClosingItemSetting", "CashBook", "ConsumptionMethodSetting",
-			"ConsumptionTaxDivTrialBalance", "ConsumptionTaxSetting", "ConsumptionTaxTrialBalance", "DepositSlip",
-			"DictionaryRegist", "ETaxSetting", "EasyInputHistory", "ExpenseBook", "FAAccSettings", "FAJnlSettings",
-			"FixedAssetsList", "GeneralLedger", "IncomeTaxBSetting", "InputDayBook", "MasterSettings", "PayableBook",
-			"PaymentSlip", "RealEstateExpenseBook", "ReceivableBook", "SubLedger", "TotalSubAccTrialBalance",
-			"TotalTrialBalance", "TransferSlip", "WhiteClosingAccountSetting", "WhiteClosingItemSetting",
-			"WhiteREClosingAccountSetting", "WhiteREClosingItemSetting", "YearSubAccTrialBalance", "YearTrialBalance",
-			"YearTrialBalanceGraph" };
+			"ConsumptionMethodSetting", "ConsumptionTaxTrialBalance", "FAAccSettings", "FAJnlSettings", "FixedAssetsList",
+			"InputDayBook", "TotalTrialBalance", "YearTrialBalance", "YearTrialBalanceGraph" };
 
 		[Fact]
 		public void EveryMenuEntryWithAFormNameOpensAClassOfTheProgram()
@@ -61,6 +64,176 @@ namespace BlueTaxReturn.Tests
 			}
 			Assert.True(unresolved.Count == 0, "menu entries that open nothing: " + string.Join(", ", unresolved));
 			Assert.True(checkedEntries > 0);
+		}
+
+		private static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null) return (T)f.GetValue(owner);
+			}
+			throw new MissingFieldException(name);
+		}
+
+		/// <summary>Clicks Next on a wizard page (the page's button, whose handler in FirstSetup moves on).</summary>
+		private static void Next(object page)
+		{
+			Field<UltraButton>(page, "UBtrNext").PerformClick();
+		}
+
+		/// <summary>Answers every dialog of type T that opens (inside its ShowDialog loop).</summary>
+		private static System.Windows.Forms.Timer Answer<T>(Action<T> answer) where T : Form
+		{
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+				if (dialog != null) answer(dialog);
+			};
+			timer.Start();
+			return timer;
+		}
+
+		/// <summary>
+		/// Runs the main window the way Program.Main does after the wizard (Application.Run(new MainForm())); once a mode
+		/// window shows, it is looked at and closed like the user closes it. Checks what it showed; returns its title.
+		/// </summary>
+		private static string RunMainWindow(out string workCopy)
+		{
+			string title = null, work = null;
+			int menus = 0, year = 0;
+			var timer = new System.Windows.Forms.Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+				if (shown == null) return;
+				timer.Stop();
+				title = shown.Text;
+				menus = shown.MainMenuStrip == null ? 0 : shown.MainMenuStrip.Items.Count;
+				work = CommonBaseData.CommonData.TempDBFilePath;
+				year = CommonBaseData.CommonData.PeriodRow.START_DATE.Year;
+				Assert.True(System.IO.File.Exists(work));
+				shown.Close();
+			};
+			timer.Start();
+			Application.Run(new MainForm());
+			timer.Dispose();
+			Assert.True(menus > 0, "the main window has no menu");
+			// the period the wizard offers: the year the program is made for
+			Assert.Equal(QuabeVo.BTRValues.AppDateVersion.Year, year);
+			workCopy = work;
+			return title;
+		}
+
+		/// <summary>
+		/// Issue 15 behind the launcher's licence check (the launcher starts BlueTaxReturn.exe only after it): the first
+		/// setup wizard on the template writes the user's data file and the registry entry; the main window opens on it,
+		/// and closing it writes the file back and removes the work copy; a second start opens the same file without the wizard.
+		/// </summary>
+		[Fact]
+		public void FirstSetupOnTheTemplate_ThenTheMainWindowWritesItsDataFile_AndTheNextStartReopensIt()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			Exception failure = null;
+			ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
+			Application.ThreadException += onError;
+			const string AppKeyPath = @"Software\BlueTaxReturn";
+			string[] names = { "UserDBFilePath", "FirstStepSettings", "CurrentAppData" };
+			object[] saved;
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(AppKeyPath))
+			{
+				saved = names.Select(n => key.GetValue(n)).ToArray();
+				key.DeleteValue("UserDBFilePath", false);
+				key.DeleteValue("FirstStepSettings", false);
+			}
+			string folder = QuabeVo.AppSystem.File.GetRandomTempPath();
+			var timers = new List<System.Windows.Forms.Timer>();
+			try
+			{
+				Assert.True(RegKey.IsDoFirstStepSettings());
+				// the wizard opens the template beside the program (the installer puts it there)
+				TemplateFile.Install();
+				// a message box on the way is a fault of the path: noted and answered with its default button
+				var messages = new List<string>();
+				timers.Add(Answer<Form>(box =>
+				{
+					if (box.GetType().Name != "MessageBoxForm") return;
+					messages.Add(Field<string>(box, "msgbox_text"));
+					box.DialogResult = DialogResult.OK;
+				}));
+				timers.Add(Answer<CommonDialog.SubDialog.BankAccEditor>(dlg =>
+				{
+					Field<Control>(dlg, "btrTxtEdtrBank").Text = "テスト銀行";
+					Field<UltraButton>(dlg, "btrButtonOK").PerformClick();
+				}));
+
+				using (var wizard = new Wizard.FirstSetup())
+				{
+					wizard.Show();
+					Application.DoEvents();
+					Control bizPage = Field<Control>(wizard, "BizProfileInput");
+					Field<Control>(Field<Control>(bizPage, "BizProfileInput"), "UTxtBusinessName").Text = "テスト商店";
+					Next(bizPage);
+					Next(Field<Control>(wizard, "PeriodInput"));
+					Control trade = Field<Control>(wizard, "TradeSetting");
+					Control tradeSettings = Field<Control>(trade, "tradeSettings1");
+					DataTable bizTypes = (DataTable)Field<BindingSource>(tradeSettings, "m_bsBizType").DataSource;
+					Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(tradeSettings, "itemSelector1").SetSelectedItem(bizTypes.Rows[0]);
+					Next(trade);
+					Next(Field<Control>(wizard, "ReportTypeSetting"));
+					Next(Field<Control>(wizard, "SalesTaxSetting"));
+					Next(Field<Control>(wizard, "RealEstateSetting"));
+					Control bankSelect = Field<Control>(wizard, "BankAccountSelect");
+					Field<UltraGrid>(bankSelect, "uGridBankAcc").Rows[0].Cells[31].Value = 1;
+					Next(bankSelect);
+					Control bankSetting = Field<Control>(wizard, "BankAccountSetting");
+					Field<UltraButton>(bankSetting, "btrButtonAddBank").PerformClick();
+					Next(bankSetting);
+					Next(Field<Control>(wizard, "CustomerSetting"));
+					Next(Field<Control>(wizard, "SupplierSetting"));
+					Control filePage = Field<Control>(wizard, "FilePathSetting");
+					Field<Control>(filePage, "BTRTxtEdtDir").Text = folder;
+					Field<Control>(filePage, "BTRTxtEdtFilename").Text = "first";
+					Field<UltraButton>(filePage, "UBtrRegist").PerformClick();
+				}
+				string dataFile = RegKey.GetUserDBFilePath();
+				Assert.Equal(Path.Combine(folder, "first.pk2"), dataFile.Replace('\\', '/'));
+				Assert.True(System.IO.File.Exists(dataFile));
+				Assert.False(RegKey.IsDoFirstStepSettings());
+				Assert.Null(failure);
+
+				DateTime written = System.IO.File.GetLastWriteTimeUtc(dataFile);
+				Thread.Sleep(1100);
+				string workCopy;
+				Assert.Contains("テスト商店", RunMainWindow(out workCopy));
+				Assert.True(System.IO.File.GetLastWriteTimeUtc(dataFile) > written, "closing the main window did not write the data file back");
+				Assert.False(System.IO.File.Exists(workCopy), "the work copy is left");
+
+				// the next start: the same data file, no wizard
+				Assert.False(RegKey.IsDoFirstStepSettings());
+				Assert.Contains("テスト商店", RunMainWindow(out workCopy));
+				Assert.Equal(dataFile, RegKey.GetUserDBFilePath());
+				Assert.Null(failure);
+				Assert.Empty(messages);
+			}
+			finally
+			{
+				timers.ForEach(t => t.Dispose());
+				Application.ThreadException -= onError;
+				Thread.CurrentThread.CurrentCulture = culture;
+				Thread.CurrentThread.CurrentUICulture = uiCulture;
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(AppKeyPath))
+				{
+					for (int i = 0; i < names.Length; i++)
+					{
+						if (saved[i] == null) key.DeleteValue(names[i], false);
+						else key.SetValue(names[i], saved[i]);
+					}
+				}
+				Directory.Delete(folder, true);
+			}
 		}
 	}
 }

@@ -37,7 +37,17 @@ namespace BlueTaxReturn
             // MainForm is never shown; it holds both mode forms and closes only when one of them
             // closes.
             this.Hide();
-            this.TopLevel = false;//ここをTrueにしていると、アプリをタスクバーに表示するファイルのみ存在して、タスクバーにメインフォーム自体が表示されない
+            // Under Mono, Application.Run never loads a form that is not top level (its loop spins),
+            // so there this hidden holder stays top level.
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                this.TopLevel = false;//ここをTrueにしていると、アプリをタスクバーに表示するファイルのみ存在して、タスクバーにメインフォーム自体が表示されない
+            }
+            else
+            {
+                // Mono shows the form after Load, so it is hidden once shown.
+                this.Shown += delegate { this.Hide(); };
+            }
 
             // The context is fetched here because OnModeChange sets IsNeedUpdate on it.
             m_btrContext = BtrContext.GetBrContext();

@@ -199,5 +199,17 @@ namespace QuabeVo
         {
             PlType = AccDiv.Detail,
         }
+
+        public static class Common
+        {
+            /// <summary>元帳へ渡す月（期首 0、1〜12 月、決算 13：年間残高試算表と同じ値）</summary>
+            public enum ProcessPeriodMonth
+            {
+                MONTH_EMPTY = 0,
+                MONTH01 = 1, MONTH02 = 2, MONTH03 = 3, MONTH04 = 4, MONTH05 = 5, MONTH06 = 6,
+                MONTH07 = 7, MONTH08 = 8, MONTH09 = 9, MONTH10 = 10, MONTH11 = 11, MONTH12 = 12,
+                CLOSING = 13,
+            }
+        }
     }
 }

@@ -533,6 +533,9 @@ namespace QuabeVo
             Parent5 = 5,
             Parent10 = 10,
             SumUp = 100,
+            // システム科目（資金等・決算修正等）の区分 (科目編集ダイアログが区別する。テンプレートの科目には無い)
+            Msyou = 3,
+            Adjustment = 4,
             // 科目区分の別名（明細科目・集計科目）
             NORMAL_ACC = Detail,
             DETAIL_ACC = Detail,
@@ -1676,10 +1679,14 @@ namespace QuabeVo
             R30 = Cor_Middle,
             // 決算書（別表ではなく決算書そのもの）
             SOA = 0,
+            // 未設定（保存されない）
+            NONE_ID = -1,
         }
 
         public enum ReportType
         {
+            // 申告区分の設定なし
+            NONE = 0,
             Blue = 1,
             White = 2,
             // 青色申告
@@ -1749,6 +1756,8 @@ namespace QuabeVo
             Capital = 3,
             ProfitAndLoss = 4,
             ManufacturingExpenses = 7,
+            // 不動産所得の決算書科目（BTR_SOA_ACCOUNT_REAL_ESTATE の FIRST_DIV）
+            REAL_ESTATE = 8,
         }
 
         public enum StatusFlg
@@ -1811,6 +1820,9 @@ namespace QuabeVo
             Cash = 90,
             Other = 95,
             UserAccount = 99,
+            // 非課税仕入・平均税率計算の明細科目 (科目設定画面が区別する。テンプレートの科目には無い)
+            TAXFREE_PURCHASE = 40,
+            AVERAGE_RATE = 41,
         }
 
         public enum TaxAccMethod
@@ -1828,6 +1840,12 @@ namespace QuabeVo
             ConstructionOrManufacturing = 3,
             RestaurantOrOther = 4,
             ServiceIndustry = 5,
+        }
+
+        /// <summary>経理方式（BTR_SALES_TAX_SETTINGS.ACCOUNT_METHOD）：0 税込経理、1 税抜経理</summary>
+        public enum AccountMethod
+        {
+            TAX_INCLUSIVE = 0,
         }
 
         public enum TaxCalcDiv

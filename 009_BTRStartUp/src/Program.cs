@@ -66,7 +66,7 @@ namespace BTRStartUp
                 // かつ、終了コードが DoUpdateCode だったら、
                 // オンラインアップデートを起動する
                 // アップデートが正常に終了したら再度本体を起動
-                string updateExePath = string.Format("{0}\\{1}", appFileInfo.Directory.FullName, "BtrUpdateApp.exe");
+                string updateExePath = System.IO.Path.Combine(appFileInfo.Directory.FullName, "BtrUpdateApp.exe");
 
                 try
                 {
@@ -171,7 +171,7 @@ namespace BTRStartUp
         private static Process StartProcess(string dbFileName)
         {
             FileInfo appFileInfo = new FileInfo(Application.ExecutablePath);
-            string btrExePath = string.Format("{0}\\{1}", appFileInfo.Directory.FullName, "BlueTaxReturn.exe");
+            string btrExePath = System.IO.Path.Combine(appFileInfo.Directory.FullName, "BlueTaxReturn.exe");
 
             Process myProcess = null;
 

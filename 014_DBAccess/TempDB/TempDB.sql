@@ -1436,7 +1436,7 @@ INSERT INTO `BTR_FA_ACC_SETTINGS` (`PERIOD_ID`, `ACC_ID`, `FIXED_ASSET_TAX_FLG`,
   SELECT 1, `ACC_ID`, 9, 0, 1, 1, 0.0, 0.0, 3220002, 0, 3122011, 0, 0, 5122004, 1112002, 1112002, 3210002, 3220003, 100.0, 0.0, 0.0, 100.0, 100.0, 0.0, 1, '2026-01-01 00:00:00' FROM v;
 
 -- Statement of account (決算書) lines: blue return (REPORT_TYPE 1: P/L lines 1-45 in form order, balance sheet 101-124 / 201-214)
--- and white return (REPORT_TYPE 2: lines 1-34). SOA_ACC_DRCR 1 = credit side, 2 = debit side (BlueWhiteUtil.GetSoaAccDrcr).
+-- and white return (REPORT_TYPE 2: the 38 lines of the form in form order, read by position; 専従者控除 is SOA_ACC_ID 2040 as WhiteClosingUtil reads it). SOA_ACC_DRCR 1 = credit side, 2 = debit side (BlueWhiteUtil.GetSoaAccDrcr).
 WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`) AS (VALUES
   (1, 1, 1, 4, 0, 60, 1, '売上（収入）金額'),
   (2, 1, 1, 4, 0, 70, 2, '期首商品棚卸高'),
@@ -1512,10 +1512,14 @@ WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REP
   (27, 2, 1, 4, 0, 30, 2, '福利厚生費'),
   (28, 2, 1, 4, 1, 30, 2, NULL),
   (29, 2, 1, 4, 1, 30, 2, NULL),
+  (35, 2, 1, 4, 1, 30, 2, NULL),
+  (36, 2, 1, 4, 1, 30, 2, NULL),
+  (37, 2, 1, 4, 1, 30, 2, NULL),
   (30, 2, 1, 4, 0, 30, 2, '雑費'),
+  (38, 2, 9, 4, 0, 30, 2, '小計'),
   (31, 2, 9, 4, 0, 30, 2, '経費計'),
   (32, 2, 9, 4, 0, 30, 1, '専従者控除前の所得金額'),
-  (33, 2, 1, 4, 0, 50, 2, '専従者控除'),
+  (2040, 2, 1, 4, 0, 50, 2, '専従者控除'),
   (34, 2, 9, 4, 0, 90, 1, '所得金額'),
   (101, 1, 1, 1, 0, 60, 2, '現金'),
   (102, 1, 1, 1, 0, 60, 2, '当座預金'),
@@ -1704,7 +1708,7 @@ WITH v(`ACC_ID`, `REPORT_TYPE`, `SOA_ACC_ID`) AS (VALUES
   (3210002, 2, 3),
   (3210005, 2, 3),
   (3220006, 2, 16),
-  (3320001, 2, 33))
+  (3320001, 2, 2040))
 INSERT INTO `BTR_SOA_ACC_SETTINGS_GENERAL` (`PERIOD_ID`, `ACC_ID`, `REPORT_TYPE`, `SOA_ACC_ID`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT 1, `ACC_ID`, `REPORT_TYPE`, `SOA_ACC_ID`, 1, '2026-01-01 00:00:00' FROM v;
 WITH v(`ACC_ID`, `SOA_ACC_ID`) AS (VALUES

@@ -832,6 +832,7 @@ namespace JournalCtrl
             ultraGridGroup1,
             ultraGridGroup2});
             ultraGridBand2.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+            this.AddDispAmountColumns(ultraGridBand2);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;

@@ -851,6 +851,7 @@ namespace JournalCtrl
             _NewGroup0,
             _NewGroup1});
             _BTR_JOURNAL.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+            this.AddDispAmountColumns(_BTR_JOURNAL);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(_BTR_JOURNAL);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;

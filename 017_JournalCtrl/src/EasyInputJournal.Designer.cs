@@ -40,11 +40,11 @@ namespace JournalCtrl
                 {
                     drDicDetail = this.GetDictionaryDetailRow(drDic.DICTIONARY_ID);
                     DictionaryDealingsType type = this.GetDealingsType(m_dtAcc, drDicDetail);
-                    if (type != DictionaryDealingsType.交付なし)
+                    if (type != DictionaryDealingsType.All)
                     {
                         m_drDicDealings[(int)type - 1].Add(drDic);
                     }
-                    m_drDicDealings[(int)DictionaryDealingsType.交付なし - 1].Add(drDic);
+                    m_drDicDealings[(int)DictionaryDealingsType.All - 1].Add(drDic);
                 }
                 m_lastUpdateInfo.UpdateLastTime();
                 return true;
@@ -65,7 +65,7 @@ namespace JournalCtrl
         }
         private QuabeVo.BTRConst.DictionaryDealingsType GetDealingsType(DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTDataTable dtAcc, DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow dicDetailRow)
         {
-            QuabeVo.BTRConst.DictionaryDealingsType type = QuabeVo.BTRConst.DictionaryDealingsType.交付なし;
+            QuabeVo.BTRConst.DictionaryDealingsType type = QuabeVo.BTRConst.DictionaryDealingsType.All;
             if (dicDetailRow == null) { return type; }
             int debitAccId = !DataTableUtil.IsNull(dicDetailRow[DEBIT_ACC_ID]) ? (int)dicDetailRow[DEBIT_ACC_ID] : 0;
             int debitParentAccId = !DataTableUtil.IsNull(dicDetailRow[DEBIT_PARENT_ACC_ID]) ? (int)dicDetailRow[DEBIT_PARENT_ACC_ID] : 0;
@@ -74,35 +74,35 @@ namespace JournalCtrl
             if (debitAccId == 0 && debitParentAccId == 0 && creditAccId == 0 && creditParentAccId == 0) { return type; }
             if (IsFixedAssets(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.固定資産;
+                return QuabeVo.BTRConst.DictionaryDealingsType.FixedAssets;
             }
             if (IsExpense(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.発生費用;
+                return QuabeVo.BTRConst.DictionaryDealingsType.Expense;
             }
             if (IsSales(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.売上取引;
+                return QuabeVo.BTRConst.DictionaryDealingsType.Sales;
             }
             if (IsPurchase(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.仕入取引;
+                return QuabeVo.BTRConst.DictionaryDealingsType.Purchase;
             }
             if (IsReceiveCash(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.現金入金;
+                return QuabeVo.BTRConst.DictionaryDealingsType.ReceiveCash;
             }
             if (IsPayCash(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.現金出金;
+                return QuabeVo.BTRConst.DictionaryDealingsType.PayCash;
             }
             if (IsReceiveBank(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.銀行入金;
+                return QuabeVo.BTRConst.DictionaryDealingsType.ReceiveBank;
             }
             if (IsPayBank(dtAcc, debitAccId, debitParentAccId, creditAccId, creditParentAccId))
             {
-                return QuabeVo.BTRConst.DictionaryDealingsType.銀行出金;
+                return QuabeVo.BTRConst.DictionaryDealingsType.PayBank;
             }
             return type;
         }

@@ -277,7 +277,7 @@ namespace JournalCtrl
         void btrBtnConfirm_Click(object sender, EventArgs e)
         {
             // 最後に登録した仕訳のドリルダウン画面を開く
-            OpenDrillDownFromJnlCtrl(QuabeVo.BTRConst.JournalType.NORMAL_INPUT, m_lastSerialId, m_lasJnlMonth);
+            OpenDrillDownFromJnlCtrl(QuabeVo.BTRConst.JournalType.EasyInput, m_lastSerialId, m_lasJnlMonth);
         }
         /// <summary>
         /// 登録ボタンが押された際のイベント

@@ -968,6 +968,7 @@ namespace JournalCtrl
             ultraGridGroup1,
             ultraGridGroup2});
 			ultraGridBand1.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+			this.AddDispAmountColumns(ultraGridBand1);
 			this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
 			this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;

@@ -83,8 +83,8 @@ namespace JournalCtrl
 
             this.UBtrEndSearch.Click += new System.EventHandler(this.UBtrEndSearch_Click);
 
-            this.UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.DISP;
-            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.DISP;
+            this.UGridJnlEdit.StyleType = JournalGrid.BTRJournalGridStyle.StyleJnl01;
+            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
 
             this.UBtnPrint.Click += new System.EventHandler(this.UBtnPrint_Click);
 

@@ -75,7 +75,7 @@ namespace JournalCtrl
                                     accRow.ACC_ID, subAccId, UGridJnlEdit.ClosingDiv);
 
                             dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId(accRow.FIRST_DIV, accRow.ACC_ID, subAccId, 
-                                                        UGridJnlEdit.StartMonth, UGridJnlEdit.ClosingDiv ? ClosingDiv.CLOSING : ClosingDiv.NORMAL);
+                                                        UGridJnlEdit.StartMonth, UGridJnlEdit.ClosingDiv ? QuabeVo.BTRConst.ClosingDiv.ClosingJnl : QuabeVo.BTRConst.ClosingDiv.None);
 
                             return (true);
                          });
@@ -138,7 +138,7 @@ namespace JournalCtrl
 
                 // This falls back to the debit side when the account has no side set or has 0.
                 // dBalance stays 1 when no account is selected at all.
-                dBalance = (row.IsACC_DRCRNull() || row.ACC_DRCR == 0) ? (int)AccountDrCrDiv.DEBIT : row.ACC_DRCR;
+                dBalance = (row.IsACC_DRCRNull() || row.ACC_DRCR == 0) ? (int)QuabeVo.BTRConst.DrCr.Debit : row.ACC_DRCR;
             }
 
             Infragistics.Win.UltraWinGrid.UltraGridRow dispRow = null;
@@ -157,8 +157,8 @@ namespace JournalCtrl
                 // tax-inclusive box is checked, tax-only lines (codes 2 and -2 from
                 // CheckAccIsDrCr) are dropped. Their tax is then meant to be folded into the main
                 // line.
-                if ((CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesTaxMethodType.Income 
-                    || CommonData.SalesTaxRow.ACCOUNT_METHOD == (int)LedgerSettingType.NotDistrictHandling 
+                if ((CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)QuabeVo.BTRConst.SalesTaxType.Exemption 
+                    || CommonData.SalesTaxRow.ACCOUNT_METHOD == (int)QuabeVo.BTRConst.TaxAccMethod.Include 
                     || btrCheckEditor1.Checked))
                 {
                     if (iReturnValue == 2
@@ -316,7 +316,7 @@ namespace JournalCtrl
             // Only the ledger grid types honour the tax-inclusive checkbox. Other types pass -1.
             switch (UGridJnlEdit.GridJnlDataType)
             {
-                case GridType.KaikeiLedge:
+                case GridType.SubLedger:
                 case GridType.GeneralLedger:
                     includesOrNot = (this.btrCheckEditor1.Checked == true) ? 1 : 0;
                     break;
@@ -451,7 +451,7 @@ namespace JournalCtrl
             int includesOrNot = -1;
             switch (UGridJnlEdit.GridJnlDataType)
             {
-                case GridType.KaikeiLedge:
+                case GridType.SubLedger:
                 case GridType.GeneralLedger:
                     includesOrNot = (this.btrCheckEditor1.Checked == true) ? 1 : 0;
                     break;

@@ -148,7 +148,7 @@ namespace JournalCtrl {
 
 			this.UBtnJnlSearch.Click +=UBtnJnlSearch_Click;
 			// The search button's Tag carries the grid type, CashRegister.
-			this.UBtnJnlSearch.Tag = GridType.CashRegister;
+			this.UBtnJnlSearch.Tag = GridType.CashBook;
 			this.UBtrEndSearch.Click+=UBtrEndSearch_Click;
 
 			this.m_dicMonthAmount = new Dictionary<string, Dictionary<int, Dictionary<BTRPrintId.PRINT_ID, double>>>();	// BTRPrintId.PRINT_ID, 金額
@@ -223,16 +223,16 @@ namespace JournalCtrl {
 			// Cash and wallet registers use the details look. Every other grid type uses the
 			// journal-data look.
 			switch( UGridJnlEdit.GridJnlDataType ) {
-				case GridType.CashRegister:
-				case GridType.WalletRegister:
-				PrdSlctrDispPeriod.StyleType = PeriodSelector.BTRPeriodSelectorStyle.DetailsPeriod;
-				UGridJnlEdit.StyleType = BTRJournalGridStyle.DetailsStyle;
+				case GridType.CashBook:
+				case GridType.BankBook:
+				PrdSlctrDispPeriod.StyleType = PeriodSelector.BTRPeriodSelectorStyle.StyleJnl01;
+				UGridJnlEdit.StyleType = BTRJournalGridStyle.StyleJnl01;
 				btrTitle1.StyleType = BTRTitle.BTRStyleType.FormContentsTitle;
 				btrTitle2.StyleType = BTRTitle.BTRStyleType.FormContentsTitle;
 				break;
 				default:
-				PrdSlctrDispPeriod.StyleType = PeriodSelector.BTRPeriodSelectorStyle.FormPeriod;
-				UGridJnlEdit.StyleType = BTRJournalGridStyle.JournalDataStyle;
+				PrdSlctrDispPeriod.StyleType = PeriodSelector.BTRPeriodSelectorStyle.StyleJnl02;
+				UGridJnlEdit.StyleType = BTRJournalGridStyle.StyleJnl02;
 				btrTitle1.StyleType = BTRTitle.BTRStyleType.DetailsContentsTitle;
 				btrTitle2.StyleType = BTRTitle.BTRStyleType.DetailsContentsTitle;
 				break;
@@ -290,7 +290,7 @@ namespace JournalCtrl {
 					m_bsJnlDataSet.DataSource = this.UGridJnlEdit.m_dtJournal = dbAccess.DoSearchQueary( strQuery );
 					// The opening balance is taken as of the start month of the range, for closed
 					// or unclosed figures as chosen.
-					dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId( ( int )accRow.FIRST_DIV,accRow.ACC_ID,iSubAccId ,dtStart.Month,bIsClosing ? BTRConst.ClosingDiv.Closed : BTRConst.ClosingDiv.UnClosed );
+					dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId( ( int )accRow.FIRST_DIV,accRow.ACC_ID,iSubAccId ,dtStart.Month,bIsClosing ? BTRConst.ClosingDiv.ClosingJnl : BTRConst.ClosingDiv.None );
 					return true;
 				} );
 				// m_iLedge is reset first, so an account with no balance row shows 0. The header
@@ -356,7 +356,7 @@ namespace JournalCtrl {
 								// The re-search reuses the query, start month and closing flag
 								// saved in m_jnlSearchBase, so the result matches the original
 								// search.
-								dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId( ( int )accRow.FIRST_DIV,accRow.ACC_ID,iSubAccId ,m_jnlSearchBase.StartDate.Month,m_jnlSearchBase.IsClosing ? BTRConst.ClosingDiv.Closed : BTRConst.ClosingDiv.UnClosed );
+								dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId( ( int )accRow.FIRST_DIV,accRow.ACC_ID,iSubAccId ,m_jnlSearchBase.StartDate.Month,m_jnlSearchBase.IsClosing ? BTRConst.ClosingDiv.ClosingJnl : BTRConst.ClosingDiv.None );
 								return true;
 							} );
 						}

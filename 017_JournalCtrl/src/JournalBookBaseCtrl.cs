@@ -614,6 +614,7 @@ namespace JournalCtrl
 			}
 			else
 			{
+#if GRID_OPEN_CLOSE_TYPES // 013 JournalGrid.GridType has no OPEN_/CLOSE_ grid modes: no grid ever takes them, so this switch does nothing
 				switch (this.UGridJnlEdit.GridJnlDataType)
 				{
 					case GridType.OPEN_USUAL:
@@ -634,6 +635,7 @@ namespace JournalCtrl
 						}
 						break;
 				}
+#endif
 			}
 			// 単一行表示
 			this.SetDisplayAmountSingle(gridRow);

@@ -113,6 +113,16 @@ namespace JournalCtrl
             btrTESlipCount.Text = string.Format("{0}/{1}", (index < 0 ? m_listSlip.Count : index + 1), Math.Max(m_listSlip.Count, 1));
         }
 
+        /// <summary>他画面で伝票が登録された後: 伝票設定を読み直し、新しい伝票を表示中ならその伝票番号を合わせる</summary>
+        public void UpdateSlipNo()
+        {
+            UGridJnlEdit.LoadData();
+            if (m_serialID == int.MaxValue)
+            {
+                UNmrcEdtSlipNo.Value = GetNextSlipNo();
+            }
+        }
+
         /// <summary>新しい伝票の伝票番号（伝票設定の最終番号の次）</summary>
         private int GetNextSlipNo()
         {

@@ -181,7 +181,7 @@ namespace JournalCtrl
             // 
             // PrdSlctrDispPeriod
             // 
-            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.DateMonth;
+            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             // 
             // ItmSlctrSelectAcc
             // 
@@ -871,6 +871,7 @@ namespace JournalCtrl
             ultraGridGroup1,
             ultraGridGroup2});
             ultraGridBand1.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+            this.AddDispAmountColumns(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
@@ -951,7 +952,7 @@ namespace JournalCtrl
             this.UGridJnlEdit.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
             this.UGridJnlEdit.GridJnlDataType = CommonUICtrl.Grid.JournalGrid.GridType.PayableBook;
             this.UGridJnlEdit.HeaderBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.Payable;
+            this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.StyleJnl01;
             // 
             // PayableBook
             // 

@@ -167,7 +167,7 @@ namespace JournalCtrl
             // 
             // PrdSlctrDispPeriod
             // 
-            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.ShortTerm;
+            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             // 
             // ItmSlctrSelectAcc
             // 
@@ -856,6 +856,7 @@ namespace JournalCtrl
             ultraGridGroup1,
             ultraGridGroup2});
             ultraGridBand1.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+            this.AddDispAmountColumns(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
@@ -930,7 +931,7 @@ namespace JournalCtrl
             this.UGridJnlEdit.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
             this.UGridJnlEdit.GridJnlDataType = CommonUICtrl.Grid.JournalGrid.GridType.ReceivableBook;
             this.UGridJnlEdit.HeaderBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.Journal;
+            this.UGridJnlEdit.StyleType = CommonUICtrl.Grid.JournalGrid.BTRJournalGridStyle.StyleJnl01;
             // 
             // ReceivableBook
             // 

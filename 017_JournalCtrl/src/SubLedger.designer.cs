@@ -1183,6 +1183,7 @@ namespace JournalCtrl
             ultraGridGroup1,
             ultraGridGroup2});
             ultraGridBand5.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
+            this.AddDispAmountColumns(ultraGridBand5);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand5);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;

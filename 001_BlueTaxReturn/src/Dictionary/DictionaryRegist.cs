@@ -425,7 +425,7 @@ namespace BlueTaxReturn.Dictionary
         {
             // Anything other than SYSTEM, including imported entries, counts as user-defined and
             // is hard-deleted.
-            if (dictRow.GENERATION_TYPE != (int)BTRConst.DictionaryGenerationType.SYSTEM)
+            if (dictRow.GENERATION_TYPE != (int)BTRConst.DictionaryGenerationType.System)
             {
                 return false;
             }
@@ -440,7 +440,7 @@ namespace BlueTaxReturn.Dictionary
         /// <returns>TRUE：システム辞書である FALSE：ユーザー定義辞書である</returns>
         private bool IsSystemDictionary(BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow detailRow)
         {
-            if (detailRow.GENERATION_TYPE != (int)BTRConst.DictionaryGenerationType.SYSTEM)
+            if (detailRow.GENERATION_TYPE != (int)BTRConst.DictionaryGenerationType.System)
             {
                 return false;
             }
@@ -866,17 +866,17 @@ namespace BlueTaxReturn.Dictionary
             string filter = "";
             if (!m_isDispSystemDictionary)
             {
-                filter = filter + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.SYSTEM;
+                filter = filter + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.System;
             }
             if (!m_isDispUserDictionary)
             {
                 filter = filter + (!string.IsNullOrEmpty(filter) ? " AND " : "")
-                    + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.USER;
+                    + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.User;
             }
             if (!m_isDispImportDictionary)
             {
                 filter = filter + (!string.IsNullOrEmpty(filter) ? " AND " : "")
-                    + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.IMPORT;
+                    + "GENERATION_TYPE <> " + (int)BTRConst.DictionaryGenerationType.Import;
             }
             if (!string.IsNullOrEmpty(filter))
             {
@@ -1111,7 +1111,7 @@ namespace BlueTaxReturn.Dictionary
             if (null != dtAcc)
             {
                 // 不正な科目を除外して変更
-                foreach (var accRow in dtAcc)
+                foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTRow accRow in dtAcc)
                 {
                     if (!DataTableUtil.IsNull(accRow[dtAcc.ACC_IDColumn.ColumnName]))
                     {
@@ -1159,7 +1159,7 @@ namespace BlueTaxReturn.Dictionary
             Import import = new Import();
             ImportBase.RESULT_CODE resultCode = ImportBase.RESULT_CODE.ERROR_GENERAL;
 
-            fileName = import.GetImportFileName(BTRConst.ImportType.DICTIONARY);
+            fileName = import.GetImportFileName(BTRConst.ImportType.DIC_ACC);
             // An empty name means the file dialog was cancelled.
             if (string.IsNullOrEmpty(fileName))
             {
@@ -1289,7 +1289,7 @@ namespace BlueTaxReturn.Dictionary
                     // 進捗(0%)：開始
                     progress.ProgressMessage = "インポートを開始します...";
                     progress.ProgressPoint = 0;
-                    result = import.CreateImportInstance(BTRConst.ImportType.DICTIONARY, fileName);
+                    result = import.CreateImportInstance(BTRConst.ImportType.DIC_ACC, fileName);
                     if (result != ImportBase.RESULT_CODE.SUCCESS)
                     {
                         return false;
@@ -1504,7 +1504,7 @@ namespace BlueTaxReturn.Dictionary
                     }
                 }
                 // Every imported dictionary is filed under FAVORITE, whatever the file contains.
-                dictNew.DICTIONARY_DIV = (int)BTRConst.DictionaryType.FAVORITE;
+                dictNew.DICTIONARY_DIV = (int)BTRConst.DictionaryType.Import;
                 // 辞書データをDBに登録する
                 success &= this.ImportRow(dictNew, dicDetail, memoContent);
                 idx++;
@@ -1541,12 +1541,12 @@ namespace BlueTaxReturn.Dictionary
             addDicRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
             addDicRow.STATUS_FLG = STATUS_SYS_ACTIVE;
             addDicRow.UPDATE_DATE_TIME = System.DateTime.Now;
-            addDicRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.IMPORT;
+            addDicRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.Import;
             m_dtdetail.Rows.Add(addDicDetailRow);
             // The cast to byte is needed because STATUS_FLG on the detail table takes a byte.
             addDicDetailRow.STATUS_FLG = (byte)STATUS_SYS_ACTIVE;
             addDicDetailRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
-            addDicDetailRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.IMPORT;
+            addDicDetailRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.Import;
             
             CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
             {

@@ -71,7 +71,7 @@ namespace BlueTaxReturn.Easy
         #endregion
 
         //コンストラクタ
-        public EasyPanelMenuNew(PanelMenuType type, EasyChildMenuBase childMenuBlue, EasyChildMenuBase childMenuWhite)
+        public EasyPanelMenuNew(PanelMenuType type, EasyChildMenuBase childMenuBlue, EasyChildMenuBase childMenuWhite = null)
         {
             // Type_FixedAssets and AllDone have no case below, so those menus keep a null Id.
             string id = null;

@@ -19,7 +19,7 @@ namespace BlueTaxReturn.Easy
 		private int m_button_width;
 		private int m_button_height;
 
-		private EasyPanelMenu.PanelMenuType type;
+		private EasyPanelMenuNew.PanelMenuType type;
 		private string m_formName;
 		private bool m_isDialog;
 
@@ -41,7 +41,7 @@ namespace BlueTaxReturn.Easy
 			get { return m_button_height; }
 		}
 
-    public EasyPanelMenu.PanelMenuType Type
+    public EasyPanelMenuNew.PanelMenuType Type
     {
       get { return type; }
       set { type = value; }

@@ -466,7 +466,7 @@ namespace BlueTaxReturn.FixedAssets
             this.pSelDepJnl.Location = new System.Drawing.Point(2, 2);
             this.pSelDepJnl.Name = "pSelDepJnl";
             this.pSelDepJnl.Size = new System.Drawing.Size(426, 21);
-            this.pSelDepJnl.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.Type02;
+            this.pSelDepJnl.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             this.pSelDepJnl.TabIndex = 0;
             this.pSelDepJnl.UseClosingButton = false;
             // 

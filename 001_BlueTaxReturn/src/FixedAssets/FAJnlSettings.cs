@@ -14,6 +14,7 @@ using BlueTaxReturn.BaseForm;
 using QuabeVo.Notify;
 
 using DBAccess;
+using Const = DBAccess.Const;
 using DBAccess.DBAccessor;
 using DBAccess.DataSet.BaseDataSet;
 using static DBAccess.DataSet.UserDataSet;
@@ -652,7 +653,7 @@ namespace BlueTaxReturn.FixedAssets
                         if (0.0 < pair.Value)
                         {
                             BlueTaxReturnDataSet.BTR_JOURNALRow jnlRow =
-                                this.GetJournalRowForRegister(true, JournalGeneOrign_S.Shokyaku, i, FADictionaryNonBiz.Count, pair.Key, (Int32)Accessor.DepreciationAcc.NON_BIZ_ACC, pair.Value, CommonData.PeriodRow.END_DATE);
+                                this.GetJournalRowForRegister(true, JournalGeneOrign_S.Shokyaku, i, FADictionaryNonBiz.Count, pair.Key, (Int32)AccID.ACC_1400001, pair.Value, CommonData.PeriodRow.END_DATE);
                             dtRegJnl.ImportRow(jnlRow);
                             i++;
                         }
@@ -749,7 +750,7 @@ namespace BlueTaxReturn.FixedAssets
                                 CommonData.PeriodRow.END_DATE.Year, dictByMonth.Key, DateTime.DaysInMonth(CommonData.PeriodRow.END_DATE.Year, dictByMonth.Key));
 
                             BlueTaxReturnDataSet.BTR_JOURNALRow jnlRow =
-                               this.GetJournalRowForRegister(false, JournalGeneOrign_S.Shokyaku, orderNo, dictByMonth.Value.Count, pair.Key, (Int32)Accessor.DepreciationAcc.NON_BIZ_ACC, pair.Value, closingDate);
+                               this.GetJournalRowForRegister(false, JournalGeneOrign_S.Shokyaku, orderNo, dictByMonth.Value.Count, pair.Key, (Int32)AccID.ACC_1400001, pair.Value, closingDate);
                             dtRegJnl.ImportRow(jnlRow);
                             orderNo++;
                         }
@@ -849,7 +850,7 @@ namespace BlueTaxReturn.FixedAssets
 
                 // Only the eight-percent rate keeps the account's own tax calculation division;
                 // every other rate uses 0.
-                if (taxDivRow.TAX_RATE_DIV == (byte)TaxRateDiv.EightPercent)
+                if (taxDivRow.TAX_RATE_DIV == (byte)TaxRateDiv.DoCalc)
                 {
                     addNewRow.DEBIT_TAX_CALC_DIV = addNewRow.DEBIT_CON_TAX_CALC_DIV = orgTaxcalcDiv;
                 }
@@ -872,8 +873,8 @@ namespace BlueTaxReturn.FixedAssets
             // The credit side is always posted as non-taxable, for business, with the normal
             // calculation.
             addNewRow.CREDIT_TAX_DIV = addNewRow.CREDIT_CON_TAX_DIV = 0;
-            addNewRow.CREDIT_TAX_BIZ_DIV = addNewRow.CREDIT_CON_TAX_BIZ_DIV = (Byte)TaxBizDiv.ForBiz;
-            addNewRow.CREDIT_TAX_RATE_DIV = addNewRow.CREDIT_CON_TAX_RATE_DIV = (Byte)TaxRateDiv.Non;
+            addNewRow.CREDIT_TAX_BIZ_DIV = addNewRow.CREDIT_CON_TAX_BIZ_DIV = (Byte)TaxBizDiv.None;
+            addNewRow.CREDIT_TAX_RATE_DIV = addNewRow.CREDIT_CON_TAX_RATE_DIV = (Byte)TaxRateDiv.None;
             addNewRow.CREDIT_TAX_CALC_DIV = addNewRow.CREDIT_CON_TAX_CALC_DIV = (Byte)TaxCalcDiv.None;
 
             Object debAmount, debTaxAmount;

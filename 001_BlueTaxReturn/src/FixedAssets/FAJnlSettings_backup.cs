@@ -1178,14 +1178,14 @@ namespace BlueTaxReturn.FixedAssets
 			string id = "";
 			switch (openType)
 			{
-				case QuabeVo.BTRConst.JournalType.Transfer:
+				case QuabeVo.BTRConst.JournalType.TransferSlip:
 					//振替
 					id = BlueTaxReturn.Resources.BTR_IDDefine.TransferSlip;
 					break;
-				case QuabeVo.BTRConst.JournalType.Payment:
+				case QuabeVo.BTRConst.JournalType.PaymentSlip:
 					id = BlueTaxReturn.Resources.BTR_IDDefine.PaymentSlip;
 					break;
-				case QuabeVo.BTRConst.JournalType.Deposit:
+				case QuabeVo.BTRConst.JournalType.DepositSlip:
 					id = BlueTaxReturn.Resources.BTR_IDDefine.DepositSlip;
 					break;
 			}
@@ -1420,7 +1420,7 @@ namespace BlueTaxReturn.FixedAssets
 			// m_slipRow. All of them are closing entries of the transfer type.
 			regJnlRow.SLIP_NO = m_slipRow.SLIP_NO + 1;
 
-			regJnlRow.JOURNAL_TYPE = (byte)QuabeVo.BTRConst.JournalType.Transfer;
+			regJnlRow.JOURNAL_TYPE = (byte)QuabeVo.BTRConst.JournalType.TransferSlip;
 			regJnlRow.GENERATION_NAME = GenerationName;
 
 			return regJnlRow;

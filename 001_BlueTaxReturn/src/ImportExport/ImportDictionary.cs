@@ -377,7 +377,7 @@ namespace BlueTaxReturn.ImportExport
                 element.MatchingId = 0;
             }
 
-            ImportColumn iCol = this.SetElementDataTax(isMatched, defineId, (MatchingElementBase)element, label, type);
+            ImportColumn iCol = this.SetElementDataTax(isMatched, defineId, element, label, type);
             if (iCol != null)
             {
                 dic.AddColumn(defineId, iCol);

@@ -9,7 +9,7 @@ namespace BlueTaxReturn.ImportExport {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class ImportExportFormat {
+    internal partial class ImportExportFormat {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -344,8 +344,7 @@ namespace BlueTaxReturn.Master
                     {
                         // Journal entries are filtered by the query. The opening-balance and
                         // fixed-asset tables are loaded whole and filtered in the loops below.
-                        var data = dbAccess.GetCompJnlDataTable(null, accId, subAccId);
-                        if (data.Rows.Count > 0)
+                        if (dbAccess.CheckUsingAccId(accId, subAccId))
                         {
                             bRet = true;
                             return true;
@@ -353,31 +352,25 @@ namespace BlueTaxReturn.Master
                     }
                     // 開始残高
                     {
-                        var table = new DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_STATEMENT_CAMRIEDDataTable();
-                        dbAccess.GetStatementCamriedDataTable(table);
-
-                        foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_STATEMENT_CAMRIEDRow row in table.Rows)
+                        if (dbAccess.CheckUsingAccIdBalance(accId, subAccId))
                         {
-                            if (row.ACC_ID == accId && (0 == subAccId || row.SUB_ACC_ID == subAccId))
-                            {
-                                bRet = true;
-                                return true;
-                            }
+                            bRet = true;
+                            return true;
                         }
                     }
                     // 固定資産
                     {
-                        var data = dbAccess.GetFixedAssetTableData();
-                        foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETRow row in data.Rows)
+                        var data = dbAccess.GetFixedAssetsDataTable();
+                        foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETSRow row in data.Rows)
                         {
                             // A fixed asset blocks the deletion through either its depreciation
                             // account or its balance-sheet account.
-                            if (row.DEPURECI_ACCOUNT == accId && (0 == subAccId || row.DEPURECI_SUB_ACC_ID == subAccId))
+                            if (dbAccess.CheckUsingFAAccSetting(accId))
                             {
                                 bRet = true;
                                 return true;
                             }
-                            if (row.BS_ACCOUNT == accId && (0 == subAccId || row.BS_SUB_ACC_ID == subAccId))
+                            if (row.ACC_ID == accId && (0 == subAccId || row.SUB_ACC_ID == subAccId))
                             {
                                 bRet = true;
                                 return true;
@@ -524,6 +517,8 @@ namespace BlueTaxReturn.Master
                 CTreeAccSetting.DoEventProcess = false;
                 m_bsAcc.DataSource = GetAccountData();
                 m_bsAcc.Sort = "ORDER_IN_SIBLINGS ASC";
+                // The tree binds to the filtered view itself: Mono resets a BindingSource chained on another at every position change.
+                CTreeAccSetting.DataSource = m_bsAcc.List;
                 m_bsSubAcc.DataSource = m_subAccTable;
             }
             finally

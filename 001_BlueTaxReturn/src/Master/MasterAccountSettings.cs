@@ -249,7 +249,7 @@ namespace BlueTaxReturn.Master
                     // raise a warning instead.
                     QuabeVo.BTRConst.SystemAccDiv sysDiv = (QuabeVo.BTRConst.SystemAccDiv)row.SYSTEM_ACC_DIV;
 
-                    if (sysDiv == QuabeVo.BTRConst.SystemAccDiv.User)
+                    if (sysDiv == QuabeVo.BTRConst.SystemAccDiv.UserAccount)
                     {
                         // ユーザが追加した科目なので削除可能
                         AccDelete();
@@ -612,7 +612,7 @@ namespace BlueTaxReturn.Master
                     break;
 
                 case QuabeVo.BTRConst.AccDiv.Parent5:
-                case QuabeVo.BTRConst.AccDiv.GroupOfRate:
+                case QuabeVo.BTRConst.AccDiv.Parent10:
 
                     // グループの場合
                     toolStrpMnitmAddAcc.Enabled = false;
@@ -627,7 +627,7 @@ namespace BlueTaxReturn.Master
             // whatever the account kind.
             QuabeVo.BTRConst.SystemAccDiv sysDiv = (QuabeVo.BTRConst.SystemAccDiv)row.SYSTEM_ACC_DIV;
 
-            if (sysDiv == QuabeVo.BTRConst.SystemAccDiv.User)
+            if (sysDiv == QuabeVo.BTRConst.SystemAccDiv.UserAccount)
             {
                 // ユーザが追加した科目なので削除可能とする
                 toolStrpMnitmDeleteAcc.Enabled = true;

@@ -93,7 +93,7 @@ namespace BlueTaxReturn.Master
             nRow.PERIOD_ID = CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.ID;
             nRow.STATUS_FLG = parentRow.STATUS_FLG;
             nRow.BIZ_TYPE = parentRow.BIZ_TYPE;
-            nRow.ACC_DIV = (byte)QuabeVo.BTRConst.AccDiv.DATA;
+            nRow.ACC_DIV = (byte)QuabeVo.BTRConst.AccDiv.Detail;
             nRow.FIRST_DIV = parentRow.FIRST_DIV;
             nRow.SECOND_DIV = parentRow.SECOND_DIV;
             nRow.THIRD_DIV = parentRow.THIRD_DIV;
@@ -109,7 +109,7 @@ namespace BlueTaxReturn.Master
             nRow.ADD_DIV = (byte)QuabeVo.BTRConst.AccAddDiv.MANUAL;
             nRow.LEVEL_INDEX = (short)(parentRow.LEVEL_INDEX + (short)1);
             nRow.ORDER_IN_SIBLINGS = (short)0;
-            nRow.SYSTEM_ACC_DIV = (byte)QuabeVo.BTRConst.SystemAccDiv.USER_ACCOUNT;
+            nRow.SYSTEM_ACC_DIV = (byte)QuabeVo.BTRConst.SystemAccDiv.UserAccount;
             nRow.SUMMARY_METHOD_DIV = (byte)QuabeVo.BTRConst.AccSummaryMethodDiv.NOSUMMARY;
             nRow.IS_SHOW = parentRow.IS_SHOW;
             nRow.UPDATE_USER_ID = CommonUICtrl.Util.CommonBaseData.CommonData.UserId;
@@ -197,7 +197,7 @@ namespace BlueTaxReturn.Master
             int max = parentID + 90;
             string filterString = string.Format("{0} = {1} AND {2} = {3} AND {4} < {5}",
                                                 dt.PARENT_ACC_IDColumn.ColumnName, parentID,
-                                                dt.ACC_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccDiv.DATA,
+                                                dt.ACC_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccDiv.Detail,
                                                 dt.ACC_IDColumn.ColumnName, max);
 
             DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTRow[] accRows = (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTRow[])dt.Select(filterString);
@@ -298,14 +298,14 @@ namespace BlueTaxReturn.Master
             switch ((QuabeVo.BTRConst.AccDiv)accRow.ACC_DIV )
             {
                 #region 勘定科目
-                case QuabeVo.BTRConst.AccDiv.DATA:
+                case QuabeVo.BTRConst.AccDiv.Detail:
                     node.Cells[DISP_LABEL].Value = (0 < accRow.SUB_ACC_COUNT ? string.Format("{0} [{1}]", accRow.ACC_LABEL, accRow.SUB_ACC_COUNT) : accRow.ACC_LABEL);
                     switch ((QuabeVo.BTRConst.SystemAccDiv)accRow.SYSTEM_ACC_DIV)
                     {
-                        case QuabeVo.BTRConst.SystemAccDiv.CURRENT_STATUS_PROFIT_LOSS:
+                        case QuabeVo.BTRConst.SystemAccDiv.NetProfit:
                             node.Cells[DISP_LABEL].Appearance.Image = CTreeAccSetting.Images[0];
                             break;
-                        case QuabeVo.BTRConst.SystemAccDiv.USER_ACCOUNT:
+                        case QuabeVo.BTRConst.SystemAccDiv.UserAccount:
                             node.Cells[DISP_LABEL].Appearance.Image = CTreeAccSetting.Images[5];
                             if (!m_userAccList.ContainsKey(accRow.PARENT_ACC_ID))
                             {
@@ -336,8 +336,8 @@ namespace BlueTaxReturn.Master
                             case  "IS_SHOW":
                                 switch ((QuabeVo.BTRConst.SystemAccDiv)accRow.SYSTEM_ACC_DIV)
                                 {
-                                    case QuabeVo.BTRConst.SystemAccDiv.CURRENT_STATUS_PROFIT_LOSS:
-                                    case QuabeVo.BTRConst.SystemAccDiv.USER_ACCOUNT:
+                                    case QuabeVo.BTRConst.SystemAccDiv.NetProfit:
+                                    case QuabeVo.BTRConst.SystemAccDiv.UserAccount:
                                     case QuabeVo.BTRConst.SystemAccDiv.TAXFREE_PURCHASE:
                                     case QuabeVo.BTRConst.SystemAccDiv.AVERAGE_RATE:
                                         //　非課税仕入の明細科目、平均税率計算の明細科目は一切編集不可
@@ -365,7 +365,7 @@ namespace BlueTaxReturn.Master
                     break;
                 #endregion
                 #region 中分類
-                case QuabeVo.BTRConst.AccDiv.ADD_1:
+                case QuabeVo.BTRConst.AccDiv.Parent5:
                     foreach (UltraTreeNodeCell cell in node.Cells)
                     {
                         switch (cell.Column.Key)
@@ -393,7 +393,7 @@ namespace BlueTaxReturn.Master
                     break;
                 #endregion
                 #region 小分類
-                case QuabeVo.BTRConst.AccDiv.ADD_2:
+                case QuabeVo.BTRConst.AccDiv.Parent10:
                     foreach (UltraTreeNodeCell cell in node.Cells)
                     {
                         switch (cell.Column.Key)
@@ -421,7 +421,7 @@ namespace BlueTaxReturn.Master
                     break;
                 #endregion
                 #region 合計科目
-                case QuabeVo.BTRConst.AccDiv.TOTAL:
+                case QuabeVo.BTRConst.AccDiv.SumUp:
                     foreach (UltraTreeNodeCell cell in node.Cells)
                     {
                         switch (cell.Column.Key)
@@ -470,20 +470,20 @@ namespace BlueTaxReturn.Master
 
             switch (m_accType)
             {
-                case QuabeVo.BTRConst.AccType.BS:
-                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.ASSETS));
-                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.DEBITS));
-                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.CAPITAL));
+                case QuabeVo.BTRConst.AccType.BSAccs:
+                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.Assets));
+                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.Liability));
+                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.Capital));
                     break;
 
-                case QuabeVo.BTRConst.AccType.PL:
-                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.SALES));
-                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.SELLING));
-                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.ADMIN));
+                case QuabeVo.BTRConst.AccType.PLAccs:
+                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.OrdinaryProfitAndLoss));
+                    filter.Append(string.Format("({0} = {1}) OR ", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.Reserve));
+                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.NetIncome));
                     break;
 
-                case QuabeVo.BTRConst.AccType.Spec:
-                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.SPECIAL));
+                case QuabeVo.BTRConst.AccType.AMAccs:
+                    filter.Append(string.Format("({0} = {1})", m_accTable.FIRST_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccFirstDiv.RealEstateIncome));
                     break;
             }
 
@@ -521,8 +521,8 @@ namespace BlueTaxReturn.Master
             if (null != m_accTable && 0 < m_accTable.Rows.Count)
             {
                 DataRow[] rows = m_accTable.Select(string.Format("({0} <> {1}) AND ({0} <> {2}) AND ({0} <> {3}) AND ({0} <> {4})",
-                                     m_accTable.SYSTEM_ACC_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.SystemAccDiv.NORMAL,
-                                                                                 (byte)QuabeVo.BTRConst.SystemAccDiv.USER_ACCOUNT,
+                                     m_accTable.SYSTEM_ACC_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.SystemAccDiv.Nomal,
+                                                                                 (byte)QuabeVo.BTRConst.SystemAccDiv.UserAccount,
                                                                                  (byte)QuabeVo.BTRConst.SystemAccDiv.TAXFREE_PURCHASE,
                                                                                  (byte)QuabeVo.BTRConst.SystemAccDiv.AVERAGE_RATE));
                 if (null != rows)
@@ -549,7 +549,7 @@ namespace BlueTaxReturn.Master
                     valList = QuabeVo.BTRConst.MakeValueList(dt, dt.KEYColumn.ColumnName, dt.NAMEColumn.ColumnName);
 
                     m_bsAccDrcr.DataSource = dt;
-                    m_bsAccDrcr.Filter = string.Format("KEY <> {0}", (byte)QuabeVo.BTRConst.DrCr.OTHER);
+                    m_bsAccDrcr.Filter = string.Format("KEY <> {0}", (byte)QuabeVo.BTRConst.DrCr.None);
                        
                     break;
 

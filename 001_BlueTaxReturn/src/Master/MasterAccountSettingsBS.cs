@@ -9,7 +9,7 @@ namespace BlueTaxReturn.Master
 		/// Passes the BS account type so the shared base form works on balance sheet accounts.
 		/// </summary>
 		public MasterAccountSettingsBS()
-            : base(QuabeVo.BTRConst.AccType.BS)		//貸借科目設定
+            : base(QuabeVo.BTRConst.AccType.BSAccs)		//貸借科目設定
         {
             ULblFunctionName.Text = "貸借科目設定";
         }

@@ -16,7 +16,7 @@ namespace BlueTaxReturn.Master
 		/// <summary>
 		/// Passing AccType.PL to the base makes this screen edit profit and loss accounts only.
 		/// </summary>
-		public MasterAccountSettingsPL() : base(QuabeVo.BTRConst.AccType.PL)
+		public MasterAccountSettingsPL() : base(QuabeVo.BTRConst.AccType.PLAccs)
         {
             //タイトル設定
 			this.ULblFunctionName.Text = "損益科目設定";

@@ -419,14 +419,14 @@ namespace BlueTaxReturn.Master
                     QuabeVo.Notify.NotifyEventArgs notifyArgs
                         = new QuabeVo.Notify.NotifyEventArgs(this, null, QuabeVo.Notify.NotifyId.NTF_ID_ASK_CHANGE_PERIOD);
 
-                    if (!CommonUICtrl.Util.CommonBaseData.CommonData.ActiveMainForm.ExecuteNotify(this, notifyArgs))
+                    if (!((QuabeVo.BTRBaseForm)CommonUICtrl.Util.CommonBaseData.CommonData.ActiveMainForm).ExecuteNotify(this, notifyArgs))
                     {
                         if (DialogResult.Yes == CommonUICtrl.Util.BtrMessageBox.WarningYesNoMessageBox(CommonStrings.PERIOD_CHANGE_CONT))
                         {
                             //入力内容の保存
                             notifyArgs = new QuabeVo.Notify.NotifyEventArgs(
                                 this, null, QuabeVo.Notify.NotifyId.NTF_ID_SAVE_EACH_FORM_FOR_CHANGE_PERIOD);
-                            if (!CommonUICtrl.Util.CommonBaseData.CommonData.ActiveMainForm.ExecuteNotify(this, notifyArgs))
+                            if (!((QuabeVo.BTRBaseForm)CommonUICtrl.Util.CommonBaseData.CommonData.ActiveMainForm).ExecuteNotify(this, notifyArgs))
                             {
                                 allowChangePeriod = false;
                             }

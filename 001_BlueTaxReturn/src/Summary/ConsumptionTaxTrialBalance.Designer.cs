@@ -194,7 +194,7 @@ namespace BlueTaxReturn.Summary
             this.PrdSlctrSalesBalance.Location = new System.Drawing.Point(10, 6);
             this.PrdSlctrSalesBalance.Name = "PrdSlctrSalesBalance";
             this.PrdSlctrSalesBalance.Size = new System.Drawing.Size(452, 21);
-            this.PrdSlctrSalesBalance.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.BTRPeriodSelectorPeriodOnly;
+            this.PrdSlctrSalesBalance.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             this.PrdSlctrSalesBalance.TabIndex = 0;
             this.PrdSlctrSalesBalance.UseClosingButton = true;
             // 

@@ -210,7 +210,7 @@ namespace BlueTaxReturn.Summary
             settings.BookName = "消費税集計表の印刷";
 
             ConsumptionTaxTrialBalancePrintFormat format = new ConsumptionTaxTrialBalancePrintFormat();
-            format.DefaultPaperRotation = ConsumptionTaxTrialBalancePrintFormat.PAPRE_ROTATION.PAPER_ROTATION_LAND;
+            format.DefaultPaperRotation = ConsumptionTaxTrialBalancePrintFormat.PAPRE_ROTATION.Landscape;
                 
             ret = this.ShowPrintSettings(settings, format);
             if (ret == false)
@@ -240,13 +240,13 @@ namespace BlueTaxReturn.Summary
                     switch (index)
                     {
                         case 0:
-                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.SALES);
+                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.PARTS1);
                             break;
                         case 1:
-                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.PURCHASE);
+                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.PARTS2);
                             break;
                         case 2:
-                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.SEGMENT);
+                            targetList.Add(ConsumptionTaxTrialBalancePrintFormat.PRINT_TARGET.PARTS3);
                             break;
                     }
                 }

@@ -323,7 +323,7 @@ namespace BlueTaxReturn.Summary
             this.PrdSlctrDispPeriod.Location = new System.Drawing.Point(8, 2);
             this.PrdSlctrDispPeriod.Name = "PrdSlctrDispPeriod";
             this.PrdSlctrDispPeriod.Size = new System.Drawing.Size(452, 21);
-            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.Lorladex;
+            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             this.PrdSlctrDispPeriod.TabIndex = 12;
             this.PrdSlctrDispPeriod.UseClosingButton = true;
             // 
@@ -790,10 +790,10 @@ namespace BlueTaxReturn.Summary
                 {
                     // Subsidiary rows skip the styling and fall through to the composition step
                     // below.
-                    case QuabeVo.BTRConst.SystemAccDiv.SUBSIDIARY_ACCOUNT:
+                    case (QuabeVo.BTRConst.SystemAccDiv)100:
                         break;
 
-                    case QuabeVo.BTRConst.SystemAccDiv.LEDGER_ACCOUNTS:
+                    case QuabeVo.BTRConst.SystemAccDiv.Nomal:
                         // Image indexes refer to the array set in the constructor: 2 money_yen, 7
                         // acc_sys3, 6 acc_other, 5 acc_user, 0 acc_sys.
                         e.LabelImage = this.BTRTreeGridTotalBalance.Images[2];
@@ -809,15 +809,15 @@ namespace BlueTaxReturn.Summary
                     default:
                         switch ((QuabeVo.BTRConst.SystemAccDiv)row.Cells["TYPE"].Value)
                         {
-                            case QuabeVo.BTRConst.SystemAccDiv.APPROPRIATION:
+                            case QuabeVo.BTRConst.SystemAccDiv.UnconfirmedAccount:
                                 e.LabelImage = this.BTRTreeGridTotalBalance.Images[7];
                                 break;
 
-                            case QuabeVo.BTRConst.SystemAccDiv.ERROR_TRANSFER:
+                            case QuabeVo.BTRConst.SystemAccDiv.Other:
                                 e.LabelImage = this.BTRTreeGridTotalBalance.Images[6];
                                 break;
 
-                            case QuabeVo.BTRConst.SystemAccDiv.SUM_USER:
+                            case QuabeVo.BTRConst.SystemAccDiv.UserAccount:
                                 e.LabelImage = this.BTRTreeGridTotalBalance.Images[5];
                                 break;
 
@@ -853,9 +853,9 @@ namespace BlueTaxReturn.Summary
                     {
                         // Composition is shown only for 資産, 負債 and 収益 accounts. Other divisions
                         // leave the column as it is.
-                        case QuabeVo.BTRConst.AccDiv.資産:
-                        case QuabeVo.BTRConst.AccDiv.負債:
-                        case QuabeVo.BTRConst.AccDiv.収益:
+                        case QuabeVo.BTRConst.AccDiv.Detail:
+                        case QuabeVo.BTRConst.AccDiv.Detail_S:
+                        case QuabeVo.BTRConst.AccDiv.SumUp:
                             double total = summaryRow.BALANCE;
 
                             // A zero total skips the division, which would otherwise give an
@@ -915,13 +915,13 @@ namespace BlueTaxReturn.Summary
                 {
                     switch((QuabeVo.BTRConst.SystemAccDiv)e.Cell.Row.Cells["TYPE"].Value)
                     {
-                        case QuabeVo.BTRConst.SystemAccDiv.LEDGER_ACCOUNTS:
+                        case QuabeVo.BTRConst.SystemAccDiv.Nomal:
                             subject = BlueTaxReturn.Resources.BTR_IDDefine.GeneralLedger;//総勘定元帳
                             break;
 
                         // Subsidiary rows open the sub-ledger. Every other non-null TYPE opens the
                         // general ledger.
-                        case QuabeVo.BTRConst.SystemAccDiv.SUBSIDIARY_ACCOUNT:
+                        case (QuabeVo.BTRConst.SystemAccDiv)100:
                             subject = BlueTaxReturn.Resources.BTR_IDDefine.SubLedger;//補助科目元帳
                             break;
 
@@ -1096,7 +1096,7 @@ namespace BlueTaxReturn.Summary
             settingDialog.TargetAcc = this.ItmSlctrSelectAcc.SelectedValue.ToString();
             settingDialog.BookName = "補助科目残高一覧表(期間指定)";
             TrialSubAccBalancePrintFormat format = new TrialSubAccBalancePrintFormat();
-            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.UPRIGHT;
+            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.Portrait;
             bRtn = ShowPrintSettings(settingDialog, format);
             // A cancelled settings dialog still returns true. False is kept for the case where no
             // account is selected.

@@ -225,20 +225,20 @@ namespace BlueTaxReturn.Summary
 
             switch ((BTRConst.AccDiv)row.ACC_DIV)
             {
-                case BTRConst.AccDiv.BalanceSheetItem:
-                case BTRConst.AccDiv.BreakDown:
+                case BTRConst.AccDiv.Detail:
+                case BTRConst.AccDiv.Detail_S:
                     // Only account and breakdown rows can be hidden by the zero filter. Heading
                     // and total rows always stay visible.
                     e.Row.Hidden = !this.CheckVisibleItem(row);
                     switch ((BTRConst.SystemAccDiv)row.SYSTEM_ACC_DIV)
                     {
-                        case BTRConst.SystemAccDiv.BalanceSheetItem:
+                        case BTRConst.SystemAccDiv.Nomal:
                             e.LabelImage = this.BTRTreeGridTotalBalance.Images[0];
                             break;
-                        case BTRConst.SystemAccDiv.Temporary:
+                        case BTRConst.SystemAccDiv.UserAccount:
                             e.LabelImage = this.BTRTreeGridTotalBalance.Images[5];
                             break;
-                        case BTRConst.SystemAccDiv.SecondarySystem:
+                        case BTRConst.SystemAccDiv.UnconfirmedAccount:
                             e.LabelImage = this.BTRTreeGridTotalBalance.Images[7];
                             break;
                         case BTRConst.SystemAccDiv.Other:
@@ -256,8 +256,8 @@ namespace BlueTaxReturn.Summary
                     }
 
                     break;
-                case BTRConst.AccDiv.ProfitLossInfo:
-                case BTRConst.AccDiv.TotalInfo:
+                case BTRConst.AccDiv.Parent5:
+                case BTRConst.AccDiv.Parent10:
                     e.LabelImage = this.BTRTreeGridTotalBalance.Images[1];
                     foreach (UltraGridCell cell in e.Row.Cells)
                     {
@@ -278,7 +278,7 @@ namespace BlueTaxReturn.Summary
                     // Commits the cleared amount cells of the heading row.
                     e.Row.Update();
                     break;
-                case BTRConst.AccDiv.TotalLine:
+                case BTRConst.AccDiv.SumUp:
                     e.LabelImage = this.BTRTreeGridTotalBalance.Images[2];
                     foreach (UltraGridCell cell in e.Row.Cells)
                     {
@@ -295,9 +295,9 @@ namespace BlueTaxReturn.Summary
             }
             switch ((BTRConst.AccDiv)row.ACC_DIV)
             {
-                case BTRConst.AccDiv.BalanceSheetItem:
-                case BTRConst.AccDiv.BreakDown:
-                case BTRConst.AccDiv.TotalLine:
+                case BTRConst.AccDiv.Detail:
+                case BTRConst.AccDiv.Detail_S:
+                case BTRConst.AccDiv.SumUp:
                     // 比率
                     double rate = GetDispRate(row);
                     // 比率
@@ -333,14 +333,14 @@ namespace BlueTaxReturn.Summary
             double drcr = 1.0;
             double sumAccDrcr = 1.0;
             // Total lines keep both signs at 1, so their ratio is the plain balance share.
-            if (row.ACC_DIV != (int)BTRConst.AccDiv.TotalLine)
+            if (row.ACC_DIV != (int)BTRConst.AccDiv.SumUp)
             {
                 if (!row.IsACC_DRCRNull())
                 {
                     drcr = row.ACC_DRCR;
                     // 合計情報を取得
                     BlueTaxReturnDataSet.BTR_ACCOUNTRow[] sumAccRows = (BlueTaxReturnDataSet.BTR_ACCOUNTRow[])this.m_dtAccount.Select(
-                        string.Format("{0}={1} AND {2}={3}", this.m_dtAccount.PARENT_ACC_IDColumn.ColumnName, row.PARENT_ACC_ID, this.m_dtAccount.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.TotalLine));
+                        string.Format("{0}={1} AND {2}={3}", this.m_dtAccount.PARENT_ACC_IDColumn.ColumnName, row.PARENT_ACC_ID, this.m_dtAccount.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.SumUp));
                     // When no total line shares the parent, the total-line sign stays 1.
                     if (0 < sumAccRows.Length)
                     {
@@ -381,9 +381,9 @@ namespace BlueTaxReturn.Summary
             {
                 switch ((BTRConst.AccDiv)parentRowData.ACC_DIV)
                 {
-                    case BTRConst.AccDiv.BalanceSheetItem:
-                    case BTRConst.AccDiv.BreakDown:
-                    case BTRConst.AccDiv.TotalLine:
+                    case BTRConst.AccDiv.Detail:
+                    case BTRConst.AccDiv.Detail_S:
+                    case BTRConst.AccDiv.SumUp:
                         double total =  parentRowData.BALANCE;
                         // With a parent balance of 0, the ratio cell is left unset, but negative
                         // amounts are still coloured red.
@@ -439,8 +439,8 @@ namespace BlueTaxReturn.Summary
                     {
                         nextRow = this.BTRTreeGridTotalBalance.Rows.GetRowAtVisibleIndex(i);
                         TRIAL_BALANCE_TOTAL_ACCRow nextRowData = (TRIAL_BALANCE_TOTAL_ACCRow)((DataRowView)nextRow.ListObject).Row;
-                        if (nextRowData.ACC_DIV == (int)BTRConst.AccDiv.BalanceSheetItem
-                            || nextRowData.ACC_DIV == (int)BTRConst.AccDiv.BreakDown)
+                        if (nextRowData.ACC_DIV == (int)BTRConst.AccDiv.Detail
+                            || nextRowData.ACC_DIV == (int)BTRConst.AccDiv.Detail_S)
                         {
                             nextRow.Activated = true;
 
@@ -457,8 +457,8 @@ namespace BlueTaxReturn.Summary
                     {
                         nextRow = this.BTRTreeGridTotalBalance.Rows.GetRowAtVisibleIndex(i);
                         TRIAL_BALANCE_TOTAL_ACCRow nextRowData = (TRIAL_BALANCE_TOTAL_ACCRow)((DataRowView)nextRow.ListObject).Row;
-                        if (nextRowData.ACC_DIV == (int)BTRConst.AccDiv.BalanceSheetItem
-                            || nextRowData.ACC_DIV == (int)BTRConst.AccDiv.BreakDown)
+                        if (nextRowData.ACC_DIV == (int)BTRConst.AccDiv.Detail
+                            || nextRowData.ACC_DIV == (int)BTRConst.AccDiv.Detail_S)
                         {
                             nextRow.Activated = true;
 
@@ -556,7 +556,7 @@ namespace BlueTaxReturn.Summary
 
             // Heading and total rows cannot stay active. Their sub-accounts are still shown
             // because the filter was already applied.
-            if (row.ACC_DIV != (int)BTRConst.AccDiv.BalanceSheetItem && row.ACC_DIV != (int)BTRConst.AccDiv.BreakDown)
+            if (row.ACC_DIV != (int)BTRConst.AccDiv.Detail && row.ACC_DIV != (int)BTRConst.AccDiv.Detail_S)
             {
                 this.BTRTreeGridTotalBalance.ActiveRow.Activated = false;
             }
@@ -801,7 +801,7 @@ namespace BlueTaxReturn.Summary
                 TRIAL_BALANCE_TOTAL_ACCDataTable dtBalanceAccCopy = DataTableUtil.DeepCopyDataTable(this.m_dtBalanceAcc);
                 TRIAL_BALANCE_TOTAL_ACCDataTable dtBalanceAccSummary = new TRIAL_BALANCE_TOTAL_ACCDataTable();
                 TRIAL_BALANCE_TOTAL_ACCRow[] rows = (TRIAL_BALANCE_TOTAL_ACCRow[])dtBalanceAccCopy.Select(
-                    string.Format("{0} = {1}", this.m_dtBalanceAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.TotalLine));
+                    string.Format("{0} = {1}", this.m_dtBalanceAcc.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.SumUp));
                 foreach (TRIAL_BALANCE_TOTAL_ACCRow row in rows)
                 {
                     // A parent of 0 makes every total line a top-level row, so the summary shows a
@@ -924,20 +924,20 @@ namespace BlueTaxReturn.Summary
             if (tabIndex == 0)
             {
                 this.m_bsBalanceAcc.Filter = string.Format("{0} = {1} OR {2} = {3} OR {4} = {5}"
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.BS_Asset
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.BS_Liability
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.BS_CapitaAccount);
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.Assets
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.Liability
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.Capital);
             }
             else if (tabIndex == 1)
             {
                 this.m_bsBalanceAcc.Filter = string.Format("{0} = {1} OR {2} = {3} OR {4} = {5}"
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.PL_SalesRevenue
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.PL_CostOfSales
-                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.PL_OperatingExpenses);
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.OrdinaryProfitAndLoss
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.Reserve
+                    , this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.NetIncome);
             }
             else if (tabIndex == 2)
             {
-                this.m_bsBalanceAcc.Filter = string.Format("{0} = {1}", this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.FirstDiv.PL_RealEstate);
+                this.m_bsBalanceAcc.Filter = string.Format("{0} = {1}", this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.RealEstateIncome);
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace BlueTaxReturn.Summary
             frmSettings.BookName = "合計残高試算表(期間指定)";
 
             TrialBalancePrintFormat prtFormat = new TrialBalancePrintFormat();
-            prtFormat.DefaultPaperRotation = BTRPrint.Base.PrintFormatBase.PAPRE_ROTATION.VERTICAL;
+            prtFormat.DefaultPaperRotation = BTRPrint.Base.PrintFormatBase.PAPRE_ROTATION.Portrait;
 
             blnRet = this.ShowPrintSettings(frmSettings, prtFormat);
 
@@ -1035,7 +1035,7 @@ namespace BlueTaxReturn.Summary
                     prtFormat.Target[0] = TrialBalancePrintFormat.PRINT_TARGET.PL;
                     break;
                 case 2:
-                    prtFormat.Target[0] = TrialBalancePrintFormat.PRINT_TARGET.RE;
+                    prtFormat.Target[0] = TrialBalancePrintFormat.PRINT_TARGET.REAL_ESTATE;
                     break;
             }
            
@@ -1072,7 +1072,7 @@ namespace BlueTaxReturn.Summary
             prtFormat.RatioAmt = this.m_AmtForRatio[this.UTbCtrlAccType.ActiveTab.Index];
 
             // レポート印刷呼び出し
-            prtObj.StartPrint(BTRPrintId.BOOK_ID.COMPROMISE_TICKER_TAPE, prtFormat);
+            prtObj.StartPrint(BTRPrintId.BOOK_ID.TrialBalanceTotal, prtFormat);
             return true;
         }
 
@@ -2053,7 +2053,7 @@ namespace BlueTaxReturn.Summary
             this.PrdSlctrDispPeriod.Location = new System.Drawing.Point(8, 2);
             this.PrdSlctrDispPeriod.Name = "PrdSlctrDispPeriod";
             this.PrdSlctrDispPeriod.Size = new System.Drawing.Size(452, 21);
-            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.Type02;
+            this.PrdSlctrDispPeriod.StyleType = CommonUICtrl.Selector.PeriodSelector.BTRPeriodSelectorStyle.StyleJnl03;
             this.PrdSlctrDispPeriod.TabIndex = 12;
             this.PrdSlctrDispPeriod.UseClosingButton = true;
             // 

@@ -1058,15 +1058,15 @@ namespace BlueTaxReturn.Summary
             // captions.
             switch ((BTRConst.AccFirstDiv)accRow.FIRST_DIV)
             {
-                case BTRConst.AccFirstDiv.BS:
-                case BTRConst.AccFirstDiv.PL:
-                case BTRConst.AccFirstDiv.MFG:
+                case BTRConst.AccFirstDiv.Assets:
+                case BTRConst.AccFirstDiv.Liability:
+                case BTRConst.AccFirstDiv.Capital:
                     isNotBeforeYear = true;
                     break;
-                case BTRConst.AccFirstDiv.OT:
-                case BTRConst.AccFirstDiv.NT:
-                case BTRConst.AccFirstDiv.COMMON:
-                case BTRConst.AccFirstDiv.KC:
+                case BTRConst.AccFirstDiv.OrdinaryProfitAndLoss:
+                case BTRConst.AccFirstDiv.Reserve:
+                case BTRConst.AccFirstDiv.NetIncome:
+                case BTRConst.AccFirstDiv.RealEstateIncome:
                     break;
             }
 
@@ -1214,7 +1214,7 @@ namespace BlueTaxReturn.Summary
                     {
                         // Besides BEFORE_BALANCE, every non-null TYPE other than 100 also gets
                         // bold text on an Azure background, with the icon chosen below.
-                        case BTRConst.SystemAccDiv.BEFORE_BALANCE://前期繰越
+                        case BTRConst.SystemAccDiv.NomalSummaryAccount://前期繰越
                             e.LabelImage = this.BTRTreeGridYearBalance.Images[2];
                             //太文字
                             foreach (UltraGridCell cell in e.Row.Cells)
@@ -1232,13 +1232,13 @@ namespace BlueTaxReturn.Summary
                         default:
                             switch ((BTRConst.SystemAccDiv)row.Cells["TYPE"].Value)
                             {
-                                case BTRConst.SystemAccDiv.SUBTRACT_COUNT://差し引き
+                                case BTRConst.SystemAccDiv.UnconfirmedAccount://差し引き
                                     e.LabelImage = this.BTRTreeGridYearBalance.Images[7];
                                     break;
-                                case BTRConst.SystemAccDiv.RECURRING_SALES://経常科目
+                                case BTRConst.SystemAccDiv.Other://経常科目
                                     e.LabelImage = this.BTRTreeGridYearBalance.Images[6];
                                     break;
-                                case BTRConst.SystemAccDiv.TAX://税
+                                case BTRConst.SystemAccDiv.UserAccount://税
                                     e.LabelImage = this.BTRTreeGridYearBalance.Images[5];
                                     break;
                                 default://予約
@@ -1302,15 +1302,15 @@ namespace BlueTaxReturn.Summary
                         {
                             switch ((BTRConst.AccFirstDiv)selectAccRow.FIRST_DIV)
                             {
-                                case BTRConst.AccFirstDiv.BS://貸借対照表
-                                case BTRConst.AccFirstDiv.PL://損益計算書
-                                case BTRConst.AccFirstDiv.MFG://製造原価
+                                case BTRConst.AccFirstDiv.Assets://貸借対照表
+                                case BTRConst.AccFirstDiv.Liability://損益計算書
+                                case BTRConst.AccFirstDiv.Capital://製造原価
                                     isNotBeforeYear = true;
                                     break;
-                                case BTRConst.AccFirstDiv.OT:
-                                case BTRConst.AccFirstDiv.NT:
-                                case BTRConst.AccFirstDiv.COMMON:
-                                case BTRConst.AccFirstDiv.KC:
+                                case BTRConst.AccFirstDiv.OrdinaryProfitAndLoss:
+                                case BTRConst.AccFirstDiv.Reserve:
+                                case BTRConst.AccFirstDiv.NetIncome:
+                                case BTRConst.AccFirstDiv.RealEstateIncome:
                                     isNotBeforeYear = false;
                                     break;
                             }
@@ -1788,7 +1788,7 @@ namespace BlueTaxReturn.Summary
             var format = new TrialSubAccBalancePrintFormat();
             // The paper is fixed to landscape, and the settings dialog does not let the user
             // rotate it.
-            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.LANDSCAPE;
+            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.Landscape;
             format.IsPaperRotationEnabled = false;
 
             printCheck = ShowPrintSettings(printSetting, format);
@@ -1825,7 +1825,7 @@ namespace BlueTaxReturn.Summary
 
             format.Grid = this.BTRTreeGridYearBalance;
 
-            printDocument.StartPrint(BTRPrint.BTRPrintId.BOOK_ID.TRIAL_SUB_ACC_BALANCE, format);
+            printDocument.StartPrint(BTRPrint.BTRPrintId.BOOK_ID.TrialSubAccBalanceYear, format);
             //-------------------------------------------------------
             return true;
         }

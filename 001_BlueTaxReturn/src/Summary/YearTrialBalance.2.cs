@@ -478,7 +478,7 @@ namespace BlueTaxReturn.Summary
 
             BTRPrint.TrialBalance.TrialBalancePrintFormat printFormat = new BTRPrint.TrialBalance.TrialBalancePrintFormat();
             // Printing is fixed to landscape, and the user cannot change the rotation.
-            printFormat.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.LANDSCAPE;
+            printFormat.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.Landscape;
             printFormat.IsPaperRotationEnabled = false;
 
             //コメント選択の画面
@@ -512,13 +512,13 @@ namespace BlueTaxReturn.Summary
             switch (tabIndex)
             {
                 case 0:
-                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.BALANCE_SHEET;
+                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.BS;
                     break;
                 case 1:
-                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.PROFIT_AND_LOSS;
+                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.PL;
                     break;
                 case 2:
-                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.OTHER;
+                    printFormat.Target[0] = BTRPrint.TrialBalance.TrialBalancePrintFormat.PRINT_TARGET.REAL_ESTATE;
                     break;
             }
             printFormat.Grid = this.BTRTreeGridYearBalance;
@@ -543,7 +543,7 @@ namespace BlueTaxReturn.Summary
                 }
             }
 
-            printTrialBalance.StartPrint(BTRPrint.BTRPrintId.BOOK_ID.TRIAL_BALANCE_YEAR, printFormat);
+            printTrialBalance.StartPrint(BTRPrint.BTRPrintId.BOOK_ID.TrialBalanceYear, printFormat);
             return true;
         }
 

@@ -122,11 +122,11 @@ namespace BlueTaxReturn.Summary
             // With the account-or-input tax type, the with-tax box starts checked only when the
             // account method is Exclusive; with any other tax type it starts checked and is
             // hidden, so double-clicks always send 1 for it.
-            if (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)QuabeVo.BTRConst.SalesTaxType.ACCOUNT_OR_INPUT)
+            if (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)QuabeVo.BTRConst.SalesTaxType.Taxation)
             {   //  税方式が税込経理（経理方式）
                 this.UChkTax.Checked = (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD == (int)QuabeVo.BTRConst.ExclusiveInput.Exclusive);
             }
-            this.UChkTax.Visible = (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)QuabeVo.BTRConst.SalesTaxType.ACCOUNT_OR_INPUT);
+            this.UChkTax.Visible = (CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)QuabeVo.BTRConst.SalesTaxType.Taxation);
             // The handler is attached only after Checked has been set, so setting the starting
             // value does not fire UChkTax_CheckedChanged before the data is loaded.
             this.UChkTax.CheckedChanged += new EventHandler(UChkTax_CheckedChanged);
@@ -197,8 +197,8 @@ namespace BlueTaxReturn.Summary
 
             switch ((QuabeVo.BTRConst.AccDiv)row.ACC_DIV)
             {
-                case QuabeVo.BTRConst.AccDiv.ITEM:          /*資産等の区分行*/
-                case QuabeVo.BTRConst.AccDiv.LARGE:                /*部門行*/
+                case QuabeVo.BTRConst.AccDiv.Detail:          /*資産等の区分行*/
+                case QuabeVo.BTRConst.AccDiv.Detail_S:                /*部門行*/
 
                     // Only account and department rows can be hidden by the checkbox filters in
                     // CheckVisibleItem; total, cash and tax rows always stay visible.
@@ -209,16 +209,16 @@ namespace BlueTaxReturn.Summary
                     {
                         switch ((QuabeVo.BTRConst.SystemAccDiv)row.SYSTEM_ACC_DIV)
                         {
-                            case QuabeVo.BTRConst.SystemAccDiv.STATUS_ACCOUNT:
+                            case QuabeVo.BTRConst.SystemAccDiv.Nomal:
                                 e.LabelImage = this.BTRTreeGridYearBalance.Images[0];   /* 恒常科目（通常・決算整理で使用）アイコン */
                                 break;
-                            case QuabeVo.BTRConst.SystemAccDiv.USER_SETTINGS:       // ユーザー科目
+                            case QuabeVo.BTRConst.SystemAccDiv.UserAccount:       // ユーザー科目
                                 e.LabelImage = this.BTRTreeGridYearBalance.Images[5];   /* ユーザー科目 */
                                 break;
-                            case QuabeVo.BTRConst.SystemAccDiv.STATUS_ACCOUNT_REDUCE:
+                            case QuabeVo.BTRConst.SystemAccDiv.UnconfirmedAccount:
                                 e.LabelImage = this.BTRTreeGridYearBalance.Images[7];   /* 恒常科目（経過科目）アイコン */
                                 break;
-                            case QuabeVo.BTRConst.SystemAccDiv.OTHER_SETTINGS:
+                            case QuabeVo.BTRConst.SystemAccDiv.Other:
                                 e.LabelImage = this.BTRTreeGridYearBalance.Images[6];   /* その他勘定科目 */
                                 break;
                             // Any SYSTEM_ACC_DIV value not listed falls back to icon 4.
@@ -235,8 +235,8 @@ namespace BlueTaxReturn.Summary
                         e.Row.Cells["__TreeLabel"].Value = string.Format("{0} [{1}]", e.Row.Cells[this.m_dtBalanceAcc.ACC_LABELColumn.ColumnName].Value, row.SUB_ACC_COUNT);
                     }
                     break;
-                case QuabeVo.BTRConst.AccDiv.SUM:               /*集計科目行*/
-                case QuabeVo.BTRConst.AccDiv.CASH:              /*現金行*/
+                case QuabeVo.BTRConst.AccDiv.Parent5:               /*集計科目行*/
+                case QuabeVo.BTRConst.AccDiv.Parent10:              /*現金行*/
 
                     if (!this.UChkSummary.Checked)
                     {   //  残高表以外
@@ -249,7 +249,7 @@ namespace BlueTaxReturn.Summary
                         cell.Appearance.FontData.Bold = Infragistics.Win.DefaultableBoolean.True;
                     }
                     break;
-                case QuabeVo.BTRConst.AccDiv.TAX:               //消費税行
+                case QuabeVo.BTRConst.AccDiv.SumUp:               //消費税行
 
                     if (!this.UChkSummary.Checked)
                     {   //  残高表以外
@@ -273,9 +273,9 @@ namespace BlueTaxReturn.Summary
             //  表示色の反映
             switch ((QuabeVo.BTRConst.AccDiv)row.ACC_DIV)
             {
-                case QuabeVo.BTRConst.AccDiv.ITEM:          /*資産負債合計*/
-                case QuabeVo.BTRConst.AccDiv.LARGE:                /*損益計算合計*/
-                case QuabeVo.BTRConst.AccDiv.TAX:           /*消費税合計*/
+                case QuabeVo.BTRConst.AccDiv.Detail:          /*資産負債合計*/
+                case QuabeVo.BTRConst.AccDiv.Detail_S:                /*損益計算合計*/
+                case QuabeVo.BTRConst.AccDiv.SumUp:           /*消費税合計*/
                     foreach (Infragistics.Win.UltraWinGrid.UltraGridCell cell in e.Row.Cells)
                     {
                         if ((cell.Value is double) && (0 > (double)cell.Value))
@@ -306,7 +306,7 @@ namespace BlueTaxReturn.Summary
                 Infragistics.Win.UltraWinGrid.UltraGridCell cell = e.Cell;
 
                 //  勘定科目行以外のクリックでは「総勘定元帳」を表示させない
-                if (((int)QuabeVo.BTRConst.AccDiv.ITEM != row.ACC_DIV) && ((int)QuabeVo.BTRConst.AccDiv.LARGE != row.ACC_DIV))
+                if (((int)QuabeVo.BTRConst.AccDiv.Detail != row.ACC_DIV) && ((int)QuabeVo.BTRConst.AccDiv.Detail_S != row.ACC_DIV))
                 {
                     return;
                 }
@@ -615,7 +615,7 @@ namespace BlueTaxReturn.Summary
                         // Up and Down skip any row that is not an account or department row. If
                         // none is found the active row stays where it is, but the key is still
                         // cancelled.
-                        if ((row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.ITEM) || (row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.LARGE))
+                        if ((row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.Detail) || (row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.Detail_S))
                         {
                             VisibleRow.Activated = true;
                             break;
@@ -631,7 +631,7 @@ namespace BlueTaxReturn.Summary
 
                         DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEAR_ACCRow row = (DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_YEAR_ACCRow)(((DataRowView)VisibleRow.ListObject).Row);
 
-                        if ((row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.ITEM) || (row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.LARGE))
+                        if ((row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.Detail) || (row.ACC_DIV == (int)QuabeVo.BTRConst.AccDiv.Detail_S))
                         {
                             VisibleRow.Activated = true;
                             break;

@@ -64,10 +64,9 @@ namespace VelleZo.GetValue
 					// The two address parts are joined with no separator. For example, "A市" and
 					// "1-2" become "A市1-2".
 					add = ClosingUtil.BusinessInfo.Juusho1Gatu1 + ClosingUtil.BusinessInfo.Juusho1Gatu2;
-					return new ETaxString(FixStringType.Address, add);
+					return null; // KOA020: 納税地区分 (kubun), not stored; the January 1 address goes in the IT part (ICHIGATSUIPPI_ADR)
 				case "ABA00095":
-					add = ClosingUtil.BusinessInfo.Juusho10223Gatu1 + ClosingUtil.BusinessInfo.Juusho10223Gatu2;
-					return new ETaxString(FixStringType.Address, add);
+					return null; // KOA020: 住所（下段）; the whole address goes in the upper line (IT NOZEISHA_ADR)
 				case "ABA00110":
 					// The era and the Japanese year come from the start date of the accounting
 					// period, not from today's date.
@@ -119,15 +118,15 @@ namespace VelleZo.GetValue
 				case "ABB00230":
 					return (0 == ClosingUtil.Page1Amount.Area1["サ"]) ? null : new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["サ"]);
 				case "ABB00290":
-					return new ETaxString(MakeChokushikyoku(ClosingUtil.ShinkokushoB.Zeimusho) + "税務署");
+					return null; // KOA020: 特例表示 (string(3)), not stored
 				case "ABB00300":
 					return (0 == ClosingUtil.Page1Amount.Area1["1"]) ? null : new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["1"]);
 				case "ABB00310":
-					return new ETaxString(MakeChokushikyoku(ClosingUtil.ShinkokushoB.BumonCode));
+					return null; // KOA020: 特例表示 (string(3)), not stored
 				case "ABB00320":
 					return (0 == ClosingUtil.Page1Amount.Area1["2"]) ? null : new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["2"]);
 				case "ABB00330":
-					return new ETaxString(ClosingUtil.ShinkokushoB.KazeishuCode);
+					return null; // KOA020: 特例表示 (string(3)), not stored
 				case "ABB00340":
 					return new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["3"]);
 				case "ABB00350":
@@ -137,7 +136,7 @@ namespace VelleZo.GetValue
 				case "ABB00370":
 					return (0 == ClosingUtil.Page1Amount.Area1["6"]) ? null : new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["6"]);
 				case "ABB00380":
-					return new ETaxString(MakeSeigyoBango(ClosingUtil.ZeirishiRow.NOZEI_KANRI_NO));
+					return null; // KOA020: 特例表示 (string(3)), not stored
 				case "ABB00390":
 					return new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["7"]);
 				case "ABB00400":
@@ -244,11 +243,7 @@ namespace VelleZo.GetValue
 				case "ABB00664":
 					return (0 == ClosingUtil.Page1Amount.Area1["38"]) ? null : new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["38"]);
 				case "ABB00665":
-					// Selector 1 uses ORG_NUM and selector 2 uses HOUJIN_NUM. Any other selector
-					// passes null to make_mynumber.
-					add = ClosingUtil.Page1Amount.Area1Valtypes["39"] == 1 ? CommonData.ReportSettingsRow.ORG_NUM
-						: ClosingUtil.Page1Amount.Area1Valtypes["39"] == 2 ? CommonData.ReportSettingsRow.HOUJIN_NUM : null;
-					return make_mynumber(add);
+					return null; // KOA020: （免）表示 (string(3)), not stored
 				case "ABB00670":
 					return new ETaxKingaku((long)ClosingUtil.Page1Amount.Area1["39"]);
 				case "ABB00675":
@@ -347,11 +342,8 @@ namespace VelleZo.GetValue
 						return null;
 					}
 				case "ABC00045":
-					// The two numbers are joined with a full-width space. When both are empty, the
-					// result is that single space, not an empty string, so the field is always
-					// sent.
-					add = ClosingUtil.Page1Amount.Area2.ZeirishiNo1Org + "　" + ClosingUtil.Page1Amount.Area2.ZeirishiNo1Houjin;
-					return new ETaxString(add);
+					// KOA020: 住所以外の事業所・事務所又は居所 (address); not stored, so left blank.
+					return null;
 					#endregion
 
 				#region 2ページ目
@@ -376,8 +368,8 @@ namespace VelleZo.GetValue
 					}
 					return shotokushuMainList.ToArray();
 				case "ABD00030":
-					// Fixed option values such as this one are sent regardless of the figures.
-					return new ETaxKubun(1);
+					// KOA020: 種目・所得の生ずる場所 (string); not stored, so left blank.
+					return null;
 				case "ABD00040":
 					List<ETaxString> kyufulMainList = new List<ETaxString>();
 					for (int i = 0; i < 5; i++)
@@ -429,7 +421,7 @@ namespace VelleZo.GetValue
 					// Tags that always return null stay blank on every return.
 					return null;
 				case "ABD00066":
-					return new ETaxKubun(1);
+					return null; // KOA020: 次葉合計の金額; there is no continuation sheet
 				case "ABD00070":
 					// Index 6 is read on its own, outside the five rows looped over above.
 					return (0 == ClosingUtil.Page2Amount.Area1[6].Gensen) ? null : new ETaxKingaku((long)ClosingUtil.Page2Amount.Area1[6].Gensen);
@@ -517,7 +509,7 @@ namespace VelleZo.GetValue
 				case "ABE00074":
 					return null;
 				case "ABE00076":
-					return new ETaxKubun(1);
+					return null; // KOA020: 次葉合計の金額; there is no continuation sheet
 				case "ABE00080":
 					// Index 3 is read on its own, outside the two rows looped over above.
 					return (0 == ClosingUtil.Page2Amount.Area2[3].Kyuyogaku) ? null : new ETaxKingaku((long)ClosingUtil.Page2Amount.Area2[3].Kyuyogaku);
@@ -571,7 +563,7 @@ namespace VelleZo.GetValue
 					}
 					return syunyugakuSubList.ToArray();
 				case "ABG00050":
-					return new ETaxKubun(1);
+					return null; // KOA020: second line (string) of the amount; not stored
 				case "ABG00060":
 					List<ETaxKingaku> keihitouSubList = new List<ETaxKingaku>();
 					for (int i = 0; i < 4; i++)
@@ -603,7 +595,7 @@ namespace VelleZo.GetValue
 					}
 					return sashihikiKingakuList.ToArray();
 				case "ABG00080":
-					return new ETaxKubun(1);
+					return null; // KOA020: second line (string) of the amount; not stored
 				case "ABH00020":
 					return string.IsNullOrEmpty(ClosingUtil.Page2Amount.Area5.Val10.SongaiGenin) ? null : new ETaxString(ClosingUtil.Page2Amount.Area5.Val10.SongaiGenin, 15);
 				case "ABH00030":
@@ -658,7 +650,7 @@ namespace VelleZo.GetValue
 				case "ABH00144":
 					return null;
 				case "ABH00146":
-					return new ETaxKubun(1);
+					return null; // KOA020: 次葉合計の金額; there is no continuation sheet
 				case "ABH00150":
 					return (0 == ClosingUtil.Page2Amount.Area5.Val12[3].Hokenryo) ? null : new ETaxKingaku((long)ClosingUtil.Page2Amount.Area5.Val12[3].Hokenryo);
 				case "ABH00180":
@@ -696,7 +688,7 @@ namespace VelleZo.GetValue
 				case "ABH00194":
 					return null;
 				case "ABH00196":
-					return new ETaxKubun(1);
+					return null; // KOA020: 次葉合計の金額; there is no continuation sheet
 				case "ABH00200":
 					return (0 == ClosingUtil.Page2Amount.Area5.Val13[3].Kakekin) ? null : new ETaxKingaku((long)ClosingUtil.Page2Amount.Area5.Val13[3].Kakekin);
 				case "ABH00220":
@@ -882,7 +874,7 @@ namespace VelleZo.GetValue
 				case "ABH00534":
 					return null;
 				case "ABH00536":
-					return new ETaxKubun(1);
+					return null; // KOA020: 次葉合計の金額; there is no continuation sheet
 				case "ABH00540":
 					return (0 == ClosingUtil.Page2Amount.Area6.Val23) ? null : new ETaxKingaku((long)ClosingUtil.Page2Amount.Area6.Val23);
 				case "ABH00550":

@@ -25,6 +25,8 @@ namespace BTRPrint.Ctrl
             DATE = 12,
             MEMO = 13,
             STRING_CENTER_UNDERLINE = 14,
+            // 枠の幅で折り返す文字列
+            Wrap = 15,
         }
 
         public enum SET_TYPE
@@ -243,6 +245,7 @@ namespace BTRPrint.Ctrl
                     case DRAW_TYPE.STRING_CENTER:
                     case DRAW_TYPE.STRING_RIGHT:
                     case DRAW_TYPE.STRING_JUSTIFY:
+                    case DRAW_TYPE.Wrap:
                         printText = (string)m_value;
                         break;
                 }
@@ -292,6 +295,11 @@ namespace BTRPrint.Ctrl
                 case DRAW_TYPE.DATE:
                     int rightX = GetStartXRight(g, useFont == null ? font : useFont, rect.Right, printText);
                     DrawText(g, useFont == null ? font : useFont, brush, rightX, rect.Y, printText);
+                    break;
+
+                case DRAW_TYPE.Wrap:
+                    // 枠の幅に収まらない分は次の行へ折り返す
+                    g.DrawString(printText, useFont == null ? font : useFont, brush, new RectangleF(startX + 2, startY, m_width - 2, m_height));
                     break;
             }
 
@@ -429,6 +437,7 @@ namespace BTRPrint.Ctrl
                     case DRAW_TYPE.STRING_CENTER:
                     case DRAW_TYPE.STRING_RIGHT:
                     case DRAW_TYPE.STRING_JUSTIFY:
+                    case DRAW_TYPE.Wrap:
                         printText = (string)m_value;
                         break;
                 }
@@ -476,6 +485,11 @@ namespace BTRPrint.Ctrl
                 case DRAW_TYPE.DATE:
                     int rightX = GetStartXRight(g, useFont == null ? font : useFont, rect.Right, printText);
                     DrawText(g, useFont == null ? font : useFont, brush, rightX, top, printText);
+                    break;
+
+                case DRAW_TYPE.Wrap:
+                    // 枠の幅に収まらない分は次の行へ折り返す
+                    g.DrawString(printText, useFont == null ? font : useFont, brush, new RectangleF(startX + 2, top, m_width - 2, m_height));
                     break;
             }
         }

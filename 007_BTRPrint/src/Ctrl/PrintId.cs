@@ -45,6 +45,8 @@ namespace BTRPrint.Ctrl
 			SlipNo,
 			// 伝票印
 			SlipSeal,
+			// 改行（描画せず、行も進めない）
+			ChangeRow,
 		}
 		/// <summary>
 		/// ページヘッダの位置ID定義

@@ -1,6 +1,5 @@
 using QuabeVo;
-using QuabeVo.CALDELIXConst;
-using QuabeVo.Convert;
+using static QuabeVo.BTRConst;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
@@ -366,19 +365,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.TAX_STANDARD;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.TAX_STANDARD_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.TAX_STANDARD_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.TAX_STANDARD_COR_MID;
 
                 default:
@@ -395,19 +394,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.PROVTAX_STANDARD;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.PROVTAX_STANDARD_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.PROVTAX_STANDARD_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.PROVTAX_STANDARD_COR_MID;
 
                 default:
@@ -423,19 +422,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.REMARK_STANDARD;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.REMARK_STANDARD_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.REMARK_STANDARD_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.REMARK_STANDARD_COR_MID;
 
                 default:
@@ -451,19 +450,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.BREAKDOWN_STANDARD;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.BREAKDOWN_STANDARD_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.BREAKDOWN_STANDARD_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.BREAKDOWN_STANDARD_COR_MID;
 
                 default:
@@ -479,19 +478,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.REFUND_STANDARD;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.REFUND_STANDARD_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.REFUND_STANDARD_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.REFUND_STANDARD_COR_MID;
 
                 default:
@@ -508,19 +507,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.TAX_EASY;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.TAX_EASY_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.TAX_EASY_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.TAX_EASY_COR_MID;
 
                 default:
@@ -536,19 +535,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.PROVTAX_EASY;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.PROVTAX_EASY_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.PROVTAX_EASY_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.PROVTAX_EASY_COR_MID;
 
                 default:
@@ -564,19 +563,19 @@ namespace ClosingReport.Define
             switch (repID)
             { 
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.REMARK_EASY;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.REMARK_EASY_MID;
 
                     //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.REMARK_EASY_COR;
 
                     //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.REMARK_EASY_COR_MID;
 
                 default:
@@ -592,19 +591,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.BREAKDOWN_EASY;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.BREAKDOWN_EASY_MID;
 
                 //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.BREAKDOWN_EASY_COR;
 
                 //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.BREAKDOWN_EASY_COR_MID;
 
                 default:
@@ -620,19 +619,19 @@ namespace ClosingReport.Define
             switch (repID)
             {
                 //標準用
-                case ReportID.TOKYO_M8:
+                case ReportID.Fix:
                     return ITEM_ID.REFUND_EASY;
 
                 //中会社標準用
-                case ReportID.TOKYO_M8_MID:
+                case ReportID.Middle:
                     return ITEM_ID.REFUND_EASY_MID;
 
                     //標準修正後に変更あり用
-                case ReportID.TOKYO_M8_COR:
+                case ReportID.Cor_Fix:
                     return ITEM_ID.REFUND_EASY_COR;
 
                     //中修正後に変更あり用
-                case ReportID.TOKYO_M8_COR_MID:
+                case ReportID.Cor_Middle:
                     return ITEM_ID.REFUND_EASY_COR_MID;
 
                 default:

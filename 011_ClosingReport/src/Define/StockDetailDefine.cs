@@ -153,13 +153,13 @@ namespace ClosingReport.Define
             // Get methods use the same mapping.
             switch (reportId)
             {
-                case BTRCode.ReportID.REPORT_ID_1:
+                case BTRCode.ReportID.Fix:
                     return ITEM_ID.PURCHASE;
-                case BTRCode.ReportID.REPORT_ID_2:
+                case BTRCode.ReportID.Middle:
                     return ITEM_ID.PURCHASE_MID;
-                case BTRCode.ReportID.REPORT_ID_3:
+                case BTRCode.ReportID.Cor_Fix:
                     return ITEM_ID.PURCHASE_COR;
-                case BTRCode.ReportID.REPORT_ID_4:
+                case BTRCode.ReportID.Cor_Middle:
                     return ITEM_ID.PURCHASE_COR_MID;
                 // Any other report ID, including values outside the four cases, falls back to the
                 // general-form number instead of failing.
@@ -177,13 +177,13 @@ namespace ClosingReport.Define
         {
             switch (reportId)
             {
-                case BTRCode.ReportID.REPORT_ID_1:
+                case BTRCode.ReportID.Fix:
                     return ITEM_ID.REFUND;
-                case BTRCode.ReportID.REPORT_ID_2:
+                case BTRCode.ReportID.Middle:
                     return ITEM_ID.REFUND_MID;
-                case BTRCode.ReportID.REPORT_ID_3:
+                case BTRCode.ReportID.Cor_Fix:
                     return ITEM_ID.REFUND_COR;
-                case BTRCode.ReportID.REPORT_ID_4:
+                case BTRCode.ReportID.Cor_Middle:
                     return ITEM_ID.REFUND_COR_MID;
                 default:
                     return ITEM_ID.REFUND;
@@ -199,13 +199,13 @@ namespace ClosingReport.Define
         {
             switch (reportId)
             {
-                case BTRCode.ReportID.REPORT_ID_1:
+                case BTRCode.ReportID.Fix:
                     return ITEM_ID.FIXEDASSETS;
-                case BTRCode.ReportID.REPORT_ID_2:
+                case BTRCode.ReportID.Middle:
                     return ITEM_ID.FIXEDASSETS_MID;
-                case BTRCode.ReportID.REPORT_ID_3:
+                case BTRCode.ReportID.Cor_Fix:
                     return ITEM_ID.FIXEDASSETS_COR;
-                case BTRCode.ReportID.REPORT_ID_4:
+                case BTRCode.ReportID.Cor_Middle:
                     return ITEM_ID.FIXEDASSETS_COR_MID;
                 default:
                     return ITEM_ID.FIXEDASSETS;
@@ -221,13 +221,13 @@ namespace ClosingReport.Define
         {
             switch (reportId)
             {
-                case BTRCode.ReportID.REPORT_ID_1:
+                case BTRCode.ReportID.Fix:
                     return ITEM_ID.SPECIALCIR;
-                case BTRCode.ReportID.REPORT_ID_2:
+                case BTRCode.ReportID.Middle:
                     return ITEM_ID.SPECIALCIR_MID;
-                case BTRCode.ReportID.REPORT_ID_3:
+                case BTRCode.ReportID.Cor_Fix:
                     return ITEM_ID.SPECIALCIR_COR;
-                case BTRCode.ReportID.REPORT_ID_4:
+                case BTRCode.ReportID.Cor_Middle:
                     return ITEM_ID.SPECIALCIR_COR_MID;
                 default:
                     return ITEM_ID.SPECIALCIR;

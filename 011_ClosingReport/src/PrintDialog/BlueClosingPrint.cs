@@ -4,7 +4,7 @@ using ClosingReport.Print.BlueRealEstate;
 using DBAccess.DataSet.BaseDataSet;
 using System.ComponentModel;
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.Util;
 using BTRAmount.ForClosing.Base;
 using System.Windows.Forms;
@@ -18,6 +18,7 @@ using Infragistics.Win.UltraWinGrid;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using Appearance = Infragistics.Win.Appearance;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace ClosingReport.PrintDialog
 {
@@ -720,7 +721,7 @@ namespace ClosingReport.PrintDialog
                 ppea.HasMorePages = false;
 
                 // OCR印刷
-                bool isOCR = (m_printFormat == BTRConst.PrintClosingFormat.OCR) ? true : false;
+                bool isOCR = (m_printFormat == BTRConst.PrintClosingFormat.A4_OCR) ? true : false;
                 // 印刷対象ページ
                 switch (m_listPrintTarget[m_PrintPageNo])
                 {
@@ -729,12 +730,12 @@ namespace ClosingReport.PrintDialog
                     // against the RE enum inside these cases, so each PAGE_n and PAGE_n_NOTE value
                     // must be the same number in both enums. If they are not, real-estate keys
                     // fall through to default.
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_1:
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_1_NOTE:
+                    case (int)BTRConst.PrintClosingBluePage.PL:
+                    case (int)BTRConst.PrintClosingBluePage.PL_Note:
 
                         if (this.IsRealEstate == true)
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.PAGE_1)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.PL)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPage1(m_closingUtil);
                             }
@@ -745,7 +746,7 @@ namespace ClosingReport.PrintDialog
                         }
                         else
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.PAGE_1)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.PL)
                             {
                                 ClosingPrint = new BlueClosingPrintPage1(m_closingUtil);
                             }
@@ -780,11 +781,11 @@ namespace ClosingReport.PrintDialog
                             ppea.HasMorePages = false;
                         }
                         break;
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_2:
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_2_NOTE:
+                    case (int)BTRConst.PrintClosingBluePage.SalesAndSalary:
+                    case (int)BTRConst.PrintClosingBluePage.SalesAndSalary_Note:
                         if (this.IsRealEstate == true)
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.PAGE_2)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.RealEstateIncome)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPage2(m_closingUtil);
                             }
@@ -795,7 +796,7 @@ namespace ClosingReport.PrintDialog
                         }
                         else
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.PAGE_2)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.SalesAndSalary)
                             {
                                 ClosingPrint = new BlueClosingPrintPage2(m_closingUtil);
                             }
@@ -827,11 +828,11 @@ namespace ClosingReport.PrintDialog
                             ppea.HasMorePages = false;
                         }
                         break;
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_3:
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_3_NOTE:
+                    case (int)BTRConst.PrintClosingBluePage.FixedAssets:
+                    case (int)BTRConst.PrintClosingBluePage.FixedAssets_Note:
                         if (this.IsRealEstate == true)
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.PAGE_3)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.FixedAssets)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPage3(m_closingUtil);
                             }
@@ -842,7 +843,7 @@ namespace ClosingReport.PrintDialog
                         }
                         else
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.PAGE_3)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.FixedAssets)
                             {
                                 ClosingPrint = new BlueClosingPrintPage3(m_closingUtil);
                             }
@@ -871,11 +872,11 @@ namespace ClosingReport.PrintDialog
                             ppea.HasMorePages = false;
                         }
                         break;
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_4:
-                    case (int)BTRConst.PrintClosingBluePage.PAGE_4_NOTE:
+                    case (int)BTRConst.PrintClosingBluePage.BS:
+                    case (int)BTRConst.PrintClosingBluePage.BS_Note:
                         if (this.IsRealEstate == true)
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.PAGE_4)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBlueREPage.BS)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPage4(m_closingUtil);
                             }
@@ -886,7 +887,7 @@ namespace ClosingReport.PrintDialog
                         }
                         else
                         {
-                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.PAGE_4)
+                            if (m_listPrintTarget[m_PrintPageNo] == (int)BTRConst.PrintClosingBluePage.BS)
                             {
                                 ClosingPrint = new BlueClosingPrintPage4(m_closingUtil);
                             }
@@ -921,13 +922,13 @@ namespace ClosingReport.PrintDialog
                         bool isEndIndex = IsEndIndexForPrintOthers(printType);
                         if (IsRealEstate)
                         {
-                            if (printType == BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS)
+                            if (printType == BTRConst.PrintClosingBluePageOthers.FixedAssets)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPageOther(
                                     printType, m_PrintIndexFixedAssets, isEndIndex, IsRealEstate);
                                 m_PrintIndexFixedAssets++;
                             }
-                            if (printType == BTRConst.PrintClosingBluePageOthers.REAL_ESTATE)
+                            if (printType == BTRConst.PrintClosingBluePageOthers.RealEstate)
                             {
                                 ClosingPrint = new BlueRealEstateClosingPrintPageOther(
                                        printType, m_PrintIndexRealEstate, isEndIndex, IsRealEstate);
@@ -979,12 +980,12 @@ namespace ClosingReport.PrintDialog
         {
             // True when the running index has reached the last page for its kind. For example, 25
             // assets give 2 pages, so index 1 is the end.
-            if ((pType == BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS) &&
+            if ((pType == BTRConst.PrintClosingBluePageOthers.FixedAssets) &&
                 m_PrintIndexFixedAssets.Equals(GetPageCountForFixedAssets() - 1))
             {
                 return true;
             }
-            else if ((pType == BTRConst.PrintClosingBluePageOthers.REAL_ESTATE) &&
+            else if ((pType == BTRConst.PrintClosingBluePageOthers.RealEstate) &&
                      m_PrintIndexRealEstate.Equals(GetPageCountForRealEstate() - 1))
             {
                 return true;
@@ -1003,15 +1004,15 @@ namespace ClosingReport.PrintDialog
         {
             if (IsFAPrintPage(pageInd))
             {
-                return BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS;
+                return BTRConst.PrintClosingBluePageOthers.FixedAssets;
             }
             if (IsREPrintPage(pageInd))
             {
-                return BTRConst.PrintClosingBluePageOthers.REAL_ESTATE;
+                return BTRConst.PrintClosingBluePageOthers.RealEstate;
             }
 
             // ここには来ない
-            return BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS;
+            return BTRConst.PrintClosingBluePageOthers.FixedAssets;
         }
 
         private bool IsFAPrintPage(int pageInd)

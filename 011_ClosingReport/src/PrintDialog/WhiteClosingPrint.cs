@@ -10,7 +10,7 @@ using ClosingReport.Print.White;
 using ClosingReport.Print.WhiteRealEstate;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
@@ -284,7 +284,7 @@ namespace ClosingReport.PrintDialog
             }
             // ここで初期化しておかないと印刷面数2ページ目以降が印刷できない
             ppea.HasMorePages = false;
-            bool isOCR = this.m_printFormat == BTRConst.PrintClosingFormat.White_OCR ? true : false;
+            bool isOCR = this.m_printFormat == BTRConst.PrintClosingFormat.A4_OCR ? true : false;
 
             // The switch goes on the KEY of the ticked row. The page-1 and page-2 keys have their
             // own forms, and every other key, including the added pages, goes to the default
@@ -293,12 +293,12 @@ namespace ClosingReport.PrintDialog
             {
                 #region 収支内訳(1) - 表面
                 case (
-                        (int)BTRConst.PrintClosingWhitePage.White_Page_1 ) :
+                        (int)BTRConst.PrintClosingWhitePage.PL ) :
                 case (
-                        (int)BTRConst.PrintClosingWhitePage.White_Page_1_Note ) :
+                        (int)BTRConst.PrintClosingWhitePage.PL_Note ) :
                     if ( this.IsRealEstate ) // 不動産用
                     {
-                        if ( m_listPrintTarget[ m_PrintPageNo ] == (int)BTRConst.PrintClosingWhitePage.White_Page_1 ) // 印刷対象により割り当てクラスを変更する
+                        if ( m_listPrintTarget[ m_PrintPageNo ] == (int)BTRConst.PrintClosingWhitePage.PL ) // 印刷対象により割り当てクラスを変更する
                         {
                             printeWhiteClosingPage = new WhiteRealEstateClosingPrintPage1( m_closingUtil );
                         }
@@ -309,7 +309,7 @@ namespace ClosingReport.PrintDialog
                     }
                     else // 一般用
                     {
-                        if ( m_listPrintTarget[ m_PrintPageNo ] == (int)BTRConst.PrintClosingWhitePage.White_Page_1 ) // 印刷対象により割り当てクラスを変更する
+                        if ( m_listPrintTarget[ m_PrintPageNo ] == (int)BTRConst.PrintClosingWhitePage.PL ) // 印刷対象により割り当てクラスを変更する
                         {
                             printeWhiteClosingPage = new WhiteClosingPrintPage1( m_closingUtil );
                         }
@@ -348,9 +348,9 @@ namespace ClosingReport.PrintDialog
 
                 #region 収支内訳(2) - 表面
                 case (
-                        (int)BTRConst.PrintClosingWhitePage.White_Page_2 ) :
+                        (int)BTRConst.PrintClosingWhitePage.SalesAndSalary ) :
                 case (
-                        (int)BTRConst.PrintClosingWhitePage.White_Page_2_Note ) :
+                        (int)BTRConst.PrintClosingWhitePage.SalesAndSalary_Note ) :
                     if ( this.IsRealEstate )
                     {
                         if ( 1 == m_listPrintTarget[ m_PrintPageNo ] )
@@ -405,14 +405,14 @@ namespace ClosingReport.PrintDialog
                     bool isEndIndex = IsEndIndexForPrintOthers( printType );
                     if ( this.IsRealEstate )
                     {
-                        if ( printType == BTRConst.PrintClosingBluePageOthers.White_FixedAssets_Calc )
+                        if ( printType == BTRConst.PrintClosingBluePageOthers.FixedAssets )
                         {
                             // Each kind keeps its own running index, so depreciation pages and
                             // income pages count from 0 separately however they are interleaved.
                             printeWhiteClosingPage = new WhiteRealEstateClosingPrintPageOther( printType, m_PrintIndexFixedAssets, isEndIndex, IsRealEstate );
                             m_PrintIndexFixedAssets++;
                         }
-                        if ( printType == BTRConst.PrintClosingBluePageOthers.White_RealEstate_Income_Details )
+                        if ( printType == BTRConst.PrintClosingBluePageOthers.RealEstate )
                         {
                             printeWhiteClosingPage = new WhiteRealEstateClosingPrintPageOther( printType, m_PrintIndexRealEstate, isEndIndex, IsRealEstate );
                             m_PrintIndexRealEstate++;
@@ -453,12 +453,12 @@ namespace ClosingReport.PrintDialog
         /// </summary>
         private bool IsEndIndexForPrintOthers( BTRConst.PrintClosingBluePageOthers pType)
         {
-            if ( pType == BTRConst.PrintClosingBluePageOthers.White_FixedAssets_Calc
+            if ( pType == BTRConst.PrintClosingBluePageOthers.FixedAssets
                 && m_PrintIndexFixedAssets.Equals( this.GetPageCountForFixedAssets() - 1 ) )
             {
                 return true;
             }
-            if ( pType == BTRConst.PrintClosingBluePageOthers.White_RealEstate_Income_Details
+            if ( pType == BTRConst.PrintClosingBluePageOthers.RealEstate
                 && m_PrintIndexRealEstate.Equals( this.GetPageCountForRealEstate()-1 ) )
             {
                 return true;
@@ -476,14 +476,14 @@ namespace ClosingReport.PrintDialog
             // depreciation page.
             if ( this.IsFAPrintPage( pageInd ) )
             {
-                return BTRConst.PrintClosingBluePageOthers.White_FixedAssets_Calc;
+                return BTRConst.PrintClosingBluePageOthers.FixedAssets;
             }
 
             if ( this.IsREPrintPage( pageInd ) )
             {
-                return BTRConst.PrintClosingBluePageOthers.White_RealEstate_Income_Details;
+                return BTRConst.PrintClosingBluePageOthers.RealEstate;
             }
-            return BTRConst.PrintClosingBluePageOthers.White_FixedAssets_Calc;
+            return BTRConst.PrintClosingBluePageOthers.FixedAssets;
         }
 
         private bool IsFAPrintPage( int pageInd )

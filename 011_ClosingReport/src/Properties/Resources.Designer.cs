@@ -9,7 +9,7 @@ namespace ClosingReport.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resources {
+    public class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -47,85 +47,85 @@ namespace ClosingReport.Properties {
             }
         }
         
-        internal static string Blue_P4_22 {
+        public static string Blue_P4_22 {
             get {
                 return ResourceManager.GetString("Blue_P4_22", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_24 {
+        public static string Blue_P4_24 {
             get {
                 return ResourceManager.GetString("Blue_P4_24", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_26 {
+        public static string Blue_P4_26 {
             get {
                 return ResourceManager.GetString("Blue_P4_26", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_3 {
+        public static string Blue_P4_3 {
             get {
                 return ResourceManager.GetString("Blue_P4_3", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_5 {
+        public static string Blue_P4_5 {
             get {
                 return ResourceManager.GetString("Blue_P4_5", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_Account {
+        public static string Blue_P4_Account {
             get {
                 return ResourceManager.GetString("Blue_P4_Account", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_Amount {
+        public static string Blue_P4_Amount {
             get {
                 return ResourceManager.GetString("Blue_P4_Amount", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_Before_Blue {
+        public static string Blue_P4_Before_Blue {
             get {
                 return ResourceManager.GetString("Blue_P4_Before_Blue", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_BS_ASSETS {
+        public static string Blue_P4_BS_ASSETS {
             get {
                 return ResourceManager.GetString("Blue_P4_BS_ASSETS", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_BS_End {
+        public static string Blue_P4_BS_End {
             get {
                 return ResourceManager.GetString("Blue_P4_BS_End", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_BS_LIABILITY {
+        public static string Blue_P4_BS_LIABILITY {
             get {
                 return ResourceManager.GetString("Blue_P4_BS_LIABILITY", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_BS_Start {
+        public static string Blue_P4_BS_Start {
             get {
                 return ResourceManager.GetString("Blue_P4_BS_Start", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_Total {
+        public static string Blue_P4_Total {
             get {
                 return ResourceManager.GetString("Blue_P4_Total", resourceCulture);
             }
         }
         
-        internal static string Blue_P4_Total_2 {
+        public static string Blue_P4_Total_2 {
             get {
                 return ResourceManager.GetString("Blue_P4_Total_2", resourceCulture);
             }

@@ -88,5 +88,25 @@ namespace ClosingReport.Settings {
         internal static string WhiteRealEstate_P2 {
             get { return ResourceManager.GetString("WhiteRealEstate_P2", resourceCulture); }
         }
+
+        internal static string IncomeTaxB_V_Bottom_Right3_Title {
+            get { return ResourceManager.GetString("IncomeTaxB_V_Bottom_Right3_Title", resourceCulture); }
+        }
+
+        internal static string IncomeTaxB_30 {
+            get { return ResourceManager.GetString("IncomeTaxB_30", resourceCulture); }
+        }
+
+        internal static string IncomeTaxB_32 {
+            get { return ResourceManager.GetString("IncomeTaxB_32", resourceCulture); }
+        }
+
+        internal static string IncomeTaxB_42Left {
+            get { return ResourceManager.GetString("IncomeTaxB_42Left", resourceCulture); }
+        }
+
+        internal static string IncomeTaxB_47 {
+            get { return ResourceManager.GetString("IncomeTaxB_47", resourceCulture); }
+        }
     }
 }

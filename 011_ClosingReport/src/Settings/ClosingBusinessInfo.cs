@@ -160,6 +160,21 @@ namespace ClosingReport.Settings
             set { m_taxAccTel3 = value; }
         }
 
+        // 青色申告特別控除（USE_BLUE_REDUCTION / BLUE_REDUCTION_AMOUNT）
+        private bool m_useBlueReduction = false;
+        public bool UseBlueReduction
+        {
+            get { return m_useBlueReduction; }
+            set { m_useBlueReduction = value; }
+        }
+
+        private double m_deductionAmount = 0;
+        public double DeductionAmount
+        {
+            get { return m_deductionAmount; }
+            set { m_deductionAmount = value; }
+        }
+
 
         /// <summary>
         /// Loads the fields from the first settings row. Returns false, leaving the fields
@@ -250,6 +265,8 @@ namespace ClosingReport.Settings
                               (string)drSettings[dtSettings.TAX_ACCOUNTANT_TEL2Column.ColumnName] : "";
             m_taxAccTel3 = DBAccess.Util.DataTableUtil.IsNull(drSettings[dtSettings.TAX_ACCOUNTANT_TEL3Column.ColumnName]) == false ?
                               (string)drSettings[dtSettings.TAX_ACCOUNTANT_TEL3Column.ColumnName] : "";
+            m_useBlueReduction = !drSettings.IsUSE_BLUE_REDUCTIONNull() && drSettings.USE_BLUE_REDUCTION != 0;
+            m_deductionAmount = drSettings.IsBLUE_REDUCTION_AMOUNTNull() ? 0 : drSettings.BLUE_REDUCTION_AMOUNT;
 
             return true;
 
@@ -330,6 +347,8 @@ namespace ClosingReport.Settings
             drSettings.TAX_ACCOUNTANT_TEL1 = m_taxAccTel1;
             drSettings.TAX_ACCOUNTANT_TEL2 = m_taxAccTel2;
             drSettings.TAX_ACCOUNTANT_TEL3 = m_taxAccTel3;
+            drSettings.USE_BLUE_REDUCTION = (byte)(m_useBlueReduction ? 1 : 0);
+            drSettings.BLUE_REDUCTION_AMOUNT = (int)m_deductionAmount;
 
             try
             {

@@ -10,28 +10,18 @@ using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DataSet.UserDataSet;
-using DBAccess.Factory;
-using DBAccess.ListItem;
 using DBAccess.Util;
 
 using QuabeVo;
 using QuabeVo.Notify;
-using QuabeVo.WaitDialog;
 using QuabeVo.Resources;
 
-using CommonUICtrl.AdviceScreen.FlagCheck;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Grid;
-using CommonUICtrl.GridHelper;
 using CommonUICtrl.Selector;
 using CommonUICtrl.Selector.ItemSelector;
 using CommonUICtrl.Util;
 using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.InputCheck;
-using CommonUICtrl.Util.InputCheck.Base;
-using CommonUICtrl.Util.InputCheck.Checker;
-using CommonUICtrl.Util.InputCheck.Message;
-using CommonUICtrl.Util.LocalSetting;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;

@@ -562,7 +562,7 @@ namespace CommonDialog.SubDialog
                     }
                     break;
 
-                case QuabeVo.BTRConst.AccDiv.Normal: //科目
+                case QuabeVo.BTRConst.AccDiv.Detail: //科目
                     {
                         // Without sales tax the tax fields are locked; otherwise a normal account
                         // locks nothing.
@@ -587,7 +587,7 @@ namespace CommonDialog.SubDialog
                     }
                     break;
 
-                case QuabeVo.BTRConst.AccDiv.SubAcc:
+                case QuabeVo.BTRConst.AccDiv.Detail_S:
                     {
                         UTxtCode1.Enabled = false;
                         UTxtCode2.Enabled = false;

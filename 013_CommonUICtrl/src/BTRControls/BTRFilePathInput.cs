@@ -233,8 +233,8 @@ namespace CommonUICtrl.BTRControls
             m_ProhibitedCharactersFile = "\\/:*?\"<>|";
 
             // Forbidden in a folder path: / * ? " < > |; backslash and colon are left out because
-            // they appear in paths.
-            m_ProhibitedCharactersDir = "/*?\"<>|";
+            // they appear in paths, and so is the system's own separator where it is '/'.
+            m_ProhibitedCharactersDir = "/*?\"<>|".Replace(System.IO.Path.DirectorySeparatorChar.ToString(), "");
 
 
         }

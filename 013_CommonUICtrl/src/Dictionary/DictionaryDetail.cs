@@ -493,6 +493,7 @@ namespace CommonUICtrl.Dictionary
 										// m_bsDictionaryList.List, so the adjusted table must be
 										// bound first.
 										m_bsDictionaryList.DataSource = m_dtDicWithDetAdjust;
+										m_bsDictionaryList.Sort = "_ORDER ASC";
 
 										// 伝票の種類に応じて、科目の合わない辞書を除外する
 										if (m_jnlType == BTRConst.JournalType.TransferSlip)
@@ -517,6 +518,7 @@ namespace CommonUICtrl.Dictionary
 
 										this.m_dtDicWithDetAdjust = this.RemoveDictByNotVisibleAccId(m_dtDicWithDet);
 										m_bsDictionaryList.DataSource = this.m_dtDicWithDetAdjust;
+										m_bsDictionaryList.Sort = "_ORDER ASC";
 									}
 								}
 
@@ -1298,7 +1300,6 @@ namespace CommonUICtrl.Dictionary
 			// m_bsDictionaryList
 			// 
 			this.m_bsDictionaryList.DataSource = typeof(DBAccess.DataSet.UserDataSet.DICTIONARY_WITH_DETAILDataTable);
-			this.m_bsDictionaryList.Sort = "_ORDER ASC";
 			// 
 			// btrBtnDicClose
 			// 
@@ -1316,7 +1317,6 @@ namespace CommonUICtrl.Dictionary
 			// 
 			this.m_bsSlipDictionaryDetailList.DataMember = "BTR_DICTIONARY_DETAIL";
 			this.m_bsSlipDictionaryDetailList.DataSource = this.btrMainDataSet;
-			this.m_bsSlipDictionaryDetailList.Sort = "ORDER ASC";
 			// 
 			// btrMainDataSet
 			// 
@@ -1871,6 +1871,7 @@ namespace CommonUICtrl.Dictionary
 			this.Size = new System.Drawing.Size(674, 311);
 			((System.ComponentModel.ISupportInitialize)(this.m_bsDictionaryList)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_bsSlipDictionaryDetailList)).EndInit();
+			this.m_bsSlipDictionaryDetailList.Sort = "ORDER ASC";
 			((System.ComponentModel.ISupportInitialize)(this.btrMainDataSet)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_bsDictionaryDetailList)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.btrGridDictionaryDetail)).EndInit();

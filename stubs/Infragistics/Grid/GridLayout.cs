@@ -68,7 +68,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridLayout Layout { get; private set; }
         public int Count { get { return bands.Count; } }
-        public UltraGridBand this[int index] { get { return bands[index]; } }
+        // a grid always has its root band, even before anything is bound
+        public UltraGridBand this[int index] { get { return index == 0 && bands.Count == 0 && Layout.Grid != null ? Layout.Grid.Band0 : bands[index]; } }
         public UltraGridBand this[string key] { get { return bands.Find(b => string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase)); } }
         public IEnumerator<UltraGridBand> GetEnumerator() { return bands.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -201,6 +202,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return Grid == null ? 0 : Grid.GetHorizontalScroll(); }
             set { Grid?.SetHorizontalScroll(value); }
+        }
+
+        /// <summary>Scrolls sideways until the cell's column is shown.</summary>
+        public void ScrollCellIntoView(UltraGridCell cell, RowScrollRegion rowScrollRegion)
+        {
+            if (cell != null) Grid?.ScrollColumnIntoView(cell.Column);
         }
     }
 

@@ -25,7 +25,6 @@ namespace Infragistics.Win.UltraWinGrid
         private bool hasPendingValue;
         private Control editingControl;
         private int updateDepth;
-        private bool refreshQueued;
 
         public UltraGrid()
         {
@@ -72,15 +71,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (IsInitializing || updateDepth > 0)
                 return;
+            // while a cell is edited the view keeps its rows; the edit's end (OnViewCellEndEdit) refreshes
             if (editingCell != null)
-            {
-                if (!refreshQueued && IsHandleCreated)
-                {
-                    refreshQueued = true;
-                    BeginInvoke((MethodInvoker)delegate { refreshQueued = false; if (editingCell == null) RefreshView(true); else QueueRefresh(); });
-                }
                 return;
-            }
             RefreshView(true);
         }
 
@@ -424,6 +417,16 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (value >= 0 && value < view.RowCount)
                 view.FirstDisplayedScrollingRowIndex = value;
+        }
+
+        internal override void ScrollColumnIntoView(UltraGridColumn column)
+        {
+            int c = displayColumns.IndexOf(column);
+            if (c < 0 || c >= view.ColumnCount || view.Columns[c].Frozen)
+                return;
+            Rectangle shown = view.GetColumnDisplayRectangle(c, true);
+            if (shown.Width < view.Columns[c].Width)
+                view.FirstDisplayedScrollingColumnIndex = c;
         }
 
         internal override void ScrollRowIntoView(UltraGridRow row)

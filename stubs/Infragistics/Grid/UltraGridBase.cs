@@ -318,7 +318,14 @@ namespace Infragistics.Win.UltraWinGrid
                     if (!PropertiesUnchanged())
                         Bind(true);
                     else
+                    {
+                        // same column names, maybe another table: the columns read the new list's properties
+                        PropertyDescriptorCollection props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
+                        if (props != null)
+                            foreach (UltraGridColumn col in Band0.Columns)
+                                if (col.Property != null) col.Property = props.Find(col.Property.Name, false) ?? col.Property;
                         SyncRows(true);
+                    }
                     break;
                 default:
                     SyncRows(true);
@@ -877,6 +884,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual void SetFirstDisplayedIndex(int value) { }
         internal virtual Rectangle GetRowAreaRect() { return ClientRectangle; }
         internal virtual void ScrollRowIntoView(UltraGridRow row) { }
+        internal virtual void ScrollColumnIntoView(UltraGridColumn column) { }
         internal virtual Rectangle GetRowRect(UltraGridRow row) { return Rectangle.Empty; }
         internal virtual Rectangle GetCellRect(UltraGridCell cell) { return Rectangle.Empty; }
 

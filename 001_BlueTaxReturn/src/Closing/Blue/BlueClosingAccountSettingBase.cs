@@ -11,9 +11,6 @@ using ClosingReport;
 using ClosingReport.Settings.Blue;
 using UserDataSet = DBAccess.DataSet.UserDataSet;
 using BaseDataSet = DBAccess.DataSet.BaseDataSet;
-using StandardDataSet = DBAccess.DataSet.StandardDataSet;
-using CMN001 = QuabeVo.CommonConst.CMN001;
-using CmnUserMessage = CommonUICtrl.Message.CmnUserMessage;
 using BTRControls = CommonUICtrl.BTRControls;
 using static CommonUICtrl.Util.CommonBaseData;
 
@@ -414,7 +411,7 @@ namespace BlueTaxReturn.Closing.Blue
             this.btrBtnHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btrBtnHelp.Appearance = appearance6;
             this.btrBtnHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.ImageOnlyControl;
-            this.btrBtnHelp.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.ヘルプボタン;
+            this.btrBtnHelp.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.Help;
             this.btrBtnHelp.HotTrackAppearance = appearance7;
             this.btrBtnHelp.Location = new System.Drawing.Point(962, 8);
             this.btrBtnHelp.Name = "btrBtnHelp";
@@ -435,7 +432,7 @@ namespace BlueTaxReturn.Closing.Blue
             this.Controls.Add(this.ultraPanel2);
             this.Name = "BlueClosingAccountSettingBase";
             this.Text = "BlueClosingAccountSetting";
-            this.TitleStyle = ClosingReport.FunctionBaseForm.TitleStyleType.TwoLine;
+            this.TitleStyle = ClosingReport.FunctionBaseForm.TitleStyleType.Type01;
             this.Controls.SetChildIndex(this.ultraPanel2, 0);
             this.Controls.SetChildIndex(this.UPnlCaptionArea, 0);
             this.Controls.SetChildIndex(this.UPnlDispFunctionArea, 0);

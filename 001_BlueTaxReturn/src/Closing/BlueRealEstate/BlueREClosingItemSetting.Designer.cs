@@ -4,7 +4,7 @@ namespace BlueTaxReturn.Closing.BlueRealEstate
     using Infragistics.Win.UltraWinToolbars;
     using ClosingReport.Settings.BlueRealEstate;
 
-    public partial class BlueREClosingItemSetting : ClosingCommon.ClosingBase
+    public partial class BlueREClosingItemSetting : ClosingBase
     {
         private System.ComponentModel.IContainer components;
 

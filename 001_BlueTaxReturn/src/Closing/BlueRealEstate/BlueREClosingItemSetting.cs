@@ -9,7 +9,7 @@ using static CommonUICtrl.Util.CommonBaseData;
 namespace BlueTaxReturn.Closing.BlueRealEstate
 {
 
-    public partial class BlueREClosingItemSetting : ClosingCommon.ClosingBase
+    public partial class BlueREClosingItemSetting : ClosingBase
     {
         public BlueREClosingItemSetting()
         {
@@ -52,7 +52,7 @@ namespace BlueTaxReturn.Closing.BlueRealEstate
         {
             // The prompt appears only when some journal-posted account has no closing-statement
             // item linked; answering No cancels printing, and any other answer goes on to print.
-            if (! BlueREClosingAccountSetting.CheckIsSettingAccAll() && DialogResult.No == BtrMessageBox.WarningYesNoMessageBox("仕訳登録されている勘定科目で決算書（収支内訳書）科目との紐づけ設定がされていないものが存在します。\n印刷処理を続行しますか？"))
+            if (! ClosingReport.Settings.BlueRealEstate.BlueREClosingAccountSetting.CheckIsSettingAccAll() && DialogResult.No == BtrMessageBox.WarningYesNoMessageBox("仕訳登録されている勘定科目で決算書（収支内訳書）科目との紐づけ設定がされていないものが存在します。\n印刷処理を続行しますか？"))
             {
                 return false;
             }

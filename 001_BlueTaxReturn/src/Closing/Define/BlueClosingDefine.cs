@@ -19,7 +19,6 @@ using BlueTaxReturn.Closing.IncomeTax;
 #if BlueReturn
 using BlueTaxReturn;
 using BlueTaxReturn.Closing.CorpTax;
-using BlueTaxReturn.Closing.Consumption;
 using BlueTaxReturn.Closing.CorpLocalTax;
 using BlueTaxReturn.Closing.Forms;
 using BlueTaxReturn.Amount;
@@ -27,7 +26,6 @@ using BlueTaxReturn.Amount.TransferSetting;
 using BlueTaxReturn.Closing.Closing;
 using BlueTaxReturn.Merit.FixedAsset;
 using BlueTaxReturn.SlipInput;
-using BlueTaxReturn.Closing.Prev;
 using BlueTaxReturn.Forms;
 using BlueTaxReturn.Option;
 using BlueTaxReturn.RealEstate;

@@ -20,7 +20,6 @@ using Infragistics.Win;
 using BlueTaxReturn;
 using BlueTaxReturn.Closing.IncomeTax;
 using BlueTaxReturn.Closing.CorpTax;
-using BlueTaxReturn.Closing.Consumption;
 using BlueTaxReturn.Closing.CorpLocalTax;
 using BlueTaxReturn.Closing.Closing;
 using BlueTaxReturn.Closing.Forms;
@@ -30,7 +29,6 @@ using BlueTaxReturn.Merit.FixedAsset;
 using BlueTaxReturn.SlipInput;
 using BlueTaxReturn.Forms;
 using BlueTaxReturn.Option;
-using ExportExcel;
 using BlueTaxReturn.RealEstate;
 #else
 using BlueTaxReturn;

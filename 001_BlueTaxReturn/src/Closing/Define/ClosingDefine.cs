@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using DBAccess;
 
 using QuabeVo;
-using QuabeVo.CommandButton ;
 using BlueTaxReturn;
 using BTRPrint;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using QuabeVo.Notify;
 using BTRAmount;
 
 namespace BlueTaxReturn.Closing.Define

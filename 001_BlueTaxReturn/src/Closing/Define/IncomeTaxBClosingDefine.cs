@@ -8,7 +8,6 @@ using ClosingReport;
 using DBAccess.Util;
 using CommonUICtrl.Util;
 using CommonUICtrl;
-using EasyClosing = BlueTaxReturn.Easy.EasyClosing;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -19,13 +18,11 @@ using Infragistics.Win.UltraWinEditors;
 using BlueTaxReturn;
 using BlueTaxReturn.Forms;
 using BlueTaxReturn.Closing.CorpTax;
-using BlueTaxReturn.Closing.Consumption;
 using BlueTaxReturn.Closing.CorpLocalTax;
 using BlueTaxReturn.Amount;
 using BlueTaxReturn.Amount.TransferSetting;
 using BlueTaxReturn.Merit.FixedAsset;
 using BlueTaxReturn.SlipInput;
-using ExportExcel;
 #else
 using BlueTaxReturn;
 #endif

@@ -3,7 +3,6 @@ namespace BlueTaxReturn.Closing.ETax
     using System;
     using System.Windows.Forms;
     using QuabeVo;
-    using QuabeVo.CommandButton;
     using BlueTaxReturn.BaseForm;
     using BlueTaxReturn.Closing;
     using ClosingReport.Settings.ETax;

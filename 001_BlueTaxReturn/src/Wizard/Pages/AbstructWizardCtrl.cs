@@ -63,6 +63,16 @@ namespace BlueTaxReturn.Wizard.Pages
 			UBtrCancel.Click += new System.EventHandler(this.UBtrCancel_Click);
 		}
 
+		/// <summary>
+		/// Mono scales the children of a page once for each InitializeComponent in its class chain (base and page)
+		/// and again for the wizard form, which puts the buttons outside the window; there the page keeps its
+		/// children where the designer put them.
+		/// </summary>
+		protected override bool ScaleChildren
+		{
+			get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+		}
+
 		private void UBtrCancel_Click(object sender, System.EventArgs e)
 		{
 			// With no subscriber the click does nothing. The same null check guards all four

@@ -77,8 +77,9 @@ namespace BlueTaxReturn.Wizard.Pages
 			int					myJapaneseCalenderYear	= (int)BtrNumEdtJpnCal.Value;
 			int 				myAdYear;
 
-			// This overload reads the year in the calendar's current era.
-			myAdYear				= nCalender.ToDateTime(myJapaneseCalenderYear,1,1,0,0,0,0).Year;
+			// The editor counts 平成 years (its label); the calendar's current era is 令和 since 2019,
+			// so the year is not converted through it (平成1年 = 1989).
+			myAdYear				= myJapaneseCalenderYear + 1988;
 			// Setting the AD editor raises its handler, which writes the era year back and
 			// rebuilds the remark.
 			BtrNumEdtAD.Value		= myAdYear;
@@ -100,7 +101,7 @@ namespace BlueTaxReturn.Wizard.Pages
 
 			// The dates shown are refreshed only through the era editor's handler, which this
 			// assignment raises when the value changes.
-			BtrNumEdtJpnCal.Value	= nCalender.GetYear(myADYear);
+			BtrNumEdtJpnCal.Value	= myADYear.Year - 1988;
 
 			// The remark is rewritten on every year change, replacing any text the user typed.
 			BTRTxtEdtRemark.Text	= string.Format("{0}会計期間",GetYearString(myADYear,true,false));

@@ -25,6 +25,76 @@ namespace BTRAmount.ForClosing.ConsumptionTax
         {
         }
 
+        /// <summary>
+        /// Page1.Area1 の添字。1～16 は税額計算表（TAXACCOUNT1～16）、17～26 は地方消費税の表（PROVTAXACCOUNT1～10）の列順。
+        /// </summary>
+        public enum Area1Items
+        {
+            Koefu = 1,
+            Hengaku,
+            Rate6_3_Total,
+            Rate6_3_Henkan,
+            Rate7_8_Total,
+            Rate7_8_Henkan,
+            Rate10_Total,
+            Rate10_Henkan,
+            Rate6_24_Total,
+            Rate6_24_Henkan,
+            Rate7_8_Keigen_Total,
+            Rate7_8_Keigen_Henkan,
+            Rate6_24_Keigen_Total,
+            Rate6_24_Keigen_Henkan,
+            Keigen8_Total,
+            Keigen8_Henkan,
+            Rate4_Total,
+            Rate4_Henkan,
+            Rate3_12_Total,
+            Rate3_12_Henkan,
+            Rate6_3_KK_Total,
+            Rate6_3_KK_Henkan,
+            Rate7_8_KK_Total,
+            Rate7_8_KK_Henkan,
+            Jidosha6_24_Henkan,
+            Jidosha7_8_Henkan,
+        }
+
+        /// <summary>
+        /// Page2.Area1 の添字。1～5 は BASIC1～5、6～11 は課税売上高の6行、12～17 はその税額、18～30 は DEDUCTION1～13 の列順。
+        /// </summary>
+        public enum Page2Area1Items
+        {
+            HonrainoShohizei = 1,
+            Uriagekasikabun,
+            Koujyozeigaku,
+            Sashihiki,
+            Zeigaku,
+            ShiireSouKei_Norin,
+            Rate6_3_Total,
+            Rate7_8_Total,
+            Rate10_Total,
+            Rate6_24_Total,
+            Rate8_Total,
+            Rate8_Keigen_Total,
+            Rate6_3_Henkan_Total,
+            Rate7_8_Henkan_Total,
+            Rate6_24_Henkan_Total,
+            Rate6_24_Keigen_Henkan_Total,
+            Rate4_Henkan_Total,
+            Rate6_3_KK_Henkan_Total,
+            Rate7_8_ZeigakuHyojyun,
+            Rate6_3_ZeigakuHyojyun,
+            Rate4_8_ZeigakuHyojyun,
+            Rate4_ZeigakuHyojyun,
+            Rate3_12_ZeigakuHyojyun,
+            Rate7_8_ZeigakuKoujyo,
+            Rate6_3_ZeigakuKoujyo,
+            Rate4_8_ZeigakuKoujyo,
+            Rate4_ZeigakuKoujyo,
+            Rate3_12_ZeigakuKoujyo,
+            Rate2_2_ZeigakuKoujyo,
+            Rate1_7_ZeigakuKoujyo,
+        }
+
         public Page1 Page1Amount { get; private set; }
         public Page2 Page2Amount { get; private set; }
 

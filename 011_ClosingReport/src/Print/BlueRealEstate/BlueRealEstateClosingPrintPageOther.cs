@@ -8,8 +8,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 
 using System.Data;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using BTRPrint.BTRPrintId;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static BTRPrint.BTRPrintId;
 using BTRPrint.Ctrl;
 
 using BTRAmount.ForClosing.Base;
@@ -17,7 +17,7 @@ using BTRPrint;
 using QuabeVo;
 using BTRPrint.Base;
 using CommonUICtrl.Util;
-using BTRPrint.Ctrl.PrintId;
+using static BTRPrint.Ctrl.PrintId;
 using PrintClosingBluePageOthers = QuabeVo.BTRConst.PrintClosingBluePageOthers;
 
 namespace ClosingReport.Print.BlueRealEstate
@@ -128,14 +128,14 @@ namespace ClosingReport.Print.BlueRealEstate
 
         PRINT_ID[] BTR_FIXED_ASSETS_ID = new PRINT_ID[]
         { 
-                PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME, PRINT_ID.FIXED_ASSETS_QUANTITY, PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE
-                , PRINT_ID.FIXED_ASSETS_ACQUISITION_AMOUNT, PRINT_ID.FIXED_ASSETS_DEP_BASE_AMOUNT
-                , PRINT_ID.FIXED_ASSETS_DEP_METHOD, PRINT_ID.FIXED_ASSETS_USEFUL_LIFE, PRINT_ID.FIXED_ASSETS_DEP_RATE, PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH
-                , PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT, PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT, PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT
-                , PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER
-                , PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ
-                , PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT
-                , PRINT_ID.FIXED_ASSETS_MEMO
+                PRINT_ID.Label, PRINT_ID.Quantity, PRINT_ID.AcquisitionDate
+                , PRINT_ID.AcquisitionAmount, PRINT_ID.DepBaseAmount
+                , PRINT_ID.DepMethod, PRINT_ID.UsefulLife, PRINT_ID.DepRatio, PRINT_ID.DepCalcMonthsCount
+                , PRINT_ID.NormalDepAmount, PRINT_ID.AdditionalDepAmount, PRINT_ID.DepCurAmount
+                , PRINT_ID.BusinessUseRatio
+                , PRINT_ID.DepCurAmountBiz
+                , PRINT_ID.EndBookAmount
+                , PRINT_ID.Memo
                 };
 
 
@@ -158,14 +158,14 @@ namespace ClosingReport.Print.BlueRealEstate
                 };
         PRINT_ID[] BTR_REAL_ESTATE_ID = new PRINT_ID[]
         { 
-                PRINT_ID.REAL_ESTATE_TYPE, PRINT_ID.REAL_ESTATE_USE, PRINT_ID.REAL_ESTATE_LOCATION, PRINT_ID.REAL_ESTATE_LEASEHOLDER
-                , PRINT_ID.REAL_ESTATE_RENT_TERM
-                , PRINT_ID.REAL_ESTATE_AREA
-                , PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT
-                , PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT
-                , PRINT_ID.REAL_ESTATE_OTHER_EXPENSES
-                , PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST
-                , PRINT_ID.REAL_ESTATE_GUARANTY
+                PRINT_ID.TypeName, PRINT_ID.UseName, PRINT_ID.Location, PRINT_ID.LeaseholderLocationAndName
+                , PRINT_ID.RentTerm
+                , PRINT_ID.Area
+                , PRINT_ID.RentMonthAmount
+                , PRINT_ID.RentYearAmount
+                , PRINT_ID.ReikinAndKenrikinAndKoushinAmount
+                , PRINT_ID.LeaseholderChangeCost
+                , PRINT_ID.GuarantyAmount
                 };
 
         
@@ -310,7 +310,7 @@ namespace ClosingReport.Print.BlueRealEstate
             // or rows would repeat or go missing across pages.
             bsData.Sort = m_dtFA.IDColumn.ColumnName;
 
-            if (this.PrintType == PrintClosingBluePageOthers.減価償却費の計算)
+            if (this.PrintType == PrintClosingBluePageOthers.FixedAssets)
             {
                 //不動産所得用
                 if (this.m_isRE)
@@ -321,14 +321,14 @@ namespace ClosingReport.Print.BlueRealEstate
                     // and {8} to {10} are methods, so the argument order must stay as written. The
                     // DEP_METHOD column object formats to its column name.
                     bsData.Filter = string.Format("{0} = {1} AND ({2} = {3} OR {2} = {4} OR {2} = {5} OR {2} = {6} OR {2} = {8} OR {2} = {9} OR {2} = {10}) AND {7} > 0"
-                        , m_dtFA.DEP_FLGColumn.ColumnName, 1, m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.定額法
-                        , (byte)BTRConst.DepMethodDiv.定率法
-                        , (byte)BTRConst.DepMethodDiv.特別償却
-                        , (byte)BTRConst.DepMethodDiv.定額法旧
+                        , m_dtFA.DEP_FLGColumn.ColumnName, 1, m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.StraightLine
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalance
+                        , (byte)BTRConst.DepMethodDiv.StraightLineOld
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalanceOld
                         , m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName
-                        , (byte)BTRConst.DepMethodDiv.定額法改正
-                        , (byte)BTRConst.DepMethodDiv.サービス定額法
-                        , (byte)BTRConst.DepMethodDiv.一括償却資産
+                        , (byte)BTRConst.DepMethodDiv.Immediately
+                        , (byte)BTRConst.DepMethodDiv.Arbitrarily
+                        , (byte)BTRConst.DepMethodDiv.OneTime
                         );
                     //and 按分比率 > 0
                 }
@@ -339,14 +339,14 @@ namespace ClosingReport.Print.BlueRealEstate
                     // assets wholly apportioned to rental property are left out. An asset with a
                     // ratio between 0 and 100 appears on both sheets.
                     bsData.Filter = string.Format("{0} = {1} AND ({2} = {3} OR {2} = {4} OR {2} = {5} OR {2} = {6} OR {2} = {8} OR {2} = {9} OR {2} = {10}) AND {7} < 100"
-                        , m_dtFA.DEP_FLGColumn.ColumnName, 1, m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.定額法
-                        , (byte)BTRConst.DepMethodDiv.定率法
-                        , (byte)BTRConst.DepMethodDiv.特別償却
-                        , (byte)BTRConst.DepMethodDiv.定額法旧
+                        , m_dtFA.DEP_FLGColumn.ColumnName, 1, m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.StraightLine
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalance
+                        , (byte)BTRConst.DepMethodDiv.StraightLineOld
+                        , (byte)BTRConst.DepMethodDiv.DecliningBalanceOld
                         , m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName
-                        , (byte)BTRConst.DepMethodDiv.定額法改正
-                        , (byte)BTRConst.DepMethodDiv.サービス定額法
-                        , (byte)BTRConst.DepMethodDiv.一括償却資産
+                        , (byte)BTRConst.DepMethodDiv.Immediately
+                        , (byte)BTRConst.DepMethodDiv.Arbitrarily
+                        , (byte)BTRConst.DepMethodDiv.OneTime
                         );
                     //and 按分比率 < 100
                 }
@@ -448,11 +448,11 @@ namespace ClosingReport.Print.BlueRealEstate
 
         protected void SetPrintDataSettings()
         {
-            if (this.PrintType == PrintClosingBluePageOthers.減価償却費の計算)
+            if (this.PrintType == PrintClosingBluePageOthers.FixedAssets)
             {
                 this.m_listDataLine.Add(CreateDefineLine(BTR_FIXED_ASSETS_ID, m_rectPageData.Width, this.m_dataLineHeight, BTR_FIXED_ASSETS_RATIO));
             }
-            else if (this.PrintType == PrintClosingBluePageOthers.不動産所得の収入の内訳)
+            else if (this.PrintType == PrintClosingBluePageOthers.RealEstate)
             {
                 this.m_listDataLine.Add(CreateDefineLine(BTR_REAL_ESTATE_ID, m_rectPageData.Width, this.m_dataLineHeight, BTR_REAL_ESTATE_RATIO));
             }
@@ -463,7 +463,7 @@ namespace ClosingReport.Print.BlueRealEstate
         /// </summary>
         private PrintLine CreateDefineLine(PRINT_ID[] ids, int width, int height, double[] ratios)
         {
-            PrintLine line = new PrintLine(PrintLine.FormatType.Horizontal, width, height);
+            PrintLine line = new PrintLine(PrintLine.FormatType.Data, width, height);
             // Ids and ratios are paired by index. If one array is longer, its extra entries are
             // ignored.
             int idLen = ids.Length <= ratios.Length ? ids.Length : ratios.Length;
@@ -479,7 +479,7 @@ namespace ClosingReport.Print.BlueRealEstate
                 // exactly. Example: width 1000 and ratio 0.07 gives 70, and the last column gets
                 // 1000 minus the sum of the others.
                 ctrlWidth = i == idLen - 1 ? width - summaryWidth : (int)(width * ratio);
-                if (id == PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME)
+                if (id == PRINT_ID.Label)
                 {
                     // Only the asset name column is added with size adjustment.
                     line.AddCtrlWithAdjust(GetDrawType(id), id, ctrlWidth);
@@ -509,30 +509,30 @@ namespace ClosingReport.Print.BlueRealEstate
             switch (id)
             {
                 // left
-                case PRINT_ID.REAL_ESTATE_TYPE:
-                case PRINT_ID.REAL_ESTATE_USE:
-                case PRINT_ID.REAL_ESTATE_LOCATION:
-                case PRINT_ID.REAL_ESTATE_LEASEHOLDER:
-                case PRINT_ID.REAL_ESTATE_RENT_TERM:
-                case PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME:
-                case PRINT_ID.FIXED_ASSETS_QUANTITY:
-                case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
-                case PRINT_ID.FIXED_ASSETS_MEMO:
+                case PRINT_ID.TypeName:
+                case PRINT_ID.UseName:
+                case PRINT_ID.Location:
+                case PRINT_ID.LeaseholderLocationAndName:
+                case PRINT_ID.RentTerm:
+                case PRINT_ID.Label:
+                case PRINT_ID.Quantity:
+                case PRINT_ID.DepMethod:
+                case PRINT_ID.Memo:
                     {
-                        return PrintCtrl.DRAW_TYPE.Left;
+                        return PrintCtrl.DRAW_TYPE.STRING_LEFT;
                     }
                 // right
-                case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
-                case PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE:
-                case PRINT_ID.FIXED_ASSETS_DEP_RATE:
-                case PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH:
-                case PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER:
+                case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                case PRINT_ID.AcquisitionDate:
+                case PRINT_ID.DepRatio:
+                case PRINT_ID.DepCalcMonthsCount:
+                case PRINT_ID.BusinessUseRatio:
                     {
-                        return PrintCtrl.DRAW_TYPE.Right;
+                        return PrintCtrl.DRAW_TYPE.STRING_RIGHT;
                     }
 
                 // wrap
-                case PRINT_ID.FIXED_ASSETS_USEFUL_LIFE:
+                case PRINT_ID.UsefulLife:
                     {
                         return PrintCtrl.DRAW_TYPE.Wrap;
                     }
@@ -540,7 +540,7 @@ namespace ClosingReport.Print.BlueRealEstate
             }
 
             // デフォルト
-            return PrintCtrl.DRAW_TYPE.Currency;
+            return PrintCtrl.DRAW_TYPE.CURRENCY;
         }
 
         protected virtual void SetPrintPageSettings()
@@ -548,7 +548,7 @@ namespace ClosingReport.Print.BlueRealEstate
             this.m_listFooter.Clear();
             // footer
             this.m_listFooter.Add(new PrintPageHeaderCtrl(PageHeaderId.PrintDate, GetHeader(PageHeaderId.PrintDate)));
-            PrintPageHeaderCtrl ctrl1_1 = new PrintPageHeaderCtrl(PageHeaderId.Page, GetHeader(PageHeaderId.Page));
+            PrintPageHeaderCtrl ctrl1_1 = new PrintPageHeaderCtrl(PageHeaderId.PageNumber, GetHeader(PageHeaderId.PageNumber));
             this.m_listFooter.Add(ctrl1_1);
 
 
@@ -557,11 +557,11 @@ namespace ClosingReport.Print.BlueRealEstate
             this.m_listHeaderCenter.Clear();
             this.m_listHeaderRight.Clear();
 
-            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PageHeaderId.PrintBizName, GetHeader(PageHeaderId.PrintBizName)));
-            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PageHeaderId.PrintYearGengo, GetHeader(PageHeaderId.PrintYearGengo)));
+            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PageHeaderId.BusinessName, GetHeader(PageHeaderId.BusinessName)));
+            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PageHeaderId.YearGengo, GetHeader(PageHeaderId.YearGengo)));
             // The title is passed in directly because GetHeader returns null for Title.
-            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PageHeaderId.Title, this.m_bookName));
-            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PageHeaderId.Text, GetHeader(PageHeaderId.Text)));
+            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PageHeaderId.BookName, this.m_bookName));
+            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PageHeaderId.SubTitle, GetHeader(PageHeaderId.SubTitle)));
             this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PageHeaderId.None, null));
             this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PageHeaderId.Date, GetHeader(PageHeaderId.Date)));
         }
@@ -571,10 +571,10 @@ namespace ClosingReport.Print.BlueRealEstate
             object retVal = null;
             switch (headerId)
             {
-                case PageHeaderId.PrintYearGengo: retVal = GetHeaderYear(true); break;
-                case PageHeaderId.PrintBizName: retVal = this.m_businessName; break;
+                case PageHeaderId.YearGengo: retVal = GetHeaderYear(true); break;
+                case PageHeaderId.BusinessName: retVal = this.m_businessName; break;
                 // m_index is zero-based, so the first page prints "- 1 -".
-                case PageHeaderId.Page: retVal = GetHeaderPageNo(this.m_index + 1); break;
+                case PageHeaderId.PageNumber: retVal = GetHeaderPageNo(this.m_index + 1); break;
                 // Read at the moment headers are built, separate from m_datePrint.
                 case PageHeaderId.PrintDate: retVal = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"); break;
             }
@@ -602,9 +602,9 @@ namespace ClosingReport.Print.BlueRealEstate
 
             switch (align)
             {
-                case PageHeaderLocationId.Left: drawType = PrintCtrl.DRAW_TYPE.Left; break;
-                case PageHeaderLocationId.Center: drawType = PrintCtrl.DRAW_TYPE.Center; break;
-                case PageHeaderLocationId.Right: drawType = PrintCtrl.DRAW_TYPE.Right; break;
+                case PageHeaderLocationId.Left: drawType = PrintCtrl.DRAW_TYPE.STRING_LEFT; break;
+                case PageHeaderLocationId.Center: drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER; break;
+                case PageHeaderLocationId.Right: drawType = PrintCtrl.DRAW_TYPE.STRING_RIGHT; break;
                 default: return;
             }
 
@@ -614,19 +614,19 @@ namespace ClosingReport.Print.BlueRealEstate
             foreach (PrintPageHeaderCtrl hCtrl in listCtrl)
             {
                 // DotsPerInch entries are skipped without taking a line.
-                if (hCtrl.Id != PageHeaderId.DotsPerInch)
+                if (hCtrl.Id != PageHeaderId.ChangeRow)
                 {
                     if (align == PageHeaderLocationId.Center)
                     {
                         // Only the first centered entry, the title, is drawn large. Every later
                         // entry returns to normal centered text.
-                        if (drawType == PrintCtrl.DRAW_TYPE.Center && lineCount == 0)
+                        if (drawType == PrintCtrl.DRAW_TYPE.STRING_CENTER && lineCount == 0)
                         {
-                            drawType = PrintCtrl.DRAW_TYPE.CenterLargeUp;
+                            drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER_UNDERLINE;
                         }
                         else
                         {
-                            drawType = PrintCtrl.DRAW_TYPE.Center;
+                            drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER;
                         }
                     }
                     ctrl = null;
@@ -635,12 +635,12 @@ namespace ClosingReport.Print.BlueRealEstate
                     // column's date level with the second row of the other columns.
                     if (hCtrl.Id != PageHeaderId.None)
                     {
-                        ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.Independence, drawType, hCtrl.Value, rect, 0);
+                        ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.RectNoAdjust, drawType, hCtrl.Value, rect, 0);
                     }
 
                     if (ctrl != null)
                     {
-                        if (drawType == PrintCtrl.DRAW_TYPE.CenterLargeUp)
+                        if (drawType == PrintCtrl.DRAW_TYPE.STRING_CENTER_UNDERLINE)
                         {
                             ctrl.DrawNoAdjust(g, this.m_fontHeaderLarge, brush);
                             // The first centered line is drawn in the large font and moves the
@@ -772,7 +772,7 @@ namespace ClosingReport.Print.BlueRealEstate
                 drawTop = top + calcHeight;
                 switch (ctrl.PrintId)
                 {
-                    case PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT:
+                    case PRINT_ID.RentMonthAmount:
                         ctrl.DrawDescByLocation(true, g, font, brush, pen, drawLeft, drawTop + (m_headerLineHeight * 2), ctrl.Width, m_headerLineHeight);
                         calcLeft += ctrl.Width;
                         // The top caption spans the monthly rent, yearly rent, other expenses and
@@ -792,7 +792,7 @@ namespace ClosingReport.Print.BlueRealEstate
                         g.DrawLine(pen, new Point(drawLeft, drawTop), new Point(drawLeft, drawTop + rectDraw.Height));
                         break;
 
-                    case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
+                    case PRINT_ID.RentYearAmount:
                         ctrl.DrawDescByLocation(true, g, font, brush, pen, drawLeft, drawTop + (m_headerLineHeight * 2), ctrl.Width, m_headerLineHeight);
                         calcLeft += ctrl.Width;
 
@@ -800,8 +800,8 @@ namespace ClosingReport.Print.BlueRealEstate
                         g.DrawLine(pen, new Point(drawLeft, drawTop + (m_headerLineHeight * 2)), new Point(drawLeft, drawTop + rectDraw.Height));
                         break;
 
-                    case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
-                    case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                    case PRINT_ID.LeaseholderChangeCost:
                         // Caption fills the second and third header rows, below the shared income
                         // caption.
                         ctrl.DrawDescByLocation(true, g, font, brush, pen, drawLeft, drawTop + m_headerLineHeight, ctrl.Width, m_headerLineHeight * 2);
@@ -879,7 +879,7 @@ namespace ClosingReport.Print.BlueRealEstate
                         switch (ctrl.PrintId)
                         {
                             #region その他の経費
-                            case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
+                            case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                                 if (ctrl.Value == null
                                     || ctrl.Value == System.DBNull.Value
                                     || string.IsNullOrEmpty(ctrl.Value.ToString())) break;
@@ -897,19 +897,19 @@ namespace ClosingReport.Print.BlueRealEstate
                                 {
                                     // The prefix goes at the left in the small unit font, 10 units
                                     // lower than the row top.
-                                    ctrl.DrawText(g, m_fontUnit, brush, drawLeft, drawTop +10, rectDraw.Width, rectDraw.Height, desc, PrintCtrl.DRAW_TYPE.Left, true);
+                                    ctrl.DrawText(g, m_fontUnit, brush, drawLeft, drawTop +10, rectDraw.Width, rectDraw.Height, desc, PrintCtrl.DRAW_TYPE.STRING_LEFT, true);
                                 }
 
                                 value = dataSplit[1];
                                 if (string.IsNullOrEmpty(value)) break;
                                 // The amount is right-aligned. The x passed is the column's right
                                 // edge, drawLeft plus the column width.
-                                ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, value, PrintCtrl.DRAW_TYPE.Right, true);
+                                ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, value, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                                 break;
                             #endregion
 
                             #region 数量
-                            case PRINT_ID.FIXED_ASSETS_QUANTITY:
+                            case PRINT_ID.Quantity:
                                 if (ctrl.Value == null
                                     || ctrl.Value == System.DBNull.Value
                                     || string.IsNullOrEmpty(ctrl.Value.ToString())) break;
@@ -932,32 +932,32 @@ namespace ClosingReport.Print.BlueRealEstate
                                 {
                                     // The unit goes at the top right in the small font, above the
                                     // quantity, which is shifted 10 units down.
-                                    ctrl.DrawText(g, m_fontUnit, brush, drawLeft + ctrl.Width, drawTop, rectDraw.Width, rectDraw.Height, desc, PrintCtrl.DRAW_TYPE.Right, false);
+                                    ctrl.DrawText(g, m_fontUnit, brush, drawLeft + ctrl.Width, drawTop, rectDraw.Width, rectDraw.Height, desc, PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                                 }
 
                                 if (string.IsNullOrEmpty(value)) break;
-                                ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, value, PrintCtrl.DRAW_TYPE.Right, true);
+                                ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, value, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                                 break;
                             #endregion
 
                             #region 数値の列は下げて印刷
-                            case PRINT_ID.REAL_ESTATE_AREA:
-                            case PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT:
-                            case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
-                            case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
-                            case PRINT_ID.REAL_ESTATE_GUARANTY:
-                            case PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE:
-                            case PRINT_ID.FIXED_ASSETS_ACQUISITION_AMOUNT:
-                            case PRINT_ID.FIXED_ASSETS_DEP_BASE_AMOUNT:
-                            case PRINT_ID.FIXED_ASSETS_USEFUL_LIFE:
-                            case PRINT_ID.FIXED_ASSETS_DEP_RATE:
-                            case PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH:
-                            case PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT:
-                            case PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT:
-                            case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT:
-                            case PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER:
-                            case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ:
-                            case PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT:
+                            case PRINT_ID.Area:
+                            case PRINT_ID.RentMonthAmount:
+                            case PRINT_ID.RentYearAmount:
+                            case PRINT_ID.LeaseholderChangeCost:
+                            case PRINT_ID.GuarantyAmount:
+                            case PRINT_ID.AcquisitionDate:
+                            case PRINT_ID.AcquisitionAmount:
+                            case PRINT_ID.DepBaseAmount:
+                            case PRINT_ID.UsefulLife:
+                            case PRINT_ID.DepRatio:
+                            case PRINT_ID.DepCalcMonthsCount:
+                            case PRINT_ID.NormalDepAmount:
+                            case PRINT_ID.AdditionalDepAmount:
+                            case PRINT_ID.DepCurAmount:
+                            case PRINT_ID.BusinessUseRatio:
+                            case PRINT_ID.DepCurAmountBiz:
+                            case PRINT_ID.EndBookAmount:
                                 // Numeric columns are drawn 8 units lower than the row top,
                                 // leaving room above for the unit label from DrawDataUnit.
                                 ctrl.Draw(isDataHeader, g, drawFont, brush, pen, drawLeft, drawTop + 8);
@@ -986,57 +986,57 @@ namespace ClosingReport.Print.BlueRealEstate
             switch (ctrl.PrintId)
             {
                 #region 面積
-                case PRINT_ID.REAL_ESTATE_AREA:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "平方メートル", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.Area:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "平方メートル", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region 取得年月
-                case PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "年　月", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.AcquisitionDate:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "年　月", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region 耐用年数
-                case PRINT_ID.FIXED_ASSETS_USEFUL_LIFE:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "年", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.UsefulLife:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "年", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region 月数
-                case PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "月", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.DepCalcMonthsCount:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "月", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region 事業専用割合
-                case PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "％", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.BusinessUseRatio:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "％", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region 金額の列は"円"
-                case PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT:
-                case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
-                case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
-                case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
-                case PRINT_ID.REAL_ESTATE_GUARANTY:
-                case PRINT_ID.FIXED_ASSETS_ACQUISITION_AMOUNT:
-                case PRINT_ID.FIXED_ASSETS_DEP_BASE_AMOUNT:
-                case PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT:
-                case PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT:
-                case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT:
-                case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ:
-                case PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT:
-                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "円", PrintCtrl.DRAW_TYPE.Right, false);
+                case PRINT_ID.RentMonthAmount:
+                case PRINT_ID.RentYearAmount:
+                case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                case PRINT_ID.LeaseholderChangeCost:
+                case PRINT_ID.GuarantyAmount:
+                case PRINT_ID.AcquisitionAmount:
+                case PRINT_ID.DepBaseAmount:
+                case PRINT_ID.NormalDepAmount:
+                case PRINT_ID.AdditionalDepAmount:
+                case PRINT_ID.DepCurAmount:
+                case PRINT_ID.DepCurAmountBiz:
+                case PRINT_ID.EndBookAmount:
+                    ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height, "円", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 #endregion
 
                 #region ユニットが非表示の列
-                case PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME:
-                case PRINT_ID.FIXED_ASSETS_QUANTITY:
-                case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
-                case PRINT_ID.FIXED_ASSETS_DEP_RATE:
+                case PRINT_ID.Label:
+                case PRINT_ID.Quantity:
+                case PRINT_ID.DepMethod:
+                case PRINT_ID.DepRatio:
                     break;
                 #endregion
 
@@ -1072,29 +1072,29 @@ namespace ClosingReport.Print.BlueRealEstate
                 switch (ctrl.PrintId)
                 {
                     #region 固定資産名
-                    case PRINT_ID.REAL_ESTATE_TYPE:
-                    case PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME:
+                    case PRINT_ID.TypeName:
+                    case PRINT_ID.Label:
                         // The first column carries the totals caption.
-                        ctrl.DrawText(g, m_fontDataData, brush, drawLeft, drawTop, ctrl.Width, rectDraw.Height, "計", PrintCtrl.DRAW_TYPE.Center, true);
+                        ctrl.DrawText(g, m_fontDataData, brush, drawLeft, drawTop, ctrl.Width, rectDraw.Height, "計", PrintCtrl.DRAW_TYPE.STRING_CENTER, true);
                         break;
                     #endregion
                     #region 算出系
-                    case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
-                    case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
-                    case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
-                    case PRINT_ID.REAL_ESTATE_GUARANTY:
-                    case PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT:
-                    case PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT:
-                    case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT:
-                    case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ:
-                    case PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT:
+                    case PRINT_ID.RentYearAmount:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                    case PRINT_ID.LeaseholderChangeCost:
+                    case PRINT_ID.GuarantyAmount:
+                    case PRINT_ID.NormalDepAmount:
+                    case PRINT_ID.AdditionalDepAmount:
+                    case PRINT_ID.DepCurAmount:
+                    case PRINT_ID.DepCurAmountBiz:
+                    case PRINT_ID.EndBookAmount:
                         // Totals run over every row of the data, not only this page. A total of
                         // exactly zero is left blank.
                         calcAmount = GetSummaryAmount(ctrl.PrintId);
                         if (calcAmount!=this.DblZero)
                         {
                             drawText = GetCurrencyString(calcAmount);
-                            ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, drawText, PrintCtrl.DRAW_TYPE.Right, true);
+                            ctrl.DrawText(g, m_fontNumData, brush, drawLeft + ctrl.Width, drawTop + 10, rectDraw.Width, rectDraw.Height, drawText, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                         }
 
 
@@ -1104,28 +1104,28 @@ namespace ClosingReport.Print.BlueRealEstate
 
                     #region 摘要行=>非表示
                     // The memo column gets only its divider, without the diagonal stroke.
-                    case PRINT_ID.FIXED_ASSETS_MEMO:
+                    case PRINT_ID.Memo:
                         g.DrawLine(pen, new Point(drawLeft, drawTop), new Point(drawLeft, drawTop + rectDraw.Height));
                         break;
                     #endregion
 
                     #region それ以外
-                    case PRINT_ID.REAL_ESTATE_USE:
-                    case PRINT_ID.REAL_ESTATE_LOCATION:
-                    case PRINT_ID.REAL_ESTATE_LEASEHOLDER:
-                    case PRINT_ID.REAL_ESTATE_RENT_TERM:
-                    case PRINT_ID.REAL_ESTATE_AREA:
-                    case PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT:
+                    case PRINT_ID.UseName:
+                    case PRINT_ID.Location:
+                    case PRINT_ID.LeaseholderLocationAndName:
+                    case PRINT_ID.RentTerm:
+                    case PRINT_ID.Area:
+                    case PRINT_ID.RentMonthAmount:
 
-                    case PRINT_ID.FIXED_ASSETS_QUANTITY:
-                    case PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE:
-                    case PRINT_ID.FIXED_ASSETS_ACQUISITION_AMOUNT:
-                    case PRINT_ID.FIXED_ASSETS_DEP_BASE_AMOUNT:
-                    case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
-                    case PRINT_ID.FIXED_ASSETS_USEFUL_LIFE:
-                    case PRINT_ID.FIXED_ASSETS_DEP_RATE:
-                    case PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH:
-                    case PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER:
+                    case PRINT_ID.Quantity:
+                    case PRINT_ID.AcquisitionDate:
+                    case PRINT_ID.AcquisitionAmount:
+                    case PRINT_ID.DepBaseAmount:
+                    case PRINT_ID.DepMethod:
+                    case PRINT_ID.UsefulLife:
+                    case PRINT_ID.DepRatio:
+                    case PRINT_ID.DepCalcMonthsCount:
+                    case PRINT_ID.BusinessUseRatio:
                     default:
                         g.DrawLine(pen, new Point(drawLeft, drawTop), new Point(drawLeft, drawTop + rectDraw.Height));
                         // Columns without a total get a diagonal stroke from the bottom-left to
@@ -1158,12 +1158,12 @@ namespace ClosingReport.Print.BlueRealEstate
                     // second centered, and the third keeps the previous alignment.
                     switch (i)
                     {
-                        case 0: drawType = PrintCtrl.DRAW_TYPE.Left; break;
-                        case 1: drawType = PrintCtrl.DRAW_TYPE.Center; break;
+                        case 0: drawType = PrintCtrl.DRAW_TYPE.STRING_LEFT; break;
+                        case 1: drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER; break;
                         case 2: break;
                     }
 
-                    PrintCtrl ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.Independence, drawType, hdrCtrl.Value, rect, 0);
+                    PrintCtrl ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.RectNoAdjust, drawType, hdrCtrl.Value, rect, 0);
                     ctrl.DrawNoAdjust(g, m_fontFooter, m_brushBlack);
                 }
             }
@@ -1188,12 +1188,12 @@ namespace ClosingReport.Print.BlueRealEstate
             switch (this.PrintType)
             {
                 #region 減価償却
-                case PrintClosingBluePageOthers.減価償却費の計算:
+                case PrintClosingBluePageOthers.FixedAssets:
                     return GetDrawDataForFA(line, out isCancel, out isEndLine);
                 #endregion
 
                 #region 不動産
-                case PrintClosingBluePageOthers.不動産所得の収入の内訳:
+                case PrintClosingBluePageOthers.RealEstate:
                     return GetDrawDataForRE(line, out isCancel, out isEndLine);
                 #endregion
             }
@@ -1226,14 +1226,14 @@ namespace ClosingReport.Print.BlueRealEstate
                 dRow = this.m_dvFixedAssets[No];
             }
 
-            BTRConst.DepMethodDiv depMethod = BTRConst.DepMethodDiv.無し;
+            BTRConst.DepMethodDiv depMethod = BTRConst.DepMethodDiv.None;
             foreach (PrintCtrl ctrl in line.ListCtrl)
             {
                 switch (ctrl.PrintId)
                 {
 
                     #region 固定資産名
-                    case PRINT_ID.FIXED_ASSETS_FIXED_ASSET_NAME:
+                    case PRINT_ID.Label:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.LABELColumn.ColumnName]))
                         {
                             // The label is passed through BTRFixedAssetsUtil.GetWrapString. If
@@ -1256,7 +1256,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 数量
-                    case PRINT_ID.FIXED_ASSETS_QUANTITY:
+                    case PRINT_ID.Quantity:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.QUANTITYColumn.ColumnName]))
                         {
                             string strUnit = "";
@@ -1275,7 +1275,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 取得年月
-                    case PRINT_ID.FIXED_ASSETS_ACQUISITION_DATE:
+                    case PRINT_ID.AcquisitionDate:
                         ci.DateTimeFormat.Calendar = new System.Globalization.JapaneseCalendar();
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.ACQUISITION_DATEColumn.ColumnName]))
                         {
@@ -1298,7 +1298,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 取得価額
-                    case PRINT_ID.FIXED_ASSETS_ACQUISITION_AMOUNT:
+                    case PRINT_ID.AcquisitionAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.ACQUISITION_AMOUNTColumn.ColumnName]))
                         {
                             double val = GetCalcCurrency((double)dRow[this.m_dtFA.ACQUISITION_AMOUNTColumn.ColumnName], dRow);
@@ -1312,7 +1312,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 本年分償却基礎金額
-                    case PRINT_ID.FIXED_ASSETS_DEP_BASE_AMOUNT:
+                    case PRINT_ID.DepBaseAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_BASE_AMOUNTColumn.ColumnName]))
                         {
                             double val = GetCalcCurrency((double)dRow[this.m_dtFA.DEP_BASE_AMOUNTColumn.ColumnName], dRow);
@@ -1326,7 +1326,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 償却方法
-                    case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
+                    case PRINT_ID.DepMethod:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                         {
                             string str = BTRConst.GetName(typeof(BTRConst.DepMethodDiv), dRow[this.m_dtFA.DEP_METHODColumn.ColumnName].ToString(), false);
@@ -1347,9 +1347,9 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 耐用年数
-                    case PRINT_ID.FIXED_ASSETS_USEFUL_LIFE:
+                    case PRINT_ID.UsefulLife:
                         {
-                            depMethod = BTRConst.DepMethodDiv.無し;
+                            depMethod = BTRConst.DepMethodDiv.None;
                             if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                             {
                                 // The method column must hold a byte, or this cast throws.
@@ -1359,7 +1359,7 @@ namespace ClosingReport.Print.BlueRealEstate
                             switch (depMethod)
                             {
                                 // Assets under the lump-sum method show no useful life.
-                                case BTRConst.DepMethodDiv.一括償却資産:
+                                case BTRConst.DepMethodDiv.OneTime:
                                     ctrl.Value = "";
                                     break;
 
@@ -1373,9 +1373,9 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 償却率
-                    case PRINT_ID.FIXED_ASSETS_DEP_RATE:
+                    case PRINT_ID.DepRatio:
                         {
-                            depMethod = BTRConst.DepMethodDiv.無し;
+                            depMethod = BTRConst.DepMethodDiv.None;
                             if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                             {
                                 depMethod = (BTRConst.DepMethodDiv)((byte)dRow[this.m_dtFA.DEP_METHODColumn.ColumnName]);
@@ -1383,7 +1383,7 @@ namespace ClosingReport.Print.BlueRealEstate
 
                             switch (depMethod)
                             {
-                                case BTRConst.DepMethodDiv.一括償却資産:
+                                case BTRConst.DepMethodDiv.OneTime:
                                     // Assets under the lump-sum method show a fixed rate of "1/3"
                                     // instead of the stored rate.
                                     ctrl.Value = "1/3";
@@ -1399,7 +1399,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 月数
-                    case PRINT_ID.FIXED_ASSETS_DEP_NUMOFMONTH:
+                    case PRINT_ID.DepCalcMonthsCount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_CALC_MONTHS_COUNTColumn.ColumnName]))
                         {
                             // Shown as a fraction of the year. Example: a stored 9 prints as "9 /
@@ -1414,7 +1414,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 普通償却額
-                    case PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT:
+                    case PRINT_ID.NormalDepAmount:
                         if (dRow != null)
                         {
                             // The flag must hold a byte. 0 selects the calculated amount and any
@@ -1433,7 +1433,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 特別償却額
-                    case PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT:
+                    case PRINT_ID.AdditionalDepAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName]))
                         {
                             double val = GetCalcCurrency((double)dRow[this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName], dRow);
@@ -1447,7 +1447,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 本年中の償却額
-                    case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT:
+                    case PRINT_ID.DepCurAmount:
                         if (dRow != null)
                         {
                             // Same rule as the normal depreciation amount: flag 0 selects the
@@ -1465,14 +1465,14 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 事業専用割合
-                    case PRINT_ID.FIXED_ASSETS_BUSINESS_USE_PER:
+                    case PRINT_ID.BusinessUseRatio:
                         ctrl.Value = (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.BUSINESS_USE_RATIOColumn.ColumnName]))
                             ? dRow[this.m_dtFA.BUSINESS_USE_RATIOColumn.ColumnName].ToString() : "";
                         break;
                     #endregion
 
                     #region 本年分の必要経費算入額
-                    case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ:
+                    case PRINT_ID.DepCurAmountBiz:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName]))
                         {
                             double val = GetCalcCurrency((double)dRow[this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName], dRow);
@@ -1486,7 +1486,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 未償却残高
-                    case PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT:
+                    case PRINT_ID.EndBookAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName]))
                         {
                             double val = GetCalcCurrency((double)dRow[this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName], dRow);
@@ -1500,7 +1500,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 摘要
-                    case PRINT_ID.FIXED_ASSETS_MEMO:
+                    case PRINT_ID.Memo:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtFA.MEMOColumn.ColumnName]))
                         {
                             string str = BTRFixedAssetsUtil.GetWrapString(dRow[this.m_dtFA.MEMOColumn.ColumnName].ToString(), 11, 3);
@@ -1555,7 +1555,7 @@ namespace ClosingReport.Print.BlueRealEstate
                 switch (ctrl.PrintId)
                 {
                     #region 種類
-                    case PRINT_ID.REAL_ESTATE_TYPE:
+                    case PRINT_ID.TypeName:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.TYPE_NAMEColumn.ColumnName]))
                         {
                             desc = BTRConst.GetName(typeof(BTRConst.TypeName), dRow[this.m_dtRealEstate.TYPE_NAMEColumn.ColumnName].ToString(), false);
@@ -1576,7 +1576,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 用途
-                    case PRINT_ID.REAL_ESTATE_USE:
+                    case PRINT_ID.UseName:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.USE_NAMEColumn.ColumnName]))
                         {
                             desc = BTRConst.GetName(typeof(BTRConst.UseName), dRow[this.m_dtRealEstate.USE_NAMEColumn.ColumnName].ToString(), false);
@@ -1597,7 +1597,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 所在地
-                    case PRINT_ID.REAL_ESTATE_LOCATION:
+                    case PRINT_ID.Location:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.LOCATIONColumn.ColumnName]))
                         {
                             string str = BTRFixedAssetsUtil.GetWrapString(dRow[this.m_dtRealEstate.LOCATIONColumn.ColumnName].ToString(), 20);
@@ -1614,7 +1614,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 借主
-                    case PRINT_ID.REAL_ESTATE_LEASEHOLDER:
+                    case PRINT_ID.LeaseholderLocationAndName:
                         StringBuilder sb = new StringBuilder();
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.LEASEHOLDER_LOCATIONColumn.ColumnName]))
                         {
@@ -1650,7 +1650,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 期間
-                    case PRINT_ID.REAL_ESTATE_RENT_TERM:
+                    case PRINT_ID.RentTerm:
                         StringBuilder sbTerm = new StringBuilder();
                         ci.DateTimeFormat.Calendar = new System.Globalization.JapaneseCalendar();
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.RENT_TERM_FROMColumn.ColumnName]))
@@ -1701,14 +1701,14 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 面積
-                    case PRINT_ID.REAL_ESTATE_AREA:
+                    case PRINT_ID.Area:
                         ctrl.Value = dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.AREAColumn.ColumnName])
                             ? dRow[this.m_dtRealEstate.AREAColumn.ColumnName] : "";
                         break;
                     #endregion
 
                     #region 月額賃料
-                    case PRINT_ID.REAL_ESTATE_RENT_MONTH_AMOUNT:
+                    case PRINT_ID.RentMonthAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.RENT_MONTH_AMOUNTColumn.ColumnName]))
                         {
                             ctrl.Value = (double)dRow[this.m_dtRealEstate.RENT_MONTH_AMOUNTColumn.ColumnName];
@@ -1721,7 +1721,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 年間賃料
-                    case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
+                    case PRINT_ID.RentYearAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName]))
                         {
                             ctrl.Value = (double)dRow[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName];
@@ -1734,7 +1734,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region その他の経費
-                    case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                         if (dRow != null)
                         {
                             #region 礼金、権利金、更新料
@@ -1776,7 +1776,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 借家人変更費用
-                    case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
+                    case PRINT_ID.LeaseholderChangeCost:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName]))
                         {
                             ctrl.Value = (double)dRow[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName];
@@ -1789,7 +1789,7 @@ namespace ClosingReport.Print.BlueRealEstate
                     #endregion
 
                     #region 保証金など
-                    case PRINT_ID.REAL_ESTATE_GUARANTY:
+                    case PRINT_ID.GuarantyAmount:
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName]))
                         {
                             ctrl.Value = (double)dRow[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName];
@@ -1853,17 +1853,17 @@ namespace ClosingReport.Print.BlueRealEstate
             {
 
                 #region 小さいフォント
-                case PRINT_ID.REAL_ESTATE_TYPE:
-                case PRINT_ID.REAL_ESTATE_USE:
+                case PRINT_ID.TypeName:
+                case PRINT_ID.UseName:
                     return m_fontDataData;
-                case PRINT_ID.REAL_ESTATE_LOCATION:
-                case PRINT_ID.REAL_ESTATE_LEASEHOLDER:
-                case PRINT_ID.REAL_ESTATE_RENT_TERM:
+                case PRINT_ID.Location:
+                case PRINT_ID.LeaseholderLocationAndName:
+                case PRINT_ID.RentTerm:
                     // A seven-point font of FONT_NAME is created for each of these cells.
                     return new Font(FONT_NAME, 7f);
-                case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
+                case PRINT_ID.DepMethod:
                     return m_fontDataDataSmall;
-                case PRINT_ID.FIXED_ASSETS_MEMO:
+                case PRINT_ID.Memo:
                     return m_fontDataDataSmall;
                 #endregion
 
@@ -1885,13 +1885,13 @@ namespace ClosingReport.Print.BlueRealEstate
             int No = GetTargetRowIndex();
             // True once the next row index is past the data for this print type. Other print types
             // never end here, so only the 18-line limit stops them.
-            if (this.PrintType == PrintClosingBluePageOthers.減価償却費の計算
+            if (this.PrintType == PrintClosingBluePageOthers.FixedAssets
                 && this.m_dvFixedAssets.Count <= No)
             {
                 return true;
             }
 
-            if (this.PrintType == PrintClosingBluePageOthers.不動産所得の収入の内訳
+            if (this.PrintType == PrintClosingBluePageOthers.RealEstate
                 && this.m_dtRealEstate.Rows.Count <= No)
             {
                 return true;
@@ -1910,7 +1910,7 @@ namespace ClosingReport.Print.BlueRealEstate
             // Any other print type gives a null title.
             switch (this.PrintType)
             {
-                case PrintClosingBluePageOthers.減価償却費の計算:
+                case PrintClosingBluePageOthers.FixedAssets:
                     if (this.m_isRE)
                     {
                         title = "減価償却費の計算（不動産所得用）";
@@ -1920,7 +1920,7 @@ namespace ClosingReport.Print.BlueRealEstate
                         title = "減価償却費の計算（一般用）";
                     }
                     break;
-                case PrintClosingBluePageOthers.不動産所得の収入の内訳:
+                case PrintClosingBluePageOthers.RealEstate:
                     title = "不動産所得の収入の内訳";
                     break;
             }
@@ -2040,9 +2040,9 @@ namespace ClosingReport.Print.BlueRealEstate
             // Any other print type totals 0, which leaves the footer cells blank.
             switch (this.PrintType)
             {
-                case PrintClosingBluePageOthers.減価償却費の計算:
+                case PrintClosingBluePageOthers.FixedAssets:
                     return GetSummaryAmountFA(pId);
-                case PrintClosingBluePageOthers.不動産所得の収入の内訳:
+                case PrintClosingBluePageOthers.RealEstate:
                     return GetSummaryAmountRE(pId);
             }
 
@@ -2069,7 +2069,7 @@ namespace ClosingReport.Print.BlueRealEstate
 
                     switch (pId)
                     {
-                        case PRINT_ID.FIXED_ASSETS_NORMAL_DEP_AMOUNT:
+                        case PRINT_ID.NormalDepAmount:
                             // The manual-override flag picks the column per row, as in
                             // GetDrawDataForFA. The flag must hold a byte.
                             if ((byte)dRow[this.m_dtFA.NORMAL_DEP_AMOUNT_FLGColumn.ColumnName] == 0)
@@ -2081,10 +2081,10 @@ namespace ClosingReport.Print.BlueRealEstate
                                 rowName = this.m_dtFA.NORMAL_DEP_AMOUNTColumn.ColumnName;
                             }
                             break;
-                        case PRINT_ID.FIXED_ASSETS_ADDIT_DEP_AMOUNT:
+                        case PRINT_ID.AdditionalDepAmount:
                             rowName = this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName;
                             break;
-                        case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT:
+                        case PRINT_ID.DepCurAmount:
                             if ((byte)dRow[this.m_dtFA.DEP_CUR_AMOUNT_FLGColumn.ColumnName] == 0)
                             {
                                 rowName = this.m_dtFA.DEP_CUR_AMOUNT_CALCColumn.ColumnName;
@@ -2094,10 +2094,10 @@ namespace ClosingReport.Print.BlueRealEstate
                                 rowName = this.m_dtFA.DEP_CUR_AMOUNTColumn.ColumnName;
                             }
                             break;
-                        case PRINT_ID.FIXED_ASSETS_DEP_CUR_AMOUNT_BIZ:
+                        case PRINT_ID.DepCurAmountBiz:
                             rowName = this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName;
                             break;
-                        case PRINT_ID.FIXED_ASSETS_END_BOOK_AMOUNT:
+                        case PRINT_ID.EndBookAmount:
                             rowName = this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName;
                             break;
                     }
@@ -2135,13 +2135,13 @@ namespace ClosingReport.Print.BlueRealEstate
                     BTR_REAL_ESTATERow dRow = (BTR_REAL_ESTATERow)this.m_dtRealEstate.Rows[i];
                     switch (pId)
                     {
-                        case PRINT_ID.REAL_ESTATE_RENT_YEAR_AMOUNT:
+                        case PRINT_ID.RentYearAmount:
                             if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName]))
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName];
                             }
                             break;
-                        case PRINT_ID.REAL_ESTATE_OTHER_EXPENSES:
+                        case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                             if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName];
@@ -2155,13 +2155,13 @@ namespace ClosingReport.Print.BlueRealEstate
                                 calcAmount += (double)dRow[this.m_dtRealEstate.KOUSHIN_AMOUNTColumn.ColumnName];
                             }
                             break;
-                        case PRINT_ID.REAL_ESTATE_LEASEHOLDER_CHANGE_COST:
+                        case PRINT_ID.LeaseholderChangeCost:
                             if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName]))
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName];
                             }
                             break;
-                        case PRINT_ID.REAL_ESTATE_GUARANTY:
+                        case PRINT_ID.GuarantyAmount:
                             if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName]))
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName];

@@ -17,7 +17,7 @@ namespace ClosingReport.Print.IncomeTax {
     /// 決算 法人税  ベースフォーム
     /// 調整の基底フォーム
     /// </summary>
-    public class IncomeTaxBPrintPage1Base : ReportSub.PrintBaseForm {
+    public class IncomeTaxBPrintPage1Base : PrintBaseForm {
         ///<summary>業種横幅比率</summary> 
         const double BUSINESS_RATIO_WIDTH = 0.876;
         ///<summary> 業種縦高さ比率</summary>

@@ -1,6 +1,6 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
-using CALDELIXResource;
+using BTRResource;
 
 namespace ClosingReport.Print.IncomeTax
 {
@@ -10,7 +10,7 @@ namespace ClosingReport.Print.IncomeTax
         /// Passing true to the base constructor selects the notes variant of the shared first-page
         /// layout.
         /// </summary>
-        public IncomeTaxBPrintPage1Note(CALDELIXAmount.ForClosing.Base.ClosingUtilBase closingUtil)
+        public IncomeTaxBPrintPage1Note(BTRAmount.ForClosing.Base.ClosingUtilBase closingUtil)
             : base(closingUtil, true)
         {
         }

@@ -1,13 +1,9 @@
 using ClosingReport.Print.IncomeTax;
-using QuabeVo.CALDELIXConst;
 using Infragistics.Win.UltraWinGrid;
-using QuabeVo.Convert;
-using Infragistics.Shared;
 using Infragistics.Win;
-using CALDELIXAmount.ForClosing.Base;
+using BTRAmount.ForClosing.Base;
 using Infragistics.Win.UltraWinEditors;
 using ClosingReport.Define;
-using ClosingReport.Define.Work;
 using QuabeVo;
 
 namespace ClosingReport.Print.IncomeTax

@@ -8,16 +8,10 @@ using System.Globalization;
 using System.Windows.Forms;
 using BTRResource;
 using QuabeVo;
-using QuabeVo.BTRException;
-using QuabeVo.BTRString;
 using BTRPrint;
 using BTRAmount.ForClosing.Base;
-using ClosingReport.Print.Base;
 using ClosingReport.Print.UICtrl;
-using CommonUICtrl.UICtrl;
-using CommonUICtrl.Util.CommonBaseData;
-using ClosingReport.ForClosing.Util;
-using CommonUICtrl.Util.Function;
+using static CommonUICtrl.Util.CommonBaseData;
 using BTRAmount.ForClosing.IncomeTax;
 using Infragistics.Win;
 

@@ -120,10 +120,10 @@ namespace ClosingReport.Print.WhiteRealEstate {
             }
 
             // 帳票タイプ：青色申告
-            m_ReportType = (QuabeVo.BTRConst.ReportType)QuabeVo.BTRConst.ReportType.BLUE_RETURN;
+            m_ReportType = (QuabeVo.BTRConst.ReportType)QuabeVo.BTRConst.ReportType.White;
 
             //総収入金額
-            m_SoaAccFirstDiv = (QuabeVo.BTRConst.SoaAccFirstDiv)QuabeVo.BTRConst.SoaAccFirstDiv.BLUE_INCOME;
+            m_SoaAccFirstDiv = (QuabeVo.BTRConst.SoaAccFirstDiv)QuabeVo.BTRConst.SoaAccFirstDiv.REAL_ESTATE;
 
             //不動産所得
             CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
@@ -131,12 +131,12 @@ namespace ClosingReport.Print.WhiteRealEstate {
                 m_dtRealEstate = dbAccess.GetRealEstateIncomeDataTable();
 
                 //データテーブルの作成
-                m_bsRevenue.DataSource = dbAccess.GetSoaAccountReDataTable(QuabeVo.BTRConst.ReportType.BLUE_RETURN);
+                m_bsRevenue.DataSource = dbAccess.GetSoaAccountReDataTable(QuabeVo.BTRConst.ReportType.White);
                 // Each binding source gets the table from its own call and keeps its own Sort and
                 // Filter. The revenue and expense filters below are set independently.
                 m_dtReTableRevenue = (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_REAL_ESTATEDataTable)m_bsRevenue.DataSource;
 
-                m_bsExpense.DataSource = dbAccess.GetSoaAccountReDataTable(QuabeVo.BTRConst.ReportType.BLUE_RETURN);
+                m_bsExpense.DataSource = dbAccess.GetSoaAccountReDataTable(QuabeVo.BTRConst.ReportType.White);
                 m_dtReTableExpense = (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ACCOUNT_REAL_ESTATEDataTable)m_bsExpense.DataSource;
 
                 //集計表データテーブル

@@ -18,10 +18,10 @@ using QuabeVo;
 using BTRPrint;
 using BTRPrint.Base;
 using BTRPrint.Ctrl;
-using BTRPrint.BTRPrintId;
+using static BTRPrint.BTRPrintId;
 
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 
 namespace ClosingReport.Print.WhiteRealEstate
 {
@@ -444,7 +444,7 @@ namespace ClosingReport.Print.WhiteRealEstate
             bSource.Sort = this.m_dtFA.IDColumn.ColumnName;
 
             // 絞込み
-            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS)
+            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FixedAssets)
             {
                 // m_isRE picks the rental share instead of the general share. Real-estate income
                 // pages are never filtered.
@@ -457,9 +457,9 @@ namespace ClosingReport.Print.WhiteRealEstate
                     bSource.Filter = string.Format(
                         "{0} = {1} AND ({2} = {3} OR {2} = {4} OR {2} = {5} OR {2} = {6} OR {2} = {8} OR {2} = {9} OR {2} = {10}) AND {7} > 0",
                         this.m_dtFA.DEP_FLGColumn.ColumnName, 1,
-                        this.m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.ExponentialMethodJan, (byte)BTRConst.DepMethodDiv.ExponentialMethodApr, (byte)BTRConst.DepMethodDiv.DeclineMethod, (byte)BTRConst.DepMethodDiv.AccrualMethod,
+                        this.m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.StraightLine, (byte)BTRConst.DepMethodDiv.DecliningBalance, (byte)BTRConst.DepMethodDiv.StraightLineOld, (byte)BTRConst.DepMethodDiv.DecliningBalanceOld,
                         this.m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName,
-                        (byte)BTRConst.DepMethodDiv.ExponentialMethodApr2012, (byte)BTRConst.DepMethodDiv.ExponentialMethodJan2012, (byte)BTRConst.DepMethodDiv.IFRSAccountingMethodByResearch
+                        (byte)BTRConst.DepMethodDiv.Immediately, (byte)BTRConst.DepMethodDiv.Arbitrarily, (byte)BTRConst.DepMethodDiv.OneTime
                     );
                 }
                 else
@@ -471,9 +471,9 @@ namespace ClosingReport.Print.WhiteRealEstate
                     bSource.Filter = string.Format(
                         "{0} = {1} AND ({2} = {3} OR {2} = {4} OR {2} = {5} OR {2} = {6} OR {2} = {8} OR {2} = {9} OR {2} = {10}) AND {7} < 100",
                         this.m_dtFA.DEP_FLGColumn.ColumnName, 1,
-                        this.m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.ExponentialMethodJan, (byte)BTRConst.DepMethodDiv.ExponentialMethodApr, (byte)BTRConst.DepMethodDiv.DeclineMethod, (byte)BTRConst.DepMethodDiv.AccrualMethod,
+                        this.m_dtFA.DEP_METHODColumn, (byte)BTRConst.DepMethodDiv.StraightLine, (byte)BTRConst.DepMethodDiv.DecliningBalance, (byte)BTRConst.DepMethodDiv.StraightLineOld, (byte)BTRConst.DepMethodDiv.DecliningBalanceOld,
                         this.m_dtFA.REAL_ESTATE_RATIOColumn.ColumnName,
-                        (byte)BTRConst.DepMethodDiv.ExponentialMethodApr2012, (byte)BTRConst.DepMethodDiv.ExponentialMethodJan2012, (byte)BTRConst.DepMethodDiv.IFRSAccountingMethodByResearch
+                        (byte)BTRConst.DepMethodDiv.Immediately, (byte)BTRConst.DepMethodDiv.Arbitrarily, (byte)BTRConst.DepMethodDiv.OneTime
                     );
                 }
             }
@@ -539,22 +539,22 @@ namespace ClosingReport.Print.WhiteRealEstate
         /// </summary>
         private readonly PRINT_ID[] BTR_FIXED_ASSETS_ID = 
         {
-            PRINT_ID.FIXED_ASSETS_NAME,
-            PRINT_ID.FIXED_ASSETS_NUM,
-            PRINT_ID.FIXED_ASSETS_GET_DATE,
-            PRINT_ID.FIXED_ASSETS_PRICE,
-            PRINT_ID.FIXED_ASSETS_UNIT_PRICE,
-            PRINT_ID.FIXED_ASSETS_DEP_METHOD,
-            PRINT_ID.FIXED_ASSETS_YEARS,
-            PRINT_ID.FIXED_ASSETS_RATIO,
-            PRINT_ID.FIXED_ASSETS_MONTHS,
-            PRINT_ID.FIXED_ASSETS_COUNT_PRICE,
-            PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT,
-            PRINT_ID.FIXED_ASSETS_EXPENSES,
-            PRINT_ID.FIXED_ASSETS_RATIO_INC,
-            PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES,
-            PRINT_ID.FIXED_ASSETS_BOOK_VALUE,
-            PRINT_ID.CLOSING_ASSETS_COMMENT
+            PRINT_ID.Label,
+            PRINT_ID.Quantity,
+            PRINT_ID.AcquisitionDate,
+            PRINT_ID.AcquisitionAmount,
+            PRINT_ID.DepBaseAmount,
+            PRINT_ID.DepMethod,
+            PRINT_ID.UsefulLife,
+            PRINT_ID.DepRatio,
+            PRINT_ID.DepCalcMonthsCount,
+            PRINT_ID.NormalDepAmount,
+            PRINT_ID.AdditionalDepAmount,
+            PRINT_ID.DepCurAmount,
+            PRINT_ID.BusinessUseRatio,
+            PRINT_ID.DepCurAmountBiz,
+            PRINT_ID.EndBookAmount,
+            PRINT_ID.Memo
         };
 
         /// <summary>
@@ -579,17 +579,17 @@ namespace ClosingReport.Print.WhiteRealEstate
         /// </summary>
         private readonly PRINT_ID[] BTR_REAL_ESTATE_ID =
         {
-            PRINT_ID.RIS_REAL_ESTATE_KIND,
-            PRINT_ID.RIS_REAL_ESTATE_USE,
-            PRINT_ID.RIS_REAL_ESTATE_LOCATE,
-            PRINT_ID.RIS_REAL_ESTATE_ADDRESS,
-            PRINT_ID.RIS_REAL_ESTATE_DATE,
-            PRINT_ID.RIS_REAL_ESTATE_AREA,
-            PRINT_ID.RIS_REAL_ESTATE_ONE_RENT,
-            PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT,
-            PRINT_ID.RIS_REAL_ESTATE_REIKIN,
-            PRINT_ID.RIS_REAL_ESTATE_COST_RENT,
-            PRINT_ID.RIS_REAL_ESTATE_DEPOSIT
+            PRINT_ID.TypeName,
+            PRINT_ID.UseName,
+            PRINT_ID.Location,
+            PRINT_ID.LeaseholderLocationAndName,
+            PRINT_ID.RentTerm,
+            PRINT_ID.Area,
+            PRINT_ID.RentMonthAmount,
+            PRINT_ID.RentYearAmount,
+            PRINT_ID.ReikinAndKenrikinAndKoushinAmount,
+            PRINT_ID.LeaseholderChangeCost,
+            PRINT_ID.GuarantyAmount
         };
         #endregion
 
@@ -720,14 +720,14 @@ namespace ClosingReport.Print.WhiteRealEstate
         /// </summary>
         protected void SetPrintDataSettings()
         {
-            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS)
+            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FixedAssets)
             {
                 // 固定資産明細データ
                 this.m_listDataLine.Add(
                         this.CreateDefineLine(this.BTR_FIXED_ASSETS_ID, this.m_rectPageData.Width, this.m_dataLineHeight, this.BTR_FIXED_ASSETS_RATIO)
                 );
             }
-            else if (this.PrintType == BTRConst.PrintClosingBluePageOthers.REAL_ESTATE)
+            else if (this.PrintType == BTRConst.PrintClosingBluePageOthers.RealEstate)
             {
                 // 不動産所得の収入の内訳データ
                 this.m_listDataLine.Add(
@@ -744,7 +744,7 @@ namespace ClosingReport.Print.WhiteRealEstate
         /// <param name="ratios">長さ count の配列</param>
         private PrintLine CreateDefineLine(PRINT_ID[] ids, int width, int height, double[] ratios)
         {
-            PrintLine line = new PrintLine(PrintLine.FormatType.FIXED, width, height);
+            PrintLine line = new PrintLine(PrintLine.FormatType.Data, width, height);
             // The ID and ratio arrays are paired by position. Entries beyond the shorter array are
             // ignored, so both arrays must be edited together.
             int count = ids.Length <= ratios.Length ? ids.Length : ratios.Length;
@@ -762,7 +762,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                 // add up to 1.00. At width 1000, the first ten real-estate columns take 920 and
                 // the last takes 80.
                 div = (ind == count - 1) ? (width - serchWidth) : (int)(width * ratio);
-                if (id == PRINT_ID.FIXED_ASSETS_NAME)
+                if (id == PRINT_ID.Label)
                 {
                     line.AddCtrlWithAdjust(GetDrawType(id), id, div);
                 }
@@ -782,33 +782,33 @@ namespace ClosingReport.Print.WhiteRealEstate
         /// </summary>
         private PrintCtrl.DRAW_TYPE GetDrawType(PRINT_ID id)
         {
-            if (id == PRINT_ID.RIS_REAL_ESTATE_KIND
-                || id == PRINT_ID.RIS_REAL_ESTATE_USE
-                || id == PRINT_ID.RIS_REAL_ESTATE_LOCATE
-                || id == PRINT_ID.RIS_REAL_ESTATE_ADDRESS
-                || id == PRINT_ID.RIS_REAL_ESTATE_DATE
-                || id == PRINT_ID.FIXED_ASSETS_NAME
-                || id == PRINT_ID.FIXED_ASSETS_NUM
-                || id == PRINT_ID.FIXED_ASSETS_DEP_METHOD
-                || id == PRINT_ID.CLOSING_ASSETS_COMMENT)
+            if (id == PRINT_ID.TypeName
+                || id == PRINT_ID.UseName
+                || id == PRINT_ID.Location
+                || id == PRINT_ID.LeaseholderLocationAndName
+                || id == PRINT_ID.RentTerm
+                || id == PRINT_ID.Label
+                || id == PRINT_ID.Quantity
+                || id == PRINT_ID.DepMethod
+                || id == PRINT_ID.Memo)
             {
-                return PrintCtrl.DRAW_TYPE.CENTER_LEFT;
+                return PrintCtrl.DRAW_TYPE.STRING_LEFT;
             }
             else
             {
-                if (id == PRINT_ID.RIS_REAL_ESTATE_REIKIN
-                    || id == PRINT_ID.FIXED_ASSETS_GET_DATE
-                    || id == PRINT_ID.FIXED_ASSETS_MONTHS
-                    || id == PRINT_ID.FIXED_ASSETS_RATIO
-                    || id == PRINT_ID.FIXED_ASSETS_RATIO_INC)
+                if (id == PRINT_ID.ReikinAndKenrikinAndKoushinAmount
+                    || id == PRINT_ID.AcquisitionDate
+                    || id == PRINT_ID.DepCalcMonthsCount
+                    || id == PRINT_ID.DepRatio
+                    || id == PRINT_ID.BusinessUseRatio)
                 {
-                    return PrintCtrl.DRAW_TYPE.CENTER_RIGHT;
+                    return PrintCtrl.DRAW_TYPE.STRING_RIGHT;
                 }
 
                 // 耐用年数
-                if (id == PRINT_ID.FIXED_ASSETS_YEARS)
+                if (id == PRINT_ID.UsefulLife)
                 {
-                    return PrintCtrl.DRAW_TYPE.NUMBER;
+                    return PrintCtrl.DRAW_TYPE.NUMERIC_RIGHT;
                 }
 
                 // 金額・面積
@@ -825,8 +825,8 @@ namespace ClosingReport.Print.WhiteRealEstate
             this.m_listFooter.Clear();
             // Footer: the timestamp comes first and is drawn left, the page number second and is
             // drawn centred by DrawFooter.
-            this.m_listFooter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_TRAN_DATE, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_TRAN_DATE)));
-            PrintPageHeaderCtrl pageCtrl = new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_PAGE_NO, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_PAGE_NO));
+            this.m_listFooter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PrintDate, GetHeader(PrintId.PageHeaderId.PrintDate)));
+            PrintPageHeaderCtrl pageCtrl = new PrintPageHeaderCtrl(PrintId.PageHeaderId.PageNumber, GetHeader(PrintId.PageHeaderId.PageNumber));
             this.m_listFooter.Add(pageCtrl);
 
             // ヘッダー部
@@ -836,16 +836,16 @@ namespace ClosingReport.Print.WhiteRealEstate
 
             // The header lists are cleared just above because PrintPage rebuilds them on every
             // call to the same instance.
-            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_BUSINESS_NAME, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_BUSINESS_NAME)));
-            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_YEAR, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_YEAR)));
+            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.BusinessName, GetHeader(PrintId.PageHeaderId.BusinessName)));
+            this.m_listHeaderLeft.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.YearGengo, GetHeader(PrintId.PageHeaderId.YearGengo)));
             // The title comes from GetPrintPageTitle, so m_bookName must be set before this runs.
-            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_TITLE, this.m_bookName));
+            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.BookName, this.m_bookName));
             // GetHeader handles only year, business name, page number and timestamp. Unless it is
             // overridden, it returns null for this ID and for PRINT_PAGE_PAGE_PERS.
-            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_PAGE, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_PAGE)));
+            this.m_listHeaderCenter.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.SubTitle, GetHeader(PrintId.PageHeaderId.SubTitle)));
             // A blank entry pushes the next right-hand entry down to the second header line.
-            this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.NONE, null));
-            this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.PRINT_PAGE_PAGE_PERS, GetHeader(PrintId.PageHeaderId.PRINT_PAGE_PAGE_PERS)));
+            this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.None, null));
+            this.m_listHeaderRight.Add(new PrintPageHeaderCtrl(PrintId.PageHeaderId.Date, GetHeader(PrintId.PageHeaderId.Date)));
         }
 
         /// <summary>
@@ -860,22 +860,22 @@ namespace ClosingReport.Print.WhiteRealEstate
             switch (headerId)
             {
                 // 年度
-                case PrintId.PageHeaderId.PRINT_PAGE_YEAR:
+                case PrintId.PageHeaderId.YearGengo:
                     target = this.GetHeaderYear(true);
                     break;
 
                 // 事業者名
-                case PrintId.PageHeaderId.PRINT_PAGE_BUSINESS_NAME:
+                case PrintId.PageHeaderId.BusinessName:
                     target = this.m_businessName;
                     break;
 
                 // ページ数
-                case PrintId.PageHeaderId.PRINT_PAGE_PAGE_NO:
+                case PrintId.PageHeaderId.PageNumber:
                     // m_index is zero-based, so page index 0 prints as "- 1 -".
                     target = this.GetHeaderPageNo(this.m_index + 1);
                     break;
 
-                case PrintId.PageHeaderId.PRINT_PAGE_TRAN_DATE:
+                case PrintId.PageHeaderId.PrintDate:
                     // The time is taken when the footer is built, not from m_datePrint.
                     target = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
                     break;
@@ -903,13 +903,13 @@ namespace ClosingReport.Print.WhiteRealEstate
         protected void DrawHeader(Graphics g)
         {
             // 左側
-            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.LEFT, this.m_listHeaderLeft);
+            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.Left, this.m_listHeaderLeft);
 
             // 中央
-            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.CENTER, this.m_listHeaderCenter);
+            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.Center, this.m_listHeaderCenter);
 
             // 右側
-            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.RIGHT, this.m_listHeaderRight);
+            this.DrawHeader(g, this.m_fontHeader, this.m_brushBlack, PrintId.PageHeaderLocationId.Right, this.m_listHeaderRight);
         }
 
         /// <summary>
@@ -925,14 +925,14 @@ namespace ClosingReport.Print.WhiteRealEstate
             PrintCtrl.DRAW_TYPE drawType;
             switch (align)
             {
-                case PrintId.PageHeaderLocationId.LEFT:
-                    drawType = PrintCtrl.DRAW_TYPE.CENTER_LEFT;
+                case PrintId.PageHeaderLocationId.Left:
+                    drawType = PrintCtrl.DRAW_TYPE.STRING_LEFT;
                     break;
-                case PrintId.PageHeaderLocationId.CENTER:
-                    drawType = PrintCtrl.DRAW_TYPE.CENTER_CENTER;
+                case PrintId.PageHeaderLocationId.Center:
+                    drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER;
                     break;
-                case PrintId.PageHeaderLocationId.RIGHT:
-                    drawType = PrintCtrl.DRAW_TYPE.CENTER_RIGHT;
+                case PrintId.PageHeaderLocationId.Right:
+                    drawType = PrintCtrl.DRAW_TYPE.STRING_RIGHT;
                     break;
                 default:
                     // Any other location draws nothing.
@@ -953,37 +953,37 @@ namespace ClosingReport.Print.WhiteRealEstate
             foreach (PrintPageHeaderCtrl ctrlLabel in listCtrl)
             {
                 // 改行表記
-                if (ctrlLabel.Id == PrintId.PageHeaderId.CHANGE_ROW)
+                if (ctrlLabel.Id == PrintId.PageHeaderId.ChangeRow)
                 {
                     // CHANGE_ROW entries neither draw nor move the position down.
                     continue;
                 }
                 // 中央揃え（１行目のみ大きなフォント）
-                if (align == PrintId.PageHeaderLocationId.CENTER)
+                if (align == PrintId.PageHeaderLocationId.Center)
                 {
                     // In the centre list only the first entry, the title, uses the large header
                     // font. drawType is reset for every entry.
-                    if (drawType == PrintCtrl.DRAW_TYPE.CENTER_CENTER && ind == 0)
+                    if (drawType == PrintCtrl.DRAW_TYPE.STRING_CENTER && ind == 0)
                     {
-                        drawType = PrintCtrl.DRAW_TYPE.CENTER_LEFT_EX;
+                        drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER_UNDERLINE;
                     }
                     else
                     {
-                        drawType = PrintCtrl.DRAW_TYPE.CENTER_CENTER;
+                        drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER;
                     }
                 }
 
                 // 描画エリア情報の作成
                 PrintCtrl ctrl = null;
                 // A NONE entry draws nothing but still moves down one line.
-                if (ctrlLabel.Id != PrintId.PageHeaderId.NONE)
+                if (ctrlLabel.Id != PrintId.PageHeaderId.None)
                 {
-                    ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.STRING_NO_LIMIT, drawType, ctrlLabel.Value, rect, 0);
+                    ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.RectNoAdjust, drawType, ctrlLabel.Value, rect, 0);
                 }
                 if (ctrl != null)
                 {
                     // 描画
-                    if (drawType == PrintCtrl.DRAW_TYPE.CENTER_LEFT_EX)
+                    if (drawType == PrintCtrl.DRAW_TYPE.STRING_CENTER_UNDERLINE)
                     {
                         ctrl.DrawNoAdjust(g, this.m_fontHeaderLarge, brush);
                         // After the large title the line step is 1.7 × the normal font height,
@@ -1159,7 +1159,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                     // spans two columns in the middle one. This needs ONE_RENT, YEAR_RENT, REIKIN
                     // and COST_RENT to be adjacent in that order in BTR_REAL_ESTATE_ID and equally
                     // wide (all 0.07), because the spans are ctrl.Width × 4 and × 2.
-                    case PRINT_ID.RIS_REAL_ESTATE_ONE_RENT:
+                    case PRINT_ID.RentMonthAmount:
 
                         // 文字列描画
                         ctrl.DrawDescByLocation(true, g, font, brush, pen,
@@ -1184,7 +1184,7 @@ namespace ClosingReport.Print.WhiteRealEstate
 
                     // Sits under "賃貸料", so its label and its left divider occupy only the bottom
                     // sub-row.
-                    case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
+                    case PRINT_ID.RentYearAmount:
 
                         ctrl.DrawDescByLocation(true, g, font, brush, pen,
                             drawStartX, drawStartY + (this.m_headerLineHeight * 2), ctrl.Width, this.m_headerLineHeight);
@@ -1194,8 +1194,8 @@ namespace ClosingReport.Print.WhiteRealEstate
 
                     // Sits under "本年中の収入金額" only, so label and divider take the lower two
                     // sub-rows.
-                    case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
-                    case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                    case PRINT_ID.LeaseholderChangeCost:
 
                         ctrl.DrawDescByLocation(true, g, font, brush, pen,
                             drawStartX, drawStartY + (this.m_headerLineHeight), ctrl.Width, this.m_headerLineHeight * 2);
@@ -1303,7 +1303,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         switch (ctrl.PrintId)
                         {
                             // 礼金
-                            case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
+                            case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                                 {
                                     string[] values;
                                     string value;
@@ -1328,7 +1328,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                                         // The one-character kind label sits at the left, 10 below
                                         // the row top, in the small unit font.
                                         ctrl.DrawText(g, this.m_fontUnit, brush, drawStartX, drawStartY + 10, rectDraw.Width, rectDraw.Height,
-                                                value, PrintCtrl.DRAW_TYPE.CENTER_LEFT, true);
+                                                value, PrintCtrl.DRAW_TYPE.STRING_LEFT, true);
                                     }
                                     unit = values[1];
                                     if (string.IsNullOrEmpty(unit))
@@ -1338,11 +1338,11 @@ namespace ClosingReport.Print.WhiteRealEstate
                                     // The amount is right-aligned against the column's right edge,
                                     // in the numeric font.
                                     ctrl.DrawText(g, this.m_fontNumData, brush, drawStartX + ctrl.Width, drawStartY + 10, rectDraw.Width, rectDraw.Height,
-                                            unit, PrintCtrl.DRAW_TYPE.CENTER_RIGHT, true);
+                                            unit, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                                     break;
                                 }
                             // 数量
-                            case PRINT_ID.FIXED_ASSETS_NUM:
+                            case PRINT_ID.Quantity:
                                 {
                                     string[] values;
                                     string unitStr;
@@ -1372,7 +1372,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                                         // The quantity's own unit is drawn where other columns
                                         // show their fixed unit.
                                         ctrl.DrawText(g, this.m_fontUnit, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                            unitStr, PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                            unitStr, PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                                     }
 
                                     if (string.IsNullOrEmpty(valueStr))
@@ -1380,27 +1380,27 @@ namespace ClosingReport.Print.WhiteRealEstate
                                         break;
                                     }
                                     ctrl.DrawText(g, this.m_fontNumData, brush, drawStartX + ctrl.Width, drawStartY + 10, rectDraw.Width, rectDraw.Height,
-                                            valueStr, PrintCtrl.DRAW_TYPE.CENTER_RIGHT, true);
+                                            valueStr, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                                     break;
                                 }
                             // 単位付きの固定フォント
-                            case PRINT_ID.RIS_REAL_ESTATE_AREA:
-                            case PRINT_ID.RIS_REAL_ESTATE_ONE_RENT:
-                            case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
-                            case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
-                            case PRINT_ID.RIS_REAL_ESTATE_DEPOSIT:
-                            case PRINT_ID.FIXED_ASSETS_GET_DATE:
-                            case PRINT_ID.FIXED_ASSETS_PRICE:
-                            case PRINT_ID.FIXED_ASSETS_UNIT_PRICE:
-                            case PRINT_ID.FIXED_ASSETS_YEARS:
-                            case PRINT_ID.FIXED_ASSETS_RATIO:
-                            case PRINT_ID.FIXED_ASSETS_MONTHS:
-                            case PRINT_ID.FIXED_ASSETS_COUNT_PRICE:
-                            case PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT:
-                            case PRINT_ID.FIXED_ASSETS_EXPENSES:
-                            case PRINT_ID.FIXED_ASSETS_RATIO_INC:
-                            case PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES:
-                            case PRINT_ID.FIXED_ASSETS_BOOK_VALUE:
+                            case PRINT_ID.Area:
+                            case PRINT_ID.RentMonthAmount:
+                            case PRINT_ID.RentYearAmount:
+                            case PRINT_ID.LeaseholderChangeCost:
+                            case PRINT_ID.GuarantyAmount:
+                            case PRINT_ID.AcquisitionDate:
+                            case PRINT_ID.AcquisitionAmount:
+                            case PRINT_ID.DepBaseAmount:
+                            case PRINT_ID.UsefulLife:
+                            case PRINT_ID.DepRatio:
+                            case PRINT_ID.DepCalcMonthsCount:
+                            case PRINT_ID.NormalDepAmount:
+                            case PRINT_ID.AdditionalDepAmount:
+                            case PRINT_ID.DepCurAmount:
+                            case PRINT_ID.BusinessUseRatio:
+                            case PRINT_ID.DepCurAmountBiz:
+                            case PRINT_ID.EndBookAmount:
                                 // Values are lowered by 8 so they clear the unit label drawn at
                                 // the top of the first row.
                                 ctrl.Draw(isDataHeader, g, fontType, brush, pen, drawStartX, drawStartY + 8);
@@ -1444,45 +1444,45 @@ namespace ClosingReport.Print.WhiteRealEstate
             switch (ctrl.PrintId)
             {
                 // 平方メートル
-                case PRINT_ID.RIS_REAL_ESTATE_AREA:
+                case PRINT_ID.Area:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "平方メートル", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "平方メートル", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 // 取得年月 年月
-                case PRINT_ID.FIXED_ASSETS_GET_DATE:
+                case PRINT_ID.AcquisitionDate:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "年　月", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "年　月", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 // 年
-                case PRINT_ID.FIXED_ASSETS_YEARS:
+                case PRINT_ID.UsefulLife:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "年", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "年", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 // 月
-                case PRINT_ID.FIXED_ASSETS_MONTHS:
+                case PRINT_ID.DepCalcMonthsCount:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "月", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "月", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 // 率
-                case PRINT_ID.FIXED_ASSETS_RATIO_INC:
+                case PRINT_ID.BusinessUseRatio:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "％", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "％", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
                 // 円
-                case PRINT_ID.RIS_REAL_ESTATE_ONE_RENT:
-                case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
-                case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
-                case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
-                case PRINT_ID.RIS_REAL_ESTATE_DEPOSIT:
-                case PRINT_ID.FIXED_ASSETS_PRICE:
-                case PRINT_ID.FIXED_ASSETS_COUNT_PRICE:
-                case PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT:
-                case PRINT_ID.FIXED_ASSETS_EXPENSES:
-                case PRINT_ID.FIXED_ASSETS_UNIT_PRICE:
-                case PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES:
-                case PRINT_ID.FIXED_ASSETS_BOOK_VALUE:
+                case PRINT_ID.RentMonthAmount:
+                case PRINT_ID.RentYearAmount:
+                case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                case PRINT_ID.LeaseholderChangeCost:
+                case PRINT_ID.GuarantyAmount:
+                case PRINT_ID.AcquisitionAmount:
+                case PRINT_ID.NormalDepAmount:
+                case PRINT_ID.AdditionalDepAmount:
+                case PRINT_ID.DepCurAmount:
+                case PRINT_ID.DepBaseAmount:
+                case PRINT_ID.DepCurAmountBiz:
+                case PRINT_ID.EndBookAmount:
                     ctrl.DrawText(g, font, brush, drawStartX + ctrl.Width, drawStartY, rectDraw.Width, rectDraw.Height,
-                                        "円", PrintCtrl.DRAW_TYPE.CENTER_RIGHT, false);
+                                        "円", PrintCtrl.DRAW_TYPE.STRING_RIGHT, false);
                     break;
             }
         }
@@ -1531,22 +1531,22 @@ namespace ClosingReport.Print.WhiteRealEstate
                 {
                     // The first column carries "計". FIXED_ASSETS_NAME and RIS_REAL_ESTATE_KIND are
                     // the first IDs of the two layouts.
-                    case PRINT_ID.FIXED_ASSETS_NAME:
-                    case PRINT_ID.RIS_REAL_ESTATE_KIND:
+                    case PRINT_ID.Label:
+                    case PRINT_ID.TypeName:
                         ctrl.DrawText(g, this.m_fontDataData, brush, drawStartX, drawStartY, ctrl.Width, rectDraw.Height,
-                            "計", PrintCtrl.DRAW_TYPE.CENTER_CENTER, true);
+                            "計", PrintCtrl.DRAW_TYPE.STRING_CENTER, true);
                         break;
 
                     // 金額項目
-                    case PRINT_ID.FIXED_ASSETS_COUNT_PRICE:
-                    case PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT:
-                    case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
-                    case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
-                    case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
-                    case PRINT_ID.RIS_REAL_ESTATE_DEPOSIT:
-                    case PRINT_ID.FIXED_ASSETS_EXPENSES:
-                    case PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES:
-                    case PRINT_ID.FIXED_ASSETS_BOOK_VALUE:
+                    case PRINT_ID.NormalDepAmount:
+                    case PRINT_ID.AdditionalDepAmount:
+                    case PRINT_ID.RentYearAmount:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
+                    case PRINT_ID.LeaseholderChangeCost:
+                    case PRINT_ID.GuarantyAmount:
+                    case PRINT_ID.DepCurAmount:
+                    case PRINT_ID.DepCurAmountBiz:
+                    case PRINT_ID.EndBookAmount:
                         // 集計値を取得
                         value = this.GetSummaryAmount(ctrl.PrintId);
                         // DblZero is never assigned, so this compares with 0.0. A total of exactly
@@ -1557,14 +1557,14 @@ namespace ClosingReport.Print.WhiteRealEstate
                             valueStr = this.GetCurrencyString(value);
                             // 文字を描画する（文字が全角・半角に関係なく品目の幅は決まっている）
                             ctrl.DrawText(g, this.m_fontNumData, brush, drawStartX + ctrl.Width, drawStartY + 10, rectDraw.Width, rectDraw.Height,
-                                            valueStr, PrintCtrl.DRAW_TYPE.CENTER_RIGHT, true);
+                                            valueStr, PrintCtrl.DRAW_TYPE.STRING_RIGHT, true);
                         }
                         // 区切り線
                         g.DrawLine(pen, new Point(drawStartX, drawStartY), new Point(drawStartX, drawStartY + rectDraw.Height));
                         break;
 
                     // The comment column stays plain, without the diagonal stroke.
-                    case PRINT_ID.CLOSING_ASSETS_COMMENT:
+                    case PRINT_ID.Memo:
                         // 区切り線
                         g.DrawLine(pen, new Point(drawStartX, drawStartY), new Point(drawStartX, drawStartY + rectDraw.Height));
                         break;
@@ -1593,13 +1593,13 @@ namespace ClosingReport.Print.WhiteRealEstate
             }
 
             Rectangle rect = new Rectangle(this.m_rectPageFooter.Left, this.m_rectPageFooter.Top, this.m_rectPageFooter.Width, this.m_rectPageFooter.Height);
-            PrintCtrl.DRAW_TYPE drawType = PrintCtrl.DRAW_TYPE.NONE;
+            PrintCtrl.DRAW_TYPE drawType = PrintCtrl.DRAW_TYPE.UNKNOWN;
             // Alignment follows the list position, not the number of entries drawn. Entries after
             // the second keep the previous alignment, and all entries share one footer rectangle.
             for (int ind = 0; ind < this.m_listFooter.Count; ind++)
             {
                 PrintPageHeaderCtrl ctrlLabel = this.m_listFooter[ind];
-                if (ctrlLabel.Id == PrintId.PageHeaderId.NONE)
+                if (ctrlLabel.Id == PrintId.PageHeaderId.None)
                 {
                     continue;
                 }
@@ -1607,13 +1607,13 @@ namespace ClosingReport.Print.WhiteRealEstate
                 switch (ind)
                 {
                     case 0:
-                        drawType = PrintCtrl.DRAW_TYPE.CENTER_LEFT;
+                        drawType = PrintCtrl.DRAW_TYPE.STRING_LEFT;
                         break;
                     case 1:
-                        drawType = PrintCtrl.DRAW_TYPE.CENTER_CENTER;
+                        drawType = PrintCtrl.DRAW_TYPE.STRING_CENTER;
                         break;
                 }
-                PrintCtrl ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.STRING_NO_LIMIT, drawType, ctrlLabel.Value, rect, 0);
+                PrintCtrl ctrl = new PrintCtrl(PrintCtrl.SET_TYPE.RectNoAdjust, drawType, ctrlLabel.Value, rect, 0);
                 ctrl.DrawNoAdjust(g, this.m_fontFooter, this.m_brushBlack);
             }
         }
@@ -1633,9 +1633,9 @@ namespace ClosingReport.Print.WhiteRealEstate
 
             switch (this.PrintType)
             {
-                case BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS:
+                case BTRConst.PrintClosingBluePageOthers.FixedAssets:
                     return this.GetDrawDataForFA(line, out isCancel, out isEndLine);
-                case BTRConst.PrintClosingBluePageOthers.REAL_ESTATE:
+                case BTRConst.PrintClosingBluePageOthers.RealEstate:
                     return this.GetDrawDataForRE(line, out isCancel, out isEndLine);
             }
             // Other page types set no values and report success.
@@ -1662,7 +1662,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                 drow = this.m_dvFixedAssets[ind];
             }
 
-            BTRConst.DepMethodDiv depType = BTRConst.DepMethodDiv.ExcludedByRule_zero;
+            BTRConst.DepMethodDiv depType = BTRConst.DepMethodDiv.None;
             string labelCutWord;
             DateTime date;
             string dateStr;
@@ -1677,7 +1677,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                 switch (ctrl.PrintId)
                 {
                     // T1 ： 資産の種類
-                    case PRINT_ID.FIXED_ASSETS_NAME:
+                    case PRINT_ID.Label:
                         // 値の設定
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.LABELColumn.ColumnName]))
                         {
@@ -1700,7 +1700,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T2 ： 数量
-                    case PRINT_ID.FIXED_ASSETS_NUM:
+                    case PRINT_ID.Quantity:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.QUANTITYColumn.ColumnName]))
                         {
                             // Packed as "quantity:unit" and split again in DrawBalance. A null
@@ -1720,7 +1720,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T3 ： 取得年月
-                    case PRINT_ID.FIXED_ASSETS_GET_DATE:
+                    case PRINT_ID.AcquisitionDate:
                         // 和暦に設定
                         ci.DateTimeFormat.Calendar = new JapaneseCalendar();
                         // The value is null when there is no date, but an empty string when the
@@ -1745,7 +1745,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T4 ： 取得価額
-                    case PRINT_ID.FIXED_ASSETS_PRICE:
+                    case PRINT_ID.AcquisitionAmount:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.ACQUISITION_AMOUNTColumn.ColumnName]))
                         {
                             // Unboxing with (double): the column must hold a double, or
@@ -1763,7 +1763,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T5 ： 償却の基礎になる金額
-                    case PRINT_ID.FIXED_ASSETS_UNIT_PRICE:
+                    case PRINT_ID.DepBaseAmount:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_BASE_AMOUNTColumn.ColumnName]))
                         {
                             value = (double)drow[this.m_dtFA.DEP_BASE_AMOUNTColumn.ColumnName];
@@ -1777,7 +1777,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T7 ： 償却方法
-                    case PRINT_ID.FIXED_ASSETS_DEP_METHOD:
+                    case PRINT_ID.DepMethod:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                         {
                             name = BTRConst.GetName(typeof(BTRConst.DepMethodDiv), drow[this.m_dtFA.DEP_METHODColumn.ColumnName].ToString(), false);
@@ -1797,11 +1797,11 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T8 ： 耐用年数
-                    case PRINT_ID.FIXED_ASSETS_YEARS:
+                    case PRINT_ID.UsefulLife:
                         {
                             // depType is reset for each column, so a previous row's method never
                             // carries over.
-                            depType = BTRConst.DepMethodDiv.ExcludedByRule_zero;
+                            depType = BTRConst.DepMethodDiv.None;
                             if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                             {
                                 depType = (BTRConst.DepMethodDiv)(Byte)drow[this.m_dtFA.DEP_METHODColumn.ColumnName];
@@ -1809,7 +1809,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                             switch (depType)
                             {
                                 // For this method the useful-life cell stays blank.
-                                case BTRConst.DepMethodDiv.IFRSAccountingMethodByResearch:
+                                case BTRConst.DepMethodDiv.OneTime:
                                     ctrl.Value = "";
                                     break;
                                 default:
@@ -1819,9 +1819,9 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
                         }
                     // T10 ： 償却率
-                    case PRINT_ID.FIXED_ASSETS_RATIO:
+                    case PRINT_ID.DepRatio:
                         {
-                            depType = BTRConst.DepMethodDiv.ExcludedByRule_zero;
+                            depType = BTRConst.DepMethodDiv.None;
                             if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_METHODColumn.ColumnName]))
                             {
                                 depType = (BTRConst.DepMethodDiv)(Byte)drow[this.m_dtFA.DEP_METHODColumn.ColumnName];
@@ -1829,7 +1829,7 @@ namespace ClosingReport.Print.WhiteRealEstate
 
                             switch (depType)
                             {
-                                case BTRConst.DepMethodDiv.IFRSAccountingMethodByResearch:
+                                case BTRConst.DepMethodDiv.OneTime:
                                     // For this method the rate is always the fixed text "1/3",
                                     // whatever DEP_RATIO holds.
                                     ctrl.Value = "1/3";
@@ -1842,7 +1842,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         }
 
                     // T17 ： 経過月数
-                    case PRINT_ID.FIXED_ASSETS_MONTHS:
+                    case PRINT_ID.DepCalcMonthsCount:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_CALC_MONTHS_COUNTColumn.ColumnName]))
                         {
                             // Printed as, for example, "9 / 12" when nine months are counted.
@@ -1855,7 +1855,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T11 ： 基本償却額
-                    case PRINT_ID.FIXED_ASSETS_COUNT_PRICE:
+                    case PRINT_ID.NormalDepAmount:
                         if (drow != null)
                         {
                             // Flag 0 takes the calculated amount, and any other value takes the
@@ -1874,7 +1874,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T12 ： 特別償却額
-                    case PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT:
+                    case PRINT_ID.AdditionalDepAmount:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName]))
                         {
                             specAmount = this.GetCalcCurrency((double)drow[this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName], drow);
@@ -1887,7 +1887,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T13 ： 本年分の償却額
-                    case PRINT_ID.FIXED_ASSETS_EXPENSES:
+                    case PRINT_ID.DepCurAmount:
                         if (drow != null)
                         {
                             // Same flag rule as the base amount: 0 selects the calculated
@@ -1905,14 +1905,14 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T143 ： 事業割合
-                    case PRINT_ID.FIXED_ASSETS_RATIO_INC:
+                    case PRINT_ID.BusinessUseRatio:
                         // The value is printed as plain text. The ％ sign comes from DrawDataUnit
                         // on the first row only.
                         ctrl.Value = (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.BUSINESS_USE_RATIOColumn.ColumnName])) ? drow[this.m_dtFA.BUSINESS_USE_RATIOColumn.ColumnName].ToString() : "";
                         break;
 
                     // T15 ： 必要経費算入額
-                    case PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES:
+                    case PRINT_ID.DepCurAmountBiz:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName]))
                         {
                             depBaseAmount = this.GetCalcCurrency((double)drow[this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName], drow);
@@ -1925,7 +1925,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T16：期末帳簿価額
-                    case PRINT_ID.FIXED_ASSETS_BOOK_VALUE:
+                    case PRINT_ID.EndBookAmount:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName]))
                         {
                             specAmount = this.GetCalcCurrency((double)drow[this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName], drow);
@@ -1938,7 +1938,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // T17：備考
-                    case PRINT_ID.CLOSING_ASSETS_COMMENT:
+                    case PRINT_ID.Memo:
                         if (drow != null && !DataTableUtil.IsNull(drow[this.m_dtFA.MEMOColumn.ColumnName]))
                         {
                             // The memo is wrapped at 11 like the asset name, falling back to the
@@ -2003,7 +2003,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                 switch (ctrl.PrintId)
                 {
                     // 種類 
-                    case PRINT_ID.RIS_REAL_ESTATE_KIND:
+                    case PRINT_ID.TypeName:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.TYPE_NAMEColumn.ColumnName]))
                         {
                             // Shows the name found for the stored code, or the raw TYPE_NAME when
@@ -2025,7 +2025,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 用途
-                    case PRINT_ID.RIS_REAL_ESTATE_USE:
+                    case PRINT_ID.UseName:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.USE_NAMEColumn.ColumnName]))
                         {
                             // Shows the name found for the stored code, or the raw USE_NAME when
@@ -2047,7 +2047,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 所在地
-                    case PRINT_ID.RIS_REAL_ESTATE_LOCATE:
+                    case PRINT_ID.Location:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.LOCATIONColumn.ColumnName]))
                         {
                             // The location is wrapped at 20. An empty wrap result falls back to
@@ -2065,7 +2065,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 賃貸先
-                    case PRINT_ID.RIS_REAL_ESTATE_ADDRESS:
+                    case PRINT_ID.LeaseholderLocationAndName:
                         // Tenant location and tenant name each go on their own line. Either may be
                         // missing, which leaves an empty cell when both are.
                         sbOuter = new StringBuilder();
@@ -2098,7 +2098,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 期間
-                    case PRINT_ID.RIS_REAL_ESTATE_DATE:
+                    case PRINT_ID.RentTerm:
                         sbDate = new StringBuilder();
                         // 和暦に設定
                         ci.DateTimeFormat.Calendar = new JapaneseCalendar();
@@ -2148,13 +2148,13 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 面積
-                    case PRINT_ID.RIS_REAL_ESTATE_AREA:
+                    case PRINT_ID.Area:
                         // 値の設定
                         ctrl.Value = (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.AREAColumn.ColumnName])) ? re[this.m_dtRealEstate.AREAColumn.ColumnName] : "";
                         break;
 
                     // 月額賃料
-                    case PRINT_ID.RIS_REAL_ESTATE_ONE_RENT:
+                    case PRINT_ID.RentMonthAmount:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.RENT_MONTH_AMOUNTColumn.ColumnName]))
                         {
                             dValue = (double)re[this.m_dtRealEstate.RENT_MONTH_AMOUNTColumn.ColumnName];
@@ -2167,7 +2167,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 年賃料
-                    case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
+                    case PRINT_ID.RentYearAmount:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName]))
                         {
                             dValue = (double)re[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName];
@@ -2180,7 +2180,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 礼金
-                    case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
+                    case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                         if (re != null)
                         {
                             // Only one of 礼金, 権利金 and 更新料 is shown per row: the first that is both
@@ -2217,7 +2217,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 賃貸を始めたときの費用
-                    case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
+                    case PRINT_ID.LeaseholderChangeCost:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName]))
                         {
                             dValue = (double)re[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName];
@@ -2230,7 +2230,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         break;
 
                     // 敷金の運用益など
-                    case PRINT_ID.RIS_REAL_ESTATE_DEPOSIT:
+                    case PRINT_ID.GuarantyAmount:
                         if (re != null && !DataTableUtil.IsNull(re[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName]))
                         {
                             dValue = (double)re[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName];
@@ -2285,15 +2285,15 @@ namespace ClosingReport.Print.WhiteRealEstate
         {
             // Kind and use take the data font. Location, tenant and period take a 7-point font.
             // Method and comment take the small data font. Everything else takes the numeric font.
-            if (id == PRINT_ID.RIS_REAL_ESTATE_KIND || id == PRINT_ID.RIS_REAL_ESTATE_USE)
+            if (id == PRINT_ID.TypeName || id == PRINT_ID.UseName)
             {
                 return this.m_fontDataData;
             }
-            else if (id == PRINT_ID.RIS_REAL_ESTATE_ADDRESS || id == PRINT_ID.RIS_REAL_ESTATE_LOCATE || id == PRINT_ID.RIS_REAL_ESTATE_DATE)
+            else if (id == PRINT_ID.LeaseholderLocationAndName || id == PRINT_ID.Location || id == PRINT_ID.RentTerm)
             {
                 return new Font(FONT_NAME, 7);
             }
-            else if (id == PRINT_ID.FIXED_ASSETS_DEP_METHOD || id == PRINT_ID.CLOSING_ASSETS_COMMENT)
+            else if (id == PRINT_ID.DepMethod || id == PRINT_ID.Memo)
             {
                 return this.m_fontDataDataSmall;
             }
@@ -2384,12 +2384,12 @@ namespace ClosingReport.Print.WhiteRealEstate
             // row lies past the data. The real-estate check counts the whole table, and the
             // depreciation check counts the filtered view.
             int ind = GetTargetRowIndex();
-            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS 
+            if (this.PrintType == BTRConst.PrintClosingBluePageOthers.FixedAssets 
                 && this.m_dvFixedAssets.Count <= ind)
             {
                 return true;
             }
-            else if (this.PrintType == BTRConst.PrintClosingBluePageOthers.REAL_ESTATE
+            else if (this.PrintType == BTRConst.PrintClosingBluePageOthers.RealEstate
                  && this.m_dtRealEstate.Rows.Count <= ind)
             {
                 return true;
@@ -2407,7 +2407,7 @@ namespace ClosingReport.Print.WhiteRealEstate
         {
             switch (this.PrintType)
             {
-                case BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS:
+                case BTRConst.PrintClosingBluePageOthers.FixedAssets:
                     // The same depreciation layout prints under either title, depending on the
                     // share m_isRE selected.
                     if (this.m_isRE)
@@ -2415,7 +2415,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                         return "減価償却費の計算（不動産所得用）";
                     }
                     return "減価償却費の計算（一般用）";
-                case BTRConst.PrintClosingBluePageOthers.REAL_ESTATE:
+                case BTRConst.PrintClosingBluePageOthers.RealEstate:
                     return "不動産所得の収入の内訳";
             }
             // Other page types have no title.
@@ -2456,9 +2456,9 @@ namespace ClosingReport.Print.WhiteRealEstate
         {
             switch (this.PrintType)
             {
-                case BTRConst.PrintClosingBluePageOthers.FIXED_ASSETS:
+                case BTRConst.PrintClosingBluePageOthers.FixedAssets:
                     return this.GetSummaryAmountFA(pId);
-                case BTRConst.PrintClosingBluePageOthers.REAL_ESTATE:
+                case BTRConst.PrintClosingBluePageOthers.RealEstate:
                     return this.GetSummaryAmountRE(pId);
             }
             return 0;
@@ -2487,7 +2487,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                     switch (pId)
                     {
                         // 基本償却額
-                        case PRINT_ID.FIXED_ASSETS_COUNT_PRICE:
+                        case PRINT_ID.NormalDepAmount:
                             // 通常償却額(償却額計算と償却額固定)
                             if ((Byte)drow[this.m_dtFA.NORMAL_DEP_AMOUNT_FLGColumn.ColumnName] == 0)
                             {
@@ -2502,12 +2502,12 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
 
                         // 特別償却額
-                        case PRINT_ID.FIXED_ASSETS_DEP_ANNUAL_AMT:
+                        case PRINT_ID.AdditionalDepAmount:
                             columnName = this.m_dtFA.ADDITIONAL_DEP_AMOUNTColumn.ColumnName;
                             break;
 
                         // 本年分償却額
-                        case PRINT_ID.FIXED_ASSETS_EXPENSES:
+                        case PRINT_ID.DepCurAmount:
                             // 償却額(償却額計算と償却額固定)
                             if ((Byte)drow[this.m_dtFA.DEP_CUR_AMOUNT_FLGColumn.ColumnName] == 0)
                             {
@@ -2521,12 +2521,12 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
 
                         // 必要経費算入額
-                        case PRINT_ID.FIXED_ASSETS_NECESSARY_EXPENSES:
+                        case PRINT_ID.DepCurAmountBiz:
                             columnName = this.m_dtFA.DEP_CUR_AMOUNT_BIZColumn.ColumnName;
                             break;
 
                         // 期末帳簿価額
-                        case PRINT_ID.FIXED_ASSETS_BOOK_VALUE:
+                        case PRINT_ID.EndBookAmount:
                             columnName = this.m_dtFA.END_BOOK_AMOUNTColumn.ColumnName;
                             break;
                     }
@@ -2562,7 +2562,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                     switch (pId)
                     {
                         // 年賃料
-                        case PRINT_ID.RIS_REAL_ESTATE_YEAR_RENT:
+                        case PRINT_ID.RentYearAmount:
                             if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName]))
                             {
                                 totalValue += (double)re[this.m_dtRealEstate.RENT_YEAR_AMOUNTColumn.ColumnName];
@@ -2570,7 +2570,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
 
                         // 礼金
-                        case PRINT_ID.RIS_REAL_ESTATE_REIKIN:
+                        case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                             // Per row only one of the three amounts is added: the first that is
                             // not null, in the order 礼金, 権利金, 更新料.
                             if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
@@ -2588,7 +2588,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
 
                         // 賃貸を始めたときの費用
-                        case PRINT_ID.RIS_REAL_ESTATE_COST_RENT:
+                        case PRINT_ID.LeaseholderChangeCost:
                             if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName]))
                             {
                                 totalValue += (double)re[this.m_dtRealEstate.LEASEHOLDER_CHANGE_COSTColumn.ColumnName];
@@ -2596,7 +2596,7 @@ namespace ClosingReport.Print.WhiteRealEstate
                             break;
 
                         // 敷金の運用益など
-                        case PRINT_ID.RIS_REAL_ESTATE_DEPOSIT:
+                        case PRINT_ID.GuarantyAmount:
                             if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName]))
                             {
                                 totalValue += (double)re[this.m_dtRealEstate.GUARANTY_AMOUNTColumn.ColumnName];

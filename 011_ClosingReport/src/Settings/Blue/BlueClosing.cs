@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using CaldelixETax;
-using CaldelixETax.DataId;
-using CaldelixETax.DataUtil;
-using CaldelixETax.DataUtil.DataInfo;
-using CaldelixETax.DataUtil.PrintInfo;
-using CaldelixETax.DataUtil.LocInfo;
 using macro = CaldelixETax.Config.macro;
 
 namespace ClosingReport.Settings.Blue

@@ -103,27 +103,17 @@ namespace ClosingReport.Settings.Blue
                 // both EXTRAORD ones and INHABITANT all map to SPECIAL.
                 switch ((BTRConst.AccFirstDiv)rows[0].FIRST_DIV)
                 {
-                    case BTRConst.AccFirstDiv.PRO_SALES: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.SALES; break;
-                    case BTRConst.AccFirstDiv.GE_ADMIN: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.ADMIN; break;
-                    case BTRConst.AccFirstDiv.NON_OPE: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.NON_OPE; break;
+                    case BTRConst.AccFirstDiv.Assets: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.Assets; break;
+                    case BTRConst.AccFirstDiv.Liability: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.Liability; break;
+                    case BTRConst.AccFirstDiv.Capital: soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.Capital; break;
 
-                    case BTRConst.AccFirstDiv.AMORT_RESERVE:
-                    case BTRConst.AccFirstDiv.EXTRAORD_BENEFIT:
-                    case BTRConst.AccFirstDiv.EXTRAORD_LOSS:
-                    case BTRConst.AccFirstDiv.INHABITANT:
-                        soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.SPECIAL; break;
+                    case BTRConst.AccFirstDiv.OrdinaryProfitAndLoss:
+                        soaAccFirstDiv = (byte)BTRConst.SoaAccFirstDiv.ProfitAndLoss; break;
                 }
 
-                switch ((BTRConst.AccFirstDiv)rows[0].ACC_DIV)
+                switch ((BTRConst.AccDiv)rows[0].ACC_DIV)
                 {
-                    case BTRConst.AccFirstDiv.PRO_SALES:
-                    case BTRConst.AccFirstDiv.GE_ADMIN:
-                    case BTRConst.AccFirstDiv.NON_OPE:
-                    case BTRConst.AccFirstDiv.AMORT_RESERVE:
-                    case BTRConst.AccFirstDiv.EXTRAORD_BENEFIT:
-                    case BTRConst.AccFirstDiv.EXTRAORD_LOSS: soaAccDiv = (byte)BTRConst.SoaAccDiv.ACCOUNT; break;
-
-                    case BTRConst.AccFirstDiv.INHABITANT: soaAccDiv = (byte)BTRConst.SoaAccDiv.INHABITANT; break;
+                    case BTRConst.AccDiv.Detail: soaAccDiv = (byte)BTRConst.SoaAccDiv.Detail; break;
                 }
             }
 
@@ -176,8 +166,7 @@ namespace ClosingReport.Settings.Blue
                 // so a null or DBNull pick restores the recorded mapping instead of removing it.
                 node.Cells["SOA_ACC_ID"].Value = m_dicAccSoaAcc[accRow.ACC_ID];
             }
-            else if (accRow.ACC_DIV == (int)BTRConst.AccDiv.ACC
-                    || accRow.ACC_DIV == (int)BTRConst.AccDiv.BALANCE)
+            else if (accRow.ACC_DIV == (int)BTRConst.AccDiv.Detail)
             {
                 if (obj != null && obj.GetType() != typeof(System.DBNull))
                 {
@@ -192,7 +181,7 @@ namespace ClosingReport.Settings.Blue
                     m_dtSoaAccSetting.Rows.Add(newRow);
 
                     newRow.PERIOD_ID = CommonData.PeriodRow.ID;
-                    newRow.REPORT_TYPE = (byte)BTRConst.ReportType.BlueReturnVetical;
+                    newRow.REPORT_TYPE = (byte)BTRConst.ReportType.Blue;
                     newRow.SOA_ACC_ID = val.Value;
                     newRow.ACC_ID = accRow.ACC_ID;
 
@@ -208,12 +197,11 @@ namespace ClosingReport.Settings.Blue
                 {
                     default: break;
 
-                    case BTRConst.AccDiv.TITLE:
-                    case BTRConst.AccDiv.ACC_KIND:
+                    case BTRConst.AccDiv.Parent10:
+                    case BTRConst.AccDiv.Parent5:
                         node.Cells["ACC_LABEL"].Appearance.Image = CTrViwAccList.Images[0]; break;
 
-                    case BTRConst.AccDiv.ACC:
-                    case BTRConst.AccDiv.BALANCE:
+                    case BTRConst.AccDiv.Detail:
                         node.Cells["ACC_LABEL"].Appearance.Image = CTrViwAccList.Images[1];
                         // The cell is read-only because the value comes from the embedded
                         // selector, which is bound to the SOA_ACC_ID column of this tree.
@@ -291,8 +279,8 @@ namespace ClosingReport.Settings.Blue
             CommonData.DBDataProcess((DBAccess.DBAccessor.DBDataAccess dbAccess) =>
                                          {
                                              dbAccess.GetAccountDataTableForSetting(tmpAcc);
-                                             tmpSetting = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.BlueReturnVetical);
-                                             tmpSoaAcc = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.BlueReturnVetical);
+                                             tmpSetting = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.Blue);
+                                             tmpSoaAcc = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.Blue);
                                              return true;
                                          });
 
@@ -332,17 +320,11 @@ namespace ClosingReport.Settings.Blue
             SOA_ACC_SETTINGSDataTable dt = GetSoaAccSettingsTable(dic, out dtSetting, out dtSoaAcc, out dtAcc);
 
             string filter = string.Format(
-                "({0} = {1} OR {0} = {2} OR {0} = {3} OR {0} = {4} OR {0} = {5} OR {0} = {6}) AND ({7} = {8} OR {7} = {9})",
+                "{0} = {1} AND {2} = {3}",
                 dt.FIRST_DIVColumn.ColumnName,
-                (byte)BTRConst.AccFirstDiv.PRO_SALES,
-                (byte)BTRConst.AccFirstDiv.GE_ADMIN,
-                (byte)BTRConst.AccFirstDiv.NON_OPE,
-                (byte)BTRConst.AccFirstDiv.EXTRAORD_BENEFIT,
-                (byte)BTRConst.AccFirstDiv.EXTRAORD_LOSS,
-                (byte)BTRConst.AccFirstDiv.AMORT_RESERVE,
+                (byte)BTRConst.AccFirstDiv.OrdinaryProfitAndLoss,
                 dt.ACC_DIVColumn.ColumnName,
-                (byte)BTRConst.AccDiv.ACC,
-                (byte)BTRConst.AccDiv.BALANCE);
+                (byte)BTRConst.AccDiv.Detail);
 
             if (dt != null)
             {
@@ -371,25 +353,23 @@ namespace ClosingReport.Settings.Blue
                 // hidden. Any other AccType leaves the view unfiltered.
                 switch (m_accType)
                 {
-                    case BTRConst.AccType.BS:
+                    case BTRConst.AccType.BSAccs:
                         m_bsAccount.Filter = string.Format("({0} = {1} OR {0} = {2}  OR {0} = {3}) AND {4} <> {5}",
-                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.PRO_SALES,
-                                                            (int)BTRConst.AccFirstDiv.GE_ADMIN, (int)BTRConst.AccFirstDiv.NON_OPE,
-                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.BASE_RECORD);
+                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.Assets,
+                                                            (int)BTRConst.AccFirstDiv.Liability, (int)BTRConst.AccFirstDiv.Capital,
+                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.SumUp);
                         break;
 
-                    case BTRConst.AccType.PL:
-                        m_bsAccount.Filter = string.Format("({0} = {1} OR {0} = {2}  OR {0} = {3}) AND {4} <> {5}",
-                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.EXTRAORD_LOSS,
-                                                            (int)BTRConst.AccFirstDiv.EXTRAORD_BENEFIT,
-                                                            (int)BTRConst.AccFirstDiv.AMORT_RESERVE,
-                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.BASE_RECORD);
-                        break;
-
-                    case BTRConst.AccType.RS:
+                    case BTRConst.AccType.PLAccs:
                         m_bsAccount.Filter = string.Format("({0} = {1}) AND {2} <> {3}",
-                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.INHABITANT,
-                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.BASE_RECORD);
+                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.OrdinaryProfitAndLoss,
+                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.SumUp);
+                        break;
+
+                    case BTRConst.AccType.AMAccs:
+                        m_bsAccount.Filter = string.Format("({0} = {1}) AND {2} <> {3}",
+                                                            dt.FIRST_DIVColumn.ColumnName, (int)BTRConst.AccFirstDiv.RealEstateIncome,
+                                                            dt.ACC_DIVColumn.ColumnName, (int)BTRConst.AccDiv.SumUp);
 
                         break;
 

@@ -7,7 +7,7 @@ namespace ClosingReport.Settings.Blue
 {
     /// <summary>
     /// Closing-accounts settings screen for the Asp edition. It adds no behaviour of its own; the
-    /// base class receives AccType.Asp.
+    /// base class receives AccType.AMAccs (不動産損益科目).
     /// </summary>
     public class BlueClosingAccountSettingAS : BlueClosingAccountSetting
     {
@@ -19,7 +19,7 @@ namespace ClosingReport.Settings.Blue
         /// Asp版専用 開いた状態保持の設定画面のコンストラクタ
         /// </summary>
         public BlueClosingAccountSettingAS()
-			: base(AccType.Asp)
+			: base(AccType.AMAccs)
         {
             InitializeComponent();
 		}

@@ -42,7 +42,7 @@ namespace ClosingReport.Settings.BlueRealEstate
         /// an ACC_ID, the first one wins. InitializeNode keeps it in step with the table.
         /// </summary>
         private Dictionary<int, int> m_dicAccSoaAcc = null;
-        protected AccType m_accType = AccType.Closing; // 銀行書式（口座種別繰越）
+        protected AccType m_accType = AccType.BSAccs; // 銀行書式（口座種別繰越）
 
         private bool m_cancel = false; // キャンセル
         #endregion
@@ -154,17 +154,14 @@ namespace ClosingReport.Settings.BlueRealEstate
                     case AccFirstDiv.Assets:
                         firstDiv = 1;
                         break;
-                    case AccFirstDiv.Debt:
+                    case AccFirstDiv.Liability:
                         firstDiv = 2;
                         break;
                     case AccFirstDiv.Capital:
                         firstDiv = 3;
                         break;
-                    case AccFirstDiv.Revenue:
-                    case AccFirstDiv.Expenses:
-                    case AccFirstDiv.Transfer:
-                    case AccFirstDiv.ACCTransfer:
-                        firstDiv = 4;
+                    case AccFirstDiv.RealEstateIncome:
+                        firstDiv = (byte)AccFirstDiv.RealEstateIncome;
                         break;
                 }
 
@@ -172,18 +169,10 @@ namespace ClosingReport.Settings.BlueRealEstate
                 // 6, and every other listed value gives 1. For example, an asset account with
                 // division 1 gets the filter "SOA_ACC_DIV = 1 AND FIRST_DIV = 1 AND SOA_ACC_ID <>
                 // 1024", with the real column names filled in.
-                switch ((AccFirstDiv)accRows[0].ACC_DIV)
+                switch ((AccDiv)accRows[0].ACC_DIV)
                 {
-                    case AccFirstDiv.Assets:
-                    case AccFirstDiv.Debt:
-                    case AccFirstDiv.Capital:
-                    case AccFirstDiv.Revenue:
-                    case AccFirstDiv.Expenses:
-                    case AccFirstDiv.Transfer:
+                    case AccDiv.Detail:
                         soaAccDiv = 1; // 本報告書の口座
-                        break;
-                    case AccFirstDiv.ACCTransfer:
-                        soaAccDiv = 6; // 譲渡所得口座
                         break;
                 }
             }
@@ -261,8 +250,7 @@ namespace ClosingReport.Settings.BlueRealEstate
             {
                 // 登録口座IDに対応するSOA_ACC_IDは、任意に決める.ので0
                 // SOA_ACC_IDへの紐付けが残高のみの場合
-                if (accRow.ACC_DIV == (byte)AccDiv.Deposite ||
-                    accRow.ACC_DIV == (byte)AccDiv.Debt)
+                if (accRow.ACC_DIV == (byte)AccDiv.Detail)
                 {
                     if(value_SoaAccID != null && value_SoaAccID.GetType() != typeof(DBNull))
                     {
@@ -294,13 +282,12 @@ namespace ClosingReport.Settings.BlueRealEstate
             // Balance and transfer-income accounts get a read-only SOA cell.
             switch ((AccDiv)accRow.ACC_DIV)
             {
-                case AccDiv.Deposite: // 口座
-                case AccDiv.Debt:     // 負債
+                case AccDiv.Detail: // 口座
                     node.Cells["ACC_LABEL"].Appearance.Image = this.CTrViwAccList.Images[0];
                     break;
 
-                case AccDiv.KeepingAcc: // 残高口座
-                case AccDiv.TransferIncomeAcc: // 譲渡所得口座
+                case AccDiv.Parent5: // 残高口座
+                case AccDiv.Parent10: // 譲渡所得口座
                     // 残高口座では
                     node.Cells["ACC_LABEL"].Appearance.Image = this.CTrViwAccList.Images[1];
                     // 紐づけ対象がBSに限定されるようにセル編集不可とする。
@@ -405,10 +392,10 @@ namespace ClosingReport.Settings.BlueRealEstate
                 dbAccess.GetAccountDataTableForSetting(dtAcc2);
 
                 // 口座区分毎の印刷設定(SOAアカウント含む)
-                localDtSoaAccSetting = dbAccess.GetSoaAccSetReDataTable(ReportType.RealEstates_G);
+                localDtSoaAccSetting = dbAccess.GetSoaAccSetReDataTable(ReportType.Blue);
 
                 // 口座区分毎のSOA区分(SOAアカウント含む)
-                localDtSoaAcc = dbAccess.GetSoaAccountReDataTable(ReportType.RealEstates_G);
+                localDtSoaAcc = dbAccess.GetSoaAccountReDataTable(ReportType.Blue);
                 return true;
             });
             // The empty table created above is replaced by the loaded one.
@@ -459,14 +446,11 @@ namespace ClosingReport.Settings.BlueRealEstate
             #region フィルタ用文字列整形
 
             string sFilter = string.Format(
-                "({0} = {1} OR {0} = {2} OR {0} = {3} OR {0} = {4}) AND ({5} = {6} OR {5} = {7})"
+                "({0} = {1}) AND ({2} = {3})"
                 , dtShow.FIRST_DIVColumn.ColumnName
-                , (byte)AccFirstDiv.Assets
-                , (byte)AccFirstDiv.Debt
-                , (byte)AccFirstDiv.Capital
-                , (byte)AccFirstDiv.ACCTransfer //* modified 2012/11/14 last slash
+                , (byte)AccFirstDiv.RealEstateIncome
                 , dtShow.ACC_DIVColumn.ColumnName
-                , (byte)AccDiv.Deposite, (byte)AccDiv.Debt
+                , (byte)AccDiv.Detail
                 );
             #endregion
 
@@ -500,24 +484,24 @@ namespace ClosingReport.Settings.BlueRealEstate
                 // ACCTransfer accounts. Both hide TransferAcc rows.
                 switch (this.m_accType)
                 {
-                    case AccType.Closing: // 通常繰越
+                    case AccType.BSAccs: // 通常繰越
                         m_bsAccount.Filter = string.Format(
                             "({0} = {1} OR {0} = {2}  OR {0} = {3}) AND {4} <> {5}"
                             , dtShow.FIRST_DIVColumn.ColumnName
                             , (byte)AccFirstDiv.Assets
-                            , (byte)AccFirstDiv.Debt
+                            , (byte)AccFirstDiv.Liability
                             , (byte)AccFirstDiv.Capital
                             , dtShow.ACC_DIVColumn.ColumnName
-                            , (byte)AccDiv.TransferAcc // 表示させないが管理用に持つ
+                            , (byte)AccDiv.SumUp // 表示させないが管理用に持つ
                             );
                         break;
-                    case AccType.RevenueForTransfer: // 譲渡所得繰越
+                    case AccType.AMAccs: // 譲渡所得繰越
                         m_bsAccount.Filter = string.Format(
                             "({0} = {1}) AND {2} <> {3}"
                             , dtShow.FIRST_DIVColumn.ColumnName
-                            , (byte)AccFirstDiv.ACCTransfer
+                            , (byte)AccFirstDiv.RealEstateIncome
                             , dtShow.ACC_DIVColumn.ColumnName
-                            , (byte)AccDiv.TransferAcc // 表示させないが管理用に持つ
+                            , (byte)AccDiv.SumUp // 表示させないが管理用に持つ
                             );
                         break;
                 }

@@ -11,7 +11,7 @@ using DBAccess;
 using ClosingReport.Base;
 using CommonUICtrl.Util;
 using DBAccess.DBAccessor;
-using QuabeVo.BTRConst;
+using static QuabeVo.BTRConst;
 using BTRAmount;
 using BTRResource;
 using ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages;
@@ -188,7 +188,7 @@ namespace ClosingReport.Settings.ConsumptionTax
         public ReportID GetActiveReportID()
         {
 			// This is the fallback when no ConsumptionSetting page exists.
-			ReportID eRetReportID = ReportID.ConsumptionTax_1;
+			ReportID eRetReportID = ReportID.Fix;
 
             foreach (Form frmPage in PageForms)
             {
@@ -259,13 +259,13 @@ namespace ClosingReport.Settings.ConsumptionTax
 			switch (m_ConsumptionSetting.ReportID)
 			{
 				// 中間申告かつ一括比例配分
-				case ReportID.ConsumptionTax_2:
-				case ReportID.ConsumptionTax_4:
+				case ReportID.Middle:
+				case ReportID.Cor_Middle:
 					dateFrom = m_ConsumptionSetting.MIDDOLE_INTERIM_RETURN_FROM;
 					dateTo = m_ConsumptionSetting.MIDDOLE_INTERIM_RETURN_TO;
 					break;
 
-				case ReportID.ConsumptionTax_1:
+				case ReportID.Fix:
 				default:
 					break;
 			}

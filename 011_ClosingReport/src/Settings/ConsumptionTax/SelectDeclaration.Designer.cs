@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using BTRResource.Strings;
 
-using BtrConst;
 using CommonUICtrl.BTRControls;
 
 using CommonUICtrl.Util;
@@ -560,7 +559,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.m_constax = parent;
 			InitializeComponent();
             //補足のラベルのテキストを設定します
-            this.btrLabel6.Text = Message.Mes_Warning4;
+            this.btrLabel6.Text = BTRResource.Strings.Message.Mes_Warning4;
         }
 
 

@@ -45,7 +45,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             //
             // btrButton2
             //
-            this.btrButton2.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.キャンセル;
+            this.btrButton2.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.Cancel;
             this.btrButton2.Location = new System.Drawing.Point(165, 119);
             this.btrButton2.Name = "btrButton2";
             this.btrButton2.Size = new System.Drawing.Size(100, 24);
@@ -55,7 +55,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             //
             // btrButton1
             //
-            this.btrButton1.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.キャンセル;
+            this.btrButton1.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.Cancel;
             this.btrButton1.Location = new System.Drawing.Point(45, 119);
             this.btrButton1.Name = "btrButton1";
             this.btrButton1.Size = new System.Drawing.Size(100, 24);
@@ -78,7 +78,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrAmountEditor3.Location = new System.Drawing.Point(145, 75);
             this.btrAmountEditor3.Name = "btrAmountEditor3";
             this.btrAmountEditor3.Size = new System.Drawing.Size(120, 21);
-            this.btrAmountEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.数値;
+            this.btrAmountEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style02;
             this.btrAmountEditor3.TabIndex = 13;
             this.btrAmountEditor3.Text = "0";
             this.btrAmountEditor3.UseAppStyling = false;
@@ -93,12 +93,12 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrTitle3.AutoSize = false;
             this.btrTitle3.BackColor = System.Drawing.Color.LightCyan;
             this.btrTitle3.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.btrTitle3.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.四辺;
+            this.btrTitle3.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.Horizontal;
             this.btrTitle3.Location = new System.Drawing.Point(45, 75);
             this.btrTitle3.Name = "btrTitle3";
             this.btrTitle3.ReadOnly = true;
             this.btrTitle3.Size = new System.Drawing.Size(100, 21);
-            this.btrTitle3.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.可変;
+            this.btrTitle3.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style03;
             this.btrTitle3.TabIndex = 12;
             this.btrTitle3.TabStop = false;
             this.btrTitle3.Text = "調整後税額";
@@ -121,7 +121,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrAmountEditor2.Location = new System.Drawing.Point(145, 54);
             this.btrAmountEditor2.Name = "btrAmountEditor2";
             this.btrAmountEditor2.Size = new System.Drawing.Size(120, 21);
-            this.btrAmountEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.数値;
+            this.btrAmountEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style02;
             this.btrAmountEditor2.TabIndex = 11;
             this.btrAmountEditor2.Text = "0";
             this.btrAmountEditor2.UseAppStyling = false;
@@ -136,12 +136,12 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrTitle2.AutoSize = false;
             this.btrTitle2.BackColor = System.Drawing.Color.LightCyan;
             this.btrTitle2.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.btrTitle2.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.四辺;
+            this.btrTitle2.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.Horizontal;
             this.btrTitle2.Location = new System.Drawing.Point(45, 54);
             this.btrTitle2.Name = "btrTitle2";
             this.btrTitle2.ReadOnly = true;
             this.btrTitle2.Size = new System.Drawing.Size(100, 21);
-            this.btrTitle2.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.可変;
+            this.btrTitle2.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style03;
             this.btrTitle2.TabIndex = 10;
             this.btrTitle2.TabStop = false;
             this.btrTitle2.Text = "調整税額";
@@ -164,7 +164,7 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrAmountEditor1.Location = new System.Drawing.Point(145, 33);
             this.btrAmountEditor1.Name = "btrAmountEditor1";
             this.btrAmountEditor1.Size = new System.Drawing.Size(120, 21);
-            this.btrAmountEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.数値;
+            this.btrAmountEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style02;
             this.btrAmountEditor1.TabIndex = 9;
             this.btrAmountEditor1.Text = "0";
             this.btrAmountEditor1.UseAppStyling = false;
@@ -179,12 +179,12 @@ namespace ClosingReport.Settings.ConsumptionTax
             this.btrTitle1.AutoSize = false;
             this.btrTitle1.BackColor = System.Drawing.Color.LightCyan;
             this.btrTitle1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.btrTitle1.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.四辺;
+            this.btrTitle1.LineMode = CommonUICtrl.BTRControls.BTRTitle.BTRLineMode.Horizontal;
             this.btrTitle1.Location = new System.Drawing.Point(45, 33);
             this.btrTitle1.Name = "btrTitle1";
             this.btrTitle1.ReadOnly = true;
             this.btrTitle1.Size = new System.Drawing.Size(100, 21);
-            this.btrTitle1.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.可変;
+            this.btrTitle1.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style03;
             this.btrTitle1.TabIndex = 8;
             this.btrTitle1.TabStop = false;
             this.btrTitle1.Text = "調整前税額";

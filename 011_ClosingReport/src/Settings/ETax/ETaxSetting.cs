@@ -83,7 +83,7 @@ namespace ClosingReport.Settings.ETax
         {
             BlueWhiteUtilBase.BizInfo bizInfo = null;
             // Any report type other than blue is treated as white here.
-            if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.BlueReturn)
+            if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.Blue)
             {
                 var blueClosingUtil = new BlueClosingUtil();
                 bizInfo = blueClosingUtil.BusinessInfo;
@@ -221,19 +221,19 @@ namespace ClosingReport.Settings.ETax
                             //確定申告の区分(0：(不使用・無効な値) 1：青色申告、2：白色申告
                             int kbn = 0;
 
-                            if ((int)ReportType.BlueReturn == CommonData.ReportSettingsRow.REPORT_TYPE)
+                            if ((int)ReportType.Blue == CommonData.ReportSettingsRow.REPORT_TYPE)
                             {
-                                kbn = (int)ReportType.BlueReturn;
+                                kbn = (int)ReportType.Blue;
 
-                                closingUtils[0] = this.UChkFinalReturnB.Checked ? new IncomeTaxBUtil(ReportType.BlueReturn) : null;
+                                closingUtils[0] = this.UChkFinalReturnB.Checked ? new IncomeTaxBUtil(ReportType.Blue) : null;
                                 closingUtils[1] = this.UChkBlueIppan.Checked ? new BlueClosingUtil() : null;
                                 closingUtils[2] = this.UChkBlueFudosan.Checked ? new BlueClosingRSUtil() : null;
                             }
                             else
                             {
-                                kbn = (int)ReportType.WhiteReturn;
+                                kbn = (int)ReportType.White;
 
-                                closingUtils[0] = this.UChkFinalReturnB.Checked ? new IncomeTaxBUtil(ReportType.WhiteReturn) : null;
+                                closingUtils[0] = this.UChkFinalReturnB.Checked ? new IncomeTaxBUtil(ReportType.White) : null;
                                 closingUtils[1] = this.UChkWhiteIppan.Checked ? new WhiteClosingUtil() : null;
                                 closingUtils[2] = this.UChkWhiteFudosan.Checked ? new WhiteClosingRSUtil() : null;
                             }
@@ -302,7 +302,7 @@ namespace ClosingReport.Settings.ETax
 
                             // Only standard taxation uses RSH0010. Every other method, whatever
                             // its value, falls to the simplified RSH0030 path.
-                            if ((int)TaxCalculationType.StandardTaxation == CommonData.SalesTaxRow.SALES_TAX_METHOD)
+                            if ((int)SalesTaxMethod.MainRuleTax == CommonData.SalesTaxRow.SALES_TAX_METHOD)
                             {
                                 // 一般課税
                                 var ret = new RSH0010();
@@ -412,10 +412,10 @@ namespace ClosingReport.Settings.ETax
             // Unknown report IDs map to 0.
             switch (reportID)
             {
-                case ReportID.YearTax: return 1;
-                case ReportID.YearHalfTax: return 2;
-                case ReportID.QuarterTax: return 3;
-                case ReportID.PrepaidTax: return 4;
+                case ReportID.Fix: return 1;
+                case ReportID.Middle: return 2;
+                case ReportID.Cor_Fix: return 3;
+                case ReportID.Cor_Middle: return 4;
 
                 default: return 0;
             }
@@ -756,7 +756,7 @@ namespace ClosingReport.Settings.ETax
             bool bGrpLay2 = true;
             bool bGrpLay3 = false;
 
-            if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.BlueReturn)
+            if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.Blue)
             {
                 // 青色
                 this.btrImportMaster.Text = "青色申告書設定から取り込み";
@@ -784,7 +784,7 @@ namespace ClosingReport.Settings.ETax
                     this.ChangeCtrlSizeBlueWhite(0);
                 }
             }
-            else if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.WhiteReturn)
+            else if (CommonData.ReportSettingsRow.REPORT_TYPE == (int)ReportType.White)
             {
                 // 白色
                 this.btrImportMaster.Text = "収支内訳書設定から取り込み";
@@ -808,10 +808,10 @@ namespace ClosingReport.Settings.ETax
                 }
             }
 
-            if (CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)TaxType.TaxFarming)
+            if (CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesTaxType.Taxation)
             {
                 // 消費税ありの場合、申告方式をチェック
-                if (CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)TaxCalculationType.StandardTaxation)
+                if (CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)SalesTaxMethod.MainRuleTax)
                 {
                     // 本則課税の場合
                     this.UChkEasyTax.Visible = false;
@@ -823,7 +823,7 @@ namespace ClosingReport.Settings.ETax
                     // Standard taxation keeps three checkboxes, so mode 0 does not shrink the row.
                     this.ChangeCtrlSizeSalesTax(0);
                 }
-                else if (CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)TaxCalculationType.Simplification)
+                else if (CommonData.SalesTaxRow.SALES_TAX_METHOD == (int)SalesTaxMethod.SimplifiedTax)
                 {
                     // 簡易課税の場合
                     this.UChkNomalTax.Visible = false;

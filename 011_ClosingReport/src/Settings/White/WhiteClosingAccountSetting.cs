@@ -140,36 +140,26 @@ namespace ClosingReport.Settings.White
                 BTRConst.AccFirstDiv fitstDiv = (BTRConst.AccFirstDiv)((BlueTaxReturnDataSet.BTR_ACCOUNTRow)row[0]).FIRST_DIV;
                 switch (fitstDiv)
                 {
-                    case BTRConst.AccFirstDiv.ASSETS:
+                    case BTRConst.AccFirstDiv.Assets:
                         firstDiv = 1;
                         break;
-                    case BTRConst.AccFirstDiv.LIABILITIES:
+                    case BTRConst.AccFirstDiv.Liability:
                         firstDiv = 2;
                         break;
-                    case BTRConst.AccFirstDiv.CAPITAL:
+                    case BTRConst.AccFirstDiv.Capital:
                         firstDiv = 3;
                         break;
-                    case BTRConst.AccFirstDiv.REVENUE:
-                    case BTRConst.AccFirstDiv.EXPENCE:
-                    case BTRConst.AccFirstDiv.EXTRACTION_ACC:
-                    case BTRConst.AccFirstDiv.ADJUST:
+                    case BTRConst.AccFirstDiv.OrdinaryProfitAndLoss:
+                    case BTRConst.AccFirstDiv.RealEstateIncome:
                         firstDiv = 4;
                         break;
                 }
 
                 // ADJUST gives 6 and the other listed kinds give 1. Any other value leaves 0.
-                switch ((BTRConst.AccFirstDiv)((BlueTaxReturnDataSet.BTR_ACCOUNTRow)row[0]).ACC_DIV)
+                switch ((BTRConst.AccDiv)((BlueTaxReturnDataSet.BTR_ACCOUNTRow)row[0]).ACC_DIV)
                 {
-                    case BTRConst.AccFirstDiv.ASSETS:
-                    case BTRConst.AccFirstDiv.LIABILITIES:
-                    case BTRConst.AccFirstDiv.CAPITAL:
-                    case BTRConst.AccFirstDiv.REVENUE:
-                    case BTRConst.AccFirstDiv.EXPENCE:
-                    case BTRConst.AccFirstDiv.EXTRACTION_ACC:
-                        soaAccDiv = 1;
-                        break;
-                    case BTRConst.AccFirstDiv.ADJUST:
-                        soaAccDiv = 6;
+                    case BTRConst.AccDiv.Detail:
+                        soaAccDiv = (byte)BTRConst.SoaAccDiv.Detail;
                         break;
                 }
             }
@@ -233,7 +223,7 @@ namespace ClosingReport.Settings.White
             else
             {
                 // 読込んだ行から設定
-                if (dr.ACC_DIV == (byte)BTRConst.AccDiv.L || dr.ACC_DIV == (byte)BTRConst.AccDiv.R)
+                if (dr.ACC_DIV == (byte)BTRConst.AccDiv.Detail)
                 {
                     // 科目の場合
                     if (objSoaAccID != null && objSoaAccID.GetType() != typeof(System.DBNull))
@@ -247,7 +237,7 @@ namespace ClosingReport.Settings.White
                         rowNew.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
                         // Report type B is the same type used to load the tables, so the saved row
                         // is found again on the next load.
-                        rowNew.REPORT_TYPE = (byte)BTRConst.ReportType.B;
+                        rowNew.REPORT_TYPE = (byte)BTRConst.ReportType.White;
                         rowNew.SOA_ACC_ID = nSoaAccID;
                         rowNew.ACC_ID = dr.ACC_ID;
 
@@ -263,12 +253,11 @@ namespace ClosingReport.Settings.White
             {
                 switch ((BTRConst.AccDiv)dr.ACC_DIV)
                 {
-                    case BTRConst.AccDiv.L:
-                    case BTRConst.AccDiv.R:
+                    case BTRConst.AccDiv.Detail:
                         node.Cells["ACC_LABEL"].Appearance.Image = this.CTrViwAccList.Images[0];
                         break;
-                    case BTRConst.AccDiv.LC:
-                    case BTRConst.AccDiv.RC:
+                    case BTRConst.AccDiv.Parent5:
+                    case BTRConst.AccDiv.Parent10:
                         node.Cells["ACC_LABEL"].Appearance.Image = this.CTrViwAccList.Images[1];
                         node.Cells["SOA_ACC_ID"].AllowEdit = Infragistics.Win.UltraWinTree.AllowCellEdit.ReadOnly;
                         break;
@@ -342,8 +331,8 @@ namespace ClosingReport.Settings.White
             CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess)
             {
                 dbAccess.GetAccountDataTableForSetting(dtAcc2);
-                dtSoaAccSetting2 = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.B);
-                dtSoaAcc2 = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.B);
+                dtSoaAccSetting2 = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.White);
+                dtSoaAcc2 = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.White);
 
                 return true;
             });
@@ -386,8 +375,8 @@ namespace ClosingReport.Settings.White
             BlueTaxReturnDataSet.BTR_ACCOUNTDataTable dtAcc;
 
             UserDataSet.SOA_ACC_SETTINGSDataTable dtSoaAccSettings = GetSoaAccSettingsTable(dicAccSoaAcc, out dtSoaAccSetting, out dtSoaAcc, out dtAcc);
-            string filterSoaAcc = string.Format("({0} = {1} OR {0} = {2} OR {0} = {3}) AND ({4} = {5} OR {4} = {6})",
-                dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.REVENUE, (byte)BTRConst.AccFirstDiv.EXPENCE, (byte)BTRConst.AccFirstDiv.EXTRACTION_ACC, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.L, (byte)BTRConst.AccDiv.R);
+            string filterSoaAcc = string.Format("{0} = {1} AND {2} = {3}",
+                dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.OrdinaryProfitAndLoss, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)BTRConst.AccDiv.Detail);
 
             DBAccess.DataSet.UserDataSet.SOA_ACC_SETTINGSRow[] rows;
             if (dtSoaAccSettings != null)
@@ -416,13 +405,13 @@ namespace ClosingReport.Settings.White
                 // sets no filter.
                 switch (this.m_accType)
                 {
-                    case BTRConst.AccType.PROFIT:
-                        this.m_bsAccount.Filter = string.Format("({0} = {1} OR {0} = {2}  OR {0} = {3}) AND {4} <> {5}",
-                            dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.REVENUE, (byte)BTRConst.AccFirstDiv.EXPENCE, (byte)BTRConst.AccFirstDiv.EXTRACTION_ACC, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)100);
-                        break;
-                    case BTRConst.AccType.ADJUST:
+                    case BTRConst.AccType.PLAccs:
                         this.m_bsAccount.Filter = string.Format("({0} = {1}) AND {2} <> {3}",
-                            dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.ADJUST, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)100);
+                            dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.OrdinaryProfitAndLoss, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)100);
+                        break;
+                    case BTRConst.AccType.AMAccs:
+                        this.m_bsAccount.Filter = string.Format("({0} = {1}) AND {2} <> {3}",
+                            dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.RealEstateIncome, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)100);
                         break;
                 }
                 // The filter is set before the data source, so the tree is built from filtered

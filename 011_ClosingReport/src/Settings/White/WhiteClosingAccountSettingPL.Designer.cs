@@ -5,7 +5,7 @@ namespace ClosingReport.Settings.White
         private System.ComponentModel.IContainer components = null;
 
         public WhiteClosingAccountSettingPL()
-            : base(QuabeVo.BTRConst.AccType.PL)
+            : base(QuabeVo.BTRConst.AccType.PLAccs)
         {
             this.InitializeComponent();
         }

@@ -109,35 +109,25 @@ namespace ClosingReport.Settings.WhiteRealEstate
             {
                 switch ((BTRConst.AccFirstDiv) accRows[0].FIRST_DIV)
                 {
-                    case BTRConst.AccFirstDiv.Profit:
+                    case BTRConst.AccFirstDiv.Assets:
                         firstDiv = 1;
                         break;
-                    case BTRConst.AccFirstDiv.SellingGeneralAdmin:
+                    case BTRConst.AccFirstDiv.Liability:
                         firstDiv = 2;
                         break;
-                    case BTRConst.AccFirstDiv.Lending:
+                    case BTRConst.AccFirstDiv.Capital:
                         firstDiv = 3;
                         break;
-                    case BTRConst.AccFirstDiv.Asset:
-                    case BTRConst.AccFirstDiv.CurrentAsset:
-                    case BTRConst.AccFirstDiv.FixedAsset:
-                    case BTRConst.AccFirstDiv.RealEstate:
-                        firstDiv = 4;
+                    case BTRConst.AccFirstDiv.RealEstateIncome:
+                        firstDiv = (byte)BTRConst.AccFirstDiv.RealEstateIncome;
                         break;
                 }
 
-                switch ((BTRConst.AccFirstDiv) accRows[0].ACC_DIV)
+                switch ((BTRConst.AccDiv) accRows[0].ACC_DIV)
                 {
-                    case BTRConst.AccFirstDiv.Profit:
-                    case BTRConst.AccFirstDiv.SellingGeneralAdmin:
-                    case BTRConst.AccFirstDiv.Lending:
-                    case BTRConst.AccFirstDiv.Asset:
-                    case BTRConst.AccFirstDiv.CurrentAsset:
-                    case BTRConst.AccFirstDiv.FixedAsset:
+                    case BTRConst.AccDiv.Detail:
+                    case BTRConst.AccDiv.Detail_S:
                         soaAccDiv = 1;
-                        break;
-                    case BTRConst.AccFirstDiv.RealEstate:
-                        soaAccDiv = 6;
                         break;
                     default:
                         break;
@@ -226,14 +216,14 @@ namespace ClosingReport.Settings.WhiteRealEstate
             {
                 switch ((BTRConst.AccDiv) row.ACC_DIV)
                 {
-                    case BTRConst.AccDiv.NoInput1:
-                    case BTRConst.AccDiv.NoInput2:
+                    case BTRConst.AccDiv.Detail:
+                    case BTRConst.AccDiv.Detail_S:
                         node.Cells["ACC_LABEL"].Appearance.Image = CTrViwAccList.Images[0];
                         break;
                     // System and Total rows show the folder image and keep their mapping cell
                     // read-only.
-                    case BTRConst.AccDiv.System:
-                    case BTRConst.AccDiv.Total:
+                    case BTRConst.AccDiv.Parent5:
+                    case BTRConst.AccDiv.Parent10:
                         node.Cells["ACC_LABEL"].Appearance.Image = CTrViwAccList.Images[1];
                         node.Cells["SOA_ACC_ID"].AllowEdit = AllowCellEdit.ReadOnly;
                         break;
@@ -400,7 +390,7 @@ namespace ClosingReport.Settings.WhiteRealEstate
                 // filter unset.
                 switch (m_accType)
                 {
-                    case BTRConst.AccType.PL:
+                    case BTRConst.AccType.BSAccs:
                         m_bsAccount.Filter = string.Format("({0} = {1} OR {0} = {2}  OR {0} = {3}) AND {4} <> {5}",
                                                            accTable.FIRST_DIVColumn.ColumnName,
                                                            1,
@@ -409,7 +399,7 @@ namespace ClosingReport.Settings.WhiteRealEstate
                                                            accTable.ACC_DIVColumn.ColumnName,
                                                            100);
                         break;
-                    case BTRConst.AccType.REAL_ESTATE:
+                    case BTRConst.AccType.AMAccs:
                         m_bsAccount.Filter = string.Format("({0} = {1}) AND {2} <> {3}",
                                                            accTable.FIRST_DIVColumn.ColumnName,
                                                            8,

@@ -262,8 +262,9 @@ namespace CommonUICtrl.Selector.ItemSelector
             get { return m_selectedRow == null ? -1 : GetRows().IndexOf(m_selectedRow); }
             set
             {
+                // a screen choosing an entry in code is told of it as of a user's choice (it filters on the event)
                 List<DataRow> rows = GetRows();
-                SelectRow(value >= 0 && value < rows.Count ? rows[value] : null, false);
+                SelectRow(value >= 0 && value < rows.Count ? rows[value] : null, true);
             }
         }
 

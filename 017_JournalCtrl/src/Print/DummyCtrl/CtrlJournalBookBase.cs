@@ -33,6 +33,17 @@ namespace JournalCtrl.Print.DummyCtrl
         {
             //印刷用のグリッドにコントロールのグリッドの入力モードを反映
             this.UGridJnlEdit.GridJnlDataType = gridType;
+
+            // 印刷用のグリッドには帳簿画面のデザイナが作るバンドが無いので、仕訳表の列と表示用の列を持つバンドをここで作る
+            Infragistics.Win.UltraWinGrid.UltraGridBand band = new Infragistics.Win.UltraWinGrid.UltraGridBand("BTR_JOURNAL", -1);
+            foreach (DataColumn column in new BlueTaxReturnDataSet.BTR_JOURNALDataTable().Columns)
+            {
+                band.Columns.Add(column.ColumnName);
+            }
+            band.Columns.AddRange(new object[] { "Dummy", "DISP_SUB_ACC_ID", "DISP_TAX_DIV", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_CON_TAX_DIV",
+                "DISP_DEBIT_AMOUNT", "DISP_DEBIT_TAX_AMOUNT", "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT", "BALANCE_AMOUNT", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_CALC_DIV", "DISP_SUMMARY", "DISP_MEMO" });
+            this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(band);
+            this.AddDispAmountColumns(band);
         }
         #region メンバ変数
         private BookPrintFormat m_format;
@@ -164,7 +175,7 @@ namespace JournalCtrl.Print.DummyCtrl
                         CommonData.DBDataProcess((DBDataAccess dbAccess) =>
                         {
                             this.m_bsJnlDataSet.DataSource = this.UGridJnlEdit.m_dtJournal = dbAccess.GetJournalDataTableForLedge(this.UGridJnlEdit.StartMonth, this.UGridJnlEdit.EndMonth, accRow.ACC_ID, subAccId, this.UGridJnlEdit.ClosingDiv);
-                            dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId((int)accRow.FIRST_DIV, accRow.ACC_ID, subAccId, this.UGridJnlEdit.StartMonth, UGridJnlEdit.ClosingDiv ? ClosingDiv.CLOSING : ClosingDiv.NORMAL);
+                            dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId((int)accRow.FIRST_DIV, accRow.ACC_ID, subAccId, this.UGridJnlEdit.StartMonth, UGridJnlEdit.ClosingDiv ? ClosingDiv.ClosingJnl : ClosingDiv.None);
                             return true;
                         });
 
@@ -264,13 +275,13 @@ namespace JournalCtrl.Print.DummyCtrl
             {
                 switch (value.PrintId)
                 {
-                    case PRINT_ID.PRINT_ACCOUNT:
+                    case PRINT_ID.BookSubAccId:
                     if (!DataTableUtil.IsNull(gridRow.Cells["DISP_SUB_ACC_ID"].Value))
                     {
                         value.Value = gridRow.Cells["DISP_SUB_ACC_ID"].Text;
                     }
                     break;
-                    case PRINT_ID.PRINT_TAX:
+                    case PRINT_ID.BookTaxDiv:
                     if (!DataTableUtil.IsNull(gridRow.Cells["DISP_TAX_DIV"].Value))
                     {
                         value.Value = gridRow.Cells["DISP_TAX_DIV"].Text;
@@ -280,19 +291,19 @@ namespace JournalCtrl.Print.DummyCtrl
                         }
                     }
                     break;
-                    case PRINT_ID.PRINT_COUNTERPART_ACCOUNT:
+                    case PRINT_ID.ConAccId:
                     if (!DataTableUtil.IsNull(gridRow.Cells["DISP_CON_ACC_ID"].Value))
                     {
                         value.Value = gridRow.Cells["DISP_CON_ACC_ID"].Text;
                     }
                     break;
-                    case PRINT_ID.PRINT_COUNTERPART_SUB_ACCOUNT:
+                    case PRINT_ID.ConSubAccId:
                     if (!DataTableUtil.IsNull(gridRow.Cells["DISP_CON_SUB_ACC_ID"].Value))
                     {
                         value.Value = gridRow.Cells["DISP_CON_SUB_ACC_ID"].Text;
                     }
                     break;
-                    case PRINT_ID.PRINT_COUNTERPART_TAX:
+                    case PRINT_ID.ConTaxDiv:
                     if (!DataTableUtil.IsNull(gridRow.Cells["DISP_CON_TAX_DIV"].Value))
                     {
                         value.Value = gridRow.Cells["DISP_CON_TAX_DIV"].Text;
@@ -302,63 +313,65 @@ namespace JournalCtrl.Print.DummyCtrl
                         }
                     }
                     break;
-                    case PRINT_ID.PRINT_SUMMARY:
+                    case PRINT_ID.Summary:
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value))
                         {
                             value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value;
                         }
                         break;
-                    case PRINT_ID.PRINT_GENERATION:
+                    case PRINT_ID.Generation:
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.GENERATION_NAMEColumn.ColumnName].Value))
                         {
                             value.Value = this.GetDisplayTextFromValueList(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.GENERATION_NAMEColumn.ColumnName]);
                         }
                         break;
-                    case PRINT_ID.PRINT_JOURNAL_AMOUNT:
-                    case PRINT_ID.PRINT_CONS_TAX_AMOUNT:
+                    case PRINT_ID.BookAmount:
+                    case PRINT_ID.BookTaxAmount:
                         if (!DataTableUtil.IsNull(gridRow.Cells["DISP_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["DISP_AMOUNT"].Value;
                             // For these print IDs, the printed value comes from DISP_AMOUNT but
                             // the monthly debit total takes DISP_DEBIT_AMOUNT.
-                            SetMontnAmountData(row, PRINT_ID.EACH_MONTH_DEBIT_COL_AMOUNT, (double)gridRow.Cells["DISP_DEBIT_AMOUNT"].Value);
+                            SetMontnAmountData(row, PRINT_ID.MonthDebitTotal, (double)gridRow.Cells["DISP_DEBIT_AMOUNT"].Value);
                         }
                         break;
-                    case PRINT_ID.PRINT_DEBIT_AMOUNT:
-                    case PRINT_ID.PRINT_DEBIT_AMOUNT_CLOSING:
-                    case PRINT_ID.PRINT_CREDIT_LOSS_AMOUNT:
-                    case PRINT_ID.PRINT_CREDIT_EVASION_AMOUNT:
-                    case PRINT_ID.PRINT_PROMISED_OFFSET_AMOUNT:
+                    case PRINT_ID.DebitAmount:
+                    case PRINT_ID.CachBookDebit:
+                    case PRINT_ID.BankBookDebit:
+                    case PRINT_ID.ReceivableBookDebit:
+                    case PRINT_ID.PayableBookDebit:
+                    case PRINT_ID.ExpenseBookDebit:
+                    case PRINT_ID.RealEstateExpenseBookDebit:
                         if (!DataTableUtil.IsNull(gridRow.Cells["DISP_DEBIT_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["DISP_DEBIT_AMOUNT"].Value;
-                            SetMontnAmountData(row, PRINT_ID.EACH_MONTH_DEBIT_COL_AMOUNT, (double)gridRow.Cells["DISP_DEBIT_AMOUNT"].Value);
+                            SetMontnAmountData(row, PRINT_ID.MonthDebitTotal, (double)gridRow.Cells["DISP_DEBIT_AMOUNT"].Value);
                         }
                         break;
-                    case PRINT_ID.PRINT_TAX_DEBIT_AMOUNT:
+                    case PRINT_ID.DebitTaxAmount:
                         if (!DataTableUtil.IsNull(gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value;
                         }
                         break;
-                    case PRINT_ID.PRINT_CREDIT_AMOUNT:
-                    case PRINT_ID.PRINT_FIXED_AMOUNT:
-                    case PRINT_ID.PRINT_DEBIT_LOSS_AMOUNT:
-                    case PRINT_ID.PRINT_DEBIT_EVASION_AMOUNT:
-                    case PRINT_ID.PRINT_PROMISED_OFFSET_AMOUNT_DEBIT:
+                    case PRINT_ID.CreditAmount:
+                    case PRINT_ID.CachBookCredit:
+                    case PRINT_ID.BankBookCredit:
+                    case PRINT_ID.ReceivableBookCredit:
+                    case PRINT_ID.PayableBookCredit:
                         if (!DataTableUtil.IsNull(gridRow.Cells["DISP_CREDIT_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["DISP_CREDIT_AMOUNT"].Value;
-                            SetMontnAmountData(row, PRINT_ID.EACH_MONTH_CREDIT_COL_AMOUNT, (double)gridRow.Cells["DISP_CREDIT_AMOUNT"].Value);
+                            SetMontnAmountData(row, PRINT_ID.MonthCreditTotal, (double)gridRow.Cells["DISP_CREDIT_AMOUNT"].Value);
                         }
                         break;
-                    case PRINT_ID.PRINT_TAX_CREDIT_AMOUNT:
+                    case PRINT_ID.CreditTaxAmount:
                         if (!DataTableUtil.IsNull(gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value;
                         }
                         break;
-                    case PRINT_ID.PRINT_DEBIT_TAX_CALC_DIV:
+                    case PRINT_ID.DebitTaxCalcDiv:
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value))
                         {
                             // The cell holds a byte, and it must be unboxed as a byte before the
@@ -367,37 +380,37 @@ namespace JournalCtrl.Print.DummyCtrl
                             value.Tax_calc_div = (TaxCalcDiv)((byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value);
                         }
                         break;
-                    case PRINT_ID.PRINT_CREDIT_TAX_CALC_DIV:
+                    case PRINT_ID.CreditTaxCalcDiv:
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value))
                         {
                             value.Tax_calc_div = (TaxCalcDiv)((byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value);
                         }
                         break;
-                    case PRINT_ID.EACH_MONTH_DEBIT_COL_AMOUNT:
-                    case PRINT_ID.EACH_MONTH_CREDIT_COL_AMOUNT:
+                    case PRINT_ID.MonthDebitTotal:
+                    case PRINT_ID.MonthCreditTotal:
                         // The whole nested total map is handed over, not a single number. It holds
                         // only the rows that earlier calls have already accumulated.
                         value.Value = m_dicMonthAmount;
                         break;
-                    case PRINT_ID.PRINT_DATE:
+                    case PRINT_ID.Date:
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value))
                         {
                             value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value;
                         }
                         break ;
-                    case PRINT_ID.PRINT_SLIP_NO :
+                    case PRINT_ID.SlipNo :
                         if (!DataTableUtil.IsNull(gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value))
                         {
                             value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value;
                         }
                         break;
-                    case PRINT_ID.PRINT_SUB_TOTAL :
+                    case PRINT_ID.BookBalance :
                         if (!DataTableUtil.IsNull(gridRow.Cells["BALANCE_AMOUNT"].Value))
                         {
                             value.Value = gridRow.Cells["BALANCE_AMOUNT"].Value;
                         }
                         break;
-                    case PRINT_ID.PRINT_BALANCE_AMOUNT:
+                    case PRINT_ID.BalanceAmount:
                         // Every row reports the same opening balance, which is the balance before
                         // the period plus the entries dated before the start.
                         value.Value = m_iLedge;
@@ -505,6 +518,7 @@ namespace JournalCtrl.Print.DummyCtrl
             // Visibility matters here because a hidden sub-account selector makes the loaders use
             // -1, meaning all sub-accounts are treated as none. Unknown grid types leave both
             // selectors as they were.
+#if GRID_OPEN_CLOSE_TYPES // 013 JournalGrid.GridType has no ALL_/UNIT_ grid modes: no grid ever takes them, so this switch does nothing
             switch (this.UGridJnlEdit.GridJnlDataType)
             {
                 case GridType.ALL_ACCOUNT:
@@ -543,6 +557,7 @@ namespace JournalCtrl.Print.DummyCtrl
                 default:
                     break;
             }
+#endif
         }
         #endregion
     }

@@ -41,7 +41,9 @@ namespace Infragistics.Win.UltraWinTabControl
 
         internal TabHeaderControl Owner { get; set; }
 
-        public string Key { get; set; }
+        private string key;
+        /// <summary>The tab's key; a tab given none reads back an empty key.</summary>
+        public string Key { get { return key ?? string.Empty; } set { key = value; } }
 
         public string Text
         {

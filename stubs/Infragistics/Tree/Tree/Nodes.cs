@@ -418,7 +418,7 @@ namespace Infragistics.Win.UltraWinTree
         public object Value
         {
             get { return _value; }
-            set { SetValue(value, true); }
+            set { SetValue(value, false); }
         }
 
         internal void SetValue(object value, bool markChanged)

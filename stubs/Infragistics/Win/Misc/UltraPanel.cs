@@ -21,13 +21,18 @@ namespace Infragistics.Win.Misc
             }
         }
 
+        /// <summary>The client area's own class: controls that may only sit in a panel check their parent by this name.</summary>
+        public class UltraPanelClientAreaUnsafe : PanelClientArea
+        {
+        }
+
         public UltraPanel()
         {
             SuspendLayout();
             Appearance = new Appearance();
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.Selectable, false);
-            ClientArea = new PanelClientArea();
+            ClientArea = new UltraPanelClientAreaUnsafe();
             Controls.Add(ClientArea);
             ClientArea.MouseDown += (s, e) => MouseDownClient?.Invoke(this, e);
             ClientArea.MouseMove += (s, e) => MouseMoveClient?.Invoke(this, e);

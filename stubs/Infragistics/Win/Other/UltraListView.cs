@@ -125,6 +125,9 @@ namespace Infragistics.Win.UltraWinListView
             get { return owner.Native.HideSelection; }
             set { owner.Native.HideSelection = value; }
         }
+
+        /// <summary>How the selected items look; the native list draws its selection in the system colours.</summary>
+        public Appearance SelectedAppearance { get; set; }
     }
 
     public class UltraListViewIconsSettings

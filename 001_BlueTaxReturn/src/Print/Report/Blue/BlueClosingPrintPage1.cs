@@ -279,7 +279,7 @@ namespace BlueTaxReturn.Print.Report.Blue
                         m_bsReserveKuriire.DataSource = dbAccess.GetSoaAccountGenDataTable();
                         m_dtGenTableReserveKuriire = (BTR_SOA_ACCOUNT_GENERALDataTable)m_bsReserveKurimodoshi.DataSource;
 
-                        m_dtGenSettings = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.SENTAKUJIKA);
+                        m_dtGenSettings = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.Blue);
                         m_bsBalanceAcc.DataSource = m_dtBalanceAcc = dbAccess.GetTrialBalanceYearAccDataTable(true);
 
                         m_dtSoaSettings = dbAccess.GetSoaSettingsDataTable();
@@ -300,19 +300,19 @@ namespace BlueTaxReturn.Print.Report.Blue
 
 
             //平成26年7対応
-            string strBasicFilter = m_dtGenTableExpense.FIRST_DIVColumn.ColumnName + "=" + (int)BTRConst.FirstDivision.FIRST_OTHER + " AND " + m_dtGenTableExpense.REPORT_TYPEColumn.ColumnName + " =" + (int)BTRConst.ReportType.SENTAKUJIKA;
+            string strBasicFilter = m_dtGenTableExpense.FIRST_DIVColumn.ColumnName + "=" + (int)BTRConst.SoaAccFirstDiv.ProfitAndLoss + " AND " + m_dtGenTableExpense.REPORT_TYPEColumn.ColumnName + " =" + (int)BTRConst.ReportType.Blue;
 
             // [経費の部]を【(第２表)】に部分
             m_bsExpensive.Sort = strSort;
-            string strFilter = strBasicFilter + " AND " + m_dtGenTableExpense.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroupType.GROUP_Blue_KEIHIBU;
+            string strFilter = strBasicFilter + " AND " + m_dtGenTableExpense.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroup.BlueExpenseCost;
             m_bsExpensive.Filter = strFilter;
 
             m_bsReserveKurimodoshi.Sort = strSort;
-            strFilter = strBasicFilter + " AND " + m_dtGenTableReserveKurimodoshi.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroupType.GROUP_Blue_RKURIMODOSI;
+            strFilter = strBasicFilter + " AND " + m_dtGenTableReserveKurimodoshi.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroup.BlueExpenseManage;
             m_bsReserveKurimodoshi.Filter = strFilter;
 
             m_bsReserveKuriire.Sort = strSort;
-            strFilter = strBasicFilter + " AND " + m_dtGenTableReserveKurimodoshi.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroupType.GROUP_Blue_RKURIIRE;
+            strFilter = strBasicFilter + " AND " + m_dtGenTableReserveKurimodoshi.REPORT_GROUPColumn.ColumnName + " =" + (int)BTRConst.ReportGroup.BlueExpenseTransportation;
             m_bsReserveKuriire.Filter = strFilter;
 
             Graphics g = ppea.Graphics;
@@ -584,7 +584,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             offsetY += lineHeader.TotalHeight;
 
             //一行目
-            double lineValue1 = GetAmountByParentAccId((int)BTRConst.BlueFixedValue.SOURI);
+            double lineValue1 = GetAmountByParentAccId((int)BTRConst.AccID.ACC_3111000);
 
             line2.DrawOCR(g, pen, offsetX, offsetY, m_fontTyp, m_brushBlack, GetTypeArray_1_Value(BTR_ClosingItemName.Blue_1, 1, (long)lineValue1), 2);
             offsetY += line2.TotalHeight;
@@ -605,12 +605,12 @@ namespace BlueTaxReturn.Print.Report.Blue
                     // managedHE builds row 4 as row 2 plus row 3, and managedTHR holds row 5 for
                     // the subtraction in case 6.
                     case 2://前年
-                        managedTU = GetAmountByParentAccId((int)BTRConst.BlueFixedValue.TANA);
+                        managedTU = GetAmountByParentAccId((int)BTRConst.AccID.ACC_3112100);
                         managedHE = managedTU;
                         lineValue2 = managedTU;
                         break;
                     case 3://今年
-                        managedTU = GetAmountByParentAccId((int)BTRConst.BlueFixedValue.SIYO);
+                        managedTU = GetAmountByParentAccId((int)BTRConst.AccID.ACC_3112200);
                         managedHE += managedTU;
                         lineValue2 = managedTU;
                         break;
@@ -618,7 +618,7 @@ namespace BlueTaxReturn.Print.Report.Blue
                         lineValue2 = managedHE;
                         break;
                     case 5://貸倒金
-                        managedTU = GetAmountByParentAccId((int)BTRConst.BlueFixedValue.KASHI);
+                        managedTU = GetAmountByParentAccId((int)BTRConst.AccID.ACC_3115000);
                         managedTHR = managedTU;
                         lineValue2 = managedTU;
                         break;

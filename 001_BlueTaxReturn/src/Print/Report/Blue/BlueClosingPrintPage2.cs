@@ -724,7 +724,7 @@ namespace BlueTaxReturn.Print.Report.Blue {
             if (m_SoaSettingRow != null)
             {
                 // Nothing is drawn in this slot when no settings row was loaded.
-                g.DrawString(m_SoaSettingRow.FURIGANA, fontwork, m_brushBlack, ilength, tmpintonesyou);
+                g.DrawString(m_SoaSettingRow.IsFURIGANANull() ? "" : m_SoaSettingRow.FURIGANA, fontwork, m_brushBlack, ilength, tmpintonesyou);
             }
 
             ilength = (int)(rectPage.Width * TITLE_NAMEDRAW_X);
@@ -734,7 +734,7 @@ namespace BlueTaxReturn.Print.Report.Blue {
             if (m_SoaSettingRow != null)
             {
                 // The value printed on the name line comes from BUSINESS_NAME.
-                g.DrawString(m_SoaSettingRow.BUSINESS_NAME, fontwork, m_brushBlack, ilength, tmpintonesyou);
+                g.DrawString(m_SoaSettingRow.IsBUSINESS_NAMENull() ? "" : m_SoaSettingRow.BUSINESS_NAME, fontwork, m_brushBlack, ilength, tmpintonesyou);
             }
 
             ilength = (int)(rectPage.Width * TITLE_LINEDRAW_X);

@@ -28,6 +28,7 @@ using CommonUICtrl;
 using System.Diagnostics;
 using DBAccess;
 using DBAccess.Util;
+using BTR_ClosingPrint = ClosingReport.Properties.Resources;
 using System.Drawing.Drawing2D;
 
 namespace BlueTaxReturn.Print.Report.Blue
@@ -160,7 +161,7 @@ namespace BlueTaxReturn.Print.Report.Blue
                 new CommonUICtrl.Util.CommonBaseData.DBAccessDelegate(
                 (DBAccess.DBAccessor.DBDataAccess dbAccess) => {
                     this.m_dtSoaAccGen = dbAccess.GetSoaAccountGenDataTable();
-                    this.m_dtGenSettings = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.BTR_REPORT_BLUE_VER_KOUJYO);
+                    this.m_dtGenSettings = dbAccess.GetSoaAccSetGenDataTable(BTRConst.ReportType.Blue);
                     // The same table is both stored and bound. GetAmountByAccId reads rows through
                     // the binding and takes column names from m_dtBalanceAcc.
                     m_bsBalanceAcc.DataSource = 
@@ -258,9 +259,9 @@ namespace BlueTaxReturn.Print.Report.Blue
             // asset accounts through.
             bsSoaAccount.Sort = m_dtSoaAccGen.SOA_ACC_IDColumn.ColumnName;
             bsSoaAccount.Filter = "(" + m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.BS_ASSETS + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.Assets + ") AND (" +
                 m_dtSoaAccGen.SOA_ACC_DIVColumn.ColumnName + "=" +
-                (int)BTRConst.SoaAccDiv.LAYER1 + ")";
+                (int)BTRConst.SoaAccDiv.Detail + ")";
 
             Rectangle rectTitle1 = new Rectangle(rectPart.X, rectPart.Y, rectPart.Width, BS_LINE_HIGHT);
             if (!this.IsOCR)
@@ -342,11 +343,11 @@ namespace BlueTaxReturn.Print.Report.Blue
             // Liabilities and capital share the right-hand side and one total.
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.BS_LIABILITY + " OR " +
+                (int)BTRConst.SoaAccFirstDiv.Liability + " OR " +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.BS_CAPITAL + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.Capital + ") AND (" +
                 m_dtSoaAccGen.SOA_ACC_DIVColumn.ColumnName + "=" +
-                (int)BTRConst.SoaAccDiv.LAYER1 + ")";
+                (int)BTRConst.SoaAccDiv.Detail + ")";
 
             Rectangle rectTitle1 = new Rectangle(rectPart.X, rectPart.Y, rectPart.Width, BS_LINE_HIGHT);
             if (!this.IsOCR)
@@ -501,7 +502,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             bsSoaAccount.Sort = m_dtSoaAccGen.SOA_ACC_IDColumn.ColumnName;
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 120)";
 
             // This is the serial number printed in the first column. The cost table is numbered 1
@@ -531,7 +532,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             // 労務費
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 130)";
 
             offsetY = DrawCostLine(bsSoaAccount, ++num, 1, offsetX, offsetY, 15, g, pen, line);
@@ -549,7 +550,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             // 経費計
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 140)";
 
             // With vertOffset 0, the expenses row uses the full first column, since no vertical
@@ -578,7 +579,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             bsSoaAccount.Sort = m_dtSoaAccGen.SOA_ACC_IDColumn.ColumnName;
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 150)";
 
             // others var
@@ -632,7 +633,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             // 期首仕掛品棚卸高
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 160)";
 
             offsetY = DrawCostLine(bsSoaAccount, 23, 1, offsetX, offsetY, 0, g, pen, line);
@@ -643,7 +644,7 @@ namespace BlueTaxReturn.Print.Report.Blue
             // 期末仕掛品棚卸高 
             bsSoaAccount.Filter = "(" +
                 m_dtSoaAccGen.FIRST_DIVColumn.ColumnName + "=" +
-                (int)sLineFirstDivType.COST_CONTENT_COST + ") AND (" +
+                (int)BTRConst.SoaAccFirstDiv.ManufacturingExpenses + ") AND (" +
                 m_dtSoaAccGen.REPORT_GROUPColumn.ColumnName + " = 170)";
 
             offsetY = DrawCostLine(bsSoaAccount, 25, 1, offsetX, offsetY, 0, g, pen, line);

@@ -1,13 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DBAccess.DataSet.BaseDataSet.ClosingDataSetTableAdapters;
 using ClosingReport.Print.UICtrl;
 using ClosingReport.Print;
 using BTRAmount.ForClosing.Base;
 using CommonUICtrl.Util;
 using BTRAmount.ForClosing.Blue;
 using DBAccess.DataSet.BaseDataSet;
-using BTRAmount.StringUtil;
 using ClosingReport.Print.ConsumptionTax.ConsumptionTaxPrintPages;
 
 

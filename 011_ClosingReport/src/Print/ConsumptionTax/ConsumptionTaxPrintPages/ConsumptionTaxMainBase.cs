@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using CALDELIXAmount.ForClosing.Base;
+using BTRAmount.ForClosing.Base;
 using ClosingReport.Print;
-using CALDELIXAmount.ForClosing.ConsumptionTax;
+using BTRAmount.ForClosing.ConsumptionTax;
 using ClosingReport.Print.UICtrl;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -128,7 +128,7 @@ namespace ClosingReport.Print.ConsumptionTax.ConsumptionTaxPrintPages
                 // Both images are stretched to the printable area, the same rectangle the
                 // percentage positions are measured against, so the boxes stay aligned with the
                 // image at any paper size.
-                Bitmap img = m_bIsNote ? CALDELIXResource.Image.ClosingReport.print_consumtax_local_main_temp : CALDELIXResource.Image.ClosingReport.print_consumtax_local_main;
+                Bitmap img = m_bIsNote ? BTRResource.Image.ClosingReport.print_consumtax_local_main_temp : BTRResource.Image.ClosingReport.print_consumtax_local_main;
                 int x = m_drawPageOffsetLeft;
                 int y = m_drawPageOffsetTop;
                 g.DrawImage(img, new Rectangle(x, y, m_pageWidth, m_pageHeight));

@@ -1,5 +1,5 @@
-using CALDELIXAmount.ForClosing.Base;
-using CALDELIXAmount.ForClosing.ConsumptionTax;
+using BTRAmount.ForClosing.Base;
+using BTRAmount.ForClosing.ConsumptionTax;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -111,7 +111,7 @@ namespace ClosingReport.Print.ConsumptionTax.ConsumptionTaxPrintPages
             {
                 //画像の描画
 
-                Bitmap backImage = CALDELIXResource.Image.ClosingReport.print_consumtax_stocking_deducation;
+                Bitmap backImage = BTRResource.Image.ClosingReport.print_consumtax_stocking_deducation;
 
                 int drawX = m_drawPageOffsetLeft;
                 int drawY = m_drawPageOffsetTop;

@@ -14,8 +14,7 @@ using DBAccess.Util;
 using BTRAmount.ForClosing.Blue;
 using BTRAmount.ForClosing.Base;
 
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Util.ConvertUtil.DataRowAndViewModelMap;
+using static CommonUICtrl.Util.CommonBaseData;
 
 using ClosingReport.Base;
 

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 
-using BTR040111.Base;
-using BTR040111.Classes;
-using BTR040111.Payment;
-using BTR040111.Payment.Inf;
-using BTR040111.Const.General;
 
 using CommonUICtrl.BTRControls;
 

@@ -31,6 +31,15 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             /// <summary>仕入控除税額の計算の基礎となる消費税額</summary>
             DEDUCTION,
         }
+
+        /// <summary>
+        ///	ConsumptionSetting.MethodSales の配列位置（売上の計算方法、仕入の計算方法、仕入税額控除の方式、課税売上高）
+        /// </summary>
+        private enum AKIND
+        {
+            TaxRate = 0,
+            TaxationMethod = 2,
+        }
         #endregion
 	}
 }

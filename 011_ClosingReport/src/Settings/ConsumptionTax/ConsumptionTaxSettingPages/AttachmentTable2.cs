@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages;
 using ClosingReport.Define;
-using QuabeVo.BTRConst;
-using CommonUICtrl.Util.CommonBaseData;
+using static QuabeVo.BTRConst;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
@@ -86,99 +86,12 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         /// <summary>
         /// 画面に表示する帳票の情報
         /// </summary>
-        private ReportID m_reportId = ReportID.ConsumptionReturn;
+        private ReportID m_reportId = ReportID.Fix;
 
         #endregion
 
         #region コントロール
         private System.ComponentModel.IContainer components = null;
-        private UltraTabControl ultraTabControl1;
-        private UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private UltraTabPageControl ultraTabPageControl1;
-        private UltraTabPageControl ultraTabPageControl2;
-        private BTRGroupBox btrGroupBox1;
-        private BTRTitle btrCompany;
-        private BTRTitle btrFurigana;
-        private BTRTitle btrYear;
-        private BTRTitle btrTitle4;
-        private BTRAmountEditor btrAmountEditorTaxSale1;
-        private BTRAmountEditor btrAmountEditorTaxSale2;
-        private BTRAmountEditor btrAmountEditorTaxSale4;
-        private BTRAmountEditor btrAmountEditorTaxSale3;
-        private BTRTitle btrTitle11;
-        private BTRTitle btrTitle10;
-        private BTRTitle btrTitle9;
-        private BTRTitle btrTitle8;
-        private UltraTabPageControl ultraTabPageControl3;
-        private BTRTitle btrTitle7;
-        private BTRAmountEditor btrAmountEditorTaxSale7;
-        private BTRTitle btrTitle14;
-        private BTRTitle btrTitle15;
-        private BTRTitle btrTitle16;
-        private BTRAmountEditor btrAmountEditorTaxSale6;
-        private BTRAmountEditor btrAmountEditorTaxSale5;
-        private BTRTitle btrTitle21;
-        private BTRTitle btrTitle22;
-        private BTRTitle btrTitle23;
-        private BTRTitle btrTitle13;
-        private BTRTitle btrTitle24;
-        private BTRTitle btrTitle12;
-        private BTRGroupBox btrGroupBox2;
-        private BTRAmountEditor btrAmountEditorTaxStock5;
-        private BTRTitle btrTitle1;
-        private BTRTitle btrTitle2;
-        private BTRTitle btrTitle28;
-        private BTRAmountEditor btrAmountEditorTaxStock4;
-        private BTRAmountEditor btrAmountEditorTaxStock3;
-        private BTRTitle btrTitle30;
-        private BTRTitle btrTitle31;
-        private BTRTitle btrTitle32;
-        private BTRTitle btrTitle33;
-        private BTRAmountEditor btrAmountEditorTaxStock2;
-        private BTRAmountEditor btrAmountEditorTaxStock1;
-        private BTRTitle btrTitle35;
-        private BTRTitle btrTitle36;
-        private BTRTitle btrTitle37;
-        private BTRTitle btrTitle44;
-        private BTRTitle btrTitle45;
-        private BTRAmountEditor btrAmountEditorTaxStock6;
-        private BTRTitle btrTitle46;
-        private BTRGroupBox btrGroupBox3;
-        private BTRTitle btrTitle3;
-        private BTRAmountEditor btrAmountEditorDeduction6;
-        private BTRTitle btrTitle5;
-        private BTRTitle btrTitle6;
-        private BTRAmountEditor btrAmountEditorDeduction5;
-        private BTRTitle btrTitle17;
-        private BTRGroupBox btrGroupBox6;
-        private BTRTitle btrTitle18;
-        private BTRAmountEditor btrAmountEditorDeduction4;
-        private BTRTitle btrTitle19;
-        private BTRTitle btrTitle20;
-        private BTRAmountEditor btrAmountEditorDeduction3;
-        private BTRTitle btrTitle25;
-        private BTRTitle btrTitle26;
-        private BTRAmountEditor btrAmountEditorDeduction2;
-        private BTRTitle btrTitle27;
-        private BTRTitle btrTitle29;
-        private BTRAmountEditor btrAmountEditorDeduction1;
-        private BTRTitle btrTitle34;
-        private BTRTitle btrTitle38;
-        private BTRGroupBox btrGroupBox4;
-        private BTRTitle btrTitle39;
-        private BTRAmountEditor btrAmountEditorDeduction8;
-        private BTRTitle btrTitle41;
-        private BTRAmountEditor btrAmountEditorDeduction7;
-        private BTRTitle btrTitle42;
-        private BTRTitle btrTitle40;
-        private BTRTitle btrTitle43;
-        private BTRAmountEditor btrAmountEditorDeduction9;
-        private BTRTitle btrTitle47;
-        private BTRButton btrButton1;
-        private BTRButton btrButton2;
-        private BTRButton btrButton3;
-        private BTRTitle btrTitle48;
-        private BTRNumericEditor btrAmountEditorTaxSaleTotal;
         #endregion
 
         #region private プロパティ
@@ -200,6 +113,13 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 m_dtSoaConTaxFuhyo = dbAccess.GetSoaConTaxFuhyoDataTable(m_reportId);
                 // 設定の取得
                 m_SoaConTaxSetting = dbAccess.GetSoaConTaxSettingsDataTable(m_reportId);
+                // 保存済みの付表2（売上税額・課税仕入・控除税額）の行とデータ
+                this.m_SoaConTaxFuhyoRow_Taxsale = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetTAX_SALE(m_reportId));
+                this.m_SoaConTaxFuhyoRow_Taxstock = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetTAX_TRACK(m_reportId));
+                this.m_SoaConTaxFuhyoRow_Deduction = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetDEDUCATION(m_reportId));
+                this.m_bytesData[0] = (this.m_SoaConTaxFuhyoRow_Taxsale == null || this.m_SoaConTaxFuhyoRow_Taxsale.IsDATANull()) ? null : this.m_SoaConTaxFuhyoRow_Taxsale.DATA;
+                this.m_bytesData[1] = (this.m_SoaConTaxFuhyoRow_Taxstock == null || this.m_SoaConTaxFuhyoRow_Taxstock.IsDATANull()) ? null : this.m_SoaConTaxFuhyoRow_Taxstock.DATA;
+                this.m_bytesData[2] = (this.m_SoaConTaxFuhyoRow_Deduction == null || this.m_SoaConTaxFuhyoRow_Deduction.IsDATANull()) ? null : this.m_SoaConTaxFuhyoRow_Deduction.DATA;
 
                 // The util is built from the interim return period in m_ConsumptionSetting.
                 // ConsSettings must therefore be assigned before OnLoad or the ReportID setter
@@ -215,7 +135,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 
             // Runs after the database delegate, so the redraw sees the freshly loaded fuhyo table,
             // settings and util.
-            firstOrReDraw();
+            Initialize();
         }
         #endregion
 
@@ -558,16 +478,16 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     // The flag passed to Amount_14 and Amount_15 is true only when the TaxRate
                     // slot equals MethodSales.normal.
                     this.btrAmountEditorDeduction1.Value = this.m_util.Amount_14(
-                        (this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxRate] == (int)MethodSales.normal ? true : false),
+                        ((MethodSales)this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxRate] == MethodSales.total ? true : false),
                         this.btrAmountEditorTaxStock4.Value);
 
                     this.btrAmountEditorDeduction2.Value = this.m_util.Amount_15(
-                        (this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxRate] == (int)MethodSales.normal ? true : false),
+                        ((MethodSales)this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxRate] == MethodSales.total ? true : false),
                         this.btrAmountEditorTaxStock4.Value);
 
                     this.btrAmountEditorDeduction4.Value = 0;
                 }
-                else if ((TaxPurchase)this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxationMethod] == TaxPurchase.ProRata)
+                else if ((TaxPurchase)this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxationMethod] == TaxPurchase.QuotaShare)
                 {
                     // 課税取引として一括比例配分方式の場合
                     this.btrAmountEditorDeduction1.Value = 0;
@@ -588,6 +508,99 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // Item 2 is item 1 × 4 / 105 in double arithmetic, with no rounding. For example,
             // 10500 gives 400, and 10000 gives about 380.95.
             this.btrAmountEditorTaxStock2.Value = this.btrAmountEditorTaxStock1.Value * 4 / 105;
+        }
+
+        /// <summary>
+        /// (4) 課税資産の譲渡等の対価の額 = (1)+(2)+(3)
+        /// </summary>
+        private void btrAmountEditorTaxSale1_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale4.Value = this.btrAmountEditorTaxSale1.Value + this.btrAmountEditorTaxSale2.Value + this.btrAmountEditorTaxSale3.Value;
+        }
+
+        private void btrAmountEditorTaxSale2_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale1_ValueChanged(sender, e);
+        }
+
+        private void btrAmountEditorTaxSale3_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale1_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// (5) = (4)の金額、課税売上割合 = (4)/(7)
+        /// </summary>
+        private void btrAmountEditorTaxSale4_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale5.Value = this.btrAmountEditorTaxSale4.Value;
+            this.btrAmountEditorTaxSale7_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// (7) 資産の譲渡等の対価の額 = (5)+(6)
+        /// </summary>
+        private void btrAmountEditorTaxSale5_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale7.Value = this.btrAmountEditorTaxSale5.Value + this.btrAmountEditorTaxSale6.Value;
+        }
+
+        private void btrAmountEditorTaxSale6_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxSale5_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// 課税売上割合((4)/(7)) を％で表示する。(7)が0のときは0
+        /// </summary>
+        private void btrAmountEditorTaxSale7_ValueChanged(object sender, EventArgs e)
+        {
+            double total = this.btrAmountEditorTaxSale7.Value;
+            this.btrAmountEditorTaxSaleTotal.Value = (0 == total) ? 0 : this.btrAmountEditorTaxSale4.Value * 100 / total;
+        }
+
+        /// <summary>
+        /// (12) 課税仕入れ等の税額の合計額 = (9)+(10)+(11)
+        /// </summary>
+        private void btrAmountEditorTaxStock3_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxStock5.Value = this.btrAmountEditorTaxStock2.Value + this.btrAmountEditorTaxStock3.Value + this.btrAmountEditorTaxStock4.Value;
+        }
+
+        private void btrAmountEditorTaxStock4_ValueChanged(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxStock3_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// (8) が変わったら (9) を求めてから (12) を合計し直す
+        /// </summary>
+        private void btrAmountEditorTaxStock1_ValueChanged_1(object sender, EventArgs e)
+        {
+            this.btrAmountEditorTaxStock1_ValueChanged(sender, e);
+            this.btrAmountEditorTaxStock3_ValueChanged(sender, e);
+        }
+
+        /// <summary>
+        /// 集計の読込：指定期間の消費税集計から付表2の金額を取り込みます
+        /// </summary>
+        public void ReadBalanceTax(DateTime startDate, DateTime endDate)
+        {
+            CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
+            {
+                this.m_util = new TaxationMainRulesF2Util(dbAccess, startDate, endDate);
+                return true;
+            });
+
+            // 売上の計算方法が積上げ計算のとき積上げで求める
+            bool bTsumiage = (MethodSales)this.m_ConsumptionSetting.MethodSales[(int)AKIND.TaxRate] == MethodSales.piling;
+            this.btrAmountEditorTaxSale1.Value = this.m_util.Amount_1(bTsumiage);
+            this.btrAmountEditorTaxSale2.Value = this.m_util.Amount_2();
+            this.btrAmountEditorTaxSale3.Value = this.m_util.Amount_3();
+            this.btrAmountEditorTaxSale6.Value = this.m_util.Amount_6();
+            this.btrAmountEditorTaxStock1.Value = this.m_util.Amount_8();
+            this.btrAmountEditorTaxStock3.Value = this.m_util.Amount_10();
+            this.btrAmountEditorDeduction9.Value = this.m_util.Amount_22(bTsumiage);
         }
 
         #region PV改善
@@ -794,6 +807,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (m_SoaConTaxSetting.Rows.Count != 0)
             {
                 oSoaConTaxSettingsRow = m_SoaConTaxSetting.Rows[0] as BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSRow;
+
+                // まだ保存していない表は付表に行を作る
+                if (this.m_SoaConTaxFuhyoRow_Taxsale == null) this.m_SoaConTaxFuhyoRow_Taxsale = ConsumptionTaxFuhyoRows.Add(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetTAX_SALE(m_reportId), (int)m_reportId);
+                if (this.m_SoaConTaxFuhyoRow_Taxstock == null) this.m_SoaConTaxFuhyoRow_Taxstock = ConsumptionTaxFuhyoRows.Add(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetTAX_TRACK(m_reportId), (int)m_reportId);
+                if (this.m_SoaConTaxFuhyoRow_Deduction == null) this.m_SoaConTaxFuhyoRow_Deduction = ConsumptionTaxFuhyoRows.Add(this.m_dtSoaConTaxFuhyo, (int)ConsumptionTaxMainUtil.Page2.GetDEDUCATION(m_reportId), (int)m_reportId);
 
                 // シリアライザ化されたデータを格納
                 dtIndex = 0;

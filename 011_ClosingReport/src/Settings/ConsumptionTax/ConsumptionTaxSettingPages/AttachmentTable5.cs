@@ -12,10 +12,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages {
         /// </summary>
         private const int SALARY_ROW_CNT = 6;
 
-        public AttachmentTable5() {
+        public AttachmentTable5() : base((BTRAmount.ForClosing.Base.ClosingUtilBase)null) {
             // Control fields default to null, so any code that reads them has to run after this
             // call.
             InitializeComponent();
+            InitializeEditors();
         }      
 
         #region コントロール定義

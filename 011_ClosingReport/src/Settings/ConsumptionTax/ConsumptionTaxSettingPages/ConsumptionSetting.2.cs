@@ -30,25 +30,25 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             {
                 if (this.btrTaxDivOptionSet.CheckedIndex == 0)
                 {
-                    return QuabeVo.BTRConst.ReportID.報告書A;
+                    return QuabeVo.BTRConst.ReportID.Fix;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 1)
                 {
-                    return QuabeVo.BTRConst.ReportID.報告書B;
+                    return QuabeVo.BTRConst.ReportID.Middle;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 2)
                 {
-                    return QuabeVo.BTRConst.ReportID.有料中間納付分;
+                    return QuabeVo.BTRConst.ReportID.Cor_Fix;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 3)
                 {
-                    return QuabeVo.BTRConst.ReportID.有料中間納付残;
+                    return QuabeVo.BTRConst.ReportID.Cor_Middle;
                 }
                 else
                 {
                     // No option checked (-1) or an unknown index is reported as 報告書A, the same
                     // default InitializeReportType falls back to.
-                    return QuabeVo.BTRConst.ReportID.報告書A;
+                    return QuabeVo.BTRConst.ReportID.Fix;
                 }
             }
         }
@@ -61,11 +61,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 // An empty selector falls back to 標準税率 or 積上げ計算法, so callers always get a non-null
                 // enum even when a selector is disabled or cleared.
                 BTRConst.MethodSales S = this.itemSaleSelector.SelectedValue == null ?
-                                        BTRConst.MethodSales.標準税率 : (BTRConst.MethodSales)this.itemSaleSelector.SelectedValue;
+                                        BTRConst.MethodSales.total : (BTRConst.MethodSales)this.itemSaleSelector.SelectedValue;
                 BTRConst.MethodSales K = this.itemBuySelector.SelectedValue == null ?
-                                        BTRConst.MethodSales.標準税率 : (BTRConst.MethodSales)this.itemBuySelector.SelectedValue;
+                                        BTRConst.MethodSales.total : (BTRConst.MethodSales)this.itemBuySelector.SelectedValue;
                 BTRConst.TaxPurchase C = this.itemDedcationSelector.SelectedValue == null ?
-                                            BTRConst.TaxPurchase.積上げ計算法 : (BTRConst.TaxPurchase)this.itemDedcationSelector.SelectedValue;
+                                            BTRConst.TaxPurchase.QuotaShare : (BTRConst.TaxPurchase)this.itemDedcationSelector.SelectedValue;
 
                 //課税売上の手入力値
                 Double TAXABLE_SALES_KAZEIURIAGE = (double)this.btrTaxableAmountEditor.Value;
@@ -580,28 +580,28 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                         this.m_dtSoaConTaxSettings.Select(
                                 string.Format("{0} = {1}",
                                     this.m_dtSoaConTaxSettings.REPORT_IDColumn.ColumnName,
-                                    (int)QuabeVo.BTRConst.ReportID.報告書A));
+                                    (int)QuabeVo.BTRConst.ReportID.Fix));
                     break;
                 case 1:
                     rows = (BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSRow[])
                         this.m_dtSoaConTaxSettings.Select(
                                 string.Format("{0} = {1}",
                                     this.m_dtSoaConTaxSettings.REPORT_IDColumn.ColumnName,
-                                    (int)QuabeVo.BTRConst.ReportID.報告書B));
+                                    (int)QuabeVo.BTRConst.ReportID.Middle));
                     break;
                 case 2:
                     rows = (BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSRow[])
                         this.m_dtSoaConTaxSettings.Select(
                                 string.Format("{0} = {1}",
                                     this.m_dtSoaConTaxSettings.REPORT_IDColumn.ColumnName,
-                                    (int)QuabeVo.BTRConst.ReportID.有料中間納付分));
+                                    (int)QuabeVo.BTRConst.ReportID.Cor_Fix));
                     break;
                 case 3:
                     rows = (BlueTaxReturnDataSet.BTR_SOA_CON_TAX_SETTINGSRow[])
                         this.m_dtSoaConTaxSettings.Select(
                                 string.Format("{0} = {1}",
                                     this.m_dtSoaConTaxSettings.REPORT_IDColumn.ColumnName,
-                                    (int)QuabeVo.BTRConst.ReportID.有料中間納付残));
+                                    (int)QuabeVo.BTRConst.ReportID.Cor_Middle));
                     break;
             }
 
@@ -621,22 +621,22 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 if (this.btrTaxDivOptionSet.CheckedIndex == 0)
                 {
                     this.m_rowSoaConTaxSettings.DECLARATION_DIV = 1;
-                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.報告書A;
+                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.Fix;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 1)
                 {
                     this.m_rowSoaConTaxSettings.DECLARATION_DIV = 2;
-                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.報告書B;
+                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.Middle;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 1)
                 {
                     this.m_rowSoaConTaxSettings.DECLARATION_DIV = 3;
-                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.有料中間納付分;
+                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.Cor_Fix;
                 }
                 else if (this.btrTaxDivOptionSet.CheckedIndex == 1)
                 {
                     this.m_rowSoaConTaxSettings.DECLARATION_DIV = 4;
-                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.有料中間納付残;
+                    this.m_rowSoaConTaxSettings.REPORT_ID = (int)BTRConst.ReportID.Cor_Middle;
                 }
 
                 this.m_dtSoaConTaxSettings.AddBTR_SOA_CON_TAX_SETTINGSRow(this.m_rowSoaConTaxSettings);

@@ -5,7 +5,7 @@ using ClosingReport.Base;
 using CommonUICtrl.Util;
 using DBAccess;
 using DBAccess.Util;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using QuabeVo.DataSet;
 
 using CommonUICtrl.Selector.ItemSelector;
@@ -66,7 +66,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             }
             #endregion
 
-            DBAccessor.DBResult dbResult = null;
+            DBAccess.DBAccessor.DBResult dbResult = null;
             //そして実ページデータの保存
             OnSavePageDataToRow();
             try
@@ -198,23 +198,23 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         {
             if (btrTaxDivOptionSet.CheckedIndex == (int)taxdiv.fix)
             {
-                return QuabeVo.BTRConst.ReportID.CONSUMPTIONTAX;
+                return QuabeVo.BTRConst.ReportID.Fix;
             }
             else if (btrTaxDivOptionSet.CheckedIndex == (int)taxdiv.middle)
             {
-                return QuabeVo.BTRConst.ReportID.CONSUMPTIONTAX_INTERIM;
+                return QuabeVo.BTRConst.ReportID.Middle;
             }
             else if (btrTaxDivOptionSet.CheckedIndex == (int)taxdiv.correctfix)
             {
-                return QuabeVo.BTRConst.ReportID.CONSUMPTIONTAX_MARK;
+                return QuabeVo.BTRConst.ReportID.Cor_Fix;
             }
             else if (btrTaxDivOptionSet.CheckedIndex == (int)taxdiv.correctmiddle)
             {
-                return QuabeVo.BTRConst.ReportID.CONSUMPTIONTAX_INTERIM_MARK;
+                return QuabeVo.BTRConst.ReportID.Cor_Middle;
             }
             // When no option is checked, or the index is out of range, the standard return report
             // is used.
-            return QuabeVo.BTRConst.ReportID.CONSUMPTIONTAX;
+            return QuabeVo.BTRConst.ReportID.Fix;
         }
 
         /// <summary>

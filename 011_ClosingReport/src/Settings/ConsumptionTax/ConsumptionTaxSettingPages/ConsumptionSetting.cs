@@ -2,15 +2,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ClosingReport.Base;
-using ClosingReport.Utility;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Selector.ItemSelector;
-using DBAccess.Access;
 using Infragistics.Win.UltraWinTabControl;
 
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using VelleZo;
-using BtrPrint;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages {
 	public partial class ConsumptionSetting : ClosingPageBase {

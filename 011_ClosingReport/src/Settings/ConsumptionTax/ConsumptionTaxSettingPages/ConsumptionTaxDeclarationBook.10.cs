@@ -11,27 +11,16 @@ using Infragistics.Win.UltraWinEditors;
 
 using DBAccess.Util;
 
-using QuabeVo.Class;
 
 using ClosingReport;
 using ClosingReport.Base;
-using ClosingReport.Event;
 using ClosingReport.Settings;
 using ClosingReport.Define;
 
-using CommonUICtrl.Interface;
-using CommonUICtrl.FormWithRsrc;
 using CommonUICtrl.CALDELIXControls;
-using CommonUICtrl.CALDELIXComboxGrid;
-using CommonUICtrl.CALDELIXUltraGrid;
-using CommonUICtrl.Util.Font;
-using CommonUICtrl.Util.Event;
-using CommonUICtrl.Util.Parts;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.Selector.DoubleItemSelector;
 
 using DBAccess;
-using DBAccess.Abstract;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 {
@@ -71,27 +60,27 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 				// left unset rather than written as an empty value.
 				if ( m_objFuki_EASY[0] != null )
 				{
-					row[m_decDefine.StrEasyRef[1]] = caldelixRemarkOptionSet1.CheckedIndex;
+					row[m_decDefine.StrEasyRef[1]] = btrRemarkOptionSet1.CheckedIndex;
 				}
 				if ( m_objFuki_EASY[1] != null )
 				{
-					row[m_decDefine.StrEasyRef[2]] = caldelixRemarkOptionSet2.CheckedIndex;
+					row[m_decDefine.StrEasyRef[2]] = btrRemarkOptionSet2.CheckedIndex;
 				}
 				if ( m_objFuki_EASY[2] != null )
 				{
-					row[m_decDefine.StrEasyRef[3]] = caldelixRemarkOptionSet3.CheckedIndex;
+					row[m_decDefine.StrEasyRef[3]] = btrRemarkOptionSet3.CheckedIndex;
 				}
 				if ( m_objFuki_EASY[3] != null )
 				{
-					row[m_decDefine.StrEasyRef[4]] = caldelixRemarkOptionSet4.CheckedIndex;
+					row[m_decDefine.StrEasyRef[4]] = btrRemarkOptionSet4.CheckedIndex;
 				}
 				if ( m_objFuki_EASY[4] != null )
 				{
-					row[m_decDefine.StrEasyRef[5]] = caldelixRemarkOptionSet5.CheckedIndex;
+					row[m_decDefine.StrEasyRef[5]] = btrRemarkOptionSet5.CheckedIndex;
 				}
 				if ( m_objFuki_EASY[5] != null )
 				{
-					row[m_decDefine.StrEasyRef[6]] = caldelixRemarkOptionSet6.CheckedIndex;
+					row[m_decDefine.StrEasyRef[6]] = btrRemarkOptionSet6.CheckedIndex;
 				}
 				// 1～6の売上高
 				if ( m_objSale_EASY[0] != null )
@@ -99,50 +88,50 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 					// Sales use the odd StrEasyRef slots and rates use the even slots that follow
 					// them, so each category's pair sits side by side. For example, category 3
 					// stores its sales in slot 11 and its rate in slot 12.
-					row[m_decDefine.StrEasyRef[7]] = ( long )caldelixRefAmountEditor1.Value;
+					row[m_decDefine.StrEasyRef[7]] = ( long )btrRefAmountEditor1.Value;
 				}
 				if ( m_objSale_EASY[1] != null )
 				{
-					row[m_decDefine.StrEasyRef[9]] = ( long )caldelixRefAmountEditor2.Value;
+					row[m_decDefine.StrEasyRef[9]] = ( long )btrRefAmountEditor2.Value;
 				}
 				if ( m_objSale_EASY[2] != null )
 				{
-					row[m_decDefine.StrEasyRef[11]] = ( long )caldelixRefAmountEditor3.Value;
+					row[m_decDefine.StrEasyRef[11]] = ( long )btrRefAmountEditor3.Value;
 				}
 				if ( m_objSale_EASY[3] != null )
 				{
-					row[m_decDefine.StrEasyRef[13]] = ( long )caldelixRefAmountEditor4.Value;
+					row[m_decDefine.StrEasyRef[13]] = ( long )btrRefAmountEditor4.Value;
 				}
 				if ( m_objSale_EASY[4] != null )
 				{
-					row[m_decDefine.StrEasyRef[15]] = ( long )caldelixRefAmountEditor5.Value;
+					row[m_decDefine.StrEasyRef[15]] = ( long )btrRefAmountEditor5.Value;
 				}
 				if ( m_objSale_EASY[5] != null )
 				{
-					row[m_decDefine.StrEasyRef[17]] = ( long )caldelixRefAmountEditor6.Value;
+					row[m_decDefine.StrEasyRef[17]] = ( long )btrRefAmountEditor6.Value;
 				}
 				// 1～6の第5種事業
 				if ( m_objSalaryPercent_EASY[0] != null )
 				{
 					// The rate is stored as the editor's raw text, not as a number, so whatever
 					// the user typed is kept as is.
-					row[m_decDefine.StrEasyRef[8]] = caldelixRateTextEditor1.Text;
+					row[m_decDefine.StrEasyRef[8]] = btrRateTextEditor1.Text;
 				}
 				if ( m_objSalaryPercent_EASY[1] != null )
 				{
-					row[m_decDefine.StrEasyRef[10]] = caldelixRateTextEditor2.Text;
+					row[m_decDefine.StrEasyRef[10]] = btrRateTextEditor2.Text;
 				}
 				if ( m_objSalaryPercent_EASY[2] != null )
 				{
-					row[m_decDefine.StrEasyRef[12]] = caldelixRateTextEditor3.Text;
+					row[m_decDefine.StrEasyRef[12]] = btrRateTextEditor3.Text;
 				}
 				if ( m_objSalaryPercent_EASY[3] != null )
 				{
-					row[m_decDefine.StrEasyRef[14]] = caldelixRateTextEditor4.Text;
+					row[m_decDefine.StrEasyRef[14]] = btrRateTextEditor4.Text;
 				}
 				if ( m_objSalaryPercent_EASY[4] != null )
 				{
-					row[m_decDefine.StrEasyRef[TAXAMOUNT_EDITCNT]] = caldelixRateTextEditor5.Text;
+					row[m_decDefine.StrEasyRef[TAXAMOUNT_EDITCNT]] = btrRateTextEditor5.Text;
 				}
 			
 			}
@@ -186,27 +175,27 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                         row[m_decDefine.Strbreakdown[0]] = 0;
                         if ( m_objTax_STANDARD[0] != null )
                         {
-                            row[m_decDefine.Strbreakdown[1]] = ( long )caldelixEE_AmountEditor1.Value;
+                            row[m_decDefine.Strbreakdown[1]] = ( long )btrEE_AmountEditor1.Value;
                         }
                         if ( m_objTax_STANDARD[1] != null )
                         {
-                            row[m_decDefine.Strbreakdown[2]] = ( long )caldelixEE_AmountEditor2.Value;
+                            row[m_decDefine.Strbreakdown[2]] = ( long )btrEE_AmountEditor2.Value;
                         }
                         if ( m_objTax_STANDARD[2] != null )
                         {
-                            row[m_decDefine.Strbreakdown[3]] = ( long )caldelixEE_AmountEditor3.Value;
+                            row[m_decDefine.Strbreakdown[3]] = ( long )btrEE_AmountEditor3.Value;
                         }
                         if ( m_objTax_STANDARD[3] != null )
                         {
-                            row[m_decDefine.Strbreakdown[4]] = ( long )caldelixEE_AmountEditor4.Value;
+                            row[m_decDefine.Strbreakdown[4]] = ( long )btrEE_AmountEditor4.Value;
                         }
                         if ( m_objTax_STANDARD[4] != null )
                         {
-                            row[m_decDefine.Strbreakdown[5]] = ( long )caldelixEE_AmountEditor5.Value;
+                            row[m_decDefine.Strbreakdown[5]] = ( long )btrEE_AmountEditor5.Value;
                         }
                         if ( m_objTax_STANDARD[5] != null )
                         {
-                            row[m_decDefine.Strbreakdown[6]] = ( long )caldelixEE_AmountEditor6.Value;
+                            row[m_decDefine.Strbreakdown[6]] = ( long )btrEE_AmountEditor6.Value;
                         }
                         if ( m_objTaxRate_STANDARD[0] != null )
                         {
@@ -255,27 +244,27 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						row[m_decDefine.Strbreakdown[0]] = 0;
 						if ( m_objTax_EASY[0] != null )
 						{
-							row[m_decDefine.Strbreakdown[1]] = ( long )caldelixEB_AmountEditor1.Value;
+							row[m_decDefine.Strbreakdown[1]] = ( long )btrEB_AmountEditor1.Value;
 						}
 						if ( m_objTax_EASY[1] != null )
 						{
-							row[m_decDefine.Strbreakdown[2]] = ( long )caldelixEB_AmountEditor2.Value;
+							row[m_decDefine.Strbreakdown[2]] = ( long )btrEB_AmountEditor2.Value;
 						}
 						if ( m_objTax_EASY[2] != null )
 						{
-							row[m_decDefine.Strbreakdown[3]] = ( long )caldelixEB_AmountEditor3.Value;
+							row[m_decDefine.Strbreakdown[3]] = ( long )btrEB_AmountEditor3.Value;
 						}
 						if ( m_objTax_EASY[3] != null )
 						{
-							row[m_decDefine.Strbreakdown[4]] = ( long )caldelixEB_AmountEditor4.Value;
+							row[m_decDefine.Strbreakdown[4]] = ( long )btrEB_AmountEditor4.Value;
 						}
 						if ( m_objTax_EASY[4] != null )
 						{
-							row[m_decDefine.Strbreakdown[5]] = ( long )caldelixEB_AmountEditor5.Value;
+							row[m_decDefine.Strbreakdown[5]] = ( long )btrEB_AmountEditor5.Value;
 						}
 						if ( m_objTax_EASY[5] != null )
 						{
-							row[m_decDefine.Strbreakdown[6]] = ( long )caldelixEB_AmountEditor6.Value;
+							row[m_decDefine.Strbreakdown[6]] = ( long )btrEB_AmountEditor6.Value;
 						}
 						if ( m_objTaxRate_EASY[0] != null )
 						{
@@ -333,43 +322,43 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						{
 							// Text is stored exactly as entered, including an empty string when
 							// the editor is blank.
-							row[m_decDefine.Strbank[1]] = caldelixRetTextEditor1.Text;
+							row[m_decDefine.Strbank[1]] = btrRetTextEditor1.Text;
 						}
 						if ( m_objFinancial_STANDARD[1] != null )
 						{
-							row[m_decDefine.Strbank[2]] = caldelixRetTextEditor2.Text;
+							row[m_decDefine.Strbank[2]] = btrRetTextEditor2.Text;
 						}
 						if ( m_objFinancial_STANDARD[2] != null )
 						{
-							row[m_decDefine.Strbank[3]] = caldelixRetTextEditor3.Text;
+							row[m_decDefine.Strbank[3]] = btrRetTextEditor3.Text;
 						}
 						if ( m_objFinancial_STANDARD[3] != null )
 						{
-							row[m_decDefine.Strbank[4]] = caldelixRetTextEditor4.Text;
+							row[m_decDefine.Strbank[4]] = btrRetTextEditor4.Text;
 						}
 						if ( m_objFinancial_STANDARD[4] != null )
 						{
-							row[m_decDefine.Strbank[5]] = caldelixRetTextEditor5.Text;
+							row[m_decDefine.Strbank[5]] = btrRetTextEditor5.Text;
 						}
 						if ( m_objFinancial_STANDARD[5] != null )
 						{
-							row[m_decDefine.Strbank[6]] = caldelixRetTextEditor6.Text;
+							row[m_decDefine.Strbank[6]] = btrRetTextEditor6.Text;
 						}
 						if ( m_objFinancial_STANDARD[6] != null )
 						{
-							row[m_decDefine.Strbank[7]] = caldelixRetTextEditor7.Text;
+							row[m_decDefine.Strbank[7]] = btrRetTextEditor7.Text;
 						}
 						if ( m_objFinancial_STANDARD[7] != null )
 						{
-							row[m_decDefine.Strbank[8]] = caldelixRetTextEditor8.Text;
+							row[m_decDefine.Strbank[8]] = btrRetTextEditor8.Text;
 						}
 						if ( m_objFinancial_STANDARD[8] != null )
 						{
-							row[m_decDefine.Strbank[9]] = caldelixRetTextEditor9.Text;
+							row[m_decDefine.Strbank[9]] = btrRetTextEditor9.Text;
 						}
 						if ( m_objFinancial_STANDARD[9] != null )
 						{
-							row[m_decDefine.Strbank[10]] = caldelixRetTextEditor10.Text;
+							row[m_decDefine.Strbank[10]] = btrRetTextEditor10.Text;
 						}
 						// 金融機関ラベル・・・
 						if ( m_objBankInfo_STANDARD[0] != null )
@@ -404,7 +393,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						if ( m_objCheck_STANDARD[0] != null )
 						{
 							// The check state is stored as 1 or 0 rather than as a bool.
-							bool boolCheck = caldelixRetCheckEditor1.Checked;
+							bool boolCheck = btrRetCheckEditor1.Checked;
 							if ( boolCheck == true )
 							{
 								row[m_decDefine.Strbank[14]] = 1;
@@ -417,7 +406,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						// 固定資産譲渡
 						if ( m_objCheck_STANDARD[1] != null )
 						{
-							bool boolCheck = caldelixRetCheckEditor2.Checked;
+							bool boolCheck = btrRetCheckEditor2.Checked;
 							if ( boolCheck == true )
 							{
 								row[m_decDefine.Strbank[15]] = 1;
@@ -458,43 +447,43 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						row[m_decDefine.Strbank[0]] = 0;
 						if ( m_objFinancial_EASY[0] != null )
 						{
-							row[m_decDefine.Strbank[1]] = caldelixRetTextEditor1.Text;
+							row[m_decDefine.Strbank[1]] = btrRetTextEditor1.Text;
 						}
 						if ( m_objFinancial_EASY[1] != null )
 						{
-							row[m_decDefine.Strbank[2]] = caldelixRetTextEditor2.Text;
+							row[m_decDefine.Strbank[2]] = btrRetTextEditor2.Text;
 						}
 						if ( m_objFinancial_EASY[2] != null )
 						{
-							row[m_decDefine.Strbank[3]] = caldelixRetTextEditor3.Text;
+							row[m_decDefine.Strbank[3]] = btrRetTextEditor3.Text;
 						}
 						if ( m_objFinancial_EASY[3] != null )
 						{
-							row[m_decDefine.Strbank[4]] = caldelixRetTextEditor4.Text;
+							row[m_decDefine.Strbank[4]] = btrRetTextEditor4.Text;
 						}
 						if ( m_objFinancial_EASY[4] != null )
 						{
-							row[m_decDefine.Strbank[5]] = caldelixRetTextEditor5.Text;
+							row[m_decDefine.Strbank[5]] = btrRetTextEditor5.Text;
 						}
 						if ( m_objFinancial_EASY[5] != null )
 						{
-							row[m_decDefine.Strbank[6]] = caldelixRetTextEditor6.Text;
+							row[m_decDefine.Strbank[6]] = btrRetTextEditor6.Text;
 						}
 						if ( m_objFinancial_EASY[6] != null )
 						{
-							row[m_decDefine.Strbank[7]] = caldelixRetTextEditor7.Text;
+							row[m_decDefine.Strbank[7]] = btrRetTextEditor7.Text;
 						}
 						if ( m_objFinancial_EASY[7] != null )
 						{
-							row[m_decDefine.Strbank[8]] = caldelixRetTextEditor8.Text;
+							row[m_decDefine.Strbank[8]] = btrRetTextEditor8.Text;
 						}
 						if ( m_objFinancial_EASY[8] != null )
 						{
-							row[m_decDefine.Strbank[9]] = caldelixRetTextEditor9.Text;
+							row[m_decDefine.Strbank[9]] = btrRetTextEditor9.Text;
 						}
 						if ( m_objFinancial_EASY[9] != null )
 						{
-							row[m_decDefine.Strbank[10]] = caldelixRetTextEditor10.Text;
+							row[m_decDefine.Strbank[10]] = btrRetTextEditor10.Text;
 						}
 						// 金融機関ラベル・・・
 						if ( m_objBankInfo_EASY[0] != null )
@@ -528,7 +517,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						if ( m_objCheck_EASY[0] != null )
 						{
 							// Checked is written as 1, otherwise 0.
-							bool boolCheck = caldelixRetCheckEditor1.Checked;
+							bool boolCheck = btrRetCheckEditor1.Checked;
 							if ( boolCheck == true )
 							{
 								row[m_decDefine.Strbank[14]] = 1;
@@ -541,7 +530,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 						// 固定資産譲渡
 						if ( m_objCheck_EASY[1] != null )
 						{
-							bool boolCheck = caldelixRetCheckEditor2.Checked;
+							bool boolCheck = btrRetCheckEditor2.Checked;
 							if ( boolCheck == true )
 							{
 								row[m_decDefine.Strbank[15]] = 1;

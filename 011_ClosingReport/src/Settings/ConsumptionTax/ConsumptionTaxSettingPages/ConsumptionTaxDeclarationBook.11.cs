@@ -3,25 +3,13 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CommonUICtrl.Util.CommonBaseData;
-using CommonUICtrl.Windows.CommonBaseWindows;
-using CommonUICtrl.Windows.CommonUserControls;
-using CommonUICtrl.Util.DllFractionPrintSetting;
-using CommonUICtrl.Util.CommonForms;
-using BtrPrint;
-using BtrPrint.Util;
+using static CommonUICtrl.Util.CommonBaseData;
 using ClosingReport.Base;
-using ClosingReport.Controller;
-using ClosingReport.Conf;
-using ClosingReport.Util;
-using ClosingReport.FinancialState.FinancialStatePages.BlueReturnBook;
 using DBAccess.DBAccessor;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.DataSet.UserDataSet;
-using BtrException;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.UserDataSet;
 using BTRAmount;
 using QuabeVo;
-using BtrTaxMainRuleCalc;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 {
@@ -264,7 +252,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             //「計算の過程を表示する」チェックボックスのフラグ初期化
             m_tax_ex_calc = false;
             // 一括比例配分について時限フラグ初期化
-            bool isProportionalWholeTaxAMount = (m_ConsumptionSetting.MethodSales[0] != null && ((BTRConst.MethodSales)m_ConsumptionSetting.MethodSales[0] == BTRConst.MethodSales.Land)) ? true : false;
+            bool isProportionalWholeTaxAMount = (m_ConsumptionSetting.MethodSales[0] != null && ((BTRConst.MethodSales)m_ConsumptionSetting.MethodSales[0] == BTRConst.MethodSales.piling)) ? true : false;
 
             // Each tax-accountant field overwrites its text box only when non-empty, so empty
             // entries keep whatever the box already shows.
@@ -297,7 +285,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 {
                     MainUtil = new TaxationmainRulesMainUtil(dbAccess, m_reportId, startDate, endDate);
                     //売上対価の返還等対価金額計算書入力情報取得実行
-                    MainUtil.GetSalesReturnInputInfo();
+                    // MainUtil.GetSalesReturnInputInfo();  (no such step in TaxationmainRulesMainUtil: the constructor already reads the saved fuhyo rows)
                     return true;
                 });
 
@@ -376,7 +364,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     dtBalanceTaxSeg = dbAccess.TrialBalanceSalesTaxSeg(startDate, endDate, true);
                     MainUtil = new TaxationmainSimpleUtil(dbAccess, m_reportId, startDate, endDate);
                     //売上対価の返還等対価金額計算書入力情報取得実行
-                    MainUtil.GetSalesReturnInputInfo();
+                    // MainUtil.GetSalesReturnInputInfo();  (no such step in TaxationmainSimpleUtil: the constructor already reads the saved fuhyo rows)
                     return true;
                 });
 

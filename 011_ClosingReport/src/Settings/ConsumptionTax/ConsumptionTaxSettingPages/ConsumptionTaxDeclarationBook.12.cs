@@ -6,13 +6,10 @@ using DBAccess;
 using DBAccess.DataSet;
 using DBAccess.DBAccessor ;
 using ClosingReport.Base;
-using ClosingReport.CommonUI ;
 using CommonUICtrl.Selector.ItemSelector;
-using CommonUICtrl.CommonUIVariableLinkUtil;
 using VelleZo;
 using BTRResource;					//IFServiceMessage用
 using QuabeVo;						//定数定義用
-using ClosingReport.Common ; 
 using ReportID = QuabeVo.BTRConst.ReportID;
 using TRIAL_BALANCE_SALES_TAXDataTable = DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable;
 using TRIAL_BALANCE_SALES_TAXRow = DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXRow;
@@ -288,12 +285,12 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // Each report kind fills a different total. Other report IDs change nothing.
             switch (m_reportId)
             {
-                case ReportID.AnualReport_GeneralArt_Reporting:
-                case ReportID.AnualReport_GeneralArt:
+                case ReportID.Fix:
+                case ReportID.Middle:
                     this.btrPROVAmountEditor26.Value = this.GetTaxPROVAmount26();
                     break;
-                case ReportID.AnualReport_Soletradershi_Reporting:
-                case ReportID.AnualReport_Soletradershi:
+                case ReportID.Cor_Fix:
+                case ReportID.Cor_Middle:
                     this.btrPROVAmountEditor25.Value = this.GetTaxPROVAmount25();
                     break;
                 default:
@@ -474,13 +471,13 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                         // 1 marks the ratio method, and 0 marks the common-portion method.
                         flgCalc[2] = true;
                     }
-                    else if (0 == this.m_ConsumptionSetting.MethodSales[0])
+                    else if (0 == Convert.ToInt32(this.m_ConsumptionSetting.MethodSales[0]))
                     {
                         //課税売上割合を適用
                         valStockingTaxDeducted = (double)Math.Floor((decimal)(rowBalanceTax.SUM_SUM_AMOUNT / 105d * 4d * rateSalesTax));
                         flgCalc[1] = true;
                     }
-                    else if (1 == this.m_ConsumptionSetting.MethodSales[0])
+                    else if (1 == Convert.ToInt32(this.m_ConsumptionSetting.MethodSales[0]))
                     {
                         //共通対応分に課税売上割合を適用
                         valStockingTaxDeducted = (double)Math.Floor((decimal)(rowBalanceTax.SUM_SUM_AMOUNT / 105d * 4d));
@@ -571,20 +568,18 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             for (int i = 0; i < 5; i++)
             {
                 DataRow[] segResult = tBalanceTaxSeg.Select(string.Format("{0} = {1}", tBalanceTaxSeg.TAX_BIZ_DIVColumn.ColumnName, i + 1));
-                // This assumes a row exists for every TAX_BIZ_DIV from 1 to 5. If one is missing,
-                // segResult[0] throws IndexOutOfRangeException.
-                TRIAL_BALANCE_SALES_TAX_SEGRow rowSeg = (TRIAL_BALANCE_SALES_TAX_SEGRow)segResult[0];
+                // The summary has a row only for the business types that have journals.
+                TRIAL_BALANCE_SALES_TAX_SEGRow rowSeg = (0 < segResult.Length) ? (TRIAL_BALANCE_SALES_TAX_SEGRow)segResult[0] : null;
                 // Sales are negated and then floored to whole thousands. For example, a SUM_AMOUNT
-                // of -1,234,567 gives 1,234,000.
-                segVals[i] = Math.Floor((decimal)(rowSeg.SUM_AMOUNT * -1d / 1000d)) * 1000;
+                // of -1,234,567 gives 1,234,000. A business type without a row gives 0.
+                segVals[i] = (rowSeg == null) ? 0 : Math.Floor((decimal)(rowSeg.SUM_AMOUNT * -1d / 1000d)) * 1000;
             }
 
             //セグメント外
             DataRow[] outResult = tBalanceTaxSeg.Select(string.Format("{0} > {1}", tBalanceTaxSeg.TAX_BIZ_DIVColumn.ColumnName, 5));
-            // Only the first row with TAX_BIZ_DIV greater than 5 is read. This also throws if no
-            // such row exists.
-            TRIAL_BALANCE_SALES_TAX_SEGRow rowOut = (TRIAL_BALANCE_SALES_TAX_SEGRow)outResult[0];
-            double valSegNo = (double)Math.Floor((decimal)(rowOut.SUM_AMOUNT * -1d / 1000d)) * 1000d;
+            // Only the first row with TAX_BIZ_DIV greater than 5 is read; none means 0.
+            TRIAL_BALANCE_SALES_TAX_SEGRow rowOut = (0 < outResult.Length) ? (TRIAL_BALANCE_SALES_TAX_SEGRow)outResult[0] : null;
+            double valSegNo = (rowOut == null) ? 0 : (double)Math.Floor((decimal)(rowOut.SUM_AMOUNT * -1d / 1000d)) * 1000d;
 
             //売上割合
             decimal valTotal = segVals[0] + segVals[1] + segVals[2] + segVals[3] + segVals[4];
@@ -958,14 +953,14 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             double val = 0d;
             switch(m_reportId)
             {
-                case ReportID.AnualReport_GeneralArt_Reporting:
-                case ReportID.AnualReport_GeneralArt:
+                case ReportID.Fix:
+                case ReportID.Middle:
                     // For these reports the S editor 14 is zeroed as a side effect, whatever
                     // m_taxdiv is, and 0 is returned to the caller.
                     this.btrTaxSAmountEditor14.Value = 0d;
                     break;
-                case ReportID.AnualReport_Soletradershi_Reporting:
-                case ReportID.AnualReport_Soletradershi:
+                case ReportID.Cor_Fix:
+                case ReportID.Cor_Middle:
                     double wk1 = 0d;
                     double wk2 = 0d;
                     if (this.m_taxdiv == true)
@@ -1091,8 +1086,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             double wk2 = 0d;
             switch (m_reportId)
             {
-                case ReportID.AnualReport_Soletradershi_Reporting:
-                case ReportID.AnualReport_Soletradershi:
+                case ReportID.Cor_Fix:
+                case ReportID.Cor_Middle:
                     double wk1 = this.btrPROVAmountEditor22.Value
                               - this.btrPROVAmountEditor23.Value
                               - this.btrPROVAmountEditor19.Value
@@ -1105,8 +1100,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     long wk = (long)(wk1 / RET_PERCENT);
                     wk2 = wk * RET_PERCENT;
                     break;
-                case ReportID.AnualReport_GeneralArt_Reporting:
-                case ReportID.AnualReport_GeneralArt:
+                case ReportID.Fix:
+                case ReportID.Middle:
                     break;
                 default:
                     break;
@@ -1126,13 +1121,13 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 
                 switch (m_reportId)
                 {
-                     case ReportID.AnualReport_GeneralArt_Reporting:
-                     case ReportID.AnualReport_GeneralArt:
+                     case ReportID.Fix:
+                     case ReportID.Middle:
                         // The payable total is computed as positive items minus refund items.
                         val = this.btrTaxSAmountEditor11.Value + this.btrPROVAmountEditor22.Value - (this.btrTaxSAmountEditor8.Value + this.btrTaxSAmountEditor12.Value + this.btrPROVAmountEditor19.Value + this.btrPROVAmountEditor23.Value);
                         break;
-                    case ReportID.AnualReport_Soletradershi_Reporting:
-                    case ReportID.AnualReport_Soletradershi:
+                    case ReportID.Cor_Fix:
+                    case ReportID.Cor_Middle:
                         val = this.btrTaxSAmountEditor14.Value + this.btrPROVAmountEditor25.Value;
                         break;
                     default:
@@ -1143,12 +1138,12 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             {
                 switch (m_reportId)
                 {
-                    case ReportID.AnualReport_GeneralArt_Reporting:
-                    case ReportID.AnualReport_GeneralArt:
+                    case ReportID.Fix:
+                    case ReportID.Middle:
                         val = this.btrTaxEAmountEditor11.Value + this.btrPROVAmountEditor22.Value - (this.btrTaxEAmountEditor8.Value + this.btrTaxEAmountEditor12.Value + this.btrPROVAmountEditor19.Value + this.btrPROVAmountEditor23.Value);
                         break;
-                    case ReportID.AnualReport_Soletradershi_Reporting:
-                    case ReportID.AnualReport_Soletradershi:
+                    case ReportID.Cor_Fix:
+                    case ReportID.Cor_Middle:
                         val = this.btrTaxEAmountEditor14.Value + this.btrPROVAmountEditor25.Value;
                         break;
                     default:
@@ -1188,12 +1183,13 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         /// 消費税情報と区切り法情報両方更新
         /// </summary>
         /// <returns></returns>
-        public bool UpdateSoaCon(DBAccess.BeginTransactionComplete dba_BeginTransactionComplete, DBAccess.Rollback dba_Rollback)
+        public bool UpdateSoaCon()
         {
             DBResult result1 = null;
             DBResult result2 = null;
             //データベースへアクセス
-            bool rc = m_DBAccessCtrller.DBDataAccess(
+            bool rc = true;
+            CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(
 
                 delegate(DBDataAccess dbAccess)
                 {
@@ -1206,10 +1202,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     // result1 and result2 are not inspected. The delegate always returns true, so
                     // rc reflects only what DBDataAccess reports.
                     return true;
-                },
-
-                dba_BeginTransactionComplete,
-                dba_Rollback
+                }
                 );
 
             return rc;
@@ -1225,12 +1218,12 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         private TaxationmainRulesMainUtil CalcTaxationperiod()
         {
             // The term dates are captured before entering the delegate.
-            DateTime startDate = cm_SetDateChecker.BeginDayOntheTerm;
-            DateTime endDate = cm_SetDateChecker.EndDayOntheTerm;
+            DateTime startDate = CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.START_DATE;
+            DateTime endDate = CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.END_DATE;
             TaxationmainRulesMainUtil util=null;
 
             //データベースへアクセス
-            bool rc = m_DBAccessCtrller.DBDataAccess(
+            CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(
 
                 delegate(DBDataAccess dbAccess)
                 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using DBAccess;
 using VelleZo;
-using BtrPrint;
 
 using ClosingReport.Base;
 

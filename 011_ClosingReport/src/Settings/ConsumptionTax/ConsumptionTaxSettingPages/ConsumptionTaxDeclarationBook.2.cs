@@ -2,13 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Security.Permissions;
-using BtrDBAccess.Interface;
-using BtrDBAccess.Workset;
-using BtrSYS;
-using BtrUI;
 using CommonUICtrl.BTRControls;
-using BtrLib;
-using BtrPrint;
 using ClosingReport.Base;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages

@@ -26,23 +26,21 @@ using Appearance = Infragistics.Win.Appearance;
 
 
 
-using CommonUICtrl.BTRControls.BTRComboEditor;
+using static CommonUICtrl.BTRControls.BTRComboEditor;
 
-using CommonUICtrl.BTRControls.BTRDateEditor;
 
-using CommonUICtrl.BTRControls.BTRNumEditor;
 
-using CommonUICtrl.BTRControls.BTRPanel;
+using static CommonUICtrl.BTRControls.BTRPanel;
 
-using CommonUICtrl.BTRControls.BTRTextEditor;
+using static CommonUICtrl.BTRControls.BTRTextEditor;
 
-using CommonUICtrl.BTRControls.BTRTitle;
+using static CommonUICtrl.BTRControls.BTRTitle;
 
-using CommonUICtrl.BTRControls.BTRButton;
+using static CommonUICtrl.BTRControls.BTRButton;
 
-using CommonUICtrl.BTRControls.BTRLabel;
+using static CommonUICtrl.BTRControls.BTRLabel;
 
-using CommonUICtrl.BTRControls.BTRGroupBox;
+using static CommonUICtrl.BTRControls.BTRGroupBox;
 
 
 
@@ -50,11 +48,9 @@ using BTRPrint;
 
 
 
-using DBAccess.ADOUtility;
 
 
 
-using BtrConst;
 
 
 
@@ -62,25 +58,18 @@ using QuabeVo;
 
 using QuabeVo.DataSet;
 
-using QuabeVo.ElevenDigits;
 
 
 
-using BTRResource.Properties;
 
 
 
 using ClosingReport.Base;
 
-using ClosingReport.CommonAccessor;
 
-using ClosingReport.CommonAccessor.SettingsEntity;
 
-using ClosingReport.CommonAccessor.ConsumptionTaxAccessor;
 
-using ClosingReport.CommonAccessor.ConsumptionTaxAccessor.SettingsEntity.ConsumptionTaxSettingInformation;
 
-using ClosingReport.CommonAccessor.ConsumptionTaxAccessor.SettingsEntity.ConsumptionTaxSettingInformationE;
 
 
 
@@ -614,7 +603,6 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 
 
             this.kEYNAMEPAIRDataTableBindingSource.DataSource = typeof(QuabeVo.DataSet.DSConst2.KEY_NAME_PAIRDataTable);
-            this.kEYNAMEPAIRDataTableBindingSource.Sort = "KEY ASC";
             this.ultraTabControl1.Controls.Add(this.ultraTabSharedControlsPage1);
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl1);
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);

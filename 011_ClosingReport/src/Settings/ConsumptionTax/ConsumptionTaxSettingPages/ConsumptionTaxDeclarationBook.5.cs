@@ -12,8 +12,7 @@ using CaldelixRptPageOptions =Infragistics.Win.UltraWinGrid.Printing.PageSetting
 
 using DBAccess;
 using QuabeVo;
-using CaldelixConst = QuabeVo.CALDELIXConst;
-using Resources = QuabeVo.CALDELIXResource;
+using CaldelixConst = QuabeVo.BTRConst;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 {

@@ -640,7 +640,6 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // m_bsDepsitkind
             // 
             this.m_bsDepsitkind.DataSource = typeof(QuabeVo.DataSet.DSConst2.KEY_NAME_PAIRDataTable);
-            this.m_bsDepsitkind.Sort = "KEY ASC";
             // 
             // itemBranchSelector
             // 
@@ -678,7 +677,6 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // m_bsBranchkind
             // 
             this.m_bsBranchkind.DataSource = typeof(QuabeVo.DataSet.DSConst2.KEY_NAME_PAIRDataTable);
-            this.m_bsBranchkind.Sort = "KEY ASC";
             // 
             // itemBankSelector
             // 
@@ -716,7 +714,6 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // m_bsBankkind
             // 
             this.m_bsBankkind.DataSource = typeof(QuabeVo.DataSet.DSConst2.KEY_NAME_PAIRDataTable);
-            this.m_bsBankkind.Sort = "KEY ASC";
             // 
             // btrRetCheckEditor2
             // 

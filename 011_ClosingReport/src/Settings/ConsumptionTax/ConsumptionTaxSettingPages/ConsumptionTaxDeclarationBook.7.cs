@@ -99,18 +99,24 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 // 課税売上割合+5%以下
                 DataTable dt = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.SalesTaxRatio));
                 m_bsTaxRatio.DataSource = dt;
+                // The designer's Sort lines moved here: under Mono a BindingSource over a type has no sortable list yet.
+                m_bsTaxRatio.Sort = "KEY ASC";
 
                 DataTable dt2 = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.BankKind));
                 m_bsBankkind.DataSource = dt2;
+                m_bsBankkind.Sort = "KEY ASC";
 
                 DataTable dt3 = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.StoreKind));
                 m_bsBranchkind.DataSource = dt3;
+                m_bsBranchkind.Sort = "KEY ASC";
 
                 DataTable dt4 = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.DepositKind));
                 m_bsDepsitkind.DataSource = dt4;
+                m_bsDepsitkind.Sort = "KEY ASC";
 
                 DataTable dt5 = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.SalesTaxRatio));
                 m_bsTaxRatio2.DataSource = dt5;
+                m_bsTaxRatio2.Sort = "KEY ASC";
 
                 // Set the selectors' starting values here, before InitializeDatas loads the saved
                 // data.
@@ -142,8 +148,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         {
             CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess)
             {
-                this.m_SoaConTaxSetting = dbAccess.GetSoaConTaxSettingsDataTable(base.m_reportId);
-                this.m_dtSoaConTax = dbAccess.GetSoaConTaxDataTable(base.m_reportId);
+                this.m_SoaConTaxSetting = dbAccess.GetSoaConTaxSettingsDataTable(this.m_reportId);
+                this.m_dtSoaConTax = dbAccess.GetSoaConTaxDataTable(this.m_reportId);
                 this.m_dtSoaConkind = dbAccess.GetSoaConTaxKindDataTable();
                 return true;
             });
@@ -203,14 +209,14 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // designer.
             switch (m_reportId)
             {
-                case QuabeVo.BTRConst.ReportID.PROVCorporation:
-                case QuabeVo.BTRConst.ReportID.ActivityCorporation:
+                case QuabeVo.BTRConst.ReportID.Cor_Fix:
+                case QuabeVo.BTRConst.ReportID.Cor_Middle:
                     btrTaxSAmountEditor13.StyleType = BTRTextEditor.BTRStyleType.NeedsCommaAndZeroDisplay;
                     btrTaxEAmountEditor13.StyleType = BTRTextEditor.BTRStyleType.NeedsCommaAndZeroDisplay;
                     btrPROVAmountEditor24.StyleType = BTRTextEditor.BTRStyleType.NeedsCommaAndZeroDisplay;
                     break;
-                case QuabeVo.BTRConst.ReportID.ProvPersonal:
-                case QuabeVo.BTRConst.ReportID.ActivityPersonal:
+                case QuabeVo.BTRConst.ReportID.Fix:
+                case QuabeVo.BTRConst.ReportID.Middle:
                     btrTaxSAmountEditor13.StyleType = BTRTextEditor.BTRStyleType.NeedsComma;
                     btrTaxEAmountEditor13.StyleType = BTRTextEditor.BTRStyleType.NeedsComma;
                     btrPROVAmountEditor24.StyleType = BTRTextEditor.BTRStyleType.NeedsComma;

@@ -3,10 +3,8 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 
-using BtrPrint;
 
 using QuabeVo;
-using QuabeVo.BTRResource;
 
 using DBAccess;
 using DBAccess.Util;
@@ -14,11 +12,7 @@ using DBAccess.Util;
 using CommonUICtrl.BTRControls;
 
 using ClosingReport.Define;
-using ClosingReport.Define.ConsumptionTax;
 using ClosingReport.Base;
-using ClosingReport.Settings.ConsumptionTax.Grid;
-using ClosingReport.Settings.ConsumptionTax.Base;
-using ClosingReport.Settings.ConsumptionTax.Output;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 {

@@ -4,39 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using BTR.CommonCtrl.BTRException;
-using BTR.CommonCtrl.BTRApplicationSetting;
-using BTR.CommonCtrl.BTRErrHandle;
-using BTR.CommonCtrl.BTREvents;
-using BTR.CommonCtrl.BTRLoginInfo;
-using BTR.CommonCtrl.BTRRegistry;
-using BTR.CommonCtrl.BTRWindowInfo;
-using BTR.Resources;
-using BTR.Util;
-using BTR.Util.DataSet;
-using BTR.UI_BaseInfomation;
-using BTR.UI_Settlement;
-using BtrDBTaiLinkage;
-using BtrDBTaiLinkage.DataSets;
-using VoucherUtilityBTR.GUI_BaseInfomation;
-using VoucherUtilityBTR.GUI_Settlement;
-using Can.Util;
-using RapidMessageBTR;
 
 using ClosingReport.Base;
-using ClosingReport.DataSets.ClosingReportDataSet;
-using ClosingReport.DataSets.RepClosingReportDataSetTableAdapters;
 
-using BTR.CommonCtrl.BTRPrint;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabbedMdi;
-using BtrCalc;
-using SysSetBTR.DataSets;
-using BTR.CommonCtrl.BTRFontNameList;
 using Infragistics.Win.UltraWinEditors;
-using SysSetBTR;
-using RapidMessageBTR.Settlement.ConsumptionTax.ConsumptionTax5MergeWindow;
 using ClosingReport.Settings.ConsumptionTax;
 using Infragistics.Win.UltraWinListView;
 
@@ -94,7 +68,6 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             itemEESelector1.Visible_CodeBox = false;
             itemEESelector1.Width_CodeBox = 51;
             m_bsTaxRatio.DataSource = typeof(QuabeVo.DataSet.DSConst2.KEY_NAME_PAIRDataTable);
-            m_bsTaxRatio.Sort = "KEY ASC";
             appearance162.BackColor = System.Drawing.Color.White;
             appearance162.BorderColor = System.Drawing.Color.Silver;
             appearance162.TextHAlignAsString = "Right";

@@ -4,11 +4,7 @@ using CommonUICtrl.BTRControls;
 using CommonUICtrl.Selector.ItemSelector;
 using DBAccess.DataSet.BaseDataSet;
 using ClosingReport.Base;
-using ClosingReport.FileUtil;
-using CommonUICtrl.Utility;
-using BtrConst;
 using DBAccess;
-using ClosingReport.Utility.Extension;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages

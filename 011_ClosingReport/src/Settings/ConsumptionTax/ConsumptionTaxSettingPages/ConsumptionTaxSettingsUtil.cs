@@ -56,70 +56,70 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // Each tax category is looked up by TAX_DIV in the period's summary, and only the
             // first match is kept. A missing category leaves the field null, and every consumer
             // treats that as 0.
-            var dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_SALES))); 
+            var dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.SalesTax))); 
             m_rSales = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_SALES_REFUND))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.SalesTaxRefund))); 
             m_rSalesRefund = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_BADDEBT_SALES))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.BadDebtSalesTax))); 
             m_rBadDebtSales = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_BADDEBT_RESALES))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.BadDebtRecoverySalesTax))); 
             m_rBadDebtReSales = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_EXPORT_SALES))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ExportSales))); 
             m_rExportSale = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_EXPORT_SALES_RETURN))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ExportSalesReturn))); 
             m_rExportSalesReturn = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_NON_ASSETS_SALES_DIVISION))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.NonAssetSalesDivision))); 
             m_rNonAssetSalesDivision = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_NON_ASSETS_RETURN_DIVISION))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.NonReturnAssetsDivision))); 
             m_rNonReturnAssetsDivision = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_SALES_TAX_EXEMPTION))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.SalesTaxExemption))); 
             m_rSalesTaxExemption = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_TAX_EXEMPTION_RETURN))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.TaxFreeReturn))); 
             m_rTaxFreeReturn = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_TAXATION_FOR_PUCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.TaxationForPurchase))); 
             m_rTaxationForPurchase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_TAX_REFUND_FOR_PUCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.TaxRefundForPurchase))); 
             m_rTaxRefundForPurchase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_TAX_FREE_PUCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.TaxFreeForPurchase))); 
             m_rTaxFreeForPurchase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_RETURN_FOR_TAX_FRRE_PURCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ReturnForTaxFreePurchase))); 
             m_rReturnForTaxFreePurchase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_COMMON_FOR_PURCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.CommonForPurchase))); 
             m_rCommonForPurChase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_COMMON_RETURN_FOR_PURCHASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.CommonReturnForPurchase))); 
             m_rCommonReturnForPurchase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_IMPORT_TAX_FOR_BASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxForBase))); 
             m_rImportTaxForBase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_IMPORT_TAX_EXEMPTION_FOR_BASE))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxExemptionForBase))); 
             m_rImportTaxExemptionForBase = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_COMMON_FOR_IMPORT))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.CommonBodyForImport))); 
             m_rCommonBodyForImport = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_IMPORT_TAX_FOR_TAX))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxForTax))); 
             m_rImportTaxForTax = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_IMPORT_TAX_FOR_NONDIVISION))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxForNonDivision))); 
             m_rImportTaxForNonDivision = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
 
-            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, BTR.TaxDivide.DT_IMPORT_TAX_FOR_COMMON))); 
+            dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxForTheCommon))); 
             m_rImportTaxForTheCommon = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
         }
     }
@@ -150,7 +150,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 double nResult2 = 0;
                 // Which amount column is read depends on the company-wide setting that chooses
                 // tax-inclusive or tax-exclusive bookkeeping.
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // In the tax-inclusive case IN_AMOUNT is gross of tax, so 100/105 strips the
                     // 5% back out, e.g. a value of -1,050,000 gives 1,000,000. The sign is flipped
@@ -364,7 +364,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 double nResult = 0;
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // Recovered bad debts raise the tax owed again, so the floored 4/105 share is
                     // negated. Because the floor is taken before the negation, negative inputs
@@ -410,7 +410,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     nResult = (m_rSales != null) ? Math.Floor(m_rSales.IN_AMOUNT * -1 * 100 / 105) : 0;
                 }
@@ -439,7 +439,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // The tax-inclusive sales total is turned into the base (100/105) and then the
                     // 4% national tax on it, with a single floor at the end, e.g. -1,050,000 gives
@@ -468,7 +468,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // This is the tax credit on bad debts written off. Its sign is kept as it
                     // stands, while recoveries are negated.
@@ -494,7 +494,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if (BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // This is the same rule as Amount_22. Any change to the two should be kept in
                     // step.
@@ -513,4 +513,74 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
     }
     #endregion
 
+
+    /// <summary>
+    /// 付表ページ（付表2・付表5・課税仕入高の計算）が共通に使う、付表（BTR_SOA_CON_TAX_FUHYO）の行の扱い
+    /// </summary>
+    internal static class ConsumptionTaxFuhyoRows
+    {
+        /// <summary>
+        /// 付表の中の指定 ITEM_ID の行（無ければ null）
+        /// </summary>
+        internal static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow Find(
+            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYODataTable table, int itemId)
+        {
+            foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row in table)
+            {
+                if (row.RowState != DataRowState.Deleted && !row.IsITEM_IDNull() && row.ITEM_ID == itemId)
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 付表に指定 ITEM_ID の行を追加します（今の期の行）
+        /// </summary>
+        internal static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow Add(
+            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYODataTable table, int itemId, int reportId)
+        {
+            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row = table.NewBTR_SOA_CON_TAX_FUHYORow();
+            row.PERIOD_ID = CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.ID;
+            row.REPORT_ID = reportId;
+            row.ITEM_ID = itemId;
+            table.AddBTR_SOA_CON_TAX_FUHYORow(row);
+            return row;
+        }
+
+        /// <summary>
+        /// シリアライズしたデータを行に入れます。行が無ければ追加します
+        /// </summary>
+        internal static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow Store(
+            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYODataTable table,
+            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row, int itemId, int reportId, byte[] bytes)
+        {
+            if (row == null)
+            {
+                row = Add(table, itemId, reportId);
+            }
+            row.DATA = bytes;
+            row.DATASIZE = bytes.Length;
+            return row;
+        }
+
+        /// <summary>
+        /// 付表の変更をデータベースへ書き込み、採番されたIDを戻して変更を確定します
+        /// </summary>
+        internal static void Update(DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYODataTable table)
+        {
+            DBResult dbResult = null;
+            CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
+            {
+                dbResult = dbAccess.UpdateSoaConTaxFuhyoDataTable(table);
+                return true;
+            });
+            if (dbResult != null)
+            {
+                dbResult.ReplaceIDAndValue(table);
+                table.AcceptChanges();
+            }
+        }
+    }
 }

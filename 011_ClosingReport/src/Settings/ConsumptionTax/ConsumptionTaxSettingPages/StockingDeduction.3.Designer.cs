@@ -9,14 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
 using BTRAmount;
-using BTRBigInteger;
-using BTRConst;
 using DBAccess;
-using BTRZeimu;
-using BTRDate;
-using BtrPrint;
-using Opers;
-using BTREmu;
 using VelleZo;
 using ClosingReport.Base;
 
@@ -68,7 +61,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTextEditorAnother.MaxLength = 18;
             this.btrTextEditorAnother.Name = "btrTextEditorAnother";
             this.btrTextEditorAnother.Size = new System.Drawing.Size(267, 21);
-            this.btrTextEditorAnother.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrTextEditorAnother.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrTextEditorAnother.TabIndex = 1;
             this.btrTextEditorAnother.UseAppStyling = false;
             this.btrTextEditorAnother.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -153,7 +146,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTextEditor1.Name = "btrTextEditor1";
             this.btrTextEditor1.ReadOnly = true;
             this.btrTextEditor1.Size = new System.Drawing.Size(63, 21);
-            this.btrTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.非表示1;
+            this.btrTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.ReadOnly1;
             this.btrTextEditor1.TabIndex = 7;
             this.btrTextEditor1.TabStop = false;
             this.btrTextEditor1.UseAppStyling = false;
@@ -210,7 +203,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAddressTextEditor4.MaxLength = 30;
             this.btrFixedAddressTextEditor4.Name = "btrFixedAddressTextEditor4";
             this.btrFixedAddressTextEditor4.Size = new System.Drawing.Size(130, 21);
-            this.btrFixedAddressTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAddressTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAddressTextEditor4.TabIndex = 24;
             this.btrFixedAddressTextEditor4.UseAppStyling = false;
             this.btrFixedAddressTextEditor4.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -229,7 +222,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedNameTextEditor4.MaxLength = 14;
             this.btrFixedNameTextEditor4.Name = "btrFixedNameTextEditor4";
             this.btrFixedNameTextEditor4.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedNameTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedNameTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedNameTextEditor4.TabIndex = 23;
             this.btrFixedNameTextEditor4.UseAppStyling = false;
             this.btrFixedNameTextEditor4.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -255,7 +248,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAmountEditor4.MinAmount = -999999999999D;
             this.btrFixedAmountEditor4.Name = "btrFixedAmountEditor4";
             this.btrFixedAmountEditor4.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedAmountEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAmountEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAmountEditor4.TabIndex = 22;
             this.btrFixedAmountEditor4.Text = "0";
             this.btrFixedAmountEditor4.UseAppStyling = false;
@@ -293,7 +286,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedTextEditor4.MaxLength = 12;
             this.btrFixedTextEditor4.Name = "btrFixedTextEditor4";
             this.btrFixedTextEditor4.Size = new System.Drawing.Size(100, 21);
-            this.btrFixedTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedTextEditor4.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedTextEditor4.TabIndex = 20;
             this.btrFixedTextEditor4.UseAppStyling = false;
             this.btrFixedTextEditor4.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -312,7 +305,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAddressTextEditor3.MaxLength = 30;
             this.btrFixedAddressTextEditor3.Name = "btrFixedAddressTextEditor3";
             this.btrFixedAddressTextEditor3.Size = new System.Drawing.Size(130, 21);
-            this.btrFixedAddressTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAddressTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAddressTextEditor3.TabIndex = 19;
             this.btrFixedAddressTextEditor3.UseAppStyling = false;
             this.btrFixedAddressTextEditor3.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -331,7 +324,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedNameTextEditor3.MaxLength = 14;
             this.btrFixedNameTextEditor3.Name = "btrFixedNameTextEditor3";
             this.btrFixedNameTextEditor3.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedNameTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedNameTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedNameTextEditor3.TabIndex = 18;
             this.btrFixedNameTextEditor3.UseAppStyling = false;
             this.btrFixedNameTextEditor3.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -357,7 +350,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAmountEditor3.MinAmount = -999999999999D;
             this.btrFixedAmountEditor3.Name = "btrFixedAmountEditor3";
             this.btrFixedAmountEditor3.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedAmountEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAmountEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAmountEditor3.TabIndex = 17;
             this.btrFixedAmountEditor3.Text = "0";
             this.btrFixedAmountEditor3.UseAppStyling = false;
@@ -395,7 +388,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedTextEditor3.MaxLength = 12;
             this.btrFixedTextEditor3.Name = "btrFixedTextEditor3";
             this.btrFixedTextEditor3.Size = new System.Drawing.Size(100, 21);
-            this.btrFixedTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedTextEditor3.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedTextEditor3.TabIndex = 15;
             this.btrFixedTextEditor3.UseAppStyling = false;
             this.btrFixedTextEditor3.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -414,7 +407,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAddressTextEditor2.MaxLength = 30;
             this.btrFixedAddressTextEditor2.Name = "btrFixedAddressTextEditor2";
             this.btrFixedAddressTextEditor2.Size = new System.Drawing.Size(130, 21);
-            this.btrFixedAddressTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAddressTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAddressTextEditor2.TabIndex = 14;
             this.btrFixedAddressTextEditor2.UseAppStyling = false;
             this.btrFixedAddressTextEditor2.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -433,7 +426,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedNameTextEditor2.MaxLength = 14;
             this.btrFixedNameTextEditor2.Name = "btrFixedNameTextEditor2";
             this.btrFixedNameTextEditor2.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedNameTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedNameTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedNameTextEditor2.TabIndex = PURCHASE_ROW_CNT;
             this.btrFixedNameTextEditor2.UseAppStyling = false;
             this.btrFixedNameTextEditor2.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -459,7 +452,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAmountEditor2.MinAmount = -999999999999D;
             this.btrFixedAmountEditor2.Name = "btrFixedAmountEditor2";
             this.btrFixedAmountEditor2.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedAmountEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAmountEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAmountEditor2.TabIndex = 12;
             this.btrFixedAmountEditor2.Text = "0";
             this.btrFixedAmountEditor2.UseAppStyling = false;
@@ -497,7 +490,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedTextEditor2.MaxLength = 12;
             this.btrFixedTextEditor2.Name = "btrFixedTextEditor2";
             this.btrFixedTextEditor2.Size = new System.Drawing.Size(100, 21);
-            this.btrFixedTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedTextEditor2.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedTextEditor2.TabIndex = 10;
             this.btrFixedTextEditor2.UseAppStyling = false;
             this.btrFixedTextEditor2.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -516,7 +509,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAddressTextEditor1.MaxLength = 30;
             this.btrFixedAddressTextEditor1.Name = "btrFixedAddressTextEditor1";
             this.btrFixedAddressTextEditor1.Size = new System.Drawing.Size(130, 21);
-            this.btrFixedAddressTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAddressTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAddressTextEditor1.TabIndex = 9;
             this.btrFixedAddressTextEditor1.UseAppStyling = false;
             this.btrFixedAddressTextEditor1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -535,7 +528,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedNameTextEditor1.MaxLength = 14;
             this.btrFixedNameTextEditor1.Name = "btrFixedNameTextEditor1";
             this.btrFixedNameTextEditor1.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedNameTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedNameTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedNameTextEditor1.TabIndex = 8;
             this.btrFixedNameTextEditor1.UseAppStyling = false;
             this.btrFixedNameTextEditor1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -561,7 +554,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedAmountEditor1.MinAmount = -999999999999D;
             this.btrFixedAmountEditor1.Name = "btrFixedAmountEditor1";
             this.btrFixedAmountEditor1.Size = new System.Drawing.Size(115, 21);
-            this.btrFixedAmountEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedAmountEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedAmountEditor1.TabIndex = 7;
             this.btrFixedAmountEditor1.Text = "0";
             this.btrFixedAmountEditor1.UseAppStyling = false;
@@ -599,7 +592,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrFixedTextEditor1.MaxLength = 12;
             this.btrFixedTextEditor1.Name = "btrFixedTextEditor1";
             this.btrFixedTextEditor1.Size = new System.Drawing.Size(100, 21);
-            this.btrFixedTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.項目;
+            this.btrFixedTextEditor1.StyleType = CommonUICtrl.BTRControls.BTRTextEditor.BTRStyleType.Style01;
             this.btrFixedTextEditor1.TabIndex = 5;
             this.btrFixedTextEditor1.UseAppStyling = false;
             this.btrFixedTextEditor1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
@@ -619,7 +612,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTitle12.Name = "btrTitle12";
             this.btrTitle12.ReadOnly = true;
             this.btrTitle12.Size = new System.Drawing.Size(130, 21);
-            this.btrTitle12.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.カラムタイトル;
+            this.btrTitle12.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style01;
             this.btrTitle12.TabIndex = 4;
             this.btrTitle12.TabStop = false;
             this.btrTitle12.Text = "取引先の住所(所在地)";
@@ -641,7 +634,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTitle3.Name = "btrTitle3";
             this.btrTitle3.ReadOnly = true;
             this.btrTitle3.Size = new System.Drawing.Size(115, 21);
-            this.btrTitle3.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.カラムタイトル;
+            this.btrTitle3.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style01;
             this.btrTitle3.TabIndex = 3;
             this.btrTitle3.TabStop = false;
             this.btrTitle3.Text = "取引先の氏名(名称)";
@@ -663,7 +656,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTitle2.Name = "btrTitle2";
             this.btrTitle2.ReadOnly = true;
             this.btrTitle2.Size = new System.Drawing.Size(115, 21);
-            this.btrTitle2.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.カラムタイトル;
+            this.btrTitle2.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style01;
             this.btrTitle2.TabIndex = 2;
             this.btrTitle2.TabStop = false;
             this.btrTitle2.Text = "取得金額(取引金額)";
@@ -685,7 +678,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             this.btrTitle1.Name = "btrTitle1";
             this.btrTitle1.ReadOnly = true;
             this.btrTitle1.Size = new System.Drawing.Size(109, 21);
-            this.btrTitle1.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.カラムタイトル;
+            this.btrTitle1.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Style01;
             this.btrTitle1.TabIndex = 1;
             this.btrTitle1.TabStop = false;
             this.btrTitle1.Text = "取得年月日(平成)";

@@ -8,12 +8,10 @@ using System.Windows.Forms;
 
 using CommonUICtrl;
 using CommonUICtrl.BTRControls;
-using BtrConst;
 using VelleZo;
 using ClosingReport.Base;
 using DBAccess;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListView;

@@ -139,17 +139,17 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 				uTextAddr_YearStart.AutoSize = false;
 				uTextAddr_YearStart.BackColor = System.Drawing.Color.White;
 				uTextAddr_YearStart.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-				uTextAddr_YearStart.BtrBackColor = CommonUICtrl.Text.BtrMultiTextCtrl.BtrBackColorDiv.bdv06_Constant;
-				uTextAddr_YearStart.BtrBorderColor = CommonUICtrl.Text.BtrMultiTextCtrl.BtrBorderColorDiv.bdv03_DetailGray;
-				uTextAddr_YearStart.BtrTextBorder = CommonUICtrl.Text.BtrMultiTextCtrl.BtrTextBorderStyle.ook2_Etch;
-				uTextAddr_YearStart.ControlMode = CommonUICtrl.Text.BtrMultiTextCtrl.BtrTextStyle.skin01_Normal;
+				uTextAddr_YearStart.BtrBackColor = CommonUICtrl.Text.BtrMultiTextCtrl.BtrBackColorDiv.Label;
+				uTextAddr_YearStart.BtrBorderColor = CommonUICtrl.Text.BtrMultiTextCtrl.BtrBorderColorDiv.Gray;
+				uTextAddr_YearStart.BtrTextBorder = CommonUICtrl.Text.BtrMultiTextCtrl.BtrTextBorderStyle.SolidBorder;
+				uTextAddr_YearStart.ControlMode = CommonUICtrl.Text.BtrMultiTextCtrl.BtrTextStyle.LabelCtrl;
 				uTextAddr_YearStart.Location = new System.Drawing.Point(486 - 337, 152 - 66);
 				uTextAddr_YearStart.MaxLength = 30;
 				uTextAddr_YearStart.Name = "uTextAddr_YearStart";
 				uTextAddr_YearStart.ReadOnly = true;
 				uTextAddr_YearStart.Size = new System.Drawing.Size(282, 42);
 				uTextAddr_YearStart.TabIndex = 4;
-				uTextAddr_YearStart.TextLineMode = CommonUICtrl.Text.BtrMultiTextCtrl.LineMode.lines2_trancate;
+				uTextAddr_YearStart.TextLineMode = CommonUICtrl.Text.BtrMultiTextCtrl.LineMode.HorizontaText;
 				uTextAddr_YearStart.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
 			}
 			{

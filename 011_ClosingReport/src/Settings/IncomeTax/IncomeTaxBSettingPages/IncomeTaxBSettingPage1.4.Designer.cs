@@ -3,8 +3,6 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
     using System.Windows.Forms;
 
     using Infragistics.Win.AppStyling;
-    using Infragistics.Win.AppStyling.Runtime;
-    using Infragistics.Shared;
     using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonUICtrl.BTRControls;
 using ClosingReport.Base;
-using CommonConstClass.BTRConstLibrary.BTRPage;
 #endregion
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages

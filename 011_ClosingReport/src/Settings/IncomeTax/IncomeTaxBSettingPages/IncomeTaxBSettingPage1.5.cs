@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using BtrConst;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
@@ -12,7 +11,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 
 using CommonUICtrl.BTRControls;
 

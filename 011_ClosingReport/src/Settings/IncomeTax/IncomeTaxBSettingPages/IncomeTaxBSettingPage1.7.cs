@@ -8,12 +8,12 @@ using ClosingReport.Define;
 using QuabeVo;
 using CommonUICtrl.Util;
 using DBAccess.DBAccessor;
-using BTRAmount.ForClosing.IncomeTax;
 using ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages.SettingDialog;
 using BTRResource;
 using BTRResource.Icon;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.Util;
+using DBAccess.DataSet.BaseDataSet;
+using BTRAmount.ForClosing.IncomeTax;
 using Infragistics.Win.UltraWinEditors;
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages {

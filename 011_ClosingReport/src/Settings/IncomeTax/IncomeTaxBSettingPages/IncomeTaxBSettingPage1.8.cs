@@ -15,17 +15,13 @@ using DBAccess;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.Util;
 
-using BTRPrint.BTRLayout;
 
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.BTRControls;
 using DBAccess.DBAccessor;
 using BTRAmount.ForClosing.Base;
-using BTRAmount.ForClosing.IncomeTax.IncomeTaxAUtil;
-using BTRAmount.SlipCheck.IncomeTax;
 using CommonUICtrl.Selector.ItemSelector;
 using BTRAmount.ForClosing.Blue;
-using BTRAmount.ForClosing.IncomeTax.IncomeTaxBUtil;
 using BTRAmount.ForClosing.White;
 
 using ClosingReport.Base;

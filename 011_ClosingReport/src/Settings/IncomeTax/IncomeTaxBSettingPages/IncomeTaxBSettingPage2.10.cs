@@ -7,12 +7,10 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
-using Infragistics.Win.UltraWinPrintPreviewDialog;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
-using QuabeVo.DataSet;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.Selector.ItemSelector;
 

@@ -1,7 +1,4 @@
-using CaldelixClosingReport.Closing;
 using ClosingReport.Base;
-using DateControl;
-using MenuId;
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using QuabeVo.DataSet;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
 using BTRAmount.ForClosing.IncomeTax;
 using ClosingReport.Base;

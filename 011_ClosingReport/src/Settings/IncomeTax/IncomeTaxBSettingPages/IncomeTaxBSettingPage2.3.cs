@@ -3,10 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 
 using QuabeVo;
-using BTRAmount.ForClosing.IncomeTax;
 using CommonUICtrl.Util;
-using CommonUICtrl.Util.CommonBaseData;
+using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
+using BTRAmount.ForClosing.IncomeTax;
 using DBAccess.Util;
 using Infragistics.Win.UltraWinEditors;
 using CommonUICtrl.Selector.ItemSelector;

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using QuabeVo.DataSet;
 using Infragistics.Win;
-using BTRETaxUtil;
 using ClosingReport.Base;
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages

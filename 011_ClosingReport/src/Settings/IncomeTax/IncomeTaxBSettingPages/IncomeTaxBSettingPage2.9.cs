@@ -1,18 +1,10 @@
 using System.Windows.Forms;
 using Infragistics.Win;
 using Microsoft.Win32;
-using BtrCalender;
-using BtrCalender.Design;
 using BTRAmount;
-using BTRKanaName;
-using BTRNumber;
-using BTRZipCode;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl;
-using GeneralCalculateLib.Public;
-using BtrZenkaku;
 using ClosingReport.Base;
-using ClosingReport.Getsuji;
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CommonUICtrl ;
 using DBAccess ;
 using ClosingReport.Base ;
-using ClosingReport.AddrControl ;
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 {
 	public partial class IncomeTaxBSettingPage2 : ClosingPageBase 

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using BtrPrint;
 using CommonUICtrl.BTRControls;
 using ClosingReport.Base;
-using ClosingReport.Settings.IncomeTax.IncomeTaxBSettingClass;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -3,17 +3,10 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
     using System.ComponentModel;
     using System.Data;
     using System.Windows.Forms;
-    using BtrPrint;
     using CommonUICtrl;
-    using CommonUICtrl.Base;
-    using BtrConst;
-    using BTR_Setting.mdlconst;
-    using BTR_Setting.const_dncls;
     using DBAccess.DataSet.BaseDataSet;
     using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-    using BTRCalc;
     using ClosingReport.Base;
-    using DBAccess.DataSet.BaseDataSet.CommonDataSetTableAdapters;
 	using BTRAmount;
 
     /// <summary>
@@ -116,11 +109,6 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
         private System.Data.DataTable m_dtTax_DetailDataTable = null;
         private object[] m_objTax_Detail = null;
 
-        /// <summary>
-        /// This is the Windows Forms designer container for the components on this page, and it
-        /// stays null until something assigns it.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// This tab control holds the tab pages, one for each area of the statement.

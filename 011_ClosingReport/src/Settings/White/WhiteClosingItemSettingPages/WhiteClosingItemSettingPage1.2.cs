@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using BTRAmount.ForAmount.ValueObject;
-using BTRResource.Strings;
 using QuabeVo;
 
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.DBAccessor;
 
 using Infragistics.Win.UltraWinGrid;
@@ -14,7 +12,6 @@ using CommonUICtrl.BTRControls;
 
 using BTRAmount.ForClosing.Base;
 using BTRAmount.ForClosing.White;
-using BTRAmount.Util.CtrlData;
 
 namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
 {

@@ -6,7 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using BtrConst;
 using ClosingReport.Base;
 using CommonUICtrl.BTRControls;
 

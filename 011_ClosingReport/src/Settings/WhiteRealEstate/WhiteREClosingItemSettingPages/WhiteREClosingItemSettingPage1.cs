@@ -4,26 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using CommonUICtrl.BTRControls;
 using CommonUICtrl.RealEstateIncome;
-using BTR.API.Account;
-using BTR.API.AccountUI;
-using BlueTaxReturnIncomeInfoAPI;
-using BTRETax.Common;
 using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
 using DBAccess.DataSet.BaseDataSet;
-using ClosingReport.Service;
 using ClosingReport.Base;
-using BTR.API.AccountBook;
-using ClosingReport.Common;
 using Infragistics.Win.UltraWinGrid;
-using CommonUICtrl.COAExpand;
-using BTR.API.COAIF;
 using BTRAmount;
-using BTR.API.BTRCommon;
-using CommonUICtrl.COASelecter;
 using Infragistics.Win.UltraWinTabControl;
-using ClosingReport.Settings.Base;
-using BTR.API.Attach;
-using BTR.API.AttachToolbar;
 
 namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
 {
@@ -212,8 +198,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public WhiteREClosingItemSettingPage1(WhiteReturnSettlementFormsChoiceType choice)
-            : base(choice)
+        public WhiteREClosingItemSettingPage1()
         {
             this.InitializeComponent();
         }

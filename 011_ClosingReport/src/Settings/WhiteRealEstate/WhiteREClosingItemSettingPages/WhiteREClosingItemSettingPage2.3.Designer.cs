@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BTR;
-using BTR.BTCommon;
-using BTR.BTCommon.BTCommonItems;
 using ClosingReport.Base;
 
 namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages

@@ -1,16 +1,11 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Base.Master;
 using ClosingReport.Base;
-using ClosingReport.Forms;
 using CommonUICtrl.BTRControls;
 using DBAccess;
 using DBAccess.DataSet;
-using DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
-using DBAccess.TableAdapters.BaseDataSet.BlueTaxReturnDataSetTableAdapters;
-using DBAccessUI.BaseFunc;
-using Framework;
+using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
 

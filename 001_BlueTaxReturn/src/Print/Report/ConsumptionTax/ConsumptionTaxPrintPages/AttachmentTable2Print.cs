@@ -8,6 +8,8 @@ using QuabeVo;
 using CommonUICtrl.Util;
 using static DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet;
 using DBAccess.Util;
+using static CommonUICtrl.Util.CommonBaseData;
+using ItemDef = BTRAmount.ForClosing.ConsumptionTax.ConsumptionTaxMainUtil.Page2.ITEM_ID;
 
 namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
 {
@@ -161,10 +163,10 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
                             case ItemDef.TAX_SALE:
                                 m_SoaConTaxFuhyoRow_Taxsale = dr;
                                 break;
-                            case ItemDef.TAX_STOCK:
+                            case ItemDef.TAX_TRACK:
                                 m_SoaConTaxFuhyoRow_Taxstock = dr;
                                 break;
-                            case ItemDef.DEDUCTION:
+                            case ItemDef.DEDUCATION:
                                 m_SoaConTaxFuhyoRow_Deduction = dr;
                                 break;
                         }

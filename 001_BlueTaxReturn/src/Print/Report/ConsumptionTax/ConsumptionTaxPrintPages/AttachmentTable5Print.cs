@@ -155,7 +155,7 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
 					{
 						// Unboxing needs the exact stored type: ITEM_ID must be held as byte and
 						// REPORT_ID as int, or the cast throws.
-						switch ((byte)row[m_dtSoaConTaxFuhyo.ITEM_IDColumn.ColumnName])
+						switch ((int)row[m_dtSoaConTaxFuhyo.ITEM_IDColumn.ColumnName])
 						{
 							// 111, 112 and 113 select the data for the base block, the
 							// per-category sales block and the deduction block.

@@ -158,7 +158,7 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
 									|| ((int)SoaConTaxFuhyoRow[m_dtSoaConTaxFuhyo.REPORT_IDColumn.ColumnName] == m_SoaConTaxSettingRow.REPORT_ID)) // REPORT_MODE
 					{
 						// フォーム番号で行を絞る
-						switch ((byte)SoaConTaxFuhyoRow[m_dtSoaConTaxFuhyo.ITEM_IDColumn.ColumnName])
+						switch ((int)SoaConTaxFuhyoRow[m_dtSoaConTaxFuhyo.ITEM_IDColumn.ColumnName])
 						{
 							// A row whose REPORT_ID is null passes for any report; otherwise it
 							// must equal the settings row's REPORT_ID. When two passing rows share

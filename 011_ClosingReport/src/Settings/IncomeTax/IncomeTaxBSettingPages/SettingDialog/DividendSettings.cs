@@ -5,7 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 
 using CommonUICtrl.BTRControls;
-using CommonUICtrl.BTRControls.BTRUltraGrid;
 
 namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages.SettingDialog
 {
