@@ -94,10 +94,10 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(135, byCode.SelectedValue);
 				Assert.Null(published);
 
-				// Setting the value from code (a screen loading a saved journal) publishes nothing.
+				// A value set from code is published like a choice (a book loads an account's journals through the event).
 				byCode.SelectedValue = 811;
 				Assert.Equal("811", byCode.SelectedCode);
-				Assert.Null(published);
+				Assert.Same(byCode.GetSelectedDataRow(), published);
 				Assert.Equal("現金", byCode.GetDataRowByValue(111)["ACC_LABEL"]);
 				Assert.Equal(111, byCode.GetValueByCode("101"));
 			}

@@ -87,6 +87,8 @@ namespace BlueTaxReturn.Tests
 			{
 				dialog.Show();
 				dialog.TypeDates(new DateTime(2026, 2, 1), new DateTime(2026, 3, 31));
+				// closing entries are included unless the user unticks them (the dialog's default)
+				dialog.btrChkEdtClosing.Checked = false;
 				dialog.btrCheckAmountMoney.Checked = true;
 				dialog.btrAmntEdtrMoneyFrom.Value = 100;
 				dialog.btrAmntEdtrMoneyTo.Value = 500;

@@ -102,24 +102,31 @@ namespace BlueTaxReturn.Tests
 		private static string RunMainWindow(out string workCopy)
 		{
 			string title = null, work = null;
-			int menus = 0, year = 0;
+			int menus = 0, year = 0, ticks = 0;
+			bool workOpen = false;
 			var timer = new System.Windows.Forms.Timer { Interval = 200 };
 			timer.Tick += delegate
 			{
 				BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
-				if (shown == null) return;
+				if (shown == null)
+				{
+					// no main window within a minute: give up (title stays null)
+					if (++ticks > 300) Application.ExitThread();
+					return;
+				}
 				timer.Stop();
 				title = shown.Text;
 				menus = shown.MainMenuStrip == null ? 0 : shown.MainMenuStrip.Items.Count;
 				work = CommonBaseData.CommonData.TempDBFilePath;
+				workOpen = System.IO.File.Exists(work);
 				year = CommonBaseData.CommonData.PeriodRow.START_DATE.Year;
-				Assert.True(System.IO.File.Exists(work));
 				shown.Close();
 			};
 			timer.Start();
 			Application.Run(new MainForm());
 			timer.Dispose();
 			Assert.True(menus > 0, "the main window has no menu");
+			Assert.True(workOpen, "the main window has no work copy of the data file open");
 			// the period the wizard offers: the year the program is made for
 			Assert.Equal(QuabeVo.BTRValues.AppDateVersion.Year, year);
 			workCopy = work;

@@ -135,5 +135,87 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { Communication, Cash }, new[] { saved.DEBIT_ACC_ID, saved.CREDIT_ACC_ID });
 			Assert.Equal("電話代", saved.SUMMARY);
 		}
+
+		/// <summary>Registers a business asset depreciated by the straight-line method with the year's depreciation given.</summary>
+		private static void AddAsset(string label, int accId, double yearsDepreciation)
+		{
+			var assets = new BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable();
+			var asset = assets.NewBTR_FIXED_ASSETSRow();
+			foreach (System.Data.DataColumn column in assets.Columns)
+				if (column != assets.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) asset[column] = Convert.ChangeType(0, column.DataType);
+			asset.PERIOD_ID = asset.REGISTER_PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+			asset.STATUS_FLG = 2;
+			asset.LABEL = label;
+			asset.ACC_ID = accId;
+			asset.ACQUISITION_DATE = asset.SERVICE_IN_DATE = new DateTime(2026, 1, 1);
+			asset.ACQUISITION_AMOUNT = yearsDepreciation * 20;
+			asset.DEP_FLG = (byte)QuabeVo.BTRConst.DepDiv.Dep;
+			asset.DEP_METHOD = (byte)QuabeVo.BTRConst.DepMethodDiv.StraightLine;
+			asset.DEP_CUR_AMOUNT = asset.DEP_CUR_AMOUNT_BIZ = yearsDepreciation;   // all for the business
+			asset.BUSINESS_USE_RATIO = asset.SGA_RATIO = 100;
+			assets.AddBTR_FIXED_ASSETSRow(asset);
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { return db.UpdateFixedAssetsDataTable(assets, new DBResult()); });
+		}
+
+		[Fact]
+		public void FixedAssetsList_ShowsTheRegisteredAssetsWithTheirAccount()
+		{
+			AddAsset("店舗", 1210001, 120000);
+			AddAsset("配送車", 1210003, 300000);
+			using (var screen = new FixedAssets.FixedAssetsList())
+			{
+				screen.Show();
+				var grid = Field<CommonUICtrl.FixedAssets.FixedAssetsList>(screen, "fixedAssetsList1").GridFALists;
+				Assert.Equal(new[] { "店舗", "配送車" }, grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["LABEL"].Text).ToArray());
+				Assert.Equal("建物", grid.Rows[0].Cells["ACC_ID"].Text);
+			}
+		}
+
+		[Fact]
+		public void FAJnlSettings_CreateJournals_PostsTheYearsDepreciationOfAnAssetAsAClosingEntry()
+		{
+			const int Building = 1210001, Depreciation = 3122011;
+			AddAsset("店舗", Building, 120000);
+
+			var boxes = new List<string>();
+			using (var screen = new FixedAssets.FAJnlSettings())
+			using (var timer = new Timer { Interval = 50 })
+			{
+				// the confirmation is answered "yes", the closing notes "OK"
+				timer.Tick += delegate
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray())
+					{
+						Button[] buttons = AllControls(box).OfType<Button>().ToArray();
+						boxes.Add(string.Join("/", buttons.Select(b => b.Text)));
+						(buttons.FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("はい")) ?? buttons.First(b => b.Text.Contains("OK"))).PerformClick();
+					}
+				};
+				timer.Start();
+				screen.Show();
+				Field<CommonUICtrl.BTRControls.BTRCheckEditor>(screen, "btrChkDepJnl").Checked = true;
+				Field<CommonUICtrl.BTRControls.BTROptionSet>(screen, "btrOptSetClOrMo").Value = (int)QuabeVo.BTRConst.DepTransferType.Closing;
+				Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnCreateJnl").PerformClick();
+			}
+			Assert.Equal(2, boxes.Count);   // the question, then the note that the journals are made
+
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable journals = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { journals = db.GetJournalDataTable(); return true; });
+			var entry = journals.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Single();
+			Assert.Equal(Depreciation, entry.DEBIT_ACC_ID);
+			Assert.Equal(120000, entry.DEBIT_AMOUNT);
+			Assert.Equal(120000, entry.CREDIT_AMOUNT);
+			Assert.Equal(1, entry.CLOSING_DIV);
+			Assert.Equal(CommonBaseData.CommonData.PeriodRow.END_DATE, entry.JOURNAL_DATE);
+		}
+
+		private static IEnumerable<Control> AllControls(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				yield return c;
+				foreach (Control d in AllControls(c)) yield return d;
+			}
+		}
 	}
 }

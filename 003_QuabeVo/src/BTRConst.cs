@@ -1666,6 +1666,15 @@ namespace QuabeVo
             BlueExpenseTransportation = 50,
         }
 
+        // 決算書科目（BTR_SOA_ACCOUNT_*）の REPORT_GROUP（テンプレートDBの値）：収入 10、差引金額 20、経費 30、所得金額 90
+        public enum TaxReportGroupType
+        {
+            SHUNYU = 10,
+            URIAGERIEKI = 20,
+            HI = 30,
+            EIGYOSHOTOKU = 90,
+        }
+
         public enum ReportID
         {
             Fix = 1,

@@ -186,7 +186,6 @@ namespace BlueTaxReturn.Dictionary
             // 
             this.m_bsDetail.DataMember = "BTR_DICTIONARY_DETAIL";
             this.m_bsDetail.DataSource = this.btrMainDataSet;
-            this.m_bsDetail.Sort = "ORDER ASC";
             // 
             // btrMainDataSet
             // 
@@ -197,7 +196,6 @@ namespace BlueTaxReturn.Dictionary
             // 
             this.m_bsList.DataMember = "BTR_DICTIONARY";
             this.m_bsList.DataSource = this.btrMainDataSet;
-            this.m_bsList.Sort = "DICTIONARY_DIV ASC, ORDER ASC";
             // 
             // splitContainer1
             // 
@@ -877,6 +875,8 @@ namespace BlueTaxReturn.Dictionary
             ((System.ComponentModel.ISupportInitialize)(this.m_bsDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btrMainDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.m_bsList)).EndInit();
+            this.m_bsDetail.Sort = "ORDER ASC";
+            this.m_bsList.Sort = "DICTIONARY_DIV ASC, ORDER ASC";
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);
             this.splitContainer1.ResumeLayout(false);

@@ -153,9 +153,9 @@ namespace BlueTaxReturn.FixedAssets
             // fixedAssetsList1
             // 
             this.fixedAssetsList1.BackColor = System.Drawing.Color.White;
-            this.fixedAssetsList1.ColumnType = QuabeVo.BTRConst.FixedAssetsListColumnType.Type01;
+            this.fixedAssetsList1.ColumnType = QuabeVo.BTRConst.FixedAssetsListColumnType.FixedAssetsList;
             this.fixedAssetsList1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fixedAssetsList1.FADiv = QuabeVo.BTRConst.FixedAssetsDiv.StandardType;
+            this.fixedAssetsList1.FADiv = QuabeVo.BTRConst.FixedAssetsDiv.None;
             this.fixedAssetsList1.Location = new System.Drawing.Point(0, 0);
             this.fixedAssetsList1.Name = "fixedAssetsList1";
             this.fixedAssetsList1.Size = new System.Drawing.Size(792, 421);

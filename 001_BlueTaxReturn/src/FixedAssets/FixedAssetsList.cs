@@ -203,7 +203,7 @@ namespace BlueTaxReturn.FixedAssets
 
             // Printing is fixed to portrait: vertical is the default, and rotation is turned off
             // before the dialog receives the format.
-            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.VERTICAL;
+            format.DefaultPaperRotation = PrintFormatBase.PAPRE_ROTATION.Portrait;
             format.IsPaperRotationEnabled = false;
             bIsPrinting = base.ShowPrintSettings(dlg,format);
 
@@ -215,31 +215,31 @@ namespace BlueTaxReturn.FixedAssets
             // Stays null when TargetForm matches none of the cases below; the method then prints
             // nothing and still returns true.
             BTRPrint.FixedAssets.PrintBase.FixedAssetsPrintBase print = null;
-            BTRPrint.BTRPrintId.BOOK_ID bookId = BTRPrint.BTRPrintId.BOOK_ID.BOOK_FA_LIST;
+            BTRPrint.BTRPrintId.BOOK_ID bookId = BTRPrint.BTRPrintId.BOOK_ID.FixedAssetRegister;
             switch (dlg.TargetForm)
             {
                 //固定資産一覧表
-                case QuabeVo.BTRConst.PrintFixedAssets.FA_LIST:
+                case QuabeVo.BTRConst.PrintFixedAssets.FixedAssetRegister:
                     print = new BTRPrint.FixedAssets.FixedAssetRegister();
                     print.BookName = "固定資産一覧表";
-                    bookId = BTRPrint.BTRPrintId.BOOK_ID.BOOK_FA_LIST;
+                    bookId = BTRPrint.BTRPrintId.BOOK_ID.FixedAssetRegister;
                     // Only the asset register is given the on-screen grid; all three targets get
                     // the table and the period dates set below.
                     format.FAGrid = this.fixedAssetsList1.GridFALists;
                     break;
                 //減価償却費の計算(一般)
-                case QuabeVo.BTRConst.PrintFixedAssets.FA_USUAL:
+                case QuabeVo.BTRConst.PrintFixedAssets.DepreciationGen:
                     // The general and real estate statements use the same print class and differ
                     // only in BookName and bookId.
                     print = new BTRPrint.FixedAssets.BlueRealEstateClosingPrintPageOther();
                     print.BookName = "減価償却費の計算(一般)";
-                    bookId = BTRPrint.BTRPrintId.BOOK_ID.BOOK_FA_OTHER;
+                    bookId = BTRPrint.BTRPrintId.BOOK_ID.DepreciationGen;
                     break;
                 //減価償却費の計算(不動産)
-                case QuabeVo.BTRConst.PrintFixedAssets.FA_WUDOSAN:
+                case QuabeVo.BTRConst.PrintFixedAssets.DepreciationRE:
                     print = new BTRPrint.FixedAssets.BlueRealEstateClosingPrintPageOther();
                     print.BookName = "減価償却費の計算(不動産)";
-                    bookId = BTRPrint.BTRPrintId.BOOK_ID.BOOK_FA_WADOSAN;
+                    bookId = BTRPrint.BTRPrintId.BOOK_ID.DepreciationRE;
                     break;
             }
             //データの設定

@@ -442,7 +442,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ApplyFilterRowValue(cell.Column, value);
                 return true;
             }
-            bool events = fireEvents && EventManager.Enabled;
+            bool events = fireEvents && EventManager.Enabled && row != initializingRow;
             if (events)
             {
                 BeforeCellUpdateEventArgs be = new BeforeCellUpdateEventArgs(cell, value);
@@ -888,10 +888,23 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual Rectangle GetRowRect(UltraGridRow row) { return Rectangle.Empty; }
         internal virtual Rectangle GetCellRect(UltraGridCell cell) { return Rectangle.Empty; }
 
+        // the row whose InitializeRow is running: values its handler writes raise no cell events for it again
+        private UltraGridRow initializingRow;
+
         internal void FireInitializeRow(UltraGridRow row, bool reInitialize)
         {
-            if (EventManager.IsEnabled(GridEventIds.InitializeRow))
+            if (!EventManager.IsEnabled(GridEventIds.InitializeRow) || row == initializingRow)
+                return;
+            UltraGridRow outer = initializingRow;
+            initializingRow = row;
+            try
+            {
                 OnInitializeRow(new InitializeRowEventArgs(row, reInitialize));
+            }
+            finally
+            {
+                initializingRow = outer;
+            }
         }
 
         #endregion

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using macro = CaldelixETax.Config.macro;
 
 namespace ClosingReport.Settings.Blue
 {

@@ -39,17 +39,16 @@ namespace ClosingReport.Settings.BlueRealEstate
             // Page forms, titles and images are built only at run time, not in the designer.
             if (!this.DesignMode)
             {
-                // ページ数を指定
-                PageNum = 5;
+                // ページ数を指定（事業者情報・1〜3ページ。4ページはどこにもないので持たない）
+                PageNum = 4;
 
                 PageForms = new Form[PageNum];
                 // Page 0 is created up front: OnLoadData has no case for it, and OnPrint casts it
-                // to read BlueDeduction. Pages 1 to 4 stay null until first chosen.
+                // to read BlueDeduction. Pages 1 to 3 stay null until first chosen.
                 PageForms[0] = new BlueREClosingItemSettingPageBusiness();
                 PageForms[1] = null;
                 PageForms[2] = null;
                 PageForms[3] = null;
-                PageForms[4] = null;
 
                 // ページのタイトルを作成する
                 string[] menus = new string[]
@@ -58,7 +57,6 @@ namespace ClosingReport.Settings.BlueRealEstate
                     BTR_ClosingItemName.Blue_Re_P1,
                     BTR_ClosingItemName.Blue_Re_P2,
                     BTR_ClosingItemName.Blue_Re_P3,
-                    BTR_ClosingItemName.Blue_Re_P4,
                 };
                 // Images, titles and PageForms share one index order, so a change to one must be
                 // made to all three.
@@ -66,10 +64,9 @@ namespace ClosingReport.Settings.BlueRealEstate
                 ListImage.Add(BTRResource.Image.SubImage.blue_p1);
                 ListImage.Add(BTRResource.Image.SubImage.blue_re_p2);
                 ListImage.Add(BTRResource.Image.SubImage.blue_re_p3);
-                ListImage.Add(BTRResource.Image.SubImage.blue_p4);
                 this.uListViewPage.ViewSettingsIcons.ImageSize = new Size(95, 50);
                 this.uListViewPage.ViewSettingsIcons.ItemSize = new Size(130, 70);
-                // AddPages2 gives tiles to the still-null pages 1 to 4 as well.
+                // AddPages2 gives tiles to the still-null pages 1 to 3 as well.
                 AddPages2(menus);
 
                 // ページをアクティブにする
@@ -107,11 +104,6 @@ namespace ClosingReport.Settings.BlueRealEstate
                     // ページ3
                     case 3:
                         formCreate = new BlueREClosingItemSettingPage3();
-                        break;
-
-                    // ページ4
-                    case 4:
-                        formCreate = new BlueREClosingItemSettingPage4();
                         break;
 
                     // Page 0 reaches this only if its slot is empty. Returning false leaves that

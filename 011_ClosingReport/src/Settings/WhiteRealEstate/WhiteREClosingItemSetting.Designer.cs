@@ -15,16 +15,16 @@ namespace ClosingReport.Settings.WhiteRealEstate
 
         private void InitializeComponent()
         {
-            this.caldelixPanel1.ClientArea.SuspendLayout();
-            this.caldelixPanel1.SuspendLayout();
+            this.btrPanel1.ClientArea.SuspendLayout();
+            this.btrPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uListViewPage)).BeginInit();
-            this.caldelixPanelSetting.SuspendLayout();
+            this.btrPanelSetting.SuspendLayout();
             this.SuspendLayout();
             // 
-            // caldelixPanel1
+            // btrPanel1
             // 
-            this.caldelixPanel1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.caldelixPanel1.Size = new System.Drawing.Size(1025, 80);
+            this.btrPanel1.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.btrPanel1.Size = new System.Drawing.Size(1025, 80);
             // 
             // uListViewPage
             // 
@@ -33,10 +33,10 @@ namespace ClosingReport.Settings.WhiteRealEstate
             this.uListViewPage.Size = new System.Drawing.Size(1023, 78);
             this.uListViewPage.ViewSettingsIcons.MaxLines = 2;
             // 
-            // caldelixPanelSetting
+            // btrPanelSetting
             // 
-            this.caldelixPanelSetting.Location = new System.Drawing.Point(0, 80);
-            this.caldelixPanelSetting.Size = new System.Drawing.Size(1025, 530);
+            this.btrPanelSetting.Location = new System.Drawing.Point(0, 80);
+            this.btrPanelSetting.Size = new System.Drawing.Size(1025, 530);
             // 
             // WhiteREClosingItemSetting
             // 
@@ -44,10 +44,10 @@ namespace ClosingReport.Settings.WhiteRealEstate
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "WhiteREClosingItemSetting";
             this.Size = new System.Drawing.Size(1025, 610);
-            this.caldelixPanel1.ClientArea.ResumeLayout(false);
-            this.caldelixPanel1.ResumeLayout(false);
+            this.btrPanel1.ClientArea.ResumeLayout(false);
+            this.btrPanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.uListViewPage)).EndInit();
-            this.caldelixPanelSetting.ResumeLayout(false);
+            this.btrPanelSetting.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

@@ -244,7 +244,7 @@ namespace CommonUICtrl.Selector.ItemSelector
         public object SelectedValue
         {
             get { return m_selectedRow == null ? null : m_selectedRow[ValueColumn]; }
-            set { SelectRow(GetDataRowByValue(value), false); }
+            set { SelectRow(GetDataRowByValue(value), true); }
         }
 
         /// <summary>選択された行のコード(CodeColumn)。設定すると一致する行を選びます。</summary>
@@ -465,6 +465,9 @@ namespace CommonUICtrl.Selector.ItemSelector
 
         private void RefreshDisplay()
         {
+            // rows the data source got after it was set (a table filled later) are listed before one is shown
+            if (m_listMode == SelectListControl.ItemComboBox && SelectedIndex >= UCmbItemSelector.Items.Count)
+                FillCombo();
             m_filling = true;
             try
             {

@@ -70,7 +70,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         {
             base.OnLoad(e);
             
-            m_ReportType = ReportType.ERR_BALANCE_RS;
+            m_ReportType = ReportType.Blue;
             m_SoaAccFirstDiv = SoaAccFirstDiv.REAL_ESTATE;
 
             // アカウント、残高等 取得

@@ -13,7 +13,6 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         #endregion インポートした定数
         #region インポートしたメンバー変数
 
-        private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;

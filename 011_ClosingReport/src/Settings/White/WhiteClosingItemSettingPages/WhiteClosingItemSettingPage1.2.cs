@@ -177,8 +177,8 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             }
             
             // The filter below reads these two fields, so they must be set before it is built.
-            m_ReportType = BTRConst.ReportType.WHITE;
-            m_SoaAccFirstDiv = BTRConst.SoaAccFirstDiv.EXPENSE;
+            m_ReportType = BTRConst.ReportType.White;
+            m_SoaAccFirstDiv = BTRConst.SoaAccFirstDiv.ProfitAndLoss;
             
             //決算書の科目データを取得し、バインドソースに保持しておく
             CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(dbAccess =>
@@ -186,7 +186,7 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
                     // The binding source owns the fetched table. m_dtGenTableExpense is the same
                     // table cast to its typed form, so edits made through either one are visible
                     // in both.
-                    this.m_bsExpense.DataSource = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.WHITE);
+                    this.m_bsExpense.DataSource = dbAccess.GetSoaAccountGenDataTable(BTRConst.ReportType.White);
                     //取得した決算書の科目データテーブルを経費のデータソースに設定
                     this.m_dtGenTableExpense = (BTR_SOA_ACCOUNT_GENERALDataTable)this.m_bsExpense.DataSource;
                     //決算書項目データを取得

@@ -470,9 +470,9 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             // fixedAssetsList1
             //
             this.fixedAssetsList1.BackColor = System.Drawing.Color.White;
-            this.fixedAssetsList1.ColumnType = QuabeVo.BTRConst.FixedAssetsListColumnType.ClosingRatio;
+            this.fixedAssetsList1.ColumnType = QuabeVo.BTRConst.FixedAssetsListColumnType.ClosingReport;
             this.fixedAssetsList1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.fixedAssetsList1.FADiv = QuabeVo.BTRConst.FixedAssetsDiv.PreClose_Owner;
+            this.fixedAssetsList1.FADiv = QuabeVo.BTRConst.FixedAssetsDiv.RealEstate;
             this.fixedAssetsList1.Location = new System.Drawing.Point(0, 0);
             this.fixedAssetsList1.Name = "fixedAssetsList1";
             this.fixedAssetsList1.Size = new System.Drawing.Size(1054, 614);

@@ -248,6 +248,12 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
 
         #endregion
 
+        public WhiteREClosingItemSettingPage2()
+            : base(null)
+        {
+            InitializeComponent();
+        }
+
         #region === 欄位設定 ===
 
         // 利息與租金收入的資料集

@@ -1,0 +1,174 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BlueTaxReturn.Summary;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using DBAccess.Util;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// 001 Summary: the trial balance screens opened on a copy of the template data file (period 1 = 2026) after the test
+	/// has written a few journals; the figures are read from the screen's own grid. Needs a display (xvfb-run).
+	/// </summary>
+	public class SummaryTests : IDisposable
+	{
+		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010;
+		private const int AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099, BusinessIncome = 3000099;
+		private readonly string m_path = TemplateFile.NewDataFile();
+
+		public SummaryTests()
+		{
+			// the program runs in ja-JP (era years in the headers)
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+		}
+
+		public void Dispose()
+		{
+			CommonBaseData.CommonData.DBConnection.Close();
+			File.Delete(m_path);
+		}
+
+		/// <summary>Journals of (date, debit account, credit account, amount, debit sub-account) through the program's journal update.</summary>
+		private static void AddJournals(params object[] jnl)
+		{
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			for (int i = 0; i < jnl.Length; i += 5)
+			{
+				BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+				foreach (DataColumn column in dt.Columns)
+					if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+				row.STATUS_FLG = 2;
+				row.JOURNAL_DATE = (DateTime)jnl[i];
+				row.DEBIT_ACC_ID = (int)jnl[i + 1];
+				row.CREDIT_ACC_ID = (int)jnl[i + 2];
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = (double)jnl[i + 3];
+				row.DEBIT_SUB_ACC_ID = (int)jnl[i + 4];
+				row.SUMMARY = "";
+				dt.AddBTR_JOURNALRow(row);
+			}
+			CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { return jnl.Length / 5 == db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); });
+		}
+
+		/// <summary>The January, March sales and March supplies of the tests: cash 1000 + 2500 - 300.</summary>
+		private static void AddSalesAndSupplies(int firstSubAcc = 0, int secondSubAcc = 0)
+		{
+			AddJournals(new DateTime(2026, 1, 15), Cash, Sales, 1000.0, firstSubAcc,
+				new DateTime(2026, 3, 10), Cash, Sales, 2500.0, secondSubAcc,
+				new DateTime(2026, 3, 20), Supplies, Cash, 300.0, 0);
+		}
+
+		/// <summary>Two sub-accounts of cash (11 レジA, 12 レジB), as the master settings save them.</summary>
+		private static void AddCashSubAccounts()
+		{
+			foreach (object[] sub in new[] { new object[] { 11, "レジA", 1 }, new object[] { 12, "レジB", 2 } })
+				Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, ?, 2, ?, ?, 1)", Cash, sub[0], sub[1], sub[2]);
+			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 2 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Cash);
+		}
+
+		private static void Execute(string sql, params object[] values)
+		{
+			using (var command = new OleDbCommand())
+			{
+				command.Connection = CommonBaseData.CommonData.DBConnection;
+				command.CommandText = sql;
+				foreach (object value in values) command.Parameters.Add(new OleDbParameter("P" + command.Parameters.Count, value));
+				command.ExecuteNonQuery();
+			}
+		}
+
+		/// <summary>Opens the screen as the main window does (shown, loaded) and returns the rows of its grid by their data row.</summary>
+		private static DataRowView[] ShowAndRead(Form form, string gridName)
+		{
+			form.Show();
+			Application.DoEvents();
+			var grid = (UltraGrid)form.Controls.Find(gridName, true).Single();
+			return grid.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => (DataRowView)r.ListObject).ToArray();
+		}
+
+		private static double Amount(DataRowView[] rows, int accId, string column)
+		{
+			return Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == accId)[column]);
+		}
+
+		/// <summary>The sub-account screens: one row per sub-account of the chosen account, then its total row.</summary>
+		private static string[] SubAccountLines(DataRowView[] rows, string column)
+		{
+			return rows.Select(r => string.Format("{0} {1}", r["SUB_ACC_LABEL"], r[column])).ToArray();
+		}
+
+		[Fact]
+		public void YearTrialBalanceShowsTheMonthsBalancesAndTheTotalsThatBalance()
+		{
+			AddSalesAndSupplies();
+			using (var form = new YearTrialBalance())
+			{
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
+
+				// balance sheet accounts carry their balance from month to month, P/L accounts show the month's own amount
+				Assert.Equal(new[] { 1000.0, 1000.0, 3200.0, 3200.0 }, new[] { "MONTH01", "MONTH02", "MONTH03", "BALANCE" }.Select(c => Amount(rows, Cash, c)));
+				Assert.Equal(new[] { 1000.0, 0.0, 2500.0, 3500.0 }, new[] { "MONTH01", "MONTH02", "MONTH03", "BALANCE" }.Select(c => Amount(rows, Sales, c)));
+				Assert.Equal(300.0, Amount(rows, Supplies, "BALANCE"));
+				// the total lines: assets = liabilities and capital (with the year's income 3500 - 300)
+				Assert.Equal(3200.0, Amount(rows, AssetsTotal, "BALANCE"));
+				Assert.Equal(3200.0, Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
+				Assert.Equal(3200.0, Amount(rows, BusinessIncome, "BALANCE"));
+			}
+		}
+
+		[Fact]
+		public void TotalTrialBalanceShowsDebitsCreditsAndBalancesOfThePeriod()
+		{
+			AddSalesAndSupplies();
+			using (var form = new TotalTrialBalance())
+			{
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridTotalBalance");
+
+				Assert.Equal(new[] { 0.0, 3500.0, 300.0, 3200.0 }, new[] { "BALANCE_PREV", "DEBIT_AMOUNT", "CREDIT_AMOUNT", "BALANCE" }.Select(c => Amount(rows, Cash, c)));
+				Assert.Equal(new[] { 0.0, 3500.0, 3500.0 }, new[] { "DEBIT_AMOUNT", "CREDIT_AMOUNT", "BALANCE" }.Select(c => Amount(rows, Sales, c)));
+				Assert.Equal(300.0, Amount(rows, Supplies, "DEBIT_AMOUNT"));
+				Assert.Equal(Amount(rows, AssetsTotal, "BALANCE"), Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
+			}
+		}
+
+		[Fact]
+		public void YearSubAccountTrialBalanceSplitsTheChosenAccountBySubAccountPerMonth()
+		{
+			AddCashSubAccounts();
+			AddSalesAndSupplies(11, 12);
+			using (var form = new YearSubAccTrialBalance())
+			{
+				// the screen opens on the first account that has sub-accounts: cash
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
+
+				Assert.Equal(new[] { "レジA 1000", "レジB 0", "合計[現金] 1000" }, SubAccountLines(rows, "MONTH01"));
+				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "合計[現金] 3500" }, SubAccountLines(rows, "MONTH03"));
+			}
+		}
+
+		[Fact]
+		public void TotalSubAccountTrialBalanceShowsEachSubAccountsDebitsAndShare()
+		{
+			AddCashSubAccounts();
+			AddSalesAndSupplies(11, 12);
+			using (var form = new TotalSubAccTrialBalance())
+			{
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridTotalBalance");
+
+				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "合計[現金] 3500" }, SubAccountLines(rows, "DEBIT_AMOUNT"));
+				// each sub-account's share of the account's balance, in percent
+				Assert.Equal(new[] { "レジA 28.57", "レジB 71.43" }, SubAccountLines(rows, "COMPOSITION").Take(2));
+			}
+		}
+	}
+}
