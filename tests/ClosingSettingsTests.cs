@@ -130,5 +130,120 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(1234567, util.Page1Amount.Area1["6"]);
 			});
 		}
+
+		/// <summary>
+		/// The real-estate statements read the template's lines by position (blue 24, white 21): the blue settings page 1
+		/// shows the form's labels, and the journal amounts of the real-estate accounts reach their blue lines.
+		/// </summary>
+		[Fact]
+		public void RealEstateStatementsReadTheTemplateLinesInTheFormsOrder()
+		{
+			WithDataFile(() =>
+			{
+				var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+				foreach (int[] j in new[] { new[] { 1110001, 5110001, 1200000 }, new[] { 5122001, 1110001, 100000 }, new[] { 5300001, 1110001, 300000 } })
+				{
+					BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+					foreach (System.Data.DataColumn column in dt.Columns)
+						if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+					row.STATUS_FLG = 2;
+					row.JOURNAL_DATE = new DateTime(2026, 4, 1);
+					row.DEBIT_ACC_ID = j[0];
+					row.CREDIT_ACC_ID = j[1];
+					row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = j[2];
+					row.SUMMARY = "";
+					dt.AddBTR_JOURNALRow(row);
+				}
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { return 3 == db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); });
+
+				using (var host = new System.Windows.Forms.Form())
+				{
+					var page = new ClosingReport.Settings.Blue.BlueREClosingItemSettingPages.BlueREClosingItemSettingPage1();
+					host.Controls.Add(page);
+					host.Show();
+					page.Show();
+					Assert.Equal("賃貸料", page.Controls.Find("uTextRevenueAcc_1", true)[0].Text);
+					Assert.Equal("その他の経費", page.Controls.Find("uTextExpenseAcc_13", true)[0].Text);
+				}
+
+				var blue = new BTRAmount.ForClosing.Blue.BlueClosingRSUtil();
+				blue.InitializePage1Amount();
+				var lines = blue.Page1Amount.Area1;
+				Assert.Equal("賃貸料", lines[1].AccName);
+				Assert.Equal(1200000, Math.Abs(lines[1].Amount)); // (its sign is the trial balance's: credit balances of FIRST_DIV 8 accounts come negative)
+				Assert.Equal(100000, lines[5].Amount);
+				Assert.Equal(100000, lines[18].Amount);
+				Assert.Equal("専従者給与", lines[20].AccName);
+				Assert.Equal(300000, lines[20].Amount);
+				Assert.Equal("土地等を取得するための負債の利子", lines[24].AccName);
+
+				var white = new BTRAmount.ForClosing.White.WhiteClosingRSUtil();
+				white.InitializePage1Amount();
+				Assert.Equal("専従者控除", white.Page1Amount.Area1["14"].AccName);
+				Assert.Equal("土地等を取得するための負債の利子", white.Page1Amount.Area1["16"].AccName);
+			});
+		}
+
+		/// <summary>
+		/// 家事按分 at closing: a 30% private share of a 1,000-yen travel expense, pressed "仕訳作成" on the screen the menu
+		/// opens (001 Closing.ClosingKajiAnbun), becomes one closing journal in BTR_JOURNAL moving 300 yen off the expense.
+		/// </summary>
+		[Fact]
+		public void KajiAnbunScreen_PostsThePrivateShareAsAClosingJournal()
+		{
+			const int Travel = 3122004, Cash = 1110001;
+			WithDataFile(() =>
+			{
+				var jnl = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+				var row = jnl.NewBTR_JOURNALRow();
+				foreach (System.Data.DataColumn column in jnl.Columns)
+					if (column != jnl.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+				row.STATUS_FLG = 2;
+				row.JOURNAL_DATE = CommonBaseData.CommonData.PeriodRow.START_DATE;
+				row.DEBIT_ACC_ID = Travel;
+				row.CREDIT_ACC_ID = Cash;
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = 1000;
+				row.SUMMARY = "";
+				jnl.AddBTR_JOURNALRow(row);
+				var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
+				var share = anbun.NewBTR_KAJI_ANBUNRow();
+				share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+				share.ACC_ID = Travel;
+				share.SUB_ACC_ID = 0;
+				share.BUSINESS_RATIO = 70;
+				share.PRIVATE_RATIO = 30;
+				share.PRIVATE_AMOUNT = 300;
+				anbun.AddBTR_KAJI_ANBUNRow(share);
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
+				{
+					db.UpdateBtrJournalDataTable(jnl, null, new DBResult(), true);
+					db.UpdateKajiAnbunDataTable(anbun, new DBResult());
+					return true;
+				});
+
+				using (var screen = new BlueTaxReturn.Closing.ClosingKajiAnbun())
+				using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+				{
+					screen.Show();
+					// the user answers Yes to "create the journals?" and OK to "done"
+					answer.Tick += (s, e) =>
+					{
+						foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+							foreach (System.Windows.Forms.Control c in open.Controls)
+								if (open.Modal && c is System.Windows.Forms.Button b && (b.Text.Replace("&", "") == "Yes" || b.Text.Replace("&", "") == "OK")) { b.PerformClick(); return; }
+					};
+					answer.Start();
+					typeof(BlueTaxReturn.Closing.ClosingKajiAnbun).GetMethod("btrBttnUpdateJournal_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(screen, new object[] { screen, EventArgs.Empty });
+					answer.Stop();
+					var p = (BlueTaxReturnDataSet.BTR_JOURNALRow)Assert.Single(screen.GetExistAnvunJournal().Rows);
+					Assert.Equal(Travel, p.CREDIT_ACC_ID);
+					Assert.Equal(1400001, p.DEBIT_ACC_ID);
+					Assert.Equal(300, p.CREDIT_AMOUNT + p.CREDIT_TAX_AMOUNT);
+					Assert.Equal(1, p.CLOSING_DIV);
+					Assert.Equal(CommonBaseData.CommonData.PeriodRow.END_DATE, p.JOURNAL_DATE);
+				}
+			});
+		}
 	}
 }

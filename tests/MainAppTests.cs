@@ -28,8 +28,7 @@ namespace BlueTaxReturn.Tests
 		/// YearTrialBalanceGraph and ConsumptionMethodSetting have no class at all). The list only shrinks.
 		/// </summary>
 		static readonly HashSet<string> Pending = new HashSet<string> {
-			"ConsumptionMethodSetting", "ConsumptionTaxTrialBalance", "FAAccSettings", "FAJnlSettings", "FixedAssetsList",
-			"InputDayBook", "TotalTrialBalance", "YearTrialBalance", "YearTrialBalanceGraph" };
+			"ConsumptionMethodSetting", "ConsumptionTaxTrialBalance", "InputDayBook", "YearTrialBalanceGraph" };
 
 		[Fact]
 		public void EveryMenuEntryWithAFormNameOpensAClassOfTheProgram()
@@ -64,6 +63,30 @@ namespace BlueTaxReturn.Tests
 			}
 			Assert.True(unresolved.Count == 0, "menu entries that open nothing: " + string.Join(", ", unresolved));
 			Assert.True(checkedEntries > 0);
+		}
+
+		/// <summary>BlueTaxReturn.exe started without the launcher's token warns and ends before anything opens.</summary>
+		[Fact]
+		public void TheProgramStartedWithoutTheLaunchTokenRefusesToRun()
+		{
+			var shown = new List<string>();
+			System.Windows.Forms.Timer answer = Answer<Form>(box =>
+			{
+				shown.Add(box.GetType().Name == "MessageBoxForm" ? Field<string>(box, "msgbox_text") : box.GetType().Name);
+				box.DialogResult = DialogResult.OK;
+			});
+			try
+			{
+				MethodInfo main = Assembly.Load("BlueTaxReturn").GetType("BlueTaxReturn.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+				main.Invoke(null, new object[] { new string[0] });
+				main.Invoke(null, new object[] { new[] { "BTR" } });
+			}
+			finally
+			{
+				answer.Dispose();
+			}
+			Assert.Equal(new[] { "このアプリケーションを直接起動することは出来ません。", "このアプリケーションを直接起動することは出来ません。" }, shown);
+			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
 		}
 
 		private static T Field<T>(object owner, string name)

@@ -170,5 +170,35 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { "レジA 28.57", "レジB 71.43" }, SubAccountLines(rows, "COMPOSITION").Take(2));
 			}
 		}
+
+		[Fact]
+		public void ConsumptionTaxTrialBalanceShowsTaxableSalesNetOfReturnsAndPurchasesWithTheirTax()
+		{
+			AddJournals(new DateTime(2026, 1, 15), Cash, Sales, 11000.0, 0,
+				new DateTime(2026, 3, 10), Sales, Cash, 1100.0, 0,
+				new DateTime(2026, 3, 20), Supplies, Cash, 3300.0, 0);
+			// the tax side of the journals, tax included at 10%: a taxable sale (2), a return of sales (3), a taxable purchase (17)
+			Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = [CREDIT_AMOUNT] / 11 WHERE [CREDIT_ACC_ID] = ?", Sales);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 3, Sales);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 17, Supplies);
+			using (var form = new ConsumptionTaxTrialBalance())
+			{
+				form.Show();
+				((IButtonControl)form.Controls.Find("BtrBtnDoSummary", true).Single()).PerformClick();
+				Application.DoEvents();
+
+				// the one row of a grid of the sales (totalSalesTax) or purchase (purchaseTaxQuotaShare1) part
+				Func<string, string, string[], double[]> read = (part, grid, columns) =>
+				{
+					var row = (DataRowView)((UltraGrid)form.Controls.Find(part, true).Single().Controls.Find(grid, true).Single()).Rows.Cast<UltraGridRow>().Single().ListObject;
+					return columns.Select(c => Convert.ToDouble(row[c])).ToArray();
+				};
+				Assert.Equal(new[] { 10000.0, 1000.0, 11000.0 }, read("totalSalesTax", "BtrGridSalesTax", new[] { "INCLUDE_AMOUNT", "INCLUDE_TAX_AMOUNT", "INCLUDE_SUM_AMOUNT" }));
+				Assert.Equal(new[] { 1000.0, 100.0 }, read("totalSalesTax", "BtrGridSalesTaxRefund", new[] { "SUM_AMOUNT", "SUM_TAX_AMOUNT" }));
+				// 差引計: sales less the return
+				Assert.Equal(new[] { 9000.0, 900.0, 9900.0 }, read("totalSalesTax", "BtrGridSum1", new[] { "SUM_AMOUNT", "SUM_TAX_AMOUNT", "SUM_SUM_AMOUNT" }));
+				Assert.Equal(new[] { 3300.0 }, read("purchaseTaxQuotaShare1", "BtrGridTaxationforpurchase", new[] { "SUM_SUM_AMOUNT" }));
+			}
+		}
 	}
 }

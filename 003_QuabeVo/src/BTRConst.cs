@@ -1666,13 +1666,13 @@ namespace QuabeVo
             BlueExpenseTransportation = 50,
         }
 
-        // 決算書科目（BTR_SOA_ACCOUNT_*）の REPORT_GROUP（テンプレートDBの値）：収入 10、差引金額 20、経費 30、所得金額 90
+        // 不動産所得の決算書科目（BTR_SOA_ACCOUNT_REAL_ESTATE）の REPORT_GROUP：収入の3行 60/70/80、経費の行 90（002 BlueWhiteRSUtil / BlueClosingRSUtil と同じ値）
         public enum TaxReportGroupType
         {
-            SHUNYU = 10,
-            URIAGERIEKI = 20,
-            HI = 30,
-            EIGYOSHOTOKU = 90,
+            SHUNYU = 60,
+            URIAGERIEKI = 70,
+            HI = 90,
+            EIGYOSHOTOKU = 80,
         }
 
         public enum ReportID
@@ -1765,8 +1765,8 @@ namespace QuabeVo
             Capital = 3,
             ProfitAndLoss = 4,
             ManufacturingExpenses = 7,
-            // 不動産所得の決算書科目（BTR_SOA_ACCOUNT_REAL_ESTATE の FIRST_DIV）
-            REAL_ESTATE = 8,
+            // 不動産所得の決算書の行（BTR_SOA_ACCOUNT_REAL_ESTATE の FIRST_DIV、002 の不動産所得の集計が読む 4）
+            REAL_ESTATE = 4,
         }
 
         public enum StatusFlg

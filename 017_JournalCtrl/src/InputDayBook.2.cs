@@ -444,7 +444,7 @@ namespace JournalCtrl
             {
                 // A closing entry always carries the last day of December of the period's start
                 // year. The date is locked, and choosing any other kind unlocks it.
-                if ((Byte)e.Cell.Value == (Byte)BTRConst.ClosingDiv.CLOSING_ENTRY) // 決算仕訳
+                if ((Byte)e.Cell.Value == (Byte)BTRConst.ClosingDiv.ClosingJnl) // 決算仕訳
                 {
                     // 日付を強制的に決算取引日にして変更不可にする
                     e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value = new DateTime(CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.START_DATE.Year, 12, 31);
@@ -466,7 +466,7 @@ namespace JournalCtrl
                 object w_taxApply = e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.CREDIT_TAX_DIVColumn.ColumnName].Value;
 
                 //税抜き＆税込み以外は、等しい値に設定
-                if (!DataTableUtil.IsNull(w_taxApply) && (byte)w_taxApply > (byte)BTRConst.TaxDiv.ADD)
+                if (!DataTableUtil.IsNull(w_taxApply) && (byte)w_taxApply > (byte)BTRConst.TaxDiv.Excluded)
                 {
                     e.Cell.Row.Cells[JournalGrid.TEMP_CREDIT_AMOUNT].Value = w_amount;
                 }
@@ -498,7 +498,7 @@ namespace JournalCtrl
                 object w_taxApply = e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.DEBIT_TAX_DIVColumn.ColumnName].Value;
 
                 //税抜き＆税込み以外は、等しい値に設定
-                if (!DataTableUtil.IsNull(w_taxApply) && (byte)w_taxApply > (byte)BTRConst.TaxDiv.ADD)
+                if (!DataTableUtil.IsNull(w_taxApply) && (byte)w_taxApply > (byte)BTRConst.TaxDiv.Excluded)
                 {
                     e.Cell.Row.Cells[JournalGrid.TEMP_DEBIT_AMOUNT].Value = w_amount;
                 }
@@ -606,7 +606,7 @@ namespace JournalCtrl
 
             switch (e.ListType)
             {
-                case BTRGrid.ValueListType.EntryAccountItem:
+                case BTRGrid.ValueListType.Account:
                     m_bsDrAcc.DataSource = e.TableData;
                     m_bsCrAcc.DataSource = e.TableData;
                     // Only accounts with ACC_DIV = 1 are offered for entry, on both sides.
@@ -614,21 +614,20 @@ namespace JournalCtrl
                     m_bsCrAcc.Filter = "ACC_DIV = 1";
                     break;
 
-                case BTRGrid.ValueListType.EntrySubAccountItem:
+                case BTRGrid.ValueListType.SubAccount:
                     m_bsDrSubAcc.DataSource = e.TableData;
                     m_bsCrSubAcc.DataSource = e.TableData;
                     break;
 
-                case BTRGrid.ValueListType.RepTaxDiv:
+                case BTRGrid.ValueListType.Tax:
                     m_bsDrTax.DataSource = m_bsCrTax.DataSource = e.TableData;
                     break;
 
-                case BTRGrid.ValueListType.RepTaxCalcDiv:
+                case BTRGrid.ValueListType.TaxCalc:
                     m_bsDrTaxCalc.DataSource = e.TableData;
                     m_bsCrTaxCalc.DataSource = e.TableData;
                     break;
 
-                case BTRGrid.ValueListType.None:
                 default:
                     break;
             }

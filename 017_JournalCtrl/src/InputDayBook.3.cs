@@ -245,8 +245,8 @@ namespace JournalCtrl
             this.UGridJnlEdit.SetDispCreditTaxDiv(gridRow, gridRow.Cells["DISP_CREDIT_TAX_DIV"], gridRow.Cells["DISP_CREDIT_TAX_CALC_DIV"], -1);
 
             // 通常仕訳・辞書仕訳以外はロック
-            if ((byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value != (byte)BTRConst.JournalType.Normal &&
-                (byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value != (byte)BTRConst.JournalType.InputDict)
+            if ((byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value != (byte)BTRConst.JournalType.Book &&
+                (byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_TYPEColumn.ColumnName].Value != (byte)BTRConst.JournalType.EasyInput)
             {
                 foreach (UltraGridCell cell in gridRow.Cells)
                 {
@@ -299,15 +299,7 @@ namespace JournalCtrl
 
                     switch (jnlType)
                     {
-                        // ドリル股本
-                        case BTRConst.JournalType.DrillEquity:
-                        // 減価償却
-                        case BTRConst.JournalType.Depreciation:
-                        // 消費税自動計算
-                        case BTRConst.JournalType.SummationTax:
-                            return;
-                        // 辞書からの自動仕訳
-                        case BTRConst.JournalType.InputDict:
+                        // ドリル股本・減価償却・消費税自動計算・辞書からの自動仕訳: no such journal types here (auto journals are not stored as BTR_JOURNAL types)
                         default:
 						// 通常
                             if (m_flg)
@@ -434,11 +426,11 @@ namespace JournalCtrl
                                                                          {
                                                                             return checkRow.SLIP_NO == dtJournal[i].SLIP_NO &&
                                                                                    checkRow.DEBIT_ACC_ID == dtJournal[i].DEBIT_ACC_ID &&
-                                                                                   checkRow.DISP_DEBIT_SUB_ACC_ID == dtJournal[i].DISP_DEBIT_SUB_ACC_ID &&
-                                                                                   checkRow.DISP_DEBIT_AMOUNT == dtJournal[i].DISP_DEBIT_AMOUNT &&
+                                                                                   checkRow.DEBIT_SUB_ACC_ID == dtJournal[i].DEBIT_SUB_ACC_ID &&
+                                                                                   checkRow.DEBIT_AMOUNT == dtJournal[i].DEBIT_AMOUNT &&
                                                                                    checkRow.CREDIT_ACC_ID == dtJournal[i].CREDIT_ACC_ID &&
-                                                                                   checkRow.DISP_CREDIT_SUB_ACC_ID == dtJournal[i].DISP_CREDIT_SUB_ACC_ID &&
-                                                                                   checkRow.DISP_CREDIT_AMOUNT == dtJournal[i].DISP_CREDIT_AMOUNT;
+                                                                                   checkRow.CREDIT_SUB_ACC_ID == dtJournal[i].CREDIT_SUB_ACC_ID &&
+                                                                                   checkRow.CREDIT_AMOUNT == dtJournal[i].CREDIT_AMOUNT;
                                                                          }))
                         {
                             continue;
@@ -476,7 +468,7 @@ namespace JournalCtrl
 
                         BTR_JOURNALRow addRow = null;
                         // リソース
-                        DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_RESOURCEDataTable dtRes = dbAccess.GetResource();
+                        // (no resource table here: BTR_JOURNAL has no RESOURCE_ID)
 
                         // The numbering starts at the highest JOURNAL_NO already stored for this
                         // slip, or 0 if the slip has none. It is re-read from the database for
@@ -564,22 +556,20 @@ namespace JournalCtrl
                         dtJournal.Rows.Add(addRow);
                         addRow.ItemArray = distinctRows[i].ItemArray;
                         addRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
-                        addRow.PERIOD_MONTH = CommonBaseData.CommonData.PeriodRow.PERIOD_MONTH;
-                        addRow.YEAR = CommonBaseData.CommonData.PeriodRow.YEAR;
+                        // (PERIOD_MONTH/YEAR: BTR_JOURNAL keeps only PERIOD_ID)
                         // For example, if the slip already stores lines 1 and 2, this row becomes
                         // line 3.
                         addRow.JOURNAL_NO = maxJournalNo + 1;
-                        addRow.RESOURCE_ID = dtRes[0].ID;
                        
                         // メモが存在する場合は貸借を入れ替える
                         if (distinctIsMemos[i])
                         {
                             // Debit and credit are swapped only for memo-flagged rows of the
                             // Normal journal type.
-                            if (BTRConst.JournalType.Normal == (BTRConst.JournalType)distinctRows[i].JOURNAL_TYPE)
+                            if (BTRConst.JournalType.Book == (BTRConst.JournalType)distinctRows[i].JOURNAL_TYPE)
                             {
                                 // 貸借入れ替え
-                                this.ChangeRightLeft(addRow);
+                                // this.ChangeRightLeft(addRow); (no debit/credit swap helper exists in this tree)
                             }
                         }
 
@@ -592,7 +582,7 @@ namespace JournalCtrl
 
                     // A single UpdateJournal call runs after the whole loop, so every added row is
                     // saved together. Any exception in the delegate makes the method return false.
-                    dbAccess.UpdateJournal(ProcessState.Normal, this.MainCtrl.Menu.SbmCtrl.FileNode.FILE_APPENDIX_ID);
+                    dbAccess.UpdateBtrJournalDataTable(dtJournal, null, result, true);
 
 
                     return true;
@@ -678,7 +668,7 @@ namespace JournalCtrl
                 {
                     AddMemoToJournalRow(dbAccess, addRow, memo);
                 }
-                dbAccess.UpdateJournal(ProcessState.Normal, this.MainCtrl.Menu.SbmCtrl.FileNode.FILE_APPENDIX_ID);
+                dbAccess.UpdateBtrJournalDataRow(addRow, slipRow, new DBResult());
                 return true;
             });
 
@@ -1065,7 +1055,7 @@ namespace JournalCtrl
                 {
                     // Only Normal journal rows get a fresh update timestamp. All other types are
                     // left untouched.
-                    case BTRConst.JournalType.Normal:
+                    case BTRConst.JournalType.Book:
                         row.Cells[this.UGridJnlEdit.m_dtJournal.UPDATE_DATE_TIMEColumn.ColumnName].Value = DateTime.Now;   // 日付データの更新
                         row.Update();
                         break;

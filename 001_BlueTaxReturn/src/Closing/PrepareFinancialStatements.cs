@@ -12,6 +12,7 @@ namespace BlueTaxReturn.Closing
     using DBAccess.Util;
     using static CommonUICtrl.Util.CommonBaseData;
     using CommonUICtrl.BTRControls;
+    using PrepareFinancialStatementsPrint = ClosingReport.PrintDialog.BlueClosingPrint;
     /// <summary>
     /// 決算書を作成画面
     /// </summary>

@@ -10,8 +10,8 @@ namespace DBAccess.Util
             /// <summary>決算書科目の第1区分</summary>
             public enum FIRST_BS_DIV : byte
             {
-                /// <summary>不動産所得の損益</summary>
-                PL = 8,
+                /// <summary>損益（不動産所得の決算書の行。002 の金額の読み出しと同じ 4）</summary>
+                PL = 4,
             }
 
             /// <summary>決算書科目の区分</summary>

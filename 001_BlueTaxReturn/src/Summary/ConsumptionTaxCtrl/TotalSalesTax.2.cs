@@ -15,6 +15,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 	{
 		public TotalSalesTax()
 		{
+			InitializeComponent();
 		}
 
 		/// <summary> 
@@ -42,7 +43,9 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 		public int m_nKubun;
 
 		// 基本情報
+#if SALES_RATIO_CALC // other version (売上割合計算書): BTRCalc.SalesRatioCalc, SalesRatioRate, Resources/Global/BTRSysInfo, Utility, QuabeVoClass are nowhere in the tree
 		BTRCalc.SalesRatioCalc m_clsSalesCalc = new BTRCalc.SalesRatioCalc();
+#endif
 
 		// 小売等軽減仕入割合
 		DBAccess.DataSet.UserDataSet m_dsRetailSellTaxMitigation = new DBAccess.DataSet.UserDataSet();
@@ -530,6 +533,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 		}
 		#endregion
 		
+#if SALES_RATIO_CALC // other version (売上割合計算書): BTRCalc.SalesRatioCalc, SalesRatioRate, Resources/Global/BTRSysInfo, Utility, QuabeVoClass are nowhere in the tree
 		#region 貸倒控除額
 		/// <summary>
 		/// '貸倒控除額計算書の購入割合を反映させます  2008.06.06
@@ -1030,5 +1034,6 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 		}
 		#endregion
 		#endregion
+#endif
 	}
 }

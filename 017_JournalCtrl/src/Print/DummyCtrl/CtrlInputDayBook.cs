@@ -179,49 +179,49 @@ namespace JournalCtrl.Print.DummyCtrl
 			{
 				switch (value.PrintId)
 				{
-					case PRINT_ID.DEBIT_ACC_ID:			// 借方科目
+					case PRINT_ID.DebitAccId:			// 借方科目
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_ACC_IDColumn.ColumnName].Value ))
 						{
 							value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_ACC_IDColumn.ColumnName].Text;
 						}
 						break;
-					case PRINT_ID.DEBIT_SUB_ACC_ID:		// 借方補助科目
+					case PRINT_ID.DebitSubAccId:		// 借方補助科目
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_DEBIT_SUB_ACC_ID"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_DEBIT_SUB_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_DIV:		// 借消区分
+					case PRINT_ID.DebitTaxDiv:		// 借消区分
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_DEBIT_TAX_DIV"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_DEBIT_TAX_DIV"].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_ACC_ID:		// 貸借科目
+					case PRINT_ID.CreditAccId:		// 貸借科目
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_ACC_IDColumn.ColumnName].Value ))
 						{
 							value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_ACC_IDColumn.ColumnName].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_SUB_ACC_ID:	// 貸借補助科目
+					case PRINT_ID.CreditSubAccId:	// 貸借補助科目
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_CREDIT_SUB_ACC_ID"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_CREDIT_SUB_ACC_ID"].Text;
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_DIV:		// 貸消区分
+					case PRINT_ID.CreditTaxDiv:		// 貸消区分
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_CREDIT_TAX_DIV"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_CREDIT_TAX_DIV"].Text;
 						}
 						break;
-					case PRINT_ID.SUMMARY:				// 摘要
+					case PRINT_ID.Summary:				// 摘要
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value ))
 						{
 							value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.GENERATION_NAME:		// 世代名
+					case PRINT_ID.Generation:		// 世代名
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.GENERATION_NAMEColumn.ColumnName].Value ))
 						{
 							value.Value = GetDisplayTextFromValueList(
@@ -229,7 +229,7 @@ namespace JournalCtrl.Print.DummyCtrl
 							);
 						}
 						break;
-					case PRINT_ID.DEBIT_AMOUNT:			// 借方金額
+					case PRINT_ID.DebitAmount:			// 借方金額
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_DEBIT_AMOUNT"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_DEBIT_AMOUNT"].Value;
@@ -242,13 +242,13 @@ namespace JournalCtrl.Print.DummyCtrl
 							this.SetMontnAmountData(row, dt.DEBIT_TAX_AMOUNTColumn.ColumnName, row.DEBIT_TAX_AMOUNT);
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_AMOUNT:		// 借消金額
+					case PRINT_ID.DebitTaxAmount:		// 借消金額
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.CREDIT_AMOUNT:		// 貸方金額
+					case PRINT_ID.CreditAmount:		// 貸方金額
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_CREDIT_AMOUNT"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_CREDIT_AMOUNT"].Value;
@@ -256,13 +256,13 @@ namespace JournalCtrl.Print.DummyCtrl
 							this.SetMontnAmountData(row, dt.CREDIT_TAX_AMOUNTColumn.ColumnName, row.CREDIT_TAX_AMOUNT);
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_AMOUNT:	// 貸消金額
+					case PRINT_ID.CreditTaxAmount:	// 貸消金額
 						if (!DataTableUtil.IsNull( gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value ))
 						{
 							value.Value = gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value;
 						}
 						break;
-					case PRINT_ID.DEBIT_TAX_CALC_DIV:		// 借方課税区分
+					case PRINT_ID.DebitTaxCalcDiv:		// 借方課税区分
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value ))
 						{
 							// Only the tax calculation kind is set here, so Value stays DBNull and
@@ -270,7 +270,7 @@ namespace JournalCtrl.Print.DummyCtrl
 							value.Tax_calc_div = (TaxCalcDiv)(Byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_CALC_DIVColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.CREDIT_TAX_CALC_DIV:		// 貸方課税区分
+					case PRINT_ID.CreditTaxCalcDiv:		// 貸方課税区分
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value ))
 						{
 							value.Tax_calc_div = (TaxCalcDiv)(Byte)gridRow.Cells[this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_CALC_DIVColumn.ColumnName].Value;
@@ -278,31 +278,31 @@ namespace JournalCtrl.Print.DummyCtrl
 						break;
 
 					#region 合計行
-					case PRINT_ID.PRINT_10:			//現金合計行
+					case PRINT_ID.MonthDebitTotal:			//現金合計行
 						// Hands over the dictionary itself, not a copy, so later rows still change
 						// what the receiver sees.
 						value.Value = this.m_dicMontnAmount;
 						break;
-					case PRINT_ID.PRINT_12:			//振替消費税合計行
+					case PRINT_ID.MonthCreditTotal:			//振替消費税合計行
 						value.Value = this.m_dicMontnAmount;
 						break;
 
 					#endregion
 
 					#region 写真帳
-					case PRINT_ID.PHOTO_CLOSING:		// 日付
+					case PRINT_ID.Date:		// 日付
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value ))
 						{
 							value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.JOURNAL_DATEColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.PHOTO_SLIP_NO:		// 伝票NO
+					case PRINT_ID.SlipNo:		// 伝票NO
 						if (!DataTableUtil.IsNull( gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value ))
 						{
 							value.Value = gridRow.Cells[this.UGridJnlEdit.m_dtJournal.SLIP_NOColumn.ColumnName].Value;
 						}
 						break;
-					case PRINT_ID.PHOTO_SUMMARY:		// 摘要
+					case PRINT_ID.MonthJournalCount:		// 摘要
 						// Hands over the map from journal number to month, which is filled as
 						// amounts are counted.
 						value.Value = this.m_dicJouanalMontn;
