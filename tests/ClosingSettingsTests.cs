@@ -185,6 +185,47 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// The white real-estate item settings, page 1 (給料賃金の内訳): the page the screen opens reads the stored white
+		/// real-estate salary item of the period and shows the owner's row.
+		/// </summary>
+		[Fact]
+		public void WhiteRealEstatePage1ShowsTheStoredSalaryItem()
+		{
+			WithDataFile(() =>
+			{
+				var salary = new System.Data.DataTable("dt_Salary");
+				foreach (string column in new[] { "SALARY_ROWINDEX", "SALARY_AGE", "SALARY_MONTHS", "SEN_ROWINDEX" }) salary.Columns.Add(column, typeof(int));
+				salary.Columns.Add("SALARY_NAME", typeof(string));
+				foreach (string column in new[] { "SALARY_SALARY", "SALARY_BONUS", "SALARY_TOTAL", "SALARY_WITHHOLDINGTAX" }) salary.Columns.Add(column, typeof(long));
+				salary.Rows.Add(0, 45, 12, DBNull.Value, "白色 花子", 2400000L, 0L, 2400000L, 80000L);
+				var set = new System.Data.DataSet("ds_Salary");
+				set.Tables.Add(salary);
+				var items = new BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable();
+				BlueTaxReturnDataSet.BTR_SOA_ITEMRow item = items.NewBTR_SOA_ITEMRow();
+				item.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+				item.ITEM_ID = (byte)BTRAmount.ForClosing.Base.BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RE_SALARY_SENJU;
+				item.DATA = BTRConst.GetSerializedBytes(set);
+				item.DATASIZE = item.DATA.Length;
+				items.AddBTR_SOA_ITEMRow(item);
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { return db.UpdateSoaItemDataTable(items, new DBResult()); });
+
+				using (var host = new System.Windows.Forms.Form())
+				using (var screen = new ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSetting())
+				{
+					screen.Dock = System.Windows.Forms.DockStyle.Fill;
+					host.Controls.Add(screen);
+					host.Show();
+					// the user picks the second tile: the screen creates the page (OnLoadData) and shows it
+					typeof(ClosingBase).GetMethod("SelectPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { 1 });
+					var page = (ClosingReport.Base.ClosingPageBase)screen.PageForms[1];
+					Assert.True(page.Visible);
+					Assert.Equal("白色 花子", page.Controls.Find("btrTextSalaryName_1", true)[0].Text);
+					Assert.Equal(2400000, ((BTRAmountEditor)page.Controls.Find("uCurrencySalarySalary1", true)[0]).Value);
+				}
+			});
+		}
+
+		/// <summary>
 		/// 家事按分 at closing: a 30% private share of a 1,000-yen travel expense, pressed "仕訳作成" on the screen the menu
 		/// opens (001 Closing.ClosingKajiAnbun), becomes one closing journal in BTR_JOURNAL moving 300 yen off the expense.
 		/// </summary>

@@ -119,10 +119,35 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// Opens every screen of the menu the user can reach (not the dialogs) as a click on its item does (StandardMain.OpenForm)
+		/// and closes it again; notes the screens that showed. An error on the way reaches Application.ThreadException.
+		/// </summary>
+		private static void OpenEveryScreen(Form main, List<string> opened)
+		{
+			MethodInfo open = main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null,
+				new[] { typeof(FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null);
+			// the main window's own rule for what the user can reach (settings hide some entries, e.g. consumption tax)
+			MethodInfo reachable = main.GetType().GetMethod("CanEnableMenu", BindingFlags.Instance | BindingFlags.NonPublic);
+			var define = new FunctionDefine();
+			define.Initialize();
+			foreach (FunctionElement entry in define.FunctionList.Cast<FunctionElement>().Where(f => !f.IsDialog && !string.IsNullOrEmpty(f.FormName) && !Pending.Contains(f.FormName)))
+			{
+				if (!(bool)reachable.Invoke(main, new object[] { entry.Id })) continue;
+				open.Invoke(main, new object[] { entry, null, null });
+				Application.DoEvents();
+				foreach (Form child in Application.OpenForms.OfType<CommonChild>().ToList())
+				{
+					opened.Add(entry.FormName);
+					child.Close();
+				}
+			}
+		}
+
+		/// <summary>
 		/// Runs the main window the way Program.Main does after the wizard (Application.Run(new MainForm())); once a mode
 		/// window shows, it is looked at and closed like the user closes it. Checks what it showed; returns its title.
 		/// </summary>
-		private static string RunMainWindow(out string workCopy)
+		private static string RunMainWindow(out string workCopy, List<string> screensOpened = null)
 		{
 			string title = null, work = null;
 			int menus = 0, year = 0, ticks = 0;
@@ -137,9 +162,17 @@ namespace BlueTaxReturn.Tests
 					if (++ticks > 300) Application.ExitThread();
 					return;
 				}
+				if (screensOpened != null && shown is Easy.EasyMain)
+				{
+					// the menu screens open from the standard mode's explorer bar: switch like its mode button does
+					menus = shown.MainMenuStrip == null ? 0 : shown.MainMenuStrip.Items.Count;
+					Application.OpenForms.OfType<MainForm>().First().OnModeChange(1);
+					return;
+				}
 				timer.Stop();
+				if (screensOpened != null) OpenEveryScreen(shown, screensOpened);
 				title = shown.Text;
-				menus = shown.MainMenuStrip == null ? 0 : shown.MainMenuStrip.Items.Count;
+				menus += shown.MainMenuStrip == null ? 0 : shown.MainMenuStrip.Items.Count;
 				work = CommonBaseData.CommonData.TempDBFilePath;
 				workOpen = System.IO.File.Exists(work);
 				year = CommonBaseData.CommonData.PeriodRow.START_DATE.Year;
@@ -241,9 +274,12 @@ namespace BlueTaxReturn.Tests
 				Assert.True(System.IO.File.GetLastWriteTimeUtc(dataFile) > written, "closing the main window did not write the data file back");
 				Assert.False(System.IO.File.Exists(workCopy), "the work copy is left");
 
-				// the next start: the same data file, no wizard
+				// the next start: the same data file, no wizard; every screen of the menu opens in it
 				Assert.False(RegKey.IsDoFirstStepSettings());
-				Assert.Contains("テスト商店", RunMainWindow(out workCopy));
+				var screens = new List<string>();
+				Assert.Contains("テスト商店", RunMainWindow(out workCopy, screens));
+				Assert.Contains("CashBook", screens);
+				Assert.Contains("BlueClosingItemSetting", screens);
 				Assert.Equal(dataFile, RegKey.GetUserDBFilePath());
 				Assert.Null(failure);
 				Assert.Empty(messages);

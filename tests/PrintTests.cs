@@ -31,14 +31,63 @@ namespace BlueTaxReturn.Tests
 				m_pageNo = 0;
 				m_JournalNo = 0;
 				GetNeededInfo();
-				var e = new PrintPageEventArgs(g, Rectangle.Inflate(page, -40, -40), page, null);
+				var e = OnPage(g, page);
 				PrintPage(this, e);
 				return e.HasMorePages;
 			}
 		}
 
+		/// <summary>The payables book (the receivables book with its own debit/credit columns), for one account.</summary>
+		private class PayableOnBitmap : BookPrintPayableBook
+		{
+			internal bool DrawFirstPage(BookPrintFormat format, Graphics g, Rectangle page)
+			{
+				m_bookId = BTRPrintId.BOOK_ID.PayableBook;
+				m_format = format;
+				m_isFirstPage = m_isPrintAllPages = true;
+				m_listAccIndex = -1;
+				GetNeededInfo();
+				var e = OnPage(g, page);
+				PrintPage(this, e);
+				return e.HasMorePages;
+			}
+		}
+
+		private static PrintPageEventArgs OnPage(Graphics g, Rectangle page)
+		{
+			g.Clear(Color.White);
+			return new PrintPageEventArgs(g, Rectangle.Inflate(page, -40, -40), page, null);
+		}
+
+		/// <summary>Fills the values a book asks for, as the journal screen hands them over; remembers the lines and ids asked for.</summary>
+		private static bool Fill(BTRPrintEvent.PrintEventArgs args, List<int> asked, HashSet<BTRPrintId.PRINT_ID> ids, Func<BTRPrintId.PRINT_ID, object> monthTotal)
+		{
+			asked.Add(args.LineNumber);
+			foreach (BTRPrintValue value in args.DicValue.Values)
+			{
+				ids.Add(value.PrintId);
+				if (value.PrintId == BTRPrintId.PRINT_ID.MonthDebitTotal || value.PrintId == BTRPrintId.PRINT_ID.MonthCreditTotal) value.Value = monthTotal(value.PrintId);
+				else if (value.PrintId == BTRPrintId.PRINT_ID.MonthJournalCount) value.Value = null;
+				else if (value.ObjType == typeof(DateTime)) value.Value = new DateTime(2026, 4, 1 + args.LineNumber);
+				else if (value.ObjType == typeof(string)) value.Value = "売上 " + args.LineNumber;
+				else if (value.ObjType == typeof(double)) value.Value = 1000.0 * (args.LineNumber + 1);
+				else if (value.ObjType == typeof(int)) value.Value = 1;
+			}
+			return true;
+		}
+
+		/// <summary>Dark pixels in the band below the page header, where the first journal rows stand.</summary>
+		private static int InkedRows(Bitmap page)
+		{
+			int inked = 0;
+			for (int y = 90; y < 250; y += 2)
+				for (int x = 40; x < page.Width - 40; x += 2)
+					if (page.GetPixel(x, y).GetBrightness() < 0.5f) inked++;
+			return inked;
+		}
+
 		[Fact]
-		public void JournalDayBookDrawsItsJournalsOnOnePage()
+		public void JournalDayBookAndPayableBookDrawTheirJournalsOnOnePage()
 		{
 			string copy = Path.GetTempFileName();
 			File.Copy(TemplateFile.Template, copy, true);
@@ -51,27 +100,13 @@ namespace BlueTaxReturn.Tests
 				thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
 				Assert.True(CommonBaseData.SetDBFileForDBString(copy));
 				var asked = new List<int>();
+				var ids = new HashSet<BTRPrintId.PRINT_ID>();
 				using (var printer = new InputDayOnBitmap())
 				using (var page = new Bitmap(827, 1169))
 				using (var g = Graphics.FromImage(page))
 				{
-					printer.printPageCallBack += delegate (BTRPrintEvent.PrintEventArgs args)
-					{
-						asked.Add(args.LineNumber);
-						foreach (BTRPrintValue value in args.DicValue.Values)
-						{
-							// the month totals come as month -> column -> amount, as the journal screen hands them over
-							if (value.PrintId == BTRPrintId.PRINT_ID.MonthDebitTotal) value.Value = new Dictionary<int, Dictionary<string, double>> { { 4, new Dictionary<string, double> { { "DEBIT_AMOUNT", 6000.0 } } } };
-							else if (value.PrintId == BTRPrintId.PRINT_ID.MonthCreditTotal) value.Value = new Dictionary<int, Dictionary<string, double>> { { 4, new Dictionary<string, double> { { "CREDIT_AMOUNT", 6000.0 } } } };
-							else if (value.PrintId == BTRPrintId.PRINT_ID.MonthJournalCount) value.Value = null;
-							else if (value.ObjType == typeof(DateTime)) value.Value = new DateTime(2026, 4, 1 + args.LineNumber);
-							else if (value.ObjType == typeof(string)) value.Value = "売上 " + args.LineNumber;
-							else if (value.ObjType == typeof(double)) value.Value = 1000.0 * (args.LineNumber + 1);
-							else if (value.ObjType == typeof(int)) value.Value = 1;
-						}
-						return true;
-					};
-					g.Clear(Color.White);
+					// the day book's month totals come as month -> column -> amount, as the journal screen hands them over
+					printer.printPageCallBack += args => Fill(args, asked, ids, id => new Dictionary<int, Dictionary<string, double>> { { 4, new Dictionary<string, double> { { id == BTRPrintId.PRINT_ID.MonthDebitTotal ? "DEBIT_AMOUNT" : "CREDIT_AMOUNT", 6000.0 } } } });
 					var format = new BookPrintFormat { PrintFormat = QuabeVo.BTRConst.PrintFormat.Lines3, PrintAllPages = true };
 
 					bool more = printer.DrawFirstPage(format, 3, g, new Rectangle(0, 0, page.Width, page.Height));
@@ -79,11 +114,32 @@ namespace BlueTaxReturn.Tests
 					Assert.False(more);
 					// the first entry is asked for once more with the column header row; nothing past the third
 					Assert.Equal(new[] { 0, 1, 2 }, asked.Distinct().ToArray());
-					int inked = 0;
-					for (int y = 90; y < 250; y += 2)
-						for (int x = 40; x < page.Width - 40; x += 2)
-							if (page.GetPixel(x, y).GetBrightness() < 0.5f) inked++;
+					int inked = InkedRows(page);
 					Assert.True(inked > 100, "no journal lines drawn: " + inked);
+				}
+
+				// the payables book asks for its own debit/credit amounts and draws the account's three entries
+				asked.Clear();
+				ids.Clear();
+				using (var printer = new PayableOnBitmap())
+				using (var page = new Bitmap(827, 1169))
+				using (var g = Graphics.FromImage(page))
+				{
+					// a ledger's month totals come as "account_subaccount" -> month -> id -> amount
+					printer.printPageCallBack += args => Fill(args, asked, ids, id => new Dictionary<string, Dictionary<int, Dictionary<BTRPrintId.PRINT_ID, double>>> { { "301_0", new Dictionary<int, Dictionary<BTRPrintId.PRINT_ID, double>> { { 4, new Dictionary<BTRPrintId.PRINT_ID, double> { { id, 6000.0 } } } } } });
+					printer.changePrintTargetCallBack += (acc, sub) => 3;
+					var format = new BookPrintFormat { PrintFormat = QuabeVo.BTRConst.PrintFormat.Lines3, PrintAllPages = true };
+					format.ListPrintAccAndSubAcc = new List<BookPrintFormat.PrintAccAndSubAcc> { new BookPrintFormat.PrintAccAndSubAcc(301, 0, "買掛金", "") };
+
+					bool more = printer.DrawFirstPage(format, g, new Rectangle(0, 0, page.Width, page.Height));
+
+					Assert.False(more);
+					Assert.Equal(new[] { 0, 1, 2 }, asked.Distinct().ToArray());
+					Assert.Contains(BTRPrintId.PRINT_ID.PayableBookDebit, ids);
+					Assert.Contains(BTRPrintId.PRINT_ID.PayableBookCredit, ids);
+					Assert.DoesNotContain(BTRPrintId.PRINT_ID.ReceivableBookDebit, ids);
+					int inked = InkedRows(page);
+					Assert.True(inked > 100, "no payables rows drawn: " + inked);
 				}
 			}
 			finally

@@ -8,6 +8,7 @@ using System.Resources;
 using CommonUICtrl.BTRControls;
 using static CommonUICtrl.Util.CommonBaseData;
 using DBAccess.DBAccessor;
+using ClosingBusinessInfo = ClosingReport.Settings.ClosingBusinessInfo;
 using DBAccess.Util;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;

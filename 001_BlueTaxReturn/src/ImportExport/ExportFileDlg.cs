@@ -11,9 +11,9 @@ namespace BlueTaxReturn.ImportExport
 	{
 		protected string 				m_FileName;
 
-		private System.Windows.Forms.OpenFileDialog m_dlgOpenFile;
-		private CommonUICtrl.BTRControls.BTRFilePathInput btrTextFileName;
-		private CommonUICtrl.BTRControls.BTRButton btrBtnRef;
+		protected System.Windows.Forms.OpenFileDialog m_dlgOpenFile;
+		protected CommonUICtrl.BTRControls.BTRFilePathInput btrTextFileName;
+		protected CommonUICtrl.BTRControls.BTRButton btrBtnRef;
 		protected  CommonUICtrl.BTRControls.BTRButton btrBtnExport;
 		protected CommonUICtrl.BTRControls.BTRButton btrBtnHelp;
 		protected CommonUICtrl.BTRControls.BTRButton btrBtnCancel;
@@ -52,7 +52,7 @@ namespace BlueTaxReturn.ImportExport
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void btrBtnRef_Click(object sender, System.EventArgs e)
+		protected virtual void btrBtnRef_Click(object sender, System.EventArgs e)
 		{
 			m_dlgOpenFile.Filter     = ImportExportMsg.FileFilter;
 			m_dlgOpenFile.Title      = "エクスポートするファイルを指定してください";
@@ -77,7 +77,7 @@ namespace BlueTaxReturn.ImportExport
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void btrBtnExport_Click(object sender, System.EventArgs e)
+		protected virtual void btrBtnExport_Click(object sender, System.EventArgs e)
 		{
 			string fileName = this.btrTextFileName.Text;
 			if(string.IsNullOrEmpty(fileName))
@@ -160,7 +160,7 @@ namespace BlueTaxReturn.ImportExport
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void btrBtnCancel_Click(object sender, System.EventArgs e)
+		protected virtual void btrBtnCancel_Click(object sender, System.EventArgs e)
 		{
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			Close();
@@ -171,7 +171,7 @@ namespace BlueTaxReturn.ImportExport
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
-		private void btrBtnHelp_Click(object sender, System.EventArgs e)
+		protected virtual void btrBtnHelp_Click(object sender, System.EventArgs e)
 		{
 			CommonData.ShowHelp( this, @"02.02JournalDayBook.htm#ID.02.02.export");
 		}

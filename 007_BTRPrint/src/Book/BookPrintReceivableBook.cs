@@ -193,6 +193,13 @@ namespace BTRPrint.Book
         /// </summary>
         private System.ComponentModel.IContainer components;
         #endregion
+        #region m_debitId, m_creditId, m_bookName - 借方・貸方の項目IDと帳簿名
+        /// <summary>
+        /// 借方・貸方の項目IDと帳簿名（買掛帳はこれだけが違う）
+        /// </summary>
+        private PRINT_ID m_debitId = PRINT_ID.ReceivableBookDebit, m_creditId = PRINT_ID.ReceivableBookCredit;
+        private string m_bookName = "売掛帳";
+        #endregion
         #endregion
 
         //----------------------------
@@ -205,6 +212,17 @@ namespace BTRPrint.Book
         {
             InitializeComponent();
             m_headerLineNum = 3;
+        }
+
+        /// <summary>
+        /// 借方・貸方の項目IDと帳簿名を替えるコンストラクタ（買掛帳）
+        /// </summary>
+        protected BookPrintReceivableBook(PRINT_ID debitId, PRINT_ID creditId, string bookName)
+            : this()
+        {
+            m_debitId = IDS_3LINES_3_NO_TAX[3] = IDS_3LINES_3[3] = debitId;
+            m_creditId = IDS_3LINES_3_NO_TAX[4] = IDS_3LINES_3[4] = creditId;
+            m_bookName = bookName;
         }
         #endregion
 
@@ -748,7 +766,7 @@ namespace BTRPrint.Book
                 m_listHeaderCenter.Clear();
                 m_listHeaderRight.Clear();
 
-                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.BookName, "売掛帳"));
+                m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.BookName, m_bookName));
                 m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.BusinessName, GetHeader(Ctrl.PrintId.PageHeaderId.BusinessName)));
                 m_listHeaderLeft.Add(new PrintPageHeaderCtrl(Ctrl.PrintId.PageHeaderId.YearGengo, GetHeader(Ctrl.PrintId.PageHeaderId.YearGengo)));
 
@@ -819,7 +837,7 @@ namespace BTRPrint.Book
         /// <returns>印刷タイプ</returns>
         protected override PrintCtrl.DRAW_TYPE GetDrawType(PrintId.PRINT_ID id)
         {
-            switch (id)
+            switch (ToReceivableId(id))
             {
                 case PRINT_ID.Date:                         //!-- 日付
                     return PrintCtrl.DRAW_TYPE.DATE;
@@ -992,7 +1010,7 @@ namespace BTRPrint.Book
 
                             if (ctrl.Value != System.DBNull.Value)
                             {
-                                switch (ctrl.PrintId)
+                                switch (ToReceivableId(ctrl.PrintId))
                                 {
                                     case BTRPrintId.PRINT_ID.ReceivableBookDebit:
                                         // Debits are negated and credits kept positive, so adding
@@ -1043,6 +1061,17 @@ namespace BTRPrint.Book
         }
 
         #endregion
+        #region ToReceivableId - この帳簿の借方・貸方の項目IDを売掛帳のIDに読み替える
+        /// <summary>
+        /// この帳簿の借方・貸方の項目IDを売掛帳のIDに読み替える
+        /// </summary>
+        private PRINT_ID ToReceivableId(PRINT_ID id)
+        {
+            if (id == m_debitId) return PRINT_ID.ReceivableBookDebit;
+            if (id == m_creditId) return PRINT_ID.ReceivableBookCredit;
+            return id;
+        }
+        #endregion
         #region GetPrintIdType - 印刷Idタイプ取得メソッド
         /// <summary>
         /// 印刷Idタイプ取得メソッドです
@@ -1051,7 +1080,7 @@ namespace BTRPrint.Book
         /// <returns>印刷Idタイプ</returns>
         private System.Type GetPrintIdType(BTRPrintId.PRINT_ID id)
         {
-            switch (id)
+            switch (ToReceivableId(id))
             {
                 case BTRPrintId.PRINT_ID.Summary:				    //!-- 摘要
                 case BTRPrintId.PRINT_ID.Generation:			    //!-- 起票日数

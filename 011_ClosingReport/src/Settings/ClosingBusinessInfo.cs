@@ -1,8 +1,7 @@
 using System;
-using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DBAccessor;
 using CommonUICtrl.Util;
-using ClosingReport.Base;
+using DBAccess.DBAccessor;
+using DBAccess.DataSet.BaseDataSet;
 
 namespace ClosingReport.Settings
 {
@@ -180,7 +179,7 @@ namespace ClosingReport.Settings
         /// Loads the fields from the first settings row. Returns false, leaving the fields
         /// unchanged, when reading throws, when no table comes back or when the table has no rows.
         /// </summary>
-        public bool GetInformation(ClosingPageBase page)
+        public bool GetInformation(System.Windows.Forms.Form page)
         {
             BlueTaxReturnDataSet.BTR_SOA_SETTINGSDataTable dtSettings = null;
 
@@ -276,7 +275,7 @@ namespace ClosingReport.Settings
         /// Writes every field back to the first settings row, creating the row when the table is
         /// empty. Returns false when reading or updating throws.
         /// </summary>
-        public bool SetInformation(ClosingPageBase page)
+        public bool SetInformation(System.Windows.Forms.Form page)
         {
             BlueTaxReturnDataSet.BTR_SOA_SETTINGSDataTable dtSettings = null;
 

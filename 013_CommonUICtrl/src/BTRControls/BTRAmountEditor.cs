@@ -344,6 +344,24 @@ namespace CommonUICtrl.BTRControls
 
         #region メソッド
         /// <summary>
+        /// データ行などの値から金額を設定する（null・DBNull・数値でない値は 0）
+        /// </summary>
+        /// <param name="amount">金額</param>
+        public void SetAmount(object amount)
+        {
+            this.Value = this.ValueToDouble(amount);
+        }
+
+        /// <summary>
+        /// 金額を円単位の整数で返す
+        /// </summary>
+        /// <returns>金額</returns>
+        public long GetAmount()
+        {
+            return (long)this.Value;
+        }
+
+        /// <summary>
         /// ボタンの生成あるいはクリアを行う
         /// </summary>
         private void CreateOrClearButton()

@@ -1871,8 +1871,8 @@ namespace CommonUICtrl.Dictionary
 			this.Size = new System.Drawing.Size(674, 311);
 			((System.ComponentModel.ISupportInitialize)(this.m_bsDictionaryList)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.m_bsSlipDictionaryDetailList)).EndInit();
-			this.m_bsSlipDictionaryDetailList.Sort = "ORDER ASC";
 			((System.ComponentModel.ISupportInitialize)(this.btrMainDataSet)).EndInit();
+			this.m_bsSlipDictionaryDetailList.Sort = "ORDER ASC";
 			((System.ComponentModel.ISupportInitialize)(this.m_bsDictionaryDetailList)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.btrGridDictionaryDetail)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.btrGridDictionary)).EndInit();

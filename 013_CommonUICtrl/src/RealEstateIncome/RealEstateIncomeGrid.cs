@@ -635,6 +635,63 @@ namespace CommonUICtrl.RealEstateIncome
             return false;
         }
 
+		#region 経費欄
+		/// <summary>
+		/// GetIncomeOrExpenseArray で取り出す配列の種類
+		/// </summary>
+		public enum IndexName
+		{
+			/// <summary>経費の科目名</summary>
+			ExpenseName,
+			/// <summary>経費の科目（決算書の行ID）</summary>
+			ExpenseCurrency,
+		}
+
+		/// <summary>不動産所得の決算書の経費欄の行数</summary>
+		private const int EXPENSE_ITEM_NUM = 13;
+
+		/// <summary>経費欄の科目名（行ごと）</summary>
+		private readonly object[] m_expenseNames = new object[EXPENSE_ITEM_NUM];
+
+		/// <summary>経費欄の科目（行ごとの行ID）</summary>
+		private readonly object[] m_expenseCurrency = new object[EXPENSE_ITEM_NUM];
+
+		/// <summary>
+		/// 経費欄の一行ずつに対応する配列を返す（SetRealEstateData が埋める）
+		/// </summary>
+		/// <param name="index">配列の種類</param>
+		/// <returns>経費欄の行数の長さの配列</returns>
+		public object[] GetIncomeOrExpenseArray(IndexName index)
+		{
+			return index == IndexName.ExpenseName ? m_expenseNames : m_expenseCurrency;
+		}
+
+		/// <summary>
+		/// 決算書の不動産所得の経費科目（行ID順）を経費欄の配列に載せ、グリッドの先頭行を返す
+		/// </summary>
+		/// <param name="dtSoaAcc">決算書の不動産所得の科目テーブル</param>
+		/// <param name="names">科目名を入れる配列（IndexName.ExpenseName）</param>
+		/// <param name="currency">行IDを入れる配列（IndexName.ExpenseCurrency）</param>
+		/// <returns>グリッドの先頭行（行が無ければ null）</returns>
+		public UltraGridRow SetRealEstateData(BTR_SOA_ACCOUNT_REAL_ESTATEDataTable dtSoaAcc, object[] names, object[] currency)
+		{
+			string filter = string.Format("{0} = {1} AND {2} = {3}"
+										, dtSoaAcc.FIRST_DIVColumn.ColumnName, (int)BTRConst.SoaAccFirstDiv.REAL_ESTATE
+										, dtSoaAcc.REPORT_GROUPColumn.ColumnName, (int)BTRConst.TaxReportGroupType.HI);
+			DataRow[] rows = dtSoaAcc.Select(filter, dtSoaAcc.SOA_ACC_IDColumn.ColumnName);
+
+			// Lines beyond the array length are left out; slots without an account stay null.
+			for (int i = 0; i < rows.Length && i < names.Length && i < currency.Length; i++)
+			{
+				BTR_SOA_ACCOUNT_REAL_ESTATERow row = (BTR_SOA_ACCOUNT_REAL_ESTATERow)rows[i];
+				names[i] = DataTableUtil.IsNull(row[dtSoaAcc.SOA_ACC_LABELColumn.ColumnName]) ? string.Empty : row.SOA_ACC_LABEL;
+				currency[i] = row.SOA_ACC_ID;
+			}
+
+			return this.btrGridRealEstateIncome.Rows.Count > 0 ? this.btrGridRealEstateIncome.Rows[0] : null;
+		}
+		#endregion
+
 		#region コンポーネント デザイナーで生成されたコード
 
 		/// <summary>

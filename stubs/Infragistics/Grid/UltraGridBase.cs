@@ -828,7 +828,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal void SetRowSelected(UltraGridRow row, bool selected)
         {
             List<UltraGridRow> items = Selected.Rows.Items;
-            if (selected == items.Contains(row))
+            // the filter row takes filter values, it is never one of the selected rows
+            if (selected == items.Contains(row) || row.IsFilterRow)
                 return;
             if (selected)
             {

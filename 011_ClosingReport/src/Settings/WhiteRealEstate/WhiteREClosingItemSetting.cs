@@ -27,22 +27,21 @@ namespace ClosingReport.Settings.WhiteRealEstate
             {
                 // Titles, icons and PageForms slots line up by index: 0 is the business page, 1
                 // and 2 the two further pages.
-                // Page 1 (WhiteREClosingItemSettingPage1) is left out until it compiles: its body calls another product's API.
-                this.PageNum = 2;
+                this.PageNum = 3;
                 PageForms = new Form[PageNum];
                 PageForms[0] = new WhiteREClosingItemSettingPageBusiness();
                 // Pages 1 and 2 stay null until OnLoadData creates them on first selection; null
                 // slots are skipped on save.
                 PageForms[1] = null;
-                //PageForms[2] = null;
+                PageForms[2] = null;
                 string[] pageTitles = new string[]
                 {
                     BTR_ClosingItemName.WhiteRealEstateBusiness,
-                    //BTR_ClosingItemName.WhiteRealEstate_P1,
+                    BTR_ClosingItemName.WhiteRealEstate_P1,
                     BTR_ClosingItemName.WhiteRealEstate_P2
                 };
                 this.ListImage.Add(SubImage.white_realestate_business);
-                //this.ListImage.Add(SubImage.white_realestate_p1);
+                this.ListImage.Add(SubImage.white_realestate_p1);
                 this.ListImage.Add(SubImage.white_realestate_p2);
                 this.uListViewPage.ViewSettingsIcons.ImageSize = new System.Drawing.Size(95, 50);
                 this.uListViewPage.ViewSettingsIcons.ItemSize = new System.Drawing.Size(130, 70);
@@ -59,10 +58,10 @@ namespace ClosingReport.Settings.WhiteRealEstate
             {
                 switch (pageNo)
                 {
-                    //case 1:
-                    //    formCreate = new WhiteREClosingItemSettingPage1();
-                    //    break;
                     case 1:
+                        formCreate = new WhiteREClosingItemSettingPage1();
+                        break;
+                    case 2:
                         formCreate = new WhiteREClosingItemSettingPage2();
                         break;
                     // Only page 0 gets here, and only if its slot is null; it is never created

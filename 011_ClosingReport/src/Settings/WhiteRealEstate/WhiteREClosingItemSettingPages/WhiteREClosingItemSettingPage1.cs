@@ -9,6 +9,9 @@ using DBAccess.DataSet.BaseDataSet;
 using ClosingReport.Base;
 using Infragistics.Win.UltraWinGrid;
 using BTRAmount;
+using BTRAmount.ForClosing.Base;
+using static CommonUICtrl.Util.CommonBaseData;
+using Amount = System.Int64;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
@@ -162,7 +165,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
         private BlueTaxReturnDataSet.BTR_SOA_ITEMRow m_SoaItem_InterestRow;        // 所得（利子配当等）
 
         /// <summary>
-        /// Raw bytes as read from COSTOM_CTRL. The data set below is deserialized from them.
+        /// Raw bytes as read from DATA. The data set below is deserialized from them.
         /// </summary>
         private byte[] m_bytesSalary_Senju;     // 給与所得情報（専従者給与）のbyte[]
         private byte[] m_bytesInterest;         // 所得（利子配当等）情報のbyte[]
@@ -199,6 +202,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
         /// コンストラクタ
         /// </summary>
         public WhiteREClosingItemSettingPage1()
+            : base(null)
         {
             this.InitializeComponent();
         }
@@ -234,7 +238,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
                 // The asset query runs in its own transaction, which the finally block disposes
                 // whether the query succeeds or throws.
                 trans = new Transaction(DBAccess.Const.BtrDatabaseKind.BLUE);
-                dsAssets = objAttach.SelectExpandDepreciationExpenseOfAllButNotBuilding(trans, this.AccountBook.Account.AccountBookID);
+                dsAssets = objAttach.SelectExpandDepreciationExpenseOfAllButNotBuilding(trans, CommonData.PeriodRow.ID);
             }
             catch (Exception exp)
             {
@@ -255,8 +259,8 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             {
                 //  0 ... 給与依頼
                 //  1 ... 所得
-                m_SoaItem_Salary_SenjuRow = m_dtSoaItem.FindByTHREE_HYO_ID_ORDER(42, 0);
-                m_SoaItem_InterestRow = m_dtSoaItem.FindByTHREE_HYO_ID_ORDER(75, 1);
+                m_SoaItem_Salary_SenjuRow = GetSOAItemIdRow(m_dtSoaItem, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RE_SALARY_SENJU);
+                m_SoaItem_InterestRow = GetSOAItemIdRow(m_dtSoaItem, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RE_INTEREST);
 
                 //給与
                 if (m_SoaItem_Salary_SenjuRow == null)
@@ -266,10 +270,10 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
                 }
                 else
                 {
-                    // COSTOM_CTRL holds the item's data set in serialized form. A null result is
+                    // DATA holds the item's data set in serialized form. A null result is
                     // handled the same way as a missing row.
-                    m_bytesSalary_Senju = (Byte[])(m_SoaItem_Salary_SenjuRow["COSTOM_CTRL"]);
-                    m_dsSalary_SenjuDataSet = ConstData.UnserializeDataSet(m_bytesSalary_Senju);
+                    m_bytesSalary_Senju = (Byte[])(m_SoaItem_Salary_SenjuRow[m_dtSoaItem.DATAColumn.ColumnName]);
+                    m_dsSalary_SenjuDataSet = QuabeVo.BTRConst.ExpandSerializedBytes(m_bytesSalary_Senju);
 
                     // The DataTableCollection string indexer returns null when no table has that
                     // name.
@@ -287,8 +291,8 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
                 }
                 else
                 {
-                    m_bytesInterest = (Byte[])(m_SoaItem_InterestRow["COSTOM_CTRL"]);
-                    m_dsInterest = ConstData.UnserializeDataSet(m_bytesInterest);
+                    m_bytesInterest = (Byte[])(m_SoaItem_InterestRow[m_dtSoaItem.DATAColumn.ColumnName]);
+                    m_dsInterest = QuabeVo.BTRConst.ExpandSerializedBytes(m_bytesInterest);
 
                     if (m_dsInterest != null)
                         m_dtInterest = m_dsInterest.Tables[INTEREST_DATATABLE_NAME];
