@@ -115,13 +115,20 @@ namespace BlueTaxReturn.Tests
 			{
 				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
 
+				// each tab lists only its accounts: the balance sheet tab (FIRST_DIV 1-3) first, then the P/L tab (4-6)
+				Assert.All(rows, r => Assert.InRange(Convert.ToInt32(r["FIRST_DIV"]), 1, 3));
 				// balance sheet accounts carry their balance from month to month, P/L accounts show the month's own amount
 				Assert.Equal(new[] { 1000.0, 1000.0, 3200.0, 3200.0 }, new[] { "MONTH01", "MONTH02", "MONTH03", "BALANCE" }.Select(c => Amount(rows, Cash, c)));
-				Assert.Equal(new[] { 1000.0, 0.0, 2500.0, 3500.0 }, new[] { "MONTH01", "MONTH02", "MONTH03", "BALANCE" }.Select(c => Amount(rows, Sales, c)));
-				Assert.Equal(300.0, Amount(rows, Supplies, "BALANCE"));
 				// the total lines: assets = liabilities and capital (with the year's income 3500 - 300)
 				Assert.Equal(3200.0, Amount(rows, AssetsTotal, "BALANCE"));
 				Assert.Equal(3200.0, Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
+
+				var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)form.Controls.Find("UTbCtrlBalance", true).Single();
+				tabs.SelectedTab = tabs.Tabs[1];
+				rows = ShowAndRead(form, "BTRTreeGridYearBalance");
+				Assert.All(rows, r => Assert.InRange(Convert.ToInt32(r["FIRST_DIV"]), 4, 6));
+				Assert.Equal(new[] { 1000.0, 0.0, 2500.0, 3500.0 }, new[] { "MONTH01", "MONTH02", "MONTH03", "BALANCE" }.Select(c => Amount(rows, Sales, c)));
+				Assert.Equal(300.0, Amount(rows, Supplies, "BALANCE"));
 				Assert.Equal(3200.0, Amount(rows, BusinessIncome, "BALANCE"));
 			}
 		}
@@ -134,10 +141,16 @@ namespace BlueTaxReturn.Tests
 			{
 				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridTotalBalance");
 
+				Assert.All(rows, r => Assert.InRange(Convert.ToInt32(r["FIRST_DIV"]), 1, 3));
 				Assert.Equal(new[] { 0.0, 3500.0, 300.0, 3200.0 }, new[] { "BALANCE_PREV", "DEBIT_AMOUNT", "CREDIT_AMOUNT", "BALANCE" }.Select(c => Amount(rows, Cash, c)));
+				Assert.Equal(Amount(rows, AssetsTotal, "BALANCE"), Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
+
+				var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)form.Controls.Find("UTbCtrlAccType", true).Single();
+				tabs.SelectedTab = tabs.Tabs[1];
+				rows = ShowAndRead(form, "BTRTreeGridTotalBalance");
+				Assert.All(rows, r => Assert.InRange(Convert.ToInt32(r["FIRST_DIV"]), 4, 6));
 				Assert.Equal(new[] { 0.0, 3500.0, 3500.0 }, new[] { "DEBIT_AMOUNT", "CREDIT_AMOUNT", "BALANCE" }.Select(c => Amount(rows, Sales, c)));
 				Assert.Equal(300.0, Amount(rows, Supplies, "DEBIT_AMOUNT"));
-				Assert.Equal(Amount(rows, AssetsTotal, "BALANCE"), Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
 			}
 		}
 
@@ -198,6 +211,32 @@ namespace BlueTaxReturn.Tests
 				// 差引計: sales less the return
 				Assert.Equal(new[] { 9000.0, 900.0, 9900.0 }, read("totalSalesTax", "BtrGridSum1", new[] { "SUM_AMOUNT", "SUM_TAX_AMOUNT", "SUM_SUM_AMOUNT" }));
 				Assert.Equal(new[] { 3300.0 }, read("purchaseTaxQuotaShare1", "BtrGridTaxationforpurchase", new[] { "SUM_SUM_AMOUNT" }));
+			}
+		}
+
+		[Fact]
+		public void ConsumptionTaxTrialBalanceShowsPurchasesOnTheIndividualTabInTheRowOfTheirClass()
+		{
+			// 個別対応方式: purchases for taxable sales (17) and common ones (21), returns of purchases for non-taxable sales (20) and common ones (22)
+			CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD = 2;
+			CommonBaseData.CommonData.SalesTaxRow.PURCHASE_TAX_CREDIT = 1;
+			AddJournals(new DateTime(2026, 3, 20), Supplies, Cash, 3300.0, 0, new DateTime(2026, 3, 21), Supplies, Cash, 1100.0, 0,
+				new DateTime(2026, 3, 22), Cash, Supplies, 220.0, 0, new DateTime(2026, 3, 23), Cash, Supplies, 110.0, 0);
+			foreach (var div in new[] { new object[] { "DEBIT", 17, 3300.0 }, new object[] { "DEBIT", 21, 1100.0 }, new object[] { "CREDIT", 20, 220.0 }, new object[] { "CREDIT", 22, 110.0 } })
+				Execute(string.Format("UPDATE [BTR_JOURNAL] SET [{0}_TAX_DIV] = ? WHERE [{0}_AMOUNT] = ?", div[0]), div[1], div[2]);
+			using (var form = new ConsumptionTaxTrialBalance())
+			{
+				form.Show();
+				((IButtonControl)form.Controls.Find("BtrBtnDoSummary", true).Single()).PerformClick();
+				Application.DoEvents();
+
+				// rows 課税売上対応, 非課税売上対応, 共通 of a grid of the individual purchase part, then its total
+				Func<string, double[]> read = grid => ((UltraGrid)form.Controls.Find("purchaseTaxIndividual1", true).Single().Controls.Find(grid, true).Single()).Rows
+					.Cast<UltraGridRow>().Select(r => Convert.ToDouble(((DataRowView)r.ListObject)["SUM_SUM_AMOUNT"])).ToArray();
+				Assert.Equal(new[] { 3300.0, 0.0, 1100.0 }, read("BtrGridTaxationForPurchase"));
+				Assert.Equal(new[] { 4400.0 }, read("BtrGridSum10"));
+				Assert.Equal(new[] { 0.0, -220.0, -110.0 }, read("BtrGridTaxrefundForPurchase"));
+				Assert.Equal(new[] { -330.0 }, read("BtrGridSum20"));
 			}
 		}
 	}

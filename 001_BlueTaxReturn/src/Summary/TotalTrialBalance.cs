@@ -939,6 +939,9 @@ namespace BlueTaxReturn.Summary
             {
                 this.m_bsBalanceAcc.Filter = string.Format("{0} = {1}", this.m_dtBalanceAcc.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.RealEstateIncome);
             }
+            // The tree grid lists through its own BindingSource over m_bsBalanceAcc; Mono's pushes that one's (empty) Filter down on every reset.
+            ((BindingSource)((UltraGrid)this.BTRTreeGridTotalBalance).DataSource).Filter = this.m_bsBalanceAcc.Filter;
+            this.m_bsBalanceAcc.ResetBindings(false);
         }
 
         /// <summary>

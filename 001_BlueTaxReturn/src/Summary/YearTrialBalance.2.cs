@@ -749,6 +749,9 @@ namespace BlueTaxReturn.Summary
                     8);
                 isBS = false;
             }
+            // The tree grid lists through its own BindingSource over m_bsBalanceAcc; Mono's pushes that one's (empty) Filter down on every reset.
+            ((BindingSource)((UltraGrid)this.BTRTreeGridYearBalance).DataSource).Filter = this.m_bsBalanceAcc.Filter;
+            this.m_bsBalanceAcc.ResetBindings(false);
 
             // 残高試算表
             foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn column in this.BTRTreeGridYearBalance.DisplayLayout.Bands[0].Columns)

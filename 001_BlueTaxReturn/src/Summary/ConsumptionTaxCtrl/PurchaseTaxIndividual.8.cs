@@ -41,6 +41,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl {
             m_bsImportTaxForBase.DataSource = dt;
             m_bsSum3.DataSource = dt;
             m_bsSum4.DataSource = dt;
+            m_bsSum5.DataSource = dt;
             m_bsPurchaseGoodsForLocalConsumption.DataSource = dt;
             m_bsPurchaseTaxFree.DataSource = dt;
             m_bsExemptPurchase.DataSource = dt;
@@ -153,28 +154,28 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl {
         /// </summary>
         public override void DoSetSummaryValue(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dt) {
             // Each category grid gets exactly one row per listed TAX_DIV, in the listed order.
-            m_bsTaxationForPurchase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentSub, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4PercentSub, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6PercentSub));
+            m_bsTaxationForPurchase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.TaxationForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.TaxFreeForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.CommonForPurchase));
 
             // The subtotal is built from a fresh filtered copy of dt, not from the table bound
             // just above.
             var dtJoukazei = this.GetTaxationForPurchase(dt);
             m_bsSum1.DataSource = dtJoukazei;
 
-            m_bsTaxRefundForPurchase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3Percent, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4Percent, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6Percent));
+            m_bsTaxRefundForPurchase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.TaxRefundForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.ReturnForTaxFreePurchase, (byte)QuabeVo.BTRConst.TaxDiv.CommonReturnForPurchase));
 
             var dtJoukazei2 = this.GetTaxRefundForPurchase(dt);
             m_bsSum2.DataSource = dtJoukazei2;
 
-            m_bsImportTaxForBase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentImport, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4PercentImport, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6PercentImport));
+            m_bsImportTaxForBase.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForBase, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxExemptionForBase, (byte)QuabeVo.BTRConst.TaxDiv.CommonBodyForImport));
 
             var dtJoukazei3 = this.GetImportTaxForBase(dt);
             m_bsSum3.DataSource = dtJoukazei3;
 
-            // This source holds only the special-controller row.
-            m_bsSum5.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0}", (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6SpecialController));
+            // The one 消費税 row of the imports: their tax of the three classes (29 課税売上対応, 30 非課税売上対応, 31 共通).
+            m_bsSum5.DataSource = SumColumns(GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}", (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForTax, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForNonDivision, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForTheCommon)), QuabeVo.BTRConst.TaxDiv.ImportTaxForTax);
             m_bsPurchaseGoodsForLocalConsumption.DataSource = GetSalesSummaryDataTable(dt, string.Format("{0}", (byte)QuabeVo.BTRConst.TaxDiv.PurchaseGoodsForLocalConsumption));
-            // The fourth subtotal combines the 3 and 4 percent import rows with the
-            // special-controller and local-consumption rows.
+            // The fourth subtotal (課税貨物仕入合計) combines the import bodies, their tax and the
+            // local-consumption rows.
             var dtJoukazei4 = this.GetImportTaxForBase2(dt);
             m_bsSum4.DataSource = dtJoukazei4;
 
@@ -223,38 +224,38 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl {
             // Uses the same three divisions and order as the grid bound first in
             // DoSetSummaryValue.
             DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dtSrc = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}"
-                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentSub, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4PercentSub, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6PercentSub
+                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxationForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.TaxFreeForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.CommonForPurchase
                                                     ));
             // The subtotal's sign comes from the first division passed.
-            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentSub);
+            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.TaxationForPurchase);
         }
         /// <summary>
         /// 課税取引計算書（A）の合計値設定処理
         /// </summary>
         private DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable GetTaxRefundForPurchase(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dt) {
             DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dtSrc = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}"
-                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3Percent, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4Percent, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6Percent
+                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxRefundForPurchase, (byte)QuabeVo.BTRConst.TaxDiv.ReturnForTaxFreePurchase, (byte)QuabeVo.BTRConst.TaxDiv.CommonReturnForPurchase
                                                     ));
-            // The sign comes from the 3 percent purchase division.
-            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.TaxPuresecond3Percent);
+            // The sign comes from the returns division.
+            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.TaxRefundForPurchase);
         }
         /// <summary>
         /// 課税取引計算書（A）の合計値設定処理
         /// </summary>
         private DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable GetImportTaxForBase(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dt) {
             DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dtSrc = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2}"
-                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentImport, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4PercentImport, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6PercentImport
+                                                    , (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForBase, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxExemptionForBase, (byte)QuabeVo.BTRConst.TaxDiv.CommonBodyForImport
                                                     ));
-            // The sign comes from the 3 percent import division.
-            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentImport);
+            // The sign comes from the import divisions.
+            return SumColumns(dtSrc, QuabeVo.BTRConst.TaxDiv.ImportTaxForBase);
         }
         /// <summary>
         /// 課税取引計算書（A）の合計値設定処理 4段目
         /// </summary>
         private DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable GetImportTaxForBase2(DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dt) {
-            DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dtSrc = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2},{3}"
-                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond3PercentImport, (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond4PercentImport
-                                                    , (byte)QuabeVo.BTRConst.TaxDiv.TaxPuresecond6SpecialController
+            DBAccess.DataSet.UserDataSet.TRIAL_BALANCE_SALES_TAXDataTable dtSrc = GetSalesSummaryDataTable(dt, string.Format("{0},{1},{2},{3},{4},{5},{6}"
+                                                    , (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForBase, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxExemptionForBase, (byte)QuabeVo.BTRConst.TaxDiv.CommonBodyForImport
+                                                    , (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForTax, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForNonDivision, (byte)QuabeVo.BTRConst.TaxDiv.ImportTaxForTheCommon
                                                     , (byte)QuabeVo.BTRConst.TaxDiv.PurchaseGoodsForLocalConsumption
                                                     ));
             // The sign comes from the local-consumption division, not from the import divisions
@@ -289,65 +290,65 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl {
                 // dr carries the running total across source rows. On the first pass its cells are
                 // null and count as 0.
                 val2 = dr.IsINCLUDE_AMOUNTNull() ? 0 : dr.INCLUDE_AMOUNT;
-                dr[dtSrc.INCLUDE_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.INCLUDE_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsINCLUDE_TAX_AMOUNTNull() ? 0 : dr1.INCLUDE_TAX_AMOUNT;
                 val2 = dr.IsINCLUDE_TAX_AMOUNTNull() ? 0 : dr.INCLUDE_TAX_AMOUNT;
-                dr[dtSrc.INCLUDE_TAX_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.INCLUDE_TAX_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsINCLUDE_SUM_AMOUNTNull() ? 0 : dr1.INCLUDE_SUM_AMOUNT;
                 val2 = dr.IsINCLUDE_SUM_AMOUNTNull() ? 0 : dr.INCLUDE_SUM_AMOUNT;
-                dr[dtSrc.INCLUDE_SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.INCLUDE_SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsEXCLUSIVE_AMOUNTNull() ? 0 : dr1.EXCLUSIVE_AMOUNT;
                 val2 = dr.IsEXCLUSIVE_AMOUNTNull() ? 0 : dr.EXCLUSIVE_AMOUNT;
-                dr[dtSrc.EXCLUSIVE_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.EXCLUSIVE_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsEXCLUSIVE_TAX_AMOUNTNull() ? 0 : dr1.EXCLUSIVE_TAX_AMOUNT;
                 val2 = dr.IsEXCLUSIVE_TAX_AMOUNTNull() ? 0 : dr.EXCLUSIVE_TAX_AMOUNT;
-                dr[dtSrc.EXCLUSIVE_TAX_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.EXCLUSIVE_TAX_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsEXCLUSIVE_SUM_AMOUNTNull() ? 0 : dr1.EXCLUSIVE_SUM_AMOUNT;
                 val2 = dr.IsEXCLUSIVE_SUM_AMOUNTNull() ? 0 : dr.EXCLUSIVE_SUM_AMOUNT;
-                dr[dtSrc.EXCLUSIVE_SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.EXCLUSIVE_SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 // The MENTIONED columns are summed here even though the row handler does not touch
                 // them.
                 val = dr1.IsMENTIONED_AMOUNTNull() ? 0 : dr1.MENTIONED_AMOUNT;
                 val2 = dr.IsMENTIONED_AMOUNTNull() ? 0 : dr.MENTIONED_AMOUNT;
-                dr[dtSrc.MENTIONED_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.MENTIONED_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsMENTIONED_TAX_AMOUNTNull() ? 0 : dr1.MENTIONED_TAX_AMOUNT;
                 val2 = dr.IsMENTIONED_TAX_AMOUNTNull() ? 0 : dr.MENTIONED_TAX_AMOUNT;
-                dr[dtSrc.MENTIONED_TAX_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.MENTIONED_TAX_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsMENTIONED_SUM_AMOUNTNull() ? 0 : dr1.MENTIONED_SUM_AMOUNT;
                 val2 = dr.IsMENTIONED_SUM_AMOUNTNull() ? 0 : dr.MENTIONED_SUM_AMOUNT;
-                dr[dtSrc.MENTIONED_SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.MENTIONED_SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsIN_AMOUNTNull() ? 0 : dr1.IN_AMOUNT;
                 val2 = dr.IsIN_AMOUNTNull() ? 0 : dr.IN_AMOUNT;
-                dr[dtSrc.IN_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.IN_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsIN_TAX_AMOUNTNull() ? 0 : dr1.IN_TAX_AMOUNT;
                 val2 = dr.IsIN_TAX_AMOUNTNull() ? 0 : dr.IN_TAX_AMOUNT;
-                dr[dtSrc.IN_TAX_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.IN_TAX_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsIN_SUM_AMOUNTNull() ? 0 : dr1.IN_SUM_AMOUNT;
                 val2 = dr.IsIN_SUM_AMOUNTNull() ? 0 : dr.IN_SUM_AMOUNT;
-                dr[dtSrc.IN_SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.IN_SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsSUM_AMOUNTNull() ? 0 : dr1.SUM_AMOUNT;
                 val2 = dr.IsSUM_AMOUNTNull() ? 0 : dr.SUM_AMOUNT;
-                dr[dtSrc.SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsSUM_TAX_AMOUNTNull() ? 0 : dr1.SUM_TAX_AMOUNT;
                 val2 = dr.IsSUM_TAX_AMOUNTNull() ? 0 : dr.SUM_TAX_AMOUNT;
-                dr[dtSrc.SUM_TAX_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.SUM_TAX_AMOUNTColumn.ColumnName] = val * drcr + val2;
 
                 val = dr1.IsSUM_SUM_AMOUNTNull() ? 0 : dr1.SUM_SUM_AMOUNT;
                 val2 = dr.IsSUM_SUM_AMOUNTNull() ? 0 : dr.SUM_SUM_AMOUNT;
-                dr[dtSrc.SUM_SUM_AMOUNTColumn.ColumnName] = (val + val2) * drcr;
+                dr[dtSrc.SUM_SUM_AMOUNTColumn.ColumnName] = val * drcr + val2;
             }
             // The row is added only after the loop, so the table never shows a partial total.
             dt.Rows.Add(dr);
