@@ -26,7 +26,7 @@ namespace BlueTaxReturn.Tests
 		private const int Travel = 3122004;    // 旅費交通費 -> blue statement expense line (SOA_ACC_ID 11)
 
 		/// <summary>Writes one posted journal (debit / credit / amount) into the open data file.</summary>
-		private static void AddJournal(int debit, int credit, double amount)
+		internal static void AddJournal(int debit, int credit, double amount)
 		{
 			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
 			BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
@@ -43,7 +43,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens a fresh copy of the template in the program's culture, runs the job, closes the file.</summary>
-		private static void WithDataFile(Action job)
+		internal static void WithDataFile(Action job)
 		{
 			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
 			string copy = TemplateFile.NewDataFile();
@@ -108,6 +108,8 @@ namespace BlueTaxReturn.Tests
 					page.PrintPage(null, PageOn(g, bmp.Width, bmp.Height));
 					// 売上（収入）金額の計 from the year's balance of the sales accounts
 					Assert.Equal(1234567.0, page.m_totalSales);
+					// 月別売上: March's sales on the March line (the sales accounts' parent 3111000 in the per-parent summary)
+					Assert.Equal(1234567.0, page.m_Sales[2]);
 				}
 			});
 		}

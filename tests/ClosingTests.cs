@@ -83,5 +83,44 @@ namespace BlueTaxReturn.Tests
 				File.Delete(copy);
 			}
 		}
+
+		/// <summary>Rent and expenses booked on the real-estate accounts (rent 1,200,000, tax 100,000, wages 300,000 on 10 March).</summary>
+		private static void BookRealEstateYear()
+		{
+			ClosingPrintTests.AddJournal(1110001, 5110001, 1200000);   // 賃貸料
+			ClosingPrintTests.AddJournal(5122001, 1110001, 100000);    // 租税公課（不動産）
+			ClosingPrintTests.AddJournal(5121001, 1110001, 300000);    // 給料賃金（不動産）
+		}
+
+		[Fact]
+		public void RealEstateRentGivesPositiveIncomeOnTheBlueRealEstateStatement()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				BookRealEstateYear();
+				var blue = new BlueClosingRSUtil();
+				blue.InitializePage1Amount();
+				BlueClosingRSUtil.Page1.Area1Value[] lines = blue.Page1Amount.Area1;
+				Assert.Equal(1200000, lines[1].Amount);   // 賃貸料
+				Assert.Equal(400000, lines[18].Amount);   // 必要経費計
+				Assert.Equal(800000, lines[19].Amount);   // 差引金額
+			});
+		}
+
+		[Fact]
+		public void RealEstateAccountsReachTheLinesOfTheWhiteRealEstateStatement()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				BookRealEstateYear();
+				var white = new BTRAmount.ForClosing.White.WhiteClosingRSUtil();
+				white.InitializePage1Amount();
+				var lines = white.Page1Amount.Area1;
+				Assert.Equal(1200000, lines["1"].Amount);   // 賃貸料
+				Assert.Equal(300000, lines["6"].Amount);    // 給料賃金
+				Assert.Equal(100000, lines["イ"].Amount);   // 租税公課
+				Assert.Equal(800000, lines["13"].Amount);   // 差引金額
+			});
+		}
 	}
 }

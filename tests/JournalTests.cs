@@ -269,6 +269,78 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
+		private static void Type(Infragistics.Win.UltraWinGrid.UltraGrid grid, Infragistics.Win.UltraWinGrid.UltraGridCell cell, string text)
+		{
+			cell.Activate();
+			Assert.True(grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode));
+			FindControls<System.Windows.Forms.DataGridView>(grid).Single().EditingControl.Text = text;
+		}
+
+		/// <summary>A journal typed into the day book's add-row; the amount, typed last, stays in the cell's editor.</summary>
+		private static void TypeJournal(CommonUICtrl.Grid.JournalGrid grid, string date, int debit, int credit, string amount, string summary)
+		{
+			Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], date);
+			var row = grid.ActiveRow;
+			Assert.False(row.IsTemplateAddRow);
+			Type(grid, row.Cells["SUMMARY"], summary);
+			row.Cells["DEBIT_ACC_ID"].Value = debit;   // what the embedded account selectors write
+			row.Cells["CREDIT_ACC_ID"].Value = credit;
+			Type(grid, row.Cells["DISP_DEBIT_AMOUNT"], amount);
+		}
+
+		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		{
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().OrderBy(r => r.JOURNAL_DATE).ToArray();
+		}
+
+		[Fact]
+		public void DayBook_JournalsTypedIntoItsGrid_ReachTheJournalTableOnRowChangeAndOnClose()
+		{
+			const int Owner = 2130001;   // 事業主借
+			var boxes = new System.Collections.Generic.List<string>();
+			using (var form = new System.Windows.Forms.Form { Width = 1100, Height = 500 })
+			using (var guard = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				// a message box would stop the test: note and close it
+				guard.Tick += (s, e) =>
+				{
+					foreach (var open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+					{
+						boxes.Add(string.Join(" ", FindControls<System.Windows.Forms.Control>(open).Select(c => c.Text)));
+						open.Close();
+					}
+				};
+				guard.Start();
+				var book = new JournalCtrl.InputDayBook { Dock = System.Windows.Forms.DockStyle.Fill };
+				form.Controls.Add(book);   // as the day book screen hosts it
+				form.Show();
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(book).Single();
+
+				TypeJournal(grid, "2026/06/20", Cash, Sales, "5,500", "day book sale");
+				// the user goes on to the next new row: the journal is saved
+				grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"].Activate();
+				Assert.Equal(new[] { "day book sale" }, Saved().Select(r => r.SUMMARY).ToArray());
+
+				TypeJournal(grid, "2026/06/25", Cash, Owner, "1,200", "owner's money in");
+				// the screen's close asks the control: the finished journal is saved, no message box, the screen may close
+				Assert.False(book.OnCloseJnlCtrl());
+			}
+			Assert.Empty(boxes);
+			var saved = Saved();
+			Assert.Equal(new[] { new DateTime(2026, 6, 20), new DateTime(2026, 6, 25) }, saved.Select(r => r.JOURNAL_DATE).ToArray());
+			Assert.Equal(new[] { "day book sale", "owner's money in" }, saved.Select(r => r.SUMMARY).ToArray());
+			Assert.All(saved, r => Assert.Equal(Cash, r.DEBIT_ACC_ID));
+			Assert.Equal(new[] { Sales, Owner }, saved.Select(r => r.CREDIT_ACC_ID).ToArray());
+			Assert.Equal(new[] { 5500.0, 1200.0 }, saved.Select(r => r.DEBIT_AMOUNT).ToArray());
+			// the sale is taxed (tax included): net and tax on the credit side add up to the amount
+			Assert.Equal(new[] { 5500.0, 1200.0 }, saved.Select(r => r.CREDIT_AMOUNT + r.CREDIT_TAX_AMOUNT).ToArray());
+			Assert.True(saved[0].CREDIT_TAX_AMOUNT > 0);
+			Assert.All(saved, r => Assert.Equal((byte)QuabeVo.BTRConst.JournalType.Book, r.JOURNAL_TYPE));
+		}
+
 		/// <summary>The transfer slip screen, with the steps a user's buttons take.</summary>
 		private class Slip : JournalCtrl.TransferSlip
 		{

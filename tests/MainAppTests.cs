@@ -28,7 +28,7 @@ namespace BlueTaxReturn.Tests
 		/// YearTrialBalanceGraph and ConsumptionMethodSetting have no class at all). The list only shrinks.
 		/// </summary>
 		static readonly HashSet<string> Pending = new HashSet<string> {
-			"ConsumptionMethodSetting", "InputDayBook", "YearTrialBalanceGraph" };
+			"ConsumptionMethodSetting", "YearTrialBalanceGraph" };
 
 		[Fact]
 		public void EveryMenuEntryWithAFormNameOpensAClassOfTheProgram()

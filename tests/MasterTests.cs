@@ -4,9 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -21,8 +23,12 @@ namespace BlueTaxReturn.Tests
 
 		private readonly string m_path = Path.GetTempFileName();
 
+		/// <summary>The culture the launcher starts the program in (era years of the business tab need it).</summary>
+		private readonly System.Globalization.CultureInfo m_culture = System.Threading.Thread.CurrentThread.CurrentCulture, m_uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+
 		public MasterTests()
 		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
 			File.Copy(TemplateFile.Template, m_path, true);
 			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
 		}
@@ -31,6 +37,8 @@ namespace BlueTaxReturn.Tests
 		{
 			CommonBaseData.DBCloseProcess(null, false);
 			File.Delete(m_path);
+			System.Threading.Thread.CurrentThread.CurrentCulture = m_culture;
+			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
 		}
 
 		private static T Field<T>(object owner, string name)
@@ -207,6 +215,236 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(120000, entry.CREDIT_AMOUNT);
 			Assert.Equal(1, entry.CLOSING_DIV);
 			Assert.Equal(CommonBaseData.CommonData.PeriodRow.END_DATE, entry.JOURNAL_DATE);
+		}
+
+		/// <summary>
+		/// Opens the screen of a menu entry in the host the main window docks its screens in
+		/// (StandardMain.OpenForm -> CommonChild.LoadChildForm); the caller disposes the host.
+		/// </summary>
+		private static CommonChild OpenScreen(string formName)
+		{
+			var define = new FunctionDefine();
+			Assert.True(define.Initialize());
+			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().First(e => e.FormName == formName);
+			var host = new CommonChild();
+			Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
+			host.Show();
+			return host;
+		}
+
+		/// <summary>
+		/// The master settings screen (menu entry マスタ設定) on a data file that has been through the first setup wizard,
+		/// which writes the office details (FirstSetup: every text "", the name typed).
+		/// </summary>
+		private static CommonChild OpenMasterWindow()
+		{
+			var profiles = new BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable();
+			var profile = profiles.NewBTR_BUSINESS_PROFILERow();
+			foreach (System.Data.DataColumn column in profiles.Columns)
+				if (column.DataType == typeof(string)) profile[column] = "";
+			profile.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+			profile.BUSINESS_NAME = "テスト商店";
+			profiles.AddBTR_BUSINESS_PROFILERow(profile);
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBusinessProfileDataTable(profiles); return true; });
+			return OpenScreen("MasterSettings");
+		}
+
+		/// <summary>
+		/// The master window on one of its tabs, as the main window's explorer item MASTER_TAB_ID_* opens it
+		/// (StandardMain.OpenMasterTab: the master settings screen, then SelectTab).
+		/// </summary>
+		private static T OpenMasterTab<T>(CommonChild host, string tabId) where T : Master.MasterBase
+		{
+			var settings = Assert.IsType<Master.MasterSettings>(host.ChildForm);
+			settings.SelectTab(tabId, false);
+			Application.DoEvents();
+			return Assert.IsType<T>(Field<TabControl>(settings, "m_tabCtrl").SelectedTab.Tag);
+		}
+
+		/// <summary>The master window's 適用 button, clicked (the focus moves to it first): saves the tab shown.</summary>
+		private static void Apply(CommonChild host)
+		{
+			var apply = Field<CommonUICtrl.BTRControls.BTRButton>(host.ChildForm, "m_btnApply");
+			apply.Focus();
+			apply.PerformClick();
+		}
+
+		[Fact]
+		public void MasterBusinessTab_EditedOfficeDetails_AreAppliedToTheDataFile()
+		{
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterBusinessSettings>(host, "MASTER_TAB_ID_BUSINESS");
+				Control info = Field<Control>(tab, "BsnssInfBizInfo");
+				foreach (var edit in new[] { new[] { "UTxtBusinessName", "青空商店" }, new[] { "UTxtAddress1", "東京都千代田区1-1" } })
+				{
+					Control box = Field<Control>(info, edit[0]);
+					box.Focus();
+					box.Text = edit[1];
+				}
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+			BlueTaxReturnDataSet.BTR_BUSINESS_PROFILERow saved = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetBusinessProfileDataRow(); return true; });
+			Assert.Equal("青空商店", saved.BUSINESS_NAME);
+			Assert.Equal("東京都千代田区1-1", saved.ADDRESS1);
+		}
+
+		[Fact]
+		public void MasterSalesTaxTab_OnlyWithConsumptionTax_AndTheChangedMethodReachesTheSettingsRow()
+		{
+			var unexpected = new List<string>();
+			using (var settings = new Master.MasterSettings())
+			{
+				// the template returns no consumption tax: the tab is not offered
+				Assert.DoesNotContain(Field<TabControl>(settings, "m_tabCtrl").TabPages.Cast<TabPage>(), p => p.Tag is Master.MasterSalesTaxSettings);
+			}
+			// the report kind with consumption tax (as the first setup wizard's consumption-tax page leaves it)
+			CommonBaseData.CommonData.ReportSettingsRow.IS_SALES_TAX = 1;
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterSalesTaxSettings>(host, "MASTER_TAB_ID_CONSUMPTION_TAX");
+				Field<Infragistics.Win.UltraWinEditors.UltraOptionSet>(tab, "UOptStSalesTaxType").CheckedIndex = 1;   // taxable
+				Field<Infragistics.Win.UltraWinEditors.UltraOptionSet>(tab, "UOptTaxMethod").Value = 1;              // 簡易課税
+				Field<Infragistics.Win.UltraWinEditors.UltraOptionSet>(tab, "UOptStTaxBiz").Value = 5;               // 簡易五種 (services)
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+			BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSRow saved = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetSalesTaxSettingsDataRow(); return true; });
+			Assert.Equal(new[] { 1, 1, 5 }, new int[] { saved.SALES_TAX_TYPE, saved.SALES_TAX_METHOD, saved.TAX_BIZ_DIV });
+		}
+
+		[Fact]
+		public void MasterProfitPlanTab_PlannedAmounts_AreStoredWithTheIncomeTheyLeave()
+		{
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterPlanPLSettings>(host, "MASTER_TAB_ID_PROFIT_PLAN");
+				Field<CommonUICtrl.BTRControls.BTRAmountEditor>(tab, "btrAEFirst_Sales").Value = 10000000;
+				Field<CommonUICtrl.BTRControls.BTRAmountEditor>(tab, "btrAEFirst_CostOfSole").Value = 4000000;
+				Field<CommonUICtrl.BTRControls.BTRAmountEditor>(tab, "btrAEFirst_Expense").Value = 2000000;
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+			BlueTaxReturnDataSet.BTR_BUDGET_AMOUNTDataTable saved = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetBudgetAmountDataTable(); return true; });
+			var plan = Assert.Single(saved.Cast<BlueTaxReturnDataSet.BTR_BUDGET_AMOUNTRow>());
+			Assert.Equal(10000000, plan.SALES_AMOUNT);
+			Assert.Equal(4000000, plan.INCOME_AMOUNT);
+		}
+
+		[Fact]
+		public void MasterKajiAnbunTab_ARuleTypedIntoTheGrid_IsStored()
+		{
+			const int Travel = 3122004;
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterKajiAnbunSettings>(host, "MASTER_TAB_ID_KAJI_ANBUN");
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "uGrid");
+				Type(grid, grid.Rows.TemplateAddRow.Cells["PRIVATE_RATIO"], "30");
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["ACC_ID"].Value = Travel;
+				grid.PerformAction(UltraGridAction.ExitEditMode);
+				grid.UpdateData();
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+			BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable saved = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetKajiAnbunDataTable(); return true; });
+			var rule = Assert.Single(saved.Cast<BlueTaxReturnDataSet.BTR_KAJI_ANBUNRow>());
+			Assert.Equal(Travel, rule.ACC_ID);
+			Assert.Equal(new[] { 30.0, 70.0 }, new[] { (double)rule.PRIVATE_RATIO, (double)rule.BUSINESS_RATIO });
+		}
+
+		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
+		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
+		{
+			cell.Activate();
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			AllControls(grid).OfType<DataGridView>().Single().EditingControl.Text = text;
+		}
+
+		[Fact]
+		public void FAAccSettings_ChangedAccountRow_AndTheCalculationSettingsDialog_AreSaved()
+		{
+			const int Building = 1210001;
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenScreen("FAAccSettings"))
+			using (Answer<FixedAssets.FADepCalcSettings>(dialog =>
+			{
+				Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(dialog, "itemSelRoundDivDep").SelectedValue = (int)QuabeVo.BTRConst.RoundDiv.Truncation;
+				Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnSaveAndClose").PerformClick();
+			}, unexpected))
+			{
+				var screen = Assert.IsType<FixedAssets.FAAccSettings>(host.ChildForm);
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(screen, "btrGridFAAcc");
+				UltraGridRow building = grid.Rows.Cast<UltraGridRow>().Single(r => r.IsDataRow && (int)r.Cells["ACC_ID"].Value == Building);
+				Type(grid, building.Cells["BUSINESS_USE_RATIO"], "80");
+				grid.PerformAction(UltraGridAction.ExitEditMode);
+				grid.UpdateData();
+				Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnSave").PerformClick();
+				Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnCalcSettings").PerformClick();
+			}
+			// the save ends with its note "saved" (closed by the timer), nothing else opens
+			Assert.Single(unexpected);
+
+			BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSDataTable accs = null;
+			BlueTaxReturnDataSet.BTR_FA_CALC_SETTINGSDataTable calc = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { accs = db.GetFaAccSettingsDataTable(); calc = db.GetFaCalcSettingsDataTable(); return true; });
+			Assert.Equal(80, accs.Cast<BlueTaxReturnDataSet.BTR_FA_ACC_SETTINGSRow>().Single(r => r.ACC_ID == Building).BUSINESS_USE_RATIO);
+			Assert.Equal((int)QuabeVo.BTRConst.RoundDiv.Truncation, (int)((BlueTaxReturnDataSet.BTR_FA_CALC_SETTINGSRow)calc.Rows[0]).DEP_CALC_ROUND_METHOD);
+		}
+
+		[Fact]
+		public void FixedAssetsList_AnAssetRegisteredAndThenEditedThroughTheDialog_IsInTheListAndTheDataFile()
+		{
+			const int Vehicle = 1210003;
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenScreen("FixedAssetsList"))
+			{
+				var screen = Assert.IsType<FixedAssets.FixedAssetsList>(host.ChildForm);
+				var grid = Field<CommonUICtrl.FixedAssets.FixedAssetsList>(screen, "fixedAssetsList1").GridFALists;
+				using (Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
+				{
+					Field<Control>(dialog, "btrTEAssetCode1").Text = "A-1";
+					Field<Control>(dialog, "btrTEAssetLabel").Text = "配送車";
+					Field<CommonUICtrl.BTRControls.BTRCalendarCombo>(dialog, "btrCalendarAcqDate").Value = new DateTime(2026, 4, 1);
+					Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dialog, "btrAEAcqAmt").Value = 1200000;
+					Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(dialog, "itemSelAcc").SelectedValue = Vehicle;
+					Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnSaveAndClose").PerformClick();
+				}, unexpected))
+				{
+					// the list's menu item 固定資産を新規登録
+					Field<ContextMenuStrip>(screen, "CMSFixedAssets").Items["tsMIAddNew"].PerformClick();
+				}
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single();
+				Assert.Equal("配送車", row.Cells["LABEL"].Text);
+
+				using (Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
+				{
+					Field<Control>(dialog, "btrTEAssetLabel").Text = "配送車(2t)";
+					Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnSaveAndClose").PerformClick();
+				}, unexpected))
+				{
+					grid.ActiveRow = row;
+					Field<ContextMenuStrip>(screen, "CMSFixedAssets").Items["tsMIEdit"].PerformClick();
+				}
+				Assert.Equal("配送車(2t)", grid.Rows.Cast<UltraGridRow>().Single().Cells["LABEL"].Text);
+			}
+			Assert.Empty(unexpected);
+			BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable assets = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { assets = db.GetFixedAssetsDataTable(); return true; });
+			var asset = Assert.Single(assets.Cast<BlueTaxReturnDataSet.BTR_FIXED_ASSETSRow>());
+			Assert.Equal(new object[] { "配送車(2t)", Vehicle, 1200000.0, new DateTime(2026, 4, 1) }, new object[] { asset.LABEL, asset.ACC_ID, asset.ACQUISITION_AMOUNT, asset.ACQUISITION_DATE });
 		}
 
 		private static IEnumerable<Control> AllControls(Control parent)

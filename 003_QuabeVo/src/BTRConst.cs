@@ -1349,6 +1349,8 @@ namespace QuabeVo
             DELETE_USER_ID = 62,
             DELETE_DATE_TIME = 63,
             IS_APPROVAL = 64,
+            /// <summary>仕訳帳画面の列対応表にだけある列（取込ファイルの列にはない）</summary>
+            RECURRING_ID = 65,
         }
 
         public enum JnlCreateMethodDiv

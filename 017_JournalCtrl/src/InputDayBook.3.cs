@@ -969,11 +969,12 @@ namespace JournalCtrl
                                 result.Append("," + csvFormat(value)); break;
                             }
                         case "DISP_MEMO":
+                            // the memo field is always written (empty without a memo), so the later fields stay under their headings
+                            result.Append(",");
                             string memo = null;
                             BTR_JOURNALRow journalRow = (BTR_JOURNALRow)((DataRowView)row.ListObject).Row;
 
-                            // When a memo is missing, no field is appended at all. Such a row has
-                            // one fewer column than the header.
+                            // When a memo is missing, the field stays empty.
                             if (journalRow.IsMEMO_IDNull() || DataTableUtil.IsNull(row.Cells["MEMO_ID"]))
                             {
                                 break;
@@ -996,7 +997,7 @@ namespace JournalCtrl
                                 break;
                             }
 
-                            result.Append("," + csvFormat(memo));
+                            result.Append(csvFormat(memo));
                             break;
                         default:
                             result.Append("," + csvFormat(value)); break;

@@ -52,7 +52,7 @@ namespace JournalCtrl {
 				InputDayBook.DispAmountColumn.DISP_DEBIT_TAX_DIV, InputDayBook.DispAmountColumn.DISP_CREDIT_TAX_DIV,
 				InputDayBook.DispAmountColumn.DISP_DEBIT_TAX_CALC_DIV, InputDayBook.DispAmountColumn.DISP_CREDIT_TAX_CALC_DIV,
 				InputDayBook.DispAmountColumn.DISP_DEBIT_SUB_ACC_ID, InputDayBook.DispAmountColumn.DISP_CREDIT_SUB_ACC_ID },
-				DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNAL.TableName, out listIsMemos, out listMemos, out chgType);
+				UGridJnlEdit.m_dtJournal.TableName, out listIsMemos, out listMemos, out chgType);
 
 			// Nothing changed in the grid, so there is nothing to write and the save counts as
 			// successful.
@@ -71,7 +71,8 @@ namespace JournalCtrl {
 			// through to the final return true without touching the database.
 			if (funcIsNew || funcUpdMemoOnly) {
 				//挿入or更新
-				return DBDataAccess.AccessData(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
+				// a failed write throws (DBDataProcess rolls back)
+				CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
 					int slipCnt = 0;
 					int memoCnt = 0;
 					DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SLIPRow slipRow = dbAccess.GetSlipDataRow();
@@ -146,7 +147,7 @@ namespace JournalCtrl {
 
 			// The slip row is read before the memo-mode check, so it is fetched even when memo
 			// mode exits early.
-			DBDataAccess.AccessData(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
+			CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
 				slipRow = dbAccess.GetSlipDataRow();
 				return true;
 			});
@@ -156,10 +157,10 @@ namespace JournalCtrl {
 				return true;
 			}
 
-			CommonUICtrl.Grid.JournalGrid jnlData = m_journalGrid;
+			CommonUICtrl.Grid.JournalGrid jnlData = UGridJnlEdit;
 			string memo = (jnlData != null) ? jnlData.MemoText : null;
 
-			DBDataAccess.AccessData(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
+			CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess dbAccess) {
 				DBAccess.DBAccessor.DBResult result = new DBAccess.DBAccessor.DBResult();
 
 				//行の挿入or更新
@@ -195,6 +196,18 @@ namespace JournalCtrl {
 				return true;
 			});
 			return true;
+		}
+
+		/// <summary>
+		/// 入力中の仕訳行（アクティブ行）の保存する仕訳データを取得する。変更がなければnull。
+		/// </summary>
+		private DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNALRow UpdateSaveBtrJournalDataRow() {
+			UltraGridRow gridRow = UGridJnlEdit.ActiveRow;
+			if (gridRow == null || !gridRow.IsDataRow || gridRow.ListObject == null) {
+				return null;
+			}
+			DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNALRow row = (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_JOURNALRow)((DataRowView)gridRow.ListObject).Row;
+			return (row.RowState == DataRowState.Added || row.RowState == DataRowState.Modified) ? row : null;
 		}
 	}
 }

@@ -116,21 +116,57 @@ namespace JournalCtrl
             this.UGridJnlEdit.Location = new System.Drawing.Point(3, 63);
             this.UGridJnlEdit.Size = new System.Drawing.Size(1013, 300);
             this.UGridJnlEdit.TabIndex = 7;
+            // unbound display columns, typed like the other books' grids (ids int, divisions byte, amounts double)
             foreach (string key in new string[] {
-                CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_SUB_ACC_ID, CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_SUB_ACC_ID,
+                CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_SUB_ACC_ID, CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_SUB_ACC_ID })
+            {
+                _BTR_JOURNAL.Columns.Add(key).DataType = typeof(int);
+            }
+            foreach (string key in new string[] {
                 CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_TAX_DIV, CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_TAX_DIV,
                 CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_TAX_CALC_DIV, CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_TAX_CALC_DIV })
             {
-                _BTR_JOURNAL.Columns.Add(key);
+                _BTR_JOURNAL.Columns.Add(key).DataType = typeof(byte);
             }
+            _BTR_JOURNAL.Columns.Add("DISP_MEMO");
             foreach (string key in new string[] {
                 CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_AMOUNT, CommonUICtrl.Grid.JournalGrid.DISP_DEBIT_TAX_AMOUNT,
                 CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_AMOUNT, CommonUICtrl.Grid.JournalGrid.DISP_CREDIT_TAX_AMOUNT })
             {
                 _BTR_JOURNAL.Columns.Add(key).Format = "#,0";
+                _BTR_JOURNAL.Columns[key].DataType = typeof(double);
             }
             _BTR_JOURNAL.Columns.Add(CommonUICtrl.Grid.JournalGrid.TEMP_DEBIT_AMOUNT).Hidden = true;
             _BTR_JOURNAL.Columns.Add(CommonUICtrl.Grid.JournalGrid.TEMP_CREDIT_AMOUNT).Hidden = true;
+            _BTR_JOURNAL.Columns[CommonUICtrl.Grid.JournalGrid.TEMP_DEBIT_AMOUNT].DataType = typeof(double);
+            _BTR_JOURNAL.Columns[CommonUICtrl.Grid.JournalGrid.TEMP_CREDIT_AMOUNT].DataType = typeof(double);
+            // the columns the day book shows, in this order, with their captions (the export writes them as its headings); the rest are hidden
+            string[,] shownColumns = {
+                { "JOURNAL_NO", "仕訳番号" }, { "SLIP_NO", "伝票No." }, { "JOURNAL_DATE", "日付" }, { "CLOSING_DIV", "決算" },
+                { "STICKY1_ID", "付箋" }, { "STICKY2_ID", "付箋2" }, { "JOURNAL_TYPE", "タイプ" },
+                { "DEBIT_ACC_ID", "借方勘定科目" }, { "DISP_DEBIT_SUB_ACC_ID", "借方補助科目" }, { "DISP_DEBIT_TAX_DIV", "借方税区分" },
+                { "DISP_DEBIT_TAX_CALC_DIV", "税計算区分" }, { "DISP_DEBIT_AMOUNT", "借方金額" }, { "DISP_DEBIT_TAX_AMOUNT", "税額" },
+                { "CREDIT_ACC_ID", "貸方勘定科目" }, { "DISP_CREDIT_SUB_ACC_ID", "貸方補助科目" }, { "DISP_CREDIT_TAX_DIV", "貸方税区分" },
+                { "DISP_CREDIT_TAX_CALC_DIV", "税計算区分" }, { "DISP_CREDIT_AMOUNT", "貸方金額" }, { "DISP_CREDIT_TAX_AMOUNT", "税額" },
+                { "SUMMARY", "摘要" }, { "DISP_MEMO", "メモ" }, { "UPDATE_DATE_TIME", "作業日付" } };
+            foreach (System.Data.DataColumn column in this.UGridJnlEdit.m_dtJournal.Columns)
+            {
+                if (!_BTR_JOURNAL.Columns.Exists(column.ColumnName))
+                {
+                    _BTR_JOURNAL.Columns.Add(column.ColumnName);
+                }
+            }
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn column in _BTR_JOURNAL.Columns)
+            {
+                column.Hidden = true;
+            }
+            for (int i = 0; i < shownColumns.GetLength(0); i++)
+            {
+                Infragistics.Win.UltraWinGrid.UltraGridColumn column = _BTR_JOURNAL.Columns[shownColumns[i, 0]];
+                column.Header.Caption = shownColumns[i, 1];
+                column.Header.VisiblePosition = i;
+                column.Hidden = false;
+            }
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(_BTR_JOURNAL);
             this.m_bsJnlDataSet.DataSource = this.UGridJnlEdit.m_dtJournal;
             this.UGridJnlEdit.DataSource = this.m_bsJnlDataSet;

@@ -307,14 +307,13 @@ namespace JournalCtrl
         /// <summary>登録前に全行の伝票番号・日付・決算区分・種別・伝票内の順を見出しに揃える</summary>
         protected void AdjustProcessBeforeSave(BTR_JOURNALDataTable dt)
         {
-            short order = 0;
+            AdjustProcessBeforeSaveForSlip(dt);
             foreach (BTR_JOURNALRow row in dt)
             {
                 if (row.RowState == DataRowState.Deleted)
                 {
                     continue;
                 }
-                SetIfChanged(row, dt.ORDER_IN_SLIPColumn, ++order);
                 SetIfChanged(row, dt.JOURNAL_TYPEColumn, (byte)m_journalType);
                 SetIfChanged(row, dt.CLOSING_DIVColumn, (byte)(UChkEdtrClosingJnl.Checked ? 1 : 0));
                 if (UNmrcEdtSlipNo.Value != null)
@@ -324,6 +323,19 @@ namespace JournalCtrl
                 if (UCCJnlDate.Value != null)
                 {
                     SetIfChanged(row, dt.JOURNAL_DATEColumn, (DateTime)UCCJnlDate.Value);
+                }
+            }
+        }
+
+        /// <summary>登録前に伝票内の順を削除されていない行の並びで振る（見出しのない伝票、取込の伝票にも使う）</summary>
+        public static void AdjustProcessBeforeSaveForSlip(BTR_JOURNALDataTable dt)
+        {
+            short order = 0;
+            foreach (BTR_JOURNALRow row in dt)
+            {
+                if (row.RowState != DataRowState.Deleted)
+                {
+                    SetIfChanged(row, dt.ORDER_IN_SLIPColumn, ++order);
                 }
             }
         }

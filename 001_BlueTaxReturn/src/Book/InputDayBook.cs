@@ -28,7 +28,7 @@ using static CommonUICtrl.Util.CommonBaseData;
 using CommonUICtrl.Grid;
 using CommonUICtrl.Dictionary;
 using CommonUICtrl.Progressbar;
-using CommonUICtrl.Util.CommonBaseData.CommonUserSetting;
+using ColumnDefineInfomation = QuabeVo.BTRConst.JOURNAL_COLUMN_TYPE;
 
 
 #endregion
@@ -394,7 +394,7 @@ namespace BlueTaxReturn.Book
             ImportBase.RESULT_CODE result;
 
             Import import = new Import();
-            fileName = import.GetImportFileName(ImportType.TYPE_ITEXTCOMMA);
+            fileName = import.GetImportFileName(ImportType.Y);
 
             if (string.IsNullOrEmpty(fileName))
             {
@@ -523,7 +523,7 @@ namespace BlueTaxReturn.Book
                 {
                     progress.ProgressMessage = "インポートを開始します...";
                     progress.ProgressPoint = 0;
-                    result = import.CreateImportInstance(ImportType.TYPE_ITEXTCOMMA, fileName);
+                    result = import.CreateImportInstance(ImportType.Y, fileName);
                     if (result != ImportBase.RESULT_CODE.SUCCESS)
                     {
                         return false;
@@ -644,9 +644,7 @@ namespace BlueTaxReturn.Book
                 // SLIP, YEAROPEN and YEARCLOSE entries are built as multi-line slips in a fresh
                 // table and applied together. Every other type uses only its first journal line,
                 // as a single row.
-                if (importSlip.JournalType == JournalType.SLIP
-                    || importSlip.JournalType == JournalType.YEAROPEN
-                    || importSlip.JournalType == JournalType.YEARCLOSE)
+                if (importSlip.JournalType == JournalType.TransferSlip)
                 {
                     List<bool> listCalc = new List<bool>();
                     List<string> listMemo = new List<string>();
@@ -831,16 +829,16 @@ namespace BlueTaxReturn.Book
             addRow[dt.GENERATION_NAMEColumn.ColumnName] = "[イ]";
 
             // 操作タイプ
-            addRow[dt.OPERATION_TYPEColumn.ColumnName] = OperationType.UPDSERT;
+            addRow[dt.OPERATION_TYPEColumn.ColumnName] = OperationType.New;
 
             // 税率
             SetTaxRateDiv(dtTax, addRow, dt.DEBIT_TAX_DIVColumn.ColumnName, dt.DEBIT_TAX_BIZ_DIVColumn.ColumnName, dt.DEBIT_TAX_RATE_DIVColumn.ColumnName);
             SetTaxRateDiv(dtTax, addRow, dt.CREDIT_TAX_DIVColumn.ColumnName, dt.CREDIT_TAX_BIZ_DIVColumn.ColumnName, dt.CREDIT_TAX_RATE_DIVColumn.ColumnName);
 
             // 税抜き金額
-            if (!DataTableUtil.IsNull(addRow["DEBIT_TAX_CALC_DIV"]) && addRow.DEBIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExp)
+            if (!DataTableUtil.IsNull(addRow["DEBIT_TAX_CALC_DIV"]) && addRow.DEBIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExclusive)
             {
-                if ((byte)addRow["DEBIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxInc)
+                if ((byte)addRow["DEBIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxIncluded)
                 {
                     if ((!DataTableUtil.IsNull(addRow["DEBIT_AMOUNT"]))
                         && (!DataTableUtil.IsNull(addRow["DEBIT_TAX_AMOUNT"])))
@@ -852,7 +850,7 @@ namespace BlueTaxReturn.Book
             else if (isDebitSotoKazei)
             {
                 // 外税のとき
-                addRow.DEBIT_TAX_CALC_DIV = (byte)TaxCalcDiv.TaxInc;
+                addRow.DEBIT_TAX_CALC_DIV = (byte)TaxCalcDiv.TaxIncluded;
 
                 object amount = 0;
                 object taxAmount = 0;
@@ -869,9 +867,9 @@ namespace BlueTaxReturn.Book
                 addRow.DEBIT_TAX_AMOUNT = (double)taxAmount;
             }
 
-            if (!DataTableUtil.IsNull(addRow["CREDIT_TAX_CALC_DIV"]) && addRow.CREDIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExp)
+            if (!DataTableUtil.IsNull(addRow["CREDIT_TAX_CALC_DIV"]) && addRow.CREDIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExclusive)
             {
-                if ((byte)addRow["CREDIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxInc)
+                if ((byte)addRow["CREDIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxIncluded)
                 {
                     if ((!DataTableUtil.IsNull(addRow["CREDIT_AMOUNT"]))
                         && (!DataTableUtil.IsNull(addRow["CREDIT_TAX_AMOUNT"])))
@@ -883,7 +881,7 @@ namespace BlueTaxReturn.Book
             else if (isCreditSotoKazei)
             {
                 // 外税のとき
-                addRow.CREDIT_TAX_CALC_DIV = (byte)TaxCalcDiv.TaxInc;
+                addRow.CREDIT_TAX_CALC_DIV = (byte)TaxCalcDiv.TaxIncluded;
 
                 object amount = 0;
                 object taxAmount = 0;
@@ -957,7 +955,7 @@ namespace BlueTaxReturn.Book
 
             // The tax division column must hold a byte, or the unboxing throws.
             int taxDiv = (byte)addRow[taxDivColName];
-            if (taxDiv == (int)TaxDiv.TAX_NONE)
+            if (taxDiv == (int)TaxDiv.None)
             {
                 return;
             }
@@ -1007,11 +1005,11 @@ namespace BlueTaxReturn.Book
                     // The match is exact, with no trimming. Any other string becomes PENDING.
                     if (importVal.Equals("本決") || importVal.Equals("決"))
                     {
-                        val = ClosingDiv.CLOSED;
+                        val = ClosingDiv.ClosingJnl;
                     }
                     else
                     {
-                        val = ClosingDiv.PENDING;
+                        val = ClosingDiv.None;
                     }
                 }
             }

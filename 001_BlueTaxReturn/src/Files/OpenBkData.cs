@@ -672,7 +672,7 @@ namespace BlueTaxReturn.Files {
     private void MakePkFileListFirst() {
 
       // バックアップディレクトリオブジェクト作成
-      DirectoryInfo bkDir = new DirectoryInfo(CommonBaseData.CommonData.GetBaseFileDirectoryName() + "\\BackUp");
+      DirectoryInfo bkDir = new DirectoryInfo(CommonBaseData.CommonData.GetBaseFileDirectoryName() + "\\Backup");
       // With no user database path, dbDir stays null and only the backup folder is listed.
       DirectoryInfo dbDir = null;
       if (!string.IsNullOrEmpty(CommonBaseData.CommonData.UserDBFilePath)) {

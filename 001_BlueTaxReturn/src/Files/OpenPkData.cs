@@ -374,7 +374,8 @@ namespace BlueTaxReturn.Files
             {
                 currentDir.Create();
             }
-            string userDBFile = CommonBaseData.CommonData.UserDBFilePath;
+            // spelled as the folder listing spells it (under Mono the stored path's "\\" becomes "/" there)
+            string userDBFile = currentDir == null ? CommonBaseData.CommonData.UserDBFilePath : new FileInfo(CommonBaseData.CommonData.UserDBFilePath).FullName;
 
             this.UDSFileData.Rows.Clear();
             // The extension becomes a search pattern. For example, ".pk2" gives "*.pk2" and ".db"

@@ -55,6 +55,9 @@ namespace BlueTaxReturn.FixedAssets
             // The designer wires only the help button's click; the print button's click is wired
             // here.
             this.UBtnPrint.Click += new System.EventHandler(this.UBtnPrint_Click);
+            // 一覧の右クリックメニュー・ダブルクリックで登録・編集ダイアログを開く
+            this.fixedAssetsList1.GridFALists.ContextMenuStrip = this.CMSFixedAssets;
+            this.fixedAssetsList1.GridFALists.DoubleClickCell += new DoubleClickCellEventHandler(this.btrGridFALists_DoubleClickCell);
         }
         #endregion
 
@@ -166,6 +169,9 @@ namespace BlueTaxReturn.FixedAssets
 
         private void OpenEditDialogueAsRegisterMode()
         {
+            FixedAssetsEditDlg dlg = new FixedAssetsEditDlg();
+            dlg.DlgMode = FixedAssetsEditDlg.faDlgMode.RegisterMode;
+            this.ShowEditDialogue(dlg);
         }
 
         /// <summary>
@@ -173,6 +179,31 @@ namespace BlueTaxReturn.FixedAssets
         /// </summary>
         private void OpenEditDialogueAsEditMode()
         {
+            UltraGridRow row = this.fixedAssetsList1.GridFALists.ActiveRow;
+            if (row == null || !row.IsDataRow)
+            {
+                return;
+            }
+            FixedAssetsEditDlg dlg = new FixedAssetsEditDlg();
+            dlg.DlgMode = FixedAssetsEditDlg.faDlgMode.UpdateMode;
+            dlg.FADataTable = m_dtFixedAssets;
+            dlg.FARowID = (int)row.Cells["ID"].Value;
+            this.ShowEditDialogue(dlg);
+        }
+
+        /// <summary>
+        /// 編集ダイアログを開き、保存されたら一覧を読み直す
+        /// </summary>
+        private void ShowEditDialogue(FixedAssetsEditDlg dlg)
+        {
+            using (dlg)
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.OnLoad(EventArgs.Empty);
+                    this.fixedAssetsList1.LoadData();
+                }
+            }
         }
 
         #endregion

@@ -17,6 +17,9 @@ namespace BlueTaxReturn.Master
 
 		private TabControl m_tabCtrl;
 
+		/// <summary>表示中のタブの変更を保存する「適用」ボタン (各タブの警告が案内する)</summary>
+		private CommonUICtrl.BTRControls.BTRButton m_btnApply;
+
 		/// <summary>TAB_NO 順の全タブ (非表示のタブも含む)。開始残高は貸借科目のタブで扱うので持たない。</summary>
 		private SortedDictionary<TAB_NO, TabPage> m_pages = new SortedDictionary<TAB_NO, TabPage>();
 
@@ -25,6 +28,11 @@ namespace BlueTaxReturn.Master
 			m_tabCtrl = new TabControl();
 			m_tabCtrl.Dock = DockStyle.Fill;
 			this.UPnlDispFunctionArea.ClientArea.Controls.Add(m_tabCtrl);
+			m_btnApply = new CommonUICtrl.BTRControls.BTRButton();
+			m_btnApply.Text = "適用";
+			m_btnApply.Dock = DockStyle.Bottom;
+			m_btnApply.Click += delegate { GetMaster(m_tabCtrl.SelectedTab).OnApply(); };
+			this.UPnlDispFunctionArea.ClientArea.Controls.Add(m_btnApply);
 
 			string[] names = BtrContext.GetBrContext().MASTER_TAB_STRING;
 			AddTab(TAB_NO.MASTER_BUSINESS, names, new MasterBusinessSettings());
@@ -214,7 +222,11 @@ namespace BlueTaxReturn.Master
 				return;
 			}
 			MasterBase master = GetMaster(e.TabPage);
-			master.OnNotifyAfterTabActivated();
+			// Mono raises Selected before the page shows: a tab that has not loaded yet reads its data in OnLoad
+			if (master.Created)
+			{
+				master.OnNotifyAfterTabActivated();
+			}
 			FireChangeGuide(master);
 		}
 

@@ -180,6 +180,15 @@ namespace CommonUICtrl.BroughtForward
 		/// </summary>
 		UserInputInfo m_userInputInfo;
 
+		/// <summary>
+		/// Mono scales this control's children but not the control inside the carry-forward dialog, which puts the
+		/// buttons outside the window; there the children stay where the designer put them.
+		/// </summary>
+		protected override bool ScaleChildren
+		{
+			get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+		}
+
 		#region Dispose
 
 		/// <summary> 

@@ -37,6 +37,15 @@ namespace CommonUICtrl.DataBackUp
             this.btrButton1.Click += new EventHandler(btrButton1_Click);
         }
 
+        /// <summary>
+        /// Mono scales the children of this control to the font but not the control inside its dialog, which cuts off the
+        /// file name row; there the control keeps its children where the designer put them (as 001 AbstructWizardCtrl).
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
         void btrFilePathInput2_ValueChanged(object sender, EventArgs e)
         {
             int lengthRep = this.btrFilePathInput3.Text.Length  + this.btrFilePathInput1.Text.Length;

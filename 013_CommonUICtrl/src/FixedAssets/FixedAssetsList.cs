@@ -59,6 +59,12 @@ namespace CommonUICtrl.FixedAssets
             {
                 return;
             }
+            LoadData();
+        }
+
+        /// <summary>データファイルの固定資産を読み直して並べる(登録・編集の後にも呼ばれる)</summary>
+        public void LoadData()
+        {
             BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable dtFixedAssets = null;
             BlueTaxReturnDataSet.BTR_ACCOUNTDataTable dtAccount = null;
             CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)

@@ -305,6 +305,75 @@ namespace CommonUICtrl.Grid
             }
         }
 
+        /// <summary>
+        /// アクティブ行の仕訳メモ（メモなしはnull）
+        /// </summary>
+        [Browsable(false)]
+        public string MemoText
+        {
+            get
+            {
+                if (this.ActiveRow == null || !this.ActiveRow.IsDataRow || this.ActiveRow.ListObject == null)
+                {
+                    return null;
+                }
+                return GetMemoText((BTR_JOURNALRow)((DataRowView)this.ActiveRow.ListObject).Row);
+            }
+        }
+
+        /// <summary>
+        /// 仕訳行のメモ（メモなし、既定のメモID 1 はnull）
+        /// </summary>
+        private string GetMemoText(BTR_JOURNALRow jnlRow)
+        {
+            if (jnlRow.IsMEMO_IDNull() || jnlRow.MEMO_ID == 1 || m_BtrMmInpt == null || m_BtrMmInpt.JnlMemoDataTable == null)
+            {
+                return null;
+            }
+            BTR_JNL_MEMORow memoRow = GetAddJournalMemoRow(jnlRow.MEMO_ID);
+            return (memoRow == null || memoRow.IsMEMONull() || memoRow.MEMO.Length == 0) ? null : memoRow.MEMO;
+        }
+
+        /// <summary>
+        /// 変更のある仕訳行（追加・変更）のテーブルを取得する。表示用カラムは除く。
+        /// </summary>
+        /// <param name="dispColumns">表示用カラム名</param>
+        /// <param name="tableName">テーブル名</param>
+        /// <param name="listIsMemos">行ごとのメモ有無</param>
+        /// <param name="listMemos">メモのある行のメモ</param>
+        /// <param name="chgType">変更の種類（追加のみ:ADDED、変更あり:CHANGED、なし:NONE_CHANGE）</param>
+        /// <returns>変更のある仕訳行のテーブル</returns>
+        public DataTable GetChangedDataTable(string[] dispColumns, string tableName, out List<bool> listIsMemos, out List<string> listMemos, out DataTableUtil.DataTableChangeType chgType)
+        {
+            listIsMemos = new List<bool>();
+            listMemos = new List<string>();
+            BTR_JOURNALDataTable changed = (BTR_JOURNALDataTable)m_dtJournal.GetChanges(DataRowState.Added | DataRowState.Modified)
+                ?? (BTR_JOURNALDataTable)m_dtJournal.Clone();
+            changed.TableName = tableName;
+            foreach (string column in dispColumns)
+            {
+                if (changed.Columns.Contains(column))
+                {
+                    changed.Columns.Remove(column);
+                }
+            }
+
+            bool modified = false;
+            foreach (BTR_JOURNALRow row in changed)
+            {
+                modified |= row.RowState == DataRowState.Modified;
+                string memo = GetMemoText(row);
+                listIsMemos.Add(memo != null);
+                if (memo != null)
+                {
+                    listMemos.Add(memo);
+                }
+            }
+            chgType = changed.Count == 0 ? DataTableUtil.DataTableChangeType.NONE_CHANGE
+                : modified ? DataTableUtil.DataTableChangeType.CHANGED : DataTableUtil.DataTableChangeType.ADDED;
+            return changed;
+        }
+
         #region オーバーライド関連
 
         /// <summary>

@@ -270,6 +270,15 @@ namespace Infragistics.Win.UltraWinGrid
             set { dataType = value; }
         }
 
+        /// <summary>A value for an unbound cell: converted to the column's DataType when one was given (as the grid stores it).</summary>
+        internal object ToDataType(object value)
+        {
+            if (dataType == null || value == null || value == DBNull.Value || dataType.IsInstanceOfType(value) || !(value is IConvertible))
+                return value;
+            try { return Convert.ChangeType(value, System.Nullable.GetUnderlyingType(dataType) ?? dataType, CultureInfo.CurrentCulture); }
+            catch (Exception) { return value; }
+        }
+
         public object DefaultCellValue { get; set; }
         public EmbeddableEditorBase Editor { get; set; }
         public Control EditorComponent { get; set; }

@@ -495,6 +495,16 @@ namespace Infragistics.Win.UltraWinGrid
             ExitEditMode(false);
         }
 
+        private bool endingRowEdit;
+
+        internal override bool ExitEditModeInRow(UltraGridRow row)
+        {
+            if (endingRowEdit || editingCell == null || editingCell.Row != row)
+                return true;
+            endingRowEdit = true;
+            try { return ExitEditMode(false); } finally { endingRowEdit = false; }
+        }
+
         private bool EnterEditMode()
         {
             UltraGridCell cell = ActiveCell;

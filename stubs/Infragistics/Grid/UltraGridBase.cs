@@ -465,7 +465,7 @@ namespace Infragistics.Win.UltraWinGrid
                         CommitRow(row);
                 }
                 else
-                    row.SetUnbound(col.Key, value);
+                    row.SetUnbound(col.Key, col.ToDataType(value));
             }
             finally
             {
@@ -589,6 +589,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (row == null || !row.IsDataRow || row.Deleted)
                 return true;
+            // the row's values include the one still being typed into its cell
+            if (!ExitEditModeInRow(row))
+                return false;
             if (!row.DataChanged && !row.IsPendingAdd)
                 return true;
             if (EventManager.Enabled)
@@ -692,6 +695,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal virtual void ExitEditModeForDelete() { }
+        internal virtual bool ExitEditModeInRow(UltraGridRow row) { return true; }
 
         /// <summary>Deletes the selected rows (the active row when none is selected).</summary>
         public bool DeleteSelectedRows(bool displayPrompt)

@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using BlueTaxReturn.ImportExport;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// Journal import and export (the day book's IMPORT and EXPORT) and the dictionary CSV import, on copies of the template
+	/// database (period 1 = 2026), in the program's culture (the launcher runs it in ja-JP).
+	/// </summary>
+	public class ImportExportTests : IDisposable
+	{
+		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;
+
+		private readonly List<string> m_paths = new List<string>();
+		private readonly CultureInfo m_culture = Thread.CurrentThread.CurrentCulture, m_uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+		public ImportExportTests()
+		{
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			OpenNewDataFile();
+		}
+
+		public void Dispose()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			foreach (string path in m_paths) File.Delete(path);
+			Thread.CurrentThread.CurrentCulture = m_culture;
+			Thread.CurrentThread.CurrentUICulture = m_uiCulture;
+		}
+
+		private void OpenNewDataFile()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			string path = Path.GetTempFileName();
+			m_paths.Add(path);
+			File.Copy(TemplateFile.Template, path, true);
+			Assert.True(CommonBaseData.SetDBFileForDBString(path));
+		}
+
+		private string NewFile(string extension)
+		{
+			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+			m_paths.Add(path);
+			return path;
+		}
+
+		private static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null) return (T)f.GetValue(owner);
+			}
+			throw new MissingFieldException(name);
+		}
+
+		private static IEnumerable<T> FindControls<T>(Control parent) where T : Control
+		{
+			foreach (Control child in parent.Controls)
+			{
+				if (child is T) yield return (T)child;
+				foreach (T found in FindControls<T>(child)) yield return found;
+			}
+		}
+
+		/// <summary>
+		/// Answers the modal dialogs as they open (inside their ShowDialog loop): a file dialog gets the file name typed in and its
+		/// run button clicked, a matching dialog gets <paramref name="match"/>, a message box is noted and closed; a dialog still
+		/// open after its answer is cancelled.
+		/// </summary>
+		private static System.Windows.Forms.Timer Answer(string fileName, Action<UserMatchingListDlg> match, List<string> shown)
+		{
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			var answered = new HashSet<Form>();
+			timer.Tick += delegate
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+				if (dialog == null) return;
+				if (!answered.Add(dialog))
+				{
+					// the answer did not close it (it refused the input): give up rather than stay open
+					dialog.DialogResult = DialogResult.Cancel;
+					return;
+				}
+				if (dialog is ExportFileDlg)
+				{
+					shown.Add(dialog.GetType().Name);
+					Field<Control>(dialog, "btrTextFileName").Text = fileName;
+					Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnExport").PerformClick();
+				}
+				else if (dialog is UserMatchingListDlg)
+				{
+					shown.Add(dialog.GetType().Name);
+					match((UserMatchingListDlg)dialog);
+				}
+				else
+				{
+					shown.Add(dialog.GetType().Name == "MessageBoxForm" ? Field<string>(dialog, "msgbox_text") : dialog.GetType().Name);
+					dialog.DialogResult = DialogResult.OK;
+				}
+			};
+			timer.Start();
+			return timer;
+		}
+
+		private static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, int debit, int credit, double amount, string summary)
+		{
+			BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+			foreach (DataColumn column in dt.Columns)
+				if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+			row.STATUS_FLG = 2;
+			row.JOURNAL_TYPE = (byte)QuabeVo.BTRConst.JournalType.Book;
+			row.JOURNAL_DATE = date;
+			row.DEBIT_ACC_ID = debit;
+			row.CREDIT_ACC_ID = credit;
+			row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = amount;
+			row.SUMMARY = summary;
+			dt.AddBTR_JOURNALRow(row);
+		}
+
+		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		{
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().OrderBy(r => r.JOURNAL_DATE).ToArray();
+		}
+
+		/// <summary>Writes a CSV in the form the importers read (Shift_JIS, a heading row, then one row per entry).</summary>
+		private string WriteCsv(params string[] lines)
+		{
+			string file = NewFile(".csv");
+			File.WriteAllLines(file, lines, Encoding.GetEncoding("Shift_JIS"));
+			return file;
+		}
+
+		[Fact]
+		public void DayBook_ExportAndImport_JournalsGoToTheFileAndComeFromOneWithTheUnknownAccountMatchedByTheUser()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, month, 5), Cash, Sales, 5000, "現金売上");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+			string exported = NewFile(".csv");
+			string imported = WriteCsv(
+				"[表題行],日付,伝票No.,タイプ,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行],2026/03/10,1,,現金,\"8,000\",売上（収入）金額,\"8,000\",店頭売上",
+				"[明細行],2026/03/12,2,,電話料金,1200,現金,1200,電話代");
+			var shown = new List<string>();
+			List<ImportDataSlip> slips;
+			using (var form = new Form { Width = 1100, Height = 500 })
+			{
+				// the day book's journal control, as the day book screen hosts it
+				var book = new JournalCtrl.InputDayBook { Dock = DockStyle.Fill };
+				form.Controls.Add(book);
+				form.Show();
+
+				// EXPORT (InputDayBook.ExecuteExport): the file dialog names the file, the control writes the shown journals
+				using (Answer(exported, null, shown))
+				{
+					string chosen = new Export().GetExportFileName();
+					Assert.Equal(exported, chosen);
+					Assert.True(book.Export(chosen) > 0);
+				}
+				string[] lines = File.ReadAllLines(exported, Encoding.GetEncoding("Shift_JIS"));
+				Assert.Contains(lines, l => l.StartsWith("\"[明細行]\"") && l.Contains("令和08年" + month.ToString("00") + "月05日")
+					&& l.Contains("\"現金\"") && l.Contains("\"売上（収入）金額\"") && l.Contains(",5000,") && l.Contains("現金売上"));
+
+				// IMPORT (InputDayBook.ExecuteImport): file dialog, first pass, the user matches the unknown account, second pass
+				Import import = new Import();
+				using (Answer(imported, dlg => Match(dlg, "電話料金", Communication), shown))
+				{
+					Assert.Equal(imported, import.GetImportFileName(QuabeVo.BTRConst.ImportType.Y));
+					Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateImportInstance(QuabeVo.BTRConst.ImportType.Y, imported));
+					Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateInitMatchingList());
+					Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateImportData(imported, Encoding.GetEncoding("Shift_JIS"), ","));
+					List<MatchingElementBase> notMatched = import.GetNotMatchedList();
+					Assert.Equal(new[] { "電話料金" }, notMatched.Select(e => e.MatchingLabel).ToArray());
+					using (var dlg = new UserMatchingListDlg { ListNotMatched = notMatched })
+						Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+					import.SetUserMatchingList(notMatched);
+					Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateImportData(imported, Encoding.GetEncoding("Shift_JIS"), ","));
+					Assert.Empty(import.GetNotMatchedList());
+				}
+				slips = (List<ImportDataSlip>)import.GetImportData();
+				// each imported journal goes in as the screen's ApplyImportData puts a day book row: the file's values (the matched
+				// account ids for accounts) in the journal columns the column codes name, then the control saves it
+				foreach (ImportDataSlip slip in slips)
+				{
+					BlueTaxReturnDataSet.BTR_JOURNALRow row = CommonUICtrl.Grid.JournalGrid.GetAddNewRow();
+					row.JOURNAL_TYPE = (byte)slip.JournalType;
+					foreach (ImportColumn column in slip.ListJournal[0].DicColumn.Values)
+					{
+						string name = ((QuabeVo.BTRConst.JOURNAL_COLUMN_TYPE)column.DefineId).ToString();
+						if (column.DefineId != (int)QuabeVo.BTRConst.JOURNAL_COLUMN_TYPE.JOURNAL_TYPE)
+							row[name] = column.IsUseMatching ? column.MatchingElement.MatchingId : column.ColumnData.Val;
+					}
+					Assert.True(book.ApplyImportedRow(row, null));
+				}
+			}
+			Assert.Equal(new[] { "ExportFileDlg", "ImportFileDlg", "UserMatchingListDlg" }, shown);
+
+			var saved = Saved().Where(r => r.SUMMARY != "現金売上").ToArray();
+			Assert.Equal(new[] { new DateTime(2026, 3, 10), new DateTime(2026, 3, 12) }, saved.Select(r => r.JOURNAL_DATE).ToArray());
+			Assert.Equal(new[] { Cash, Communication }, saved.Select(r => r.DEBIT_ACC_ID).ToArray());
+			Assert.Equal(new[] { Sales, Cash }, saved.Select(r => r.CREDIT_ACC_ID).ToArray());
+			Assert.Equal(new[] { 8000.0, 1200.0 }, saved.Select(r => r.DEBIT_AMOUNT).ToArray());
+			Assert.Equal(new[] { "店頭売上", "電話代" }, saved.Select(r => r.SUMMARY).ToArray());
+		}
+
+		/// <summary>The user picks the account for the unknown name in the matching dialog and presses its save button.</summary>
+		private static void Match(UserMatchingListDlg dlg, string label, int accId)
+		{
+			foreach (UltraGridRow item in Field<UltraGrid>(dlg, "btrGridAcc").Rows)
+			{
+				DataRow row = ((DataRowView)item.ListObject).Row;
+				if ((string)row["LABEL"] == label) row["ACC_ID"] = accId;
+			}
+			Field<CommonUICtrl.BTRControls.BTRButton>(dlg, "btrBtnSave").PerformClick();
+		}
+
+		[Fact]
+		public void DictionaryRegist_ImportOfADictionaryCsv_RegistersItsEntriesAsImportedDictionaries()
+		{
+			string file = WriteCsv(
+				"[表題行],取引名,サーチキー１,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行],現金で売上,ｹﾞﾝｷﾝ,現金,3000,売上（収入）金額,3000,店頭売上",
+				"[明細行],電話代の支払,ﾃﾞﾝﾜ,通信費,,現金,,電話代");
+			var shown = new List<string>();
+			using (var screen = new Dictionary.DictionaryRegist())
+			{
+				screen.Show();
+				using (Answer(file, null, shown))
+					Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick();
+			}
+			Assert.Equal(new[] { "ImportDicFileDlg", "インポートが完了しました。" }, shown);
+
+			BlueTaxReturnDataSet.BTR_DICTIONARYDataTable dics = null;
+			BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILDataTable details = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { dics = db.GetDictionaryDataTable(); details = db.GetDictionaryDataDetailTable(); return true; });
+			var added = dics.Cast<BlueTaxReturnDataSet.BTR_DICTIONARYRow>().Where(r => r.GENERATION_TYPE == (int)QuabeVo.BTRConst.DictionaryGenerationType.Import)
+				.OrderBy(r => r.DICTIONARY_ID).ToArray();
+			Assert.Equal(new[] { "現金で売上", "電話代の支払" }, added.Select(r => r.DICTIONARY_LABEL).ToArray());
+			Assert.Equal(new[] { "ｹﾞﾝｷﾝ", "ﾃﾞﾝﾜ" }, added.Select(r => r.CODE1).ToArray());
+			var lines = added.Select(d => details.Cast<BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow>().Single(r => r.DICTIONARY_ID == d.DICTIONARY_ID)).ToArray();
+			Assert.Equal(new[] { Cash, Communication }, lines.Select(r => r.DEBIT_ACC_ID).ToArray());
+			Assert.Equal(new[] { Sales, Cash }, lines.Select(r => r.CREDIT_ACC_ID).ToArray());
+			Assert.Equal(3000.0, lines[0].DEBIT_AMOUNT);
+			Assert.Equal(new[] { "店頭売上", "電話代" }, lines.Select(r => r.SUMMARY).ToArray());
+		}
+	}
+}
