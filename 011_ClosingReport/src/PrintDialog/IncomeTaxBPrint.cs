@@ -1,16 +1,8 @@
-using System.Collections.Generic;
-using System.Data;
-using System.Drawing;
-using System.Drawing.Printing;
-using System.Windows.Forms;
-
 using BTRAmount.ForClosing.IncomeTax;
 using ClosingReport.Print;
 using ClosingReport.Print.IncomeTax;
-using CommonUICtrl.BTRControls;
 
 using QuabeVo;
-using QuabeVo.DataSet;
 
 namespace ClosingReport.PrintDialog
 {
@@ -20,28 +12,13 @@ namespace ClosingReport.PrintDialog
     /// </summary>
     public class IncomeTaxBPrint : ClosingPrintDlgBase
     {
-        private const string CHECK_COLUMN = "Check";
-
-        private BTRGroupBox btrGroupBox2;
-        private BTRGrid btrGridTarget;
         /// <summary>所得税の金額（最初のページで作り、ダイアログの間使う）</summary>
         private IncomeTaxBUtil m_closingUtil = null;
-        /// <summary>印刷する帳票（PrintClosingIncomeTaxBPage の値）</summary>
-        private List<int> m_listPrintTarget = new List<int>();
 
         public IncomeTaxBPrint()
         {
             m_isLandscape = false;
-            btrGroupBox2 = new BTRGroupBox();
-            btrGridTarget = new BTRGrid();
-            btrGroupBox2.Text = "印刷帳票";
-            btrGroupBox2.Location = new Point(12, 228);
-            btrGroupBox2.Size = new Size(410, 129);
-            btrGridTarget.DataSource = m_bsTarget;
-            btrGridTarget.Location = new Point(19, 19);
-            btrGridTarget.Size = new Size(373, 99);
-            btrGroupBox2.Controls.Add(btrGridTarget);
-            Controls.Add(btrGroupBox2);
+            AddCheckedTargetGrid();
             Text = "所得税申告書Ｂの印刷";
         }
 
@@ -50,89 +27,34 @@ namespace ClosingReport.PrintDialog
         /// </summary>
         protected override void InitializeTarget()
         {
-            m_dtPrintList = new DSConst2.KEY_NAME_PAIRDataTable();
-            m_dtPrintList.Columns.Add(CHECK_COLUMN, typeof(byte));
-            AddTarget(BTRConst.PrintClosingIncomeTaxBPage.PAGE_1, "申告書Ｂ　第一表");
-            AddTarget(BTRConst.PrintClosingIncomeTaxBPage.PAGE_2, "申告書Ｂ　第二表");
-            AddTarget(BTRConst.PrintClosingIncomeTaxBPage.PAGE_3, "申告書Ｂ　第一表（控用）");
-            AddTarget(BTRConst.PrintClosingIncomeTaxBPage.PAGE_4, "申告書Ｂ　第二表（控用）");
+            NewCheckedTargetList();
+            AddCheckedTarget((int)BTRConst.PrintClosingIncomeTaxBPage.PAGE_1, "申告書Ｂ　第一表");
+            AddCheckedTarget((int)BTRConst.PrintClosingIncomeTaxBPage.PAGE_2, "申告書Ｂ　第二表");
+            AddCheckedTarget((int)BTRConst.PrintClosingIncomeTaxBPage.PAGE_3, "申告書Ｂ　第一表（控用）");
+            AddCheckedTarget((int)BTRConst.PrintClosingIncomeTaxBPage.PAGE_4, "申告書Ｂ　第二表（控用）");
             m_bsTarget.DataSource = m_dtPrintList;
         }
 
-        private void AddTarget(BTRConst.PrintClosingIncomeTaxBPage page, string name)
-        {
-            DSConst2.KEY_NAME_PAIRRow row = m_dtPrintList.AddKEY_NAME_PAIRRow((int)page, name);
-            row[CHECK_COLUMN] = (byte)BTRConst.PrintActionMode.Print;
-        }
-
         /// <summary>
-        /// チェックされた帳票を一覧の順に印刷対象にする
+        /// 印刷帳票（KEY の値）のページを作る
         /// </summary>
-        protected override void SetPrintTarget()
+        protected override PrintBaseForm CreateTargetPage(int key)
         {
-            m_listPrintTarget.Clear();
-            foreach (DataRow row in m_dtPrintList.Rows)
-            {
-                if (!row.IsNull(CHECK_COLUMN) && (byte)row[CHECK_COLUMN] == (byte)BTRConst.PrintActionMode.Print)
-                {
-                    m_listPrintTarget.Add((int)row["KEY"]);
-                }
-            }
-        }
-
-        /// <summary>
-        /// 1ページ印刷する（印刷対象の m_PrintPageNo 番目）
-        /// </summary>
-        protected override void DoPrintPage(object sender, PrintPageEventArgs ppea)
-        {
-            ppea.HasMorePages = false;
-            if (m_listPrintTarget.Count == 0)
-            {
-                return;
-            }
             if (m_closingUtil == null)
             {
                 m_closingUtil = new IncomeTaxBUtil(BTRConst.ReportType.Blue);
             }
 
-            PrintBaseForm page;
-            switch ((BTRConst.PrintClosingIncomeTaxBPage)m_listPrintTarget[m_PrintPageNo])
+            switch ((BTRConst.PrintClosingIncomeTaxBPage)key)
             {
                 case BTRConst.PrintClosingIncomeTaxBPage.PAGE_1:
-                    page = new IncomeTaxBPrintPage1(m_closingUtil);
-                    break;
+                    return new IncomeTaxBPrintPage1(m_closingUtil);
                 case BTRConst.PrintClosingIncomeTaxBPage.PAGE_2:
-                    page = new IncomeTaxBPrintPage2(m_closingUtil);
-                    break;
+                    return new IncomeTaxBPrintPage2(m_closingUtil);
                 case BTRConst.PrintClosingIncomeTaxBPage.PAGE_3:
-                    page = new IncomeTaxBPrintPage1Note(m_closingUtil);
-                    break;
+                    return new IncomeTaxBPrintPage1Note(m_closingUtil);
                 default:
-                    page = new IncomeTaxBPrintPage2Note(m_closingUtil);
-                    break;
-            }
-            using (page)
-            {
-                page.SetIsPreview(m_isPreview);
-                page.SetMarginsHard(marginsHard);
-                page.SetMarginsSettings(m_marginSettingLeft, m_marginSettingRight, m_marginSettingTop, m_marginSettingBottom);
-                page.IsPrintNendo = m_isPrintNendo;
-                page.IsPrintDate = m_isPrintDate;
-                page.PrintDate = m_printDate;
-                page.IsOCR = m_printFormat == BTRConst.PrintClosingFormat.A4_OCR;
-                page.PrintPage(sender, ppea);
-            }
-
-            m_PrintPageNo++;
-            if (m_listPrintTarget.Count <= m_PrintPageNo)
-            {
-                // 最終ページ
-                m_PrintPageNo = 0;
-                ppea.HasMorePages = false;
-            }
-            else
-            {
-                ppea.HasMorePages = true;
+                    return new IncomeTaxBPrintPage2Note(m_closingUtil);
             }
         }
     }

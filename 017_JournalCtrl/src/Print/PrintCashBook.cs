@@ -23,12 +23,33 @@ namespace JournalCtrl.Print
         private CtrlJournalBookBase m_journalBase;
         /// <summary>帳票フォーマット情報</summary>
         private BookPrintFormat m_format;
+        /// <summary>印刷する帳票</summary>
+        private BOOK_ID m_bookId = BOOK_ID.CashBook;
+        /// <summary>帳票データの種類</summary>
+        private GridType m_gridType = GridType.CashBook;
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         public PrintCashBook()
         {
+        }
+
+        /// <summary>
+        /// 帳票と明細の種類を指定するコンストラクタ（同じ手順で印刷する派生帳票用）
+        /// </summary>
+        protected PrintCashBook(BOOK_ID bookId, GridType gridType)
+        {
+            m_bookId = bookId;
+            m_gridType = gridType;
+        }
+
+        /// <summary>
+        /// 帳票印刷設定ダイアログを生成
+        /// </summary>
+        protected virtual BookPrintSettingsBase CreateSettings()
+        {
+            return new BookPrintSettingsCashBook();
         }
 
         /// <summary>
@@ -40,9 +61,9 @@ namespace JournalCtrl.Print
             // ■帳票設定ダイアログ処理開始
 
             // 伝票印刷設定情報を取得
-            BookPrintSettingsCashBook settings = new BookPrintSettingsCashBook();
+            BookPrintSettingsBase settings = CreateSettings();
             settings.AccRows = AccRows;
-            settings.SetBookInfo(BOOK_ID.CashBook);
+            settings.SetBookInfo(m_bookId);
 
             // 帳票フォーマット情報取得
             BookPrintFormat formatInfo = ShowPrintSettings(settings);
@@ -68,7 +89,7 @@ namespace JournalCtrl.Print
             }
 
             // ■帳票データ取得コントロールを生成
-            m_journalBase = new CtrlJournalBookBase(GridType.CashBook);
+            m_journalBase = new CtrlJournalBookBase(m_gridType);
             // 帳票データ取得パラム設定
             m_journalBase.SetPrintSettings(formatInfo);
 
@@ -76,7 +97,7 @@ namespace JournalCtrl.Print
             m_format = formatInfo;
             
             // 印刷開始
-            StartPrint(BOOK_ID.CashBook, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
+            StartPrint(m_bookId, formatInfo, 0, new ChangePrintTargetCallBack(ChangePrintTargetCallBack));
             // ダミーコントロールを破棄
             m_journalBase.Dispose();
             // Both callbacks read m_journalBase, so it is disposed and cleared only after

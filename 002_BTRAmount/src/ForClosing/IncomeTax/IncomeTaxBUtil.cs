@@ -221,23 +221,14 @@ namespace BTRAmount.ForClosing.IncomeTax
                 Area2 = new Area2Value();
 
                 DataRow revenue = closingUtil.GetStoredRow(ITEM_ID.REVENUE_INCOME);
-                for (int i = 0; i < RevenueIncomeLines.Length; i++)
-                {
-                    Area1[RevenueIncomeLines[i]] = GetDouble(revenue, Revenue_IncomeColumnName[i + 1]);
-                }
+                ReadAmounts(revenue, RevenueIncomeLines, Revenue_IncomeColumnName, 1);
 
                 DataRow deduction = closingUtil.GetStoredRow(ITEM_ID.DEDUCTION);
-                for (int i = 0; i < DeductionLines.Length; i++)
-                {
-                    Area1[DeductionLines[i]] = GetDouble(deduction, DeductionColumnName[i + 1]);
-                }
+                ReadAmounts(deduction, DeductionLines, DeductionColumnName, 1);
                 Area1Divs["16"] = GetByte(deduction, "DEDUCTION_DIV", 0);
 
                 DataRow tax = closingUtil.GetStoredRow(ITEM_ID.TAX);
-                for (int i = 0; i < TaxLines.Length; i++)
-                {
-                    Area1[TaxLines[i]] = GetDouble(tax, TaxColumns[i]);
-                }
+                ReadAmounts(tax, TaxLines, TaxColumns, 0);
                 // 27 は 26 に対する税額。設定画面でも入力できない計算欄なので、ここで速算表から求める。
                 Area1["27"] = GetTaxOnTaxableIncome(Area1["26"]);
                 Area1Divs["29"] = GetByte(tax, "TAX4_DIV", 0);
@@ -249,10 +240,7 @@ namespace BTRAmount.ForClosing.IncomeTax
                 Area1Words["29"] = GetString(tax, "ADD_TAX_NAME");
 
                 DataRow other = closingUtil.GetStoredRow(ITEM_ID.OTHER_DELAYED);
-                for (int i = 0; i < OtherDelayedLines.Length; i++)
-                {
-                    Area1[OtherDelayedLines[i]] = GetDouble(other, OtherDelayedColumns[i]);
-                }
+                ReadAmounts(other, OtherDelayedLines, OtherDelayedColumns, 0);
                 Area1Divs["54"] = GetByte(other, "OTHER8_DIV", 0);
 
                 DataRow taxReturn = closingUtil.GetStoredRow(ITEM_ID.TAX_RETURN);
@@ -270,6 +258,17 @@ namespace BTRAmount.ForClosing.IncomeTax
                 Area2.ZeirishiVal1 = GetByte(taxReturn, "ROW30", 255);
                 Area2.ZeirishiVal2 = GetByte(taxReturn, "ROW33", 255);
                 Area2.SonotaYokinType = HasValue(taxReturn, "DEPOSIT_KIND2") ? Convert.ToInt32(taxReturn["DEPOSIT_KIND2"]) : 0;
+            }
+
+            /// <summary>
+            /// 欄 lines[i] に表の列 columns[i + offset] の金額を入れる
+            /// </summary>
+            private void ReadAmounts(DataRow row, string[] lines, string[] columns, int offset)
+            {
+                for (int i = 0; i < lines.Length; i++)
+                {
+                    Area1[lines[i]] = GetDouble(row, columns[i + offset]);
+                }
             }
 
             public Dictionary<string, double> Area1 { get; private set; }
