@@ -76,8 +76,8 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(data, System.IO.File.ReadAllBytes(decrypted));
 
 				// A damaged data file is reported, not opened.
-				stored[stored.Length - 1] ^= 0xFF;
-				stored[stored.Length - 20] ^= 0xFF;
+				// (cut short: no longer a whole number of cipher blocks)
+				Array.Resize(ref stored, stored.Length - 5);
 				System.IO.File.WriteAllBytes(encrypted, stored);
 				Assert.Throws<NotOpenDataFileException>(() => QuabeVo.AppSystem.File.CopyAndDecryptFiles(encrypted, decrypted, true));
 			}

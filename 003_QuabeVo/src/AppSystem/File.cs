@@ -134,7 +134,8 @@ namespace QuabeVo.AppSystem
 
                 byte[] salt = new byte[SaltLength];
                 byte[] iv = new byte[16];
-                if (ReadFully(source, salt) != salt.Length || ReadFully(source, iv) != iv.Length)
+                // (a cut-short file is no whole number of cipher blocks: Mono's CryptoStream throws no CryptographicException for it)
+                if (ReadFully(source, salt) != salt.Length || ReadFully(source, iv) != iv.Length || (source.Length - source.Position) % iv.Length != 0)
                 {
                     throw new NotOpenDataFileException("データファイルが壊れているため開くことができません。", null);
                 }
