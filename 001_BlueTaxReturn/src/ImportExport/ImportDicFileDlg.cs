@@ -90,6 +90,16 @@ namespace BlueTaxReturn.ImportExport
             }
         }
 
+        /// <summary>
+        /// Mono scales the base dialog's children once for each InitializeComponent in the class chain, while this one's
+        /// ClientSize puts the window back to one scaling, which puts the 参照 button outside the window; there the dialog
+        /// keeps its children where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
         protected override void btrBtnHelp_Click(Object sender, EventArgs e)
         {
             CommonBaseData.CommonData.ShowHelp(this,

@@ -40,6 +40,15 @@ namespace BlueTaxReturn.Easy.PanelMenuUICtrl
 		}
 
 		/// <summary>
+		/// Mono scales a step panel's contents but keeps the size its step form's designer gives the panel, which puts the
+		/// complete button and the right-hand buttons outside it; there the panel keeps its contents where the designer put them.
+		/// </summary>
+		protected override bool ScaleChildren
+		{
+			get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+		}
+
+		/// <summary>
 		/// Stores the state first so subclass overrides can read m_isFinished, then swaps the
 		/// button images to match.
 		/// </summary>

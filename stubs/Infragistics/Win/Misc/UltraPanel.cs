@@ -82,6 +82,14 @@ namespace Infragistics.Win.Misc
             set { ClientArea.AutoScrollMargin = value; }
         }
 
+        // The client area takes the panel's size at once, not at the panel's next layout: children added and anchored while the
+        // panel still had its default size get their distances again (ResumeLayout) against the size the panel is given.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            ClientArea.Bounds = new Rectangle(Padding.Left, Padding.Top, Math.Max(0, ClientSize.Width - Padding.Horizontal), Math.Max(0, ClientSize.Height - Padding.Vertical));
+            base.OnSizeChanged(e);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             Painting.FillBackground(e.Graphics, ClientRectangle, appearance, BackColor, Enabled);

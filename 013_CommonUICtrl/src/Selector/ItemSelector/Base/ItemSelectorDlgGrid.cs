@@ -417,7 +417,9 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
         {
             // Cleared here, so the next open reselects the row for SelectedID again.
             _NonActiveFilterMode = false;
-            this.Owner = null;
+            // Under Mono a form whose owner is cleared is moved under Mono's hidden parent window and never shows again.
+            if (Type.GetType("Mono.Runtime") == null)
+                this.Owner = null;
             this.Visible = false;
             this.Hide();
         }

@@ -457,7 +457,9 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
             this._NonActiveFilterMode = false;  // "絞込専用項目欄"クリアボタンより値が変更されたときのため
             
             // 自分を閉じる際に Ownerを外さないと他の機能でフォーカス制御がおかしくなるので、このタイミングで明示的に外しておく
-            this.Owner = null;
+            // Under Mono a form whose owner is cleared is moved under Mono's hidden parent window and never shows again.
+            if (Type.GetType("Mono.Runtime") == null)
+                this.Owner = null;
 
             this.Visible = false;
 			this.Hide();
