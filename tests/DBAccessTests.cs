@@ -123,7 +123,7 @@ namespace BlueTaxReturn.Tests
 			Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER]) VALUES (1, ?, 1, 2, 'unused', 1)", Bank);
 			PostJournals(1,
 				dt => AddJournal(dt, new DateTime(2026, 2, 10), Bank, Sales, 500, "sale"),
-				dt => { BlueTaxReturnDataSet.BTR_JOURNALRow row = AddJournal(dt, new DateTime(2026, 8, 1), Rent, Bank, 200, "rent"); row.DEBIT_TAX_ACC_ID = TaxAcc; row.DEBIT_TAX_AMOUNT = 20; },
+				dt => { BlueTaxReturnDataSet.BTR_JOURNALRow row = AddJournal(dt, new DateTime(2026, 8, 1), Rent, Bank, 200, "rent"); row.DEBIT_TAX_ACC_ID = TaxAcc; row.DEBIT_AMOUNT = 180; row.DEBIT_TAX_AMOUNT = 20; },
 				dt => AddJournal(dt, new DateTime(2026, 10, 1), Rent, Bank, 30, "rent"));
 
 			UserDataSet.TRIAL_BALANCE_TOTAL_ACCDataTable trial = Run(1, db => db.GetTrialBalanceMonthAccDataTable(1, 8, true));

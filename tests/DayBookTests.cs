@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
+using DBAccess.DataSet;
 using DBAccess.DataSet.BaseDataSet;
 using DBAccess.DBAccessor;
 using Infragistics.Win.UltraWinGrid;
@@ -115,6 +116,85 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new DateTime(2026, month, 20), saved.JOURNAL_DATE);
 			Assert.Equal(Cash, saved.DEBIT_ACC_ID);
 			Assert.Equal(3000.0, saved.DEBIT_AMOUNT);
+		}
+
+		/// <summary>Opens the day book as the main window does from its menu entry (StandardMain.OpenFormForm -> CommonChild.LoadChildForm).</summary>
+		private static CommonChild OpenDayBook()
+		{
+			FunctionDefine define = new FunctionDefine();
+			Assert.True(define.Initialize());
+			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == "InputDayBook");
+			var host = new CommonChild();
+			Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
+			host.Show();
+			return host;
+		}
+
+		private static void Close(CommonChild host)
+		{
+			var close = new QuabeVo.CommandButton.CommandButtonClickEventArgs(QuabeVo.CommandButton.Command.COMMAND_STATUS_CLOSE);
+			host.CommandButtonClick(host, close);
+			Assert.False(close.bCancel);
+			host.Dispose();
+		}
+
+		[Fact]
+		public void DayBook_TaxedSaleAndPurchaseTyped_AreShownAgainInTheLedger_AndCountedNetOfTaxWithTheTaxOnTheTaxAccounts()
+		{
+			const int Purchase = 3112201, TaxReceived = 2119009, TaxPaid = 1190009;   // 仕入高, 仮受消費税等, 仮払消費税等
+			const double SaleAmount = 11000, PurchaseAmount = 3300;   // tax included, as typed
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var boxes = new System.Collections.Generic.List<string>();
+			using (var guard = new Timer { Interval = 200 })
+			{
+				guard.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { boxes.Add(box.Text); box.Close(); } };
+				guard.Start();
+				CommonChild host = OpenDayBook();
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				foreach (var j in new[] { new object[] { 10, Cash, Sales, "11,000", "taxed sale" }, new object[] { 12, Purchase, Cash, "3,300", "taxed purchase" } })
+				{
+					Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/{1}", month, j[0]));
+					UltraGridRow typed = grid.ActiveRow;
+					Type(grid, typed.Cells["SUMMARY"], (string)j[4]);
+					typed.Cells["DEBIT_ACC_ID"].Value = j[1];   // what the embedded account selectors write
+					typed.Cells["CREDIT_ACC_ID"].Value = j[2];
+					Type(grid, typed.Cells["DISP_DEBIT_AMOUNT"], (string)j[3]);
+				}
+				Close(host);
+
+				// opened again, the day book shows both journals with the amounts typed
+				host = OpenDayBook();
+				grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var rows = grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).ToList();
+				Assert.Equal(new[] { "taxed sale", "taxed purchase" }, rows.Select(r => (string)r.Cells["SUMMARY"].Value).ToArray());
+				Assert.Equal(new object[] { SaleAmount, PurchaseAmount }, rows.Select(r => r.Cells["DISP_DEBIT_AMOUNT"].Value).ToArray());
+				Close(host);
+			}
+			Assert.Empty(boxes);
+
+			// the cash ledger shows them with its running balance
+			using (var screen = new BlueTaxReturn.Book.GeneralLedger())
+			{
+				screen.ExecuteNotify(this, new QuabeVo.Notify.NotifyEventArgs(this, null, QuabeVo.Notify.NotifyId.SET_BOOK_PARAMETERS_FOR_DRILL_DOWN, Cash, month, month, null, null));
+				screen.Show();
+				var ledger = FindControls<JournalCtrl.GeneralLedger>(screen).Single().retGeneralGrid();
+				var rows = ledger.Rows.Cast<UltraGridRow>().ToList();
+				Assert.Equal(new[] { "taxed sale", "taxed purchase" }, rows.Select(r => (string)r.Cells["SUMMARY"].Value).ToArray());
+				double opening = double.Parse(ledger.DisplayLayout.Bands[0].Columns["Dummy"].Header.Caption, System.Globalization.NumberStyles.Number);
+				Assert.Equal(new[] { opening + SaleAmount, opening + SaleAmount - PurchaseAmount }, rows.Select(r => (double)r.Cells["BALANCE_AMOUNT"].Value).ToArray());
+			}
+
+			// the trial balance without tax: sales and purchases net of the tax, the tax on 仮受/仮払消費税等
+			double rate = double.Parse(CommonBaseData.CommonData.SalesTaxRow.TAX_RATE.ToString());
+			double saleTax = SaleAmount * rate / (1 + rate), purchaseTax = PurchaseAmount * rate / (1 + rate);
+			UserDataSet.TRIAL_BALANCE_TOTAL_ACCDataTable trial = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { trial = db.GetTrialBalanceMonthAccDataTable(month, month, false); return true; });
+			Func<int, UserDataSet.TRIAL_BALANCE_TOTAL_ACCRow> acc = id => trial.Cast<UserDataSet.TRIAL_BALANCE_TOTAL_ACCRow>().Single(r => r.ACC_ID == id);
+			Assert.Equal(SaleAmount - saleTax, acc(Sales).CREDIT_AMOUNT, 6);
+			Assert.Equal(saleTax, acc(TaxReceived).CREDIT_AMOUNT, 6);
+			Assert.Equal(PurchaseAmount - purchaseTax, acc(Purchase).DEBIT_AMOUNT, 6);
+			Assert.Equal(purchaseTax, acc(TaxPaid).DEBIT_AMOUNT, 6);
+			Assert.Equal(new[] { SaleAmount, PurchaseAmount }, new[] { acc(Cash).DEBIT_AMOUNT, acc(Cash).CREDIT_AMOUNT });
 		}
 	}
 }

@@ -190,10 +190,10 @@ namespace BlueTaxReturn.Tests
 			AddJournals(new DateTime(2026, 1, 15), Cash, Sales, 11000.0, 0,
 				new DateTime(2026, 3, 10), Sales, Cash, 1100.0, 0,
 				new DateTime(2026, 3, 20), Supplies, Cash, 3300.0, 0);
-			// the tax side of the journals, tax included at 10%: a taxable sale (2), a return of sales (3), a taxable purchase (17)
-			Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = [CREDIT_AMOUNT] / 11 WHERE [CREDIT_ACC_ID] = ?", Sales);
-			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 3, Sales);
-			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 17, Supplies);
+			// the tax side of the journals, tax included at 10% (stored as the program stores them: net amount and tax): a taxable sale (2), a return of sales (3), a taxable purchase (17)
+			Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = [CREDIT_AMOUNT] / 11, [CREDIT_AMOUNT] = [CREDIT_AMOUNT] - [CREDIT_AMOUNT] / 11 WHERE [CREDIT_ACC_ID] = ?", Sales);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11, [DEBIT_AMOUNT] = [DEBIT_AMOUNT] - [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 3, Sales);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = ?, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = [DEBIT_AMOUNT] / 11, [DEBIT_AMOUNT] = [DEBIT_AMOUNT] - [DEBIT_AMOUNT] / 11 WHERE [DEBIT_ACC_ID] = ?", 17, Supplies);
 			using (var form = new ConsumptionTaxTrialBalance())
 			{
 				form.Show();

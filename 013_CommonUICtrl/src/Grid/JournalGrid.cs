@@ -2668,6 +2668,25 @@ namespace CommonUICtrl.Grid
                 case TaxDiv.TAX_OUTPUT_DEPOSIT_5P:
                 case TaxDiv.TAX_OUTPUT_DEPOSIT_NONTAXATION_3P:
                     return (int)AccID.ACC_1190009;
+
+                // 課税売上の区分は仮受消費税等、課税仕入の区分は仮払消費税等
+                case TaxDiv.SalesTax:
+                case TaxDiv.SalesTaxRefund:
+                case TaxDiv.BadDebtSalesTax:
+                case TaxDiv.BadDebtRecoverySalesTax:
+                    return (int)AccID.ACC_2119009;
+
+                case TaxDiv.TaxationForPurchase:
+                case TaxDiv.TaxRefundForPurchase:
+                case TaxDiv.TaxFreeForPurchase:
+                case TaxDiv.ReturnForTaxFreePurchase:
+                case TaxDiv.CommonForPurchase:
+                case TaxDiv.CommonReturnForPurchase:
+                case TaxDiv.ImportTaxForTax:
+                case TaxDiv.ImportTaxForNonDivision:
+                case TaxDiv.ImportTaxForTheCommon:
+                case TaxDiv.PurchaseGoodsForLocalConsumption:
+                    return (int)AccID.ACC_1190009;
             }
 
             return 0;

@@ -97,6 +97,15 @@ namespace DBAccess.DBAccessor
             }
             using (BTR_JOURNALAdapter adapter = new BTR_JOURNALAdapter(m_connection, m_transaction))
             {
+                // 追加行は有効な仕訳（STATUS_FLG 2）として書く。呼び出し元の行へは result で戻す。
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (row.RowState == DataRowState.Added)
+                    {
+                        row["STATUS_FLG"] = (byte)BTRConst.StatusFlg.Active;
+                        if (result != null) result.AddKeyPair((int)row["ID"], "STATUS_FLG", row["STATUS_FLG"]);
+                    }
+                }
                 if (bNumbering)
                 {
                     m_serialId = adapter.GetMaxSerialId(m_periodID);
@@ -129,6 +138,11 @@ namespace DBAccess.DBAccessor
                         if (row.IsNull("JOURNAL_NO") || (int)row["JOURNAL_NO"] == 0)
                         {
                             row["JOURNAL_NO"] = ++m_jnlNo;
+                        }
+                        if (result != null)
+                        {
+                            result.AddKeyPair((int)row["ID"], "SERIAL_ID", row["SERIAL_ID"]);
+                            result.AddKeyPair((int)row["ID"], "JOURNAL_NO", row["JOURNAL_NO"]);
                         }
                     }
                     if (slipRow != null && (slipRow.IsSLIP_NONull() || slipRow.SLIP_NO < maxSlipNo))
