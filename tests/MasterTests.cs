@@ -365,6 +365,39 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { 30.0, 70.0 }, new[] { (double)rule.PRIVATE_RATIO, (double)rule.BUSINESS_RATIO });
 		}
 
+		[Fact]
+		public void MasterAccountBSTab_TwoAccountsAddedUnderCash_GetTwoIds_AndTheHouseholdTabOpens()
+		{
+			const int CashGroup = 1111000, Cash = 1110001;
+			var unexpected = new List<string>();
+			var labels = new Queue<string>(new[] { "レジ現金", "金庫現金" });
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<CommonDialog.SubDialog.AccEditor>(dialog =>
+			{
+				Control box = Field<Control>(dialog, "UTxtAccLabel");
+				box.Focus();
+				box.Text = labels.Dequeue();
+				Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "UBtnSave").PerformClick();
+			}, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				var tree = Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				tree.ActiveNode = AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == Cash);
+				// the tree's menu 科目追加 twice, beside the selected account (then beside the first new one, which stays selected)
+				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
+				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
+				Apply(host);
+				OpenMasterTab<Master.MasterKajiAnbunSettings>(host, "MASTER_TAB_ID_KAJI_ANBUN");
+			}
+			Assert.Empty(unexpected);
+			var saved = new BlueTaxReturnDataSet.BTR_ACCOUNTDataTable();
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.GetAccountDataTableForSetting(saved); return true; });
+			var added = saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Where(r => r.ACC_LABEL == "レジ現金" || r.ACC_LABEL == "金庫現金").ToArray();
+			Assert.Equal(2, added.Select(r => r.ACC_ID).Distinct().Count());
+			short level = saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Single(r => r.ACC_ID == Cash).LEVEL_INDEX;
+			Assert.All(added, r => Assert.Equal(new object[] { CashGroup, level }, new object[] { r.PARENT_ACC_ID, r.LEVEL_INDEX }));
+		}
+
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
 		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
 		{

@@ -107,7 +107,7 @@ namespace BlueTaxReturn.Master
             nRow.ROUND_DIV = parentRow.ROUND_DIV;
             nRow.PARENT_ACC_ID = parentAccID;
             nRow.ADD_DIV = (byte)QuabeVo.BTRConst.AccAddDiv.MANUAL;
-            nRow.LEVEL_INDEX = (short)(parentRow.LEVEL_INDEX + (short)1);
+            nRow.LEVEL_INDEX = (short)(parentRow.LEVEL_INDEX + (bIsParent ? (short)1 : (short)0));
             nRow.ORDER_IN_SIBLINGS = (short)0;
             nRow.SYSTEM_ACC_DIV = (byte)QuabeVo.BTRConst.SystemAccDiv.UserAccount;
             nRow.SUMMARY_METHOD_DIV = (byte)QuabeVo.BTRConst.AccSummaryMethodDiv.NOSUMMARY;
@@ -195,7 +195,7 @@ namespace BlueTaxReturn.Master
         private int GetNewMaxValueUnderParentAccID(DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_ACCOUNTDataTable dt, int parentID, string columnName)
         {
             int max = parentID + 90;
-            string filterString = string.Format("{0} = {1} AND {2} = {3} AND {4} < {5}",
+            string filterString = string.Format("{0} = {1} AND {2} = {3} AND {4} >= {5}",
                                                 dt.PARENT_ACC_IDColumn.ColumnName, parentID,
                                                 dt.ACC_DIVColumn.ColumnName, (byte)QuabeVo.BTRConst.AccDiv.Detail,
                                                 dt.ACC_IDColumn.ColumnName, max);
