@@ -366,14 +366,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void MasterAccountBSTab_TwoAccountsAddedUnderCash_GetTwoIds_AndTheHouseholdTabOpens()
+		public void MasterAccountBSTab_TwoAccountsAddedUnderCash_GetTwoIds_TheTabChangeWarnsBeforeApply_AndTheHouseholdTabOpens()
 		{
 			const int CashGroup = 1111000, Cash = 1110001;
 			var unexpected = new List<string>();
 			var labels = new Queue<string>(new[] { "レジ現金", "金庫現金" });
 			using (CommonChild host = OpenMasterWindow())
-			using (Answer<CommonDialog.SubDialog.AccEditor>(dialog =>
+			using (Answer<Form>(dialog =>
 			{
+				if (!(dialog is CommonDialog.SubDialog.AccEditor)) { unexpected.Add(dialog.Text); dialog.Close(); return; }
 				Control box = Field<Control>(dialog, "UTxtAccLabel");
 				box.Focus();
 				box.Text = labels.Dequeue();
@@ -386,6 +387,16 @@ namespace BlueTaxReturn.Tests
 				// the tree's menu 科目追加 twice, beside the selected account (then beside the first new one, which stays selected)
 				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
 				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
+				Assert.Empty(unexpected);
+
+				// another tab before 適用: the warning, and the tab stays
+				var tabs = Field<TabControl>(host.ChildForm, "m_tabCtrl");
+				tabs.SelectedIndex = tabs.TabCount - 1;
+				Application.DoEvents();
+				Assert.Single(unexpected);
+				Assert.Same(tab, tabs.SelectedTab.Tag);
+				unexpected.Clear();
+
 				Apply(host);
 				OpenMasterTab<Master.MasterKajiAnbunSettings>(host, "MASTER_TAB_ID_KAJI_ANBUN");
 			}

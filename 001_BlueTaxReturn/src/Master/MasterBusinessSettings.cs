@@ -498,6 +498,7 @@ namespace BlueTaxReturn.Master
             // Set before the flags so CommonData.ReportSettingsRow and BtrSetting describe the
             // same row.
             CommonUICtrl.Util.CommonBaseData.CommonData.SetReportSettingsRow(reportRow);
+            CommonUICtrl.Util.CommonBaseData.CommonData.SetBusinessProfileRow(bizRow);
             // Cast straight to the enum, so the stored values (1 or 2 from the option set) must
             // match its members.
             btrSetting.ReportType = (QuabeVo.BTRConst.ReportType)reportRow.REPORT_TYPE;

@@ -25,13 +25,22 @@ namespace BlueTaxReturn.Master
 
 		public MasterSettings()
 		{
+			this.ULblFunctionName.Text = "マスタ設定";
 			m_tabCtrl = new TabControl();
 			m_tabCtrl.Dock = DockStyle.Fill;
 			this.UPnlDispFunctionArea.ClientArea.Controls.Add(m_tabCtrl);
 			m_btnApply = new CommonUICtrl.BTRControls.BTRButton();
 			m_btnApply.Text = "適用";
 			m_btnApply.Dock = DockStyle.Bottom;
-			m_btnApply.Click += delegate { GetMaster(m_tabCtrl.SelectedTab).OnApply(); };
+			m_btnApply.Click += delegate
+			{
+				// 適用した内容 (事業所名・会計期間) をメイン画面のタイトルに映す
+				Standard.StandardMain main = CommonBaseData.CommonData.ActiveMainForm as Standard.StandardMain;
+				if (GetMaster(m_tabCtrl.SelectedTab).OnApply() && main != null && this.ParentForm != null)
+				{
+					main.DispTitle(this.ParentForm.Text);
+				}
+			};
 			this.UPnlDispFunctionArea.ClientArea.Controls.Add(m_btnApply);
 
 			string[] names = BtrContext.GetBrContext().MASTER_TAB_STRING;
@@ -47,7 +56,7 @@ namespace BlueTaxReturn.Master
 			SetTabVisible(TAB_NO.MASTER_CONSUMPTION_TAX, CommonBaseData.CommonData.ReportSettingsRow.IS_SALES_TAX == 1);
 			SetTabVisible(TAB_NO.MASTER_ACCOUNT_REAL_ESTATE, CommonBaseData.CommonData.ReportSettingsRow.IS_REAL_ESTATE_ACC == 1);
 
-			m_tabCtrl.Selecting += new TabControlCancelEventHandler(TabCtrl_Selecting);
+			m_tabCtrl.Deselecting += new TabControlCancelEventHandler(TabCtrl_Deselecting);
 			m_tabCtrl.Selected += new TabControlEventHandler(TabCtrl_Selected);
 		}
 
@@ -206,10 +215,10 @@ namespace BlueTaxReturn.Master
 		/// <summary>
 		/// 離れるタブに切替えてよいか聞く (未保存の変更があれば false が返り、切り替えない)。
 		/// </summary>
-		private void TabCtrl_Selecting(object sender, TabControlCancelEventArgs e)
+		private void TabCtrl_Deselecting(object sender, TabControlCancelEventArgs e)
 		{
-			TabPage current = m_tabCtrl.SelectedTab;
-			if (current != null && current != e.TabPage && !GetMaster(current).OnNotifyBeforeTabActivated())
+			// e.TabPage is the tab being left (under Mono the selected tab has already changed when Selecting is raised)
+			if (e.TabPage != null && !GetMaster(e.TabPage).OnNotifyBeforeTabActivated())
 			{
 				e.Cancel = true;
 			}

@@ -836,7 +836,7 @@ namespace BlueTaxReturn.Standard
             this.m_miSeparator = new IGMenuItem("-");
             this.m_miTabCloseOthers = new IGMenuItem(BTR_Standard.MDI_TAB_CONTEXT_CLOSE_OTHERS, contextMenuHandler);
 
-            DispTitle(CommonBaseData.CommonData.BizName);
+            DispTitle("");
 
             // Called last, so Load subscribers see the menu, buttons and title already set up.
             base.OnLoad(e);
