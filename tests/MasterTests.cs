@@ -238,6 +238,12 @@ namespace BlueTaxReturn.Tests
 		/// </summary>
 		private static CommonChild OpenMasterWindow()
 		{
+			WriteOfficeProfile();
+			return OpenScreen("MasterSettings");
+		}
+
+		private static void WriteOfficeProfile()
+		{
 			var profiles = new BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable();
 			var profile = profiles.NewBTR_BUSINESS_PROFILERow();
 			foreach (System.Data.DataColumn column in profiles.Columns)
@@ -246,7 +252,6 @@ namespace BlueTaxReturn.Tests
 			profile.BUSINESS_NAME = "テスト商店";
 			profiles.AddBTR_BUSINESS_PROFILERow(profile);
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBusinessProfileDataTable(profiles); return true; });
-			return OpenScreen("MasterSettings");
 		}
 
 		/// <summary>
@@ -291,6 +296,48 @@ namespace BlueTaxReturn.Tests
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetBusinessProfileDataRow(); return true; });
 			Assert.Equal("青空商店", saved.BUSINESS_NAME);
 			Assert.Equal("東京都千代田区1-1", saved.ADDRESS1);
+		}
+
+		[Fact]
+		public void MasterBusinessTab_TheAppliedNameIsInTheMainWindowsTitleOnce()
+		{
+			WriteOfficeProfile();
+			var unexpected = new List<string>();
+			var main = new Standard.StandardMain();
+			try
+			{
+				// as MainForm starts the standard mode
+				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
+				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
+				context.GetType().GetMethod("Initialize").Invoke(context, null);
+				main.Initialize();
+				CommonBaseData.CommonData.SetActiveMainForm(main);
+				main.Show();
+				Application.DoEvents();
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(main.Text, "テスト商店"));
+
+				// the explorer item マスタ設定 > 事業所設定, the name typed, 適用
+				main.GetType().GetMethod("OpenMasterTab", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { "MASTER_TAB_ID_BUSINESS" });
+				Application.DoEvents();
+				CommonChild host = main.MdiChildren.OfType<CommonChild>().Single();
+				Assert.Equal("マスタ設定", ((BaseForm.FunctionBaseForm)host.ChildForm).ULblFunctionName.Text);
+				using (Answer<NoDialog>(d => { }, unexpected))
+				{
+					var tab = OpenMasterTab<Master.MasterBusinessSettings>(host, "MASTER_TAB_ID_BUSINESS");
+					Control box = Field<Control>(Field<Control>(tab, "BsnssInfBizInfo"), "UTxtBusinessName");
+					box.Focus();
+					box.Text = "青空商店";
+					Apply(host);
+				}
+				Assert.Empty(unexpected);
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(main.Text, "青空商店"));
+				Assert.DoesNotContain("テスト商店", main.Text);
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
 		}
 
 		[Fact]
