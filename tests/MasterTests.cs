@@ -238,6 +238,12 @@ namespace BlueTaxReturn.Tests
 		/// </summary>
 		private static CommonChild OpenMasterWindow()
 		{
+			WriteOfficeProfile();
+			return OpenScreen("MasterSettings");
+		}
+
+		private static void WriteOfficeProfile()
+		{
 			var profiles = new BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable();
 			var profile = profiles.NewBTR_BUSINESS_PROFILERow();
 			foreach (System.Data.DataColumn column in profiles.Columns)
@@ -246,7 +252,6 @@ namespace BlueTaxReturn.Tests
 			profile.BUSINESS_NAME = "テスト商店";
 			profiles.AddBTR_BUSINESS_PROFILERow(profile);
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBusinessProfileDataTable(profiles); return true; });
-			return OpenScreen("MasterSettings");
 		}
 
 		/// <summary>
@@ -291,6 +296,48 @@ namespace BlueTaxReturn.Tests
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { saved = db.GetBusinessProfileDataRow(); return true; });
 			Assert.Equal("青空商店", saved.BUSINESS_NAME);
 			Assert.Equal("東京都千代田区1-1", saved.ADDRESS1);
+		}
+
+		[Fact]
+		public void MasterBusinessTab_TheAppliedNameIsInTheMainWindowsTitleOnce()
+		{
+			WriteOfficeProfile();
+			var unexpected = new List<string>();
+			var main = new Standard.StandardMain();
+			try
+			{
+				// as MainForm starts the standard mode
+				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
+				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
+				context.GetType().GetMethod("Initialize").Invoke(context, null);
+				main.Initialize();
+				CommonBaseData.CommonData.SetActiveMainForm(main);
+				main.Show();
+				Application.DoEvents();
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(main.Text, "テスト商店"));
+
+				// the explorer item マスタ設定 > 事業所設定, the name typed, 適用
+				main.GetType().GetMethod("OpenMasterTab", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { "MASTER_TAB_ID_BUSINESS" });
+				Application.DoEvents();
+				CommonChild host = main.MdiChildren.OfType<CommonChild>().Single();
+				Assert.Equal("マスタ設定", ((BaseForm.FunctionBaseForm)host.ChildForm).ULblFunctionName.Text);
+				using (Answer<NoDialog>(d => { }, unexpected))
+				{
+					var tab = OpenMasterTab<Master.MasterBusinessSettings>(host, "MASTER_TAB_ID_BUSINESS");
+					Control box = Field<Control>(Field<Control>(tab, "BsnssInfBizInfo"), "UTxtBusinessName");
+					box.Focus();
+					box.Text = "青空商店";
+					Apply(host);
+				}
+				Assert.Empty(unexpected);
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(main.Text, "青空商店"));
+				Assert.DoesNotContain("テスト商店", main.Text);
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
 		}
 
 		[Fact]
@@ -363,6 +410,50 @@ namespace BlueTaxReturn.Tests
 			var rule = Assert.Single(saved.Cast<BlueTaxReturnDataSet.BTR_KAJI_ANBUNRow>());
 			Assert.Equal(Travel, rule.ACC_ID);
 			Assert.Equal(new[] { 30.0, 70.0 }, new[] { (double)rule.PRIVATE_RATIO, (double)rule.BUSINESS_RATIO });
+		}
+
+		[Fact]
+		public void MasterAccountBSTab_TwoAccountsAddedUnderCash_GetTwoIds_TheTabChangeWarnsBeforeApply_AndTheHouseholdTabOpens()
+		{
+			const int CashGroup = 1111000, Cash = 1110001;
+			var unexpected = new List<string>();
+			var labels = new Queue<string>(new[] { "レジ現金", "金庫現金" });
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<Form>(dialog =>
+			{
+				if (!(dialog is CommonDialog.SubDialog.AccEditor)) { unexpected.Add(dialog.Text); dialog.Close(); return; }
+				Control box = Field<Control>(dialog, "UTxtAccLabel");
+				box.Focus();
+				box.Text = labels.Dequeue();
+				Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "UBtnSave").PerformClick();
+			}, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				var tree = Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				tree.ActiveNode = AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == Cash);
+				// the tree's menu 科目追加 twice, beside the selected account (then beside the first new one, which stays selected)
+				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
+				Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
+				Assert.Empty(unexpected);
+
+				// another tab before 適用: the warning, and the tab stays
+				var tabs = Field<TabControl>(host.ChildForm, "m_tabCtrl");
+				tabs.SelectedIndex = tabs.TabCount - 1;
+				Application.DoEvents();
+				Assert.Single(unexpected);
+				Assert.Same(tab, tabs.SelectedTab.Tag);
+				unexpected.Clear();
+
+				Apply(host);
+				OpenMasterTab<Master.MasterKajiAnbunSettings>(host, "MASTER_TAB_ID_KAJI_ANBUN");
+			}
+			Assert.Empty(unexpected);
+			var saved = new BlueTaxReturnDataSet.BTR_ACCOUNTDataTable();
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.GetAccountDataTableForSetting(saved); return true; });
+			var added = saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Where(r => r.ACC_LABEL == "レジ現金" || r.ACC_LABEL == "金庫現金").ToArray();
+			Assert.Equal(2, added.Select(r => r.ACC_ID).Distinct().Count());
+			short level = saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Single(r => r.ACC_ID == Cash).LEVEL_INDEX;
+			Assert.All(added, r => Assert.Equal(new object[] { CashGroup, level }, new object[] { r.PARENT_ACC_ID, r.LEVEL_INDEX }));
 		}
 
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
