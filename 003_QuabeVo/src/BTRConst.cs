@@ -1184,18 +1184,18 @@ namespace QuabeVo
             LastPeriod = 2,
         }
 
-        /// <summary>償却額・期首償却累計額の入力区分(DEP_CUR_AMOUNT_FLG など): 1 自動計算、2 手動入力</summary>
+        /// <summary>償却額・期首償却累計額の入力区分(DEP_CUR_AMOUNT_FLG など): 0 自動計算、1 手動入力</summary>
         public enum DepreciationCalcInputFlg
         {
-            Calc = 1,
-            Input = 2,
+            Calc = 0,
+            Input = 1,
         }
 
-        /// <summary>期首償却累計額の入力区分(DEP_ACCUM_BEG_AMOUNT_FLG): 1 自動計算、2 手動入力</summary>
+        /// <summary>期首償却累計額の入力区分(DEP_ACCUM_BEG_AMOUNT_FLG): 0 自動計算、1 手動入力</summary>
         public enum AccumulatedDepBegAmountReg
         {
-            Calc = 1,
-            Input = 2,
+            Calc = 0,
+            Input = 1,
         }
 
         /// <summary>当期に売却・除却したか(DECREASE_IN_THIS_PERIOD)</summary>

@@ -141,7 +141,18 @@ namespace BlueTaxReturn.FixedAssets
         private void tsMIDelete_Click(object sender, EventArgs e)
         {
             // ■選択行を削除するか確認する
-            BtrMessageBox.QuestionMessageBox("選択された行を削除します。\nよろしいですか？");
+            UltraGridRow row = this.fixedAssetsList1.GridFALists.ActiveRow;
+            if (row == null || !row.IsDataRow || BtrMessageBox.QuestionMessageBox("選択された行を削除します。\nよろしいですか？") != DialogResult.Yes)
+            {
+                return;
+            }
+            foreach (BTR_FIXED_ASSETSRow faRow in m_dtFixedAssets.Select(string.Format("ID = {0}", (int)row.Cells["ID"].Value)))
+            {
+                faRow.Delete();
+            }
+            CommonData.DBDataProcess(dbAccess => dbAccess.UpdateFixedAssetsDataTable(m_dtFixedAssets, new DBResult()));
+            this.OnLoad(EventArgs.Empty);
+            this.fixedAssetsList1.LoadData();
         }
         //印刷ボタンイベント
         private void UBtnPrint_Click(object sender, EventArgs e)

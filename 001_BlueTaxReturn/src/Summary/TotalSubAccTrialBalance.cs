@@ -1030,6 +1030,8 @@ namespace BlueTaxReturn.Summary
         {
             // The filter and sort are reapplied every time, because each call follows a newly
             // assigned DataSource.
+            // The tree grid lists through its own BindingSource over m_bsBalanceSubAcc; Mono's pushes its Filter down on every reset, so it is set first.
+            ((BindingSource)((UltraGrid)this.BTRTreeGridTotalBalance).DataSource).Filter = GetFilterSubAccBalanceStringBySelectedAccs();
             m_bsBalanceSubAcc.Filter = GetFilterSubAccBalanceStringBySelectedAccs();
             // Account order first, then sub-account order within it, which keeps children after
             // their parent in the tree.

@@ -830,9 +830,8 @@ namespace BlueTaxReturn.Summary
         {
             if (this.UChkNoDispZero.Checked)
             {
-                // Rows are hidden by whether journal entries exist, not by the balance amount. A
-                // null EXIST_JNL counts as no entries.
-                if (row.IsEXIST_JNLNull() || row.EXIST_JNL == 0)
+                // Rows are hidden by their balance amount; a null balance counts as zero.
+                if (row.IsBALANCENull() || row.BALANCE == 0)
                 {
                     return false;
                 }

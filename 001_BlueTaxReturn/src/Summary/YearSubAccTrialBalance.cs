@@ -1652,6 +1652,8 @@ namespace BlueTaxReturn.Summary
 
             filter = GetFilterSubAccBalanceStringBySelectedAccs(accs);
 
+            // The tree grid lists through its own BindingSource over m_bsBalanceSubAcc; Mono's pushes its Filter down on every reset, so it is set first.
+            ((BindingSource)((UltraGrid)this.BTRTreeGridYearBalance).DataSource).Filter = filter;
             m_bsBalanceSubAcc.Filter = filter;
             //ソートは条件に従って
             m_bsBalanceSubAcc.Sort = "";

@@ -388,9 +388,9 @@ namespace BlueTaxReturn.Summary
         {
             if (this.UChkNoDispZero.Checked)
             {
-                // A null EXIST_JNL counts as having no entries, so such rows are hidden when the
-                // hide-zero option is checked. When it is unchecked, every row is shown.
-                if (row.IsEXIST_JNLNull() || row.EXIST_JNL == 0)
+                // A null or zero balance is hidden when the hide-zero option is checked. When it
+                // is unchecked, every row is shown.
+                if (row.IsBALANCENull() || row.BALANCE == 0)
                 {
                     return false;
                 }

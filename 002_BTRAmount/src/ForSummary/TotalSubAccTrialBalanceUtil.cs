@@ -178,9 +178,9 @@ namespace BTRAmount.ForSummary
             int order_sub_acc = 0;
             foreach (UserDataSet.TRIAL_BALANCE_TOTAL_SUB_ACCRow dr in newSubRows)
             {
-                // A row whose EXIST_JNL is null counts as having no journal entries.
+                // A row whose balance is null counts as zero.
                 if (bNoDispZero
-                && (dr.IsEXIST_JNLNull() || dr.EXIST_JNL == 0))
+                && (dr.IsBALANCENull() || dr.BALANCE == 0))
                     continue;
                 count++;
 

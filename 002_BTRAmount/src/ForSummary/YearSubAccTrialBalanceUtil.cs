@@ -143,9 +143,9 @@ namespace BTRAmount.ForSummary
             int order_sub_acc = 0;
             foreach (TRIAL_BALANCE_YEAR_SUB_ACCRow rowSubDr in newSubRows)
             {
-                // With bNoDispZero, a sub row with a null or zero EXIST_JNL is skipped and not
+                // With bNoDispZero, a sub row with a null or zero balance is skipped and not
                 // counted.
-                if (bNoDispZero && (rowSubDr.IsEXIST_JNLNull() || rowSubDr.EXIST_JNL == 0u))
+                if (bNoDispZero && (rowSubDr.IsBALANCENull() || rowSubDr.BALANCE == 0))
                 {
                     continue;
                 }

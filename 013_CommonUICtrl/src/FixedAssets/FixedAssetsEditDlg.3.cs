@@ -82,17 +82,17 @@ namespace CommonUICtrl.FixedAssets
             FARow.FIXED_ASSET_TAX_DIV = itemSelFATaxAccCategory.SelectedValue == null ? (byte)0 : Byte.Parse(itemSelFATaxAccCategory.SelectedValue.ToString());
             FARow.DEP_CALC_MONTHS_COUNT = (short)btrNEDepMonthsCnt.Value; // 償却計算月数
             FARow.DEP_BASE_AMOUNT = btrAEDepBaseAmt.Value; // 償却計算の基礎金額
-            FARow.DEP_ACCUM_BEG_AMOUNT_FLG = (byte)btrOptSetBegDepAccum.Value;  // 期首償却累計額：1:自動入力 2:手動入力
+            FARow.DEP_ACCUM_BEG_AMOUNT_FLG = (byte)btrOptSetBegDepAccum.Value;  // 期首償却累計額：0:自動入力 1:手動入力
             FARow.DEP_ACCUM_BEG_AMOUNT_CALC = btrAEBegDepAccumAmtBF.Value; // 期首償却累計額(自動)
             FARow.DEP_ACCUM_BEG_AMOUNT = btrAEBegDepAccumAmt.Value; // 期首償却累計額(実績）
             FARow.BEG_BOOK_AMOUNT = btrAEBegBookAmt.Value; // 期首帳簿価額
-            FARow.NORMAL_DEP_AMOUNT_FLG = (byte)btrOptSetCurNormalDep.Value; // 通常償却額：1:自動入力 2:手動入力
+            FARow.NORMAL_DEP_AMOUNT_FLG = (byte)btrOptSetCurNormalDep.Value; // 通常償却額：0:自動入力 1:手動入力
             FARow.NORMAL_DEP_AMOUNT_CALC = btrAECurNormalDepAmtCalc.Value; // 通常償却額（自動）
             FARow.NORMAL_DEP_AMOUNT = btrAECurNormalDepAmtInput.Value; // 通常償却額（入力・実績）
             FARow.INCREASED_DEP_AMOUNT = btrAECurIncreaseDepAmt.Value; // 増加償却額
             FARow.ADDITIONAL_DEP_AMOUNT = btrAECurAdditionalDepAmt.Value; // 追加償却額
             FARow.SPECIAL_DEP_AMOUNT = btrAECurSpecialDepAmt.Value; // 特別償却額
-            FARow.DEP_CUR_AMOUNT_FLG = (byte)btrOptSetCurTotalDep.Value; // 償却額:1:自動入力 2:手動入力
+            FARow.DEP_CUR_AMOUNT_FLG = (byte)btrOptSetCurTotalDep.Value; // 償却額:0:自動入力 1:手動入力
             FARow.DEP_CUR_AMOUNT_CALC = btrAECurTotalDepAmtCalc.Value; // 償却額（自動）
             FARow.DEP_CUR_AMOUNT = btrAECurTotalDepAmtInput.Value; // 償却額（入力・実績）
             FARow.DEP_CUR_AMOUNT_BIZ = btrAECurTotalDepAmtBiz.Value; // 償却額（事業供用）

@@ -559,13 +559,13 @@ namespace CommonUICtrl.Selector
 				// This is an assignment. It sets visibility and then branches on the new value.
 				if (this.ULabelPeriodClose.Visible = value)
 				{
-					// 決算月を使用する
-					this.ULabelPeriodAll.Location = PeriodSelector.Item14thLocation;
+					// 決算月を使用する (one button pitch after 決, as the buttons are scaled)
+					this.ULabelPeriodAll.Left = this.ULabelPeriodClose.Left + (this.ULabelPeriod2.Left - this.ULabelPeriod1.Left);
 				}
 				else
 				{
 					// 決算月を使用しない
-					this.ULabelPeriodAll.Location = PeriodSelector.Item13thLocation;
+					this.ULabelPeriodAll.Left = this.ULabelPeriodClose.Left;
 					
 					this.SetSelectedChange(13, false);
 				}

@@ -104,7 +104,8 @@ namespace DBAccess.DBAccessor
                     int maxSlipNo = 0;
                     // 新しい行で通し番号が未設定（0）のものに番号を振る。同じ伝票番号の行は一つの通し番号を共有する。
                     System.Collections.Generic.Dictionary<int, int> serialOfSlip = new System.Collections.Generic.Dictionary<int, int>();
-                    foreach (DataRow row in dt.Rows)
+                    // the numbers go on the caller's rows (its fixed-asset journals read SERIAL_ID back), then the changes are taken again
+                    foreach (DataRow row in dtJournal.Rows)
                     {
                         if (row.RowState != DataRowState.Added)
                         {
@@ -131,6 +132,7 @@ namespace DBAccess.DBAccessor
                             row["JOURNAL_NO"] = ++m_jnlNo;
                         }
                     }
+                    dt = dtJournal.GetChanges(DataRowState.Added | DataRowState.Deleted | DataRowState.Modified);
                     if (slipRow != null && (slipRow.IsSLIP_NONull() || slipRow.SLIP_NO < maxSlipNo))
                     {
                         slipRow.SLIP_NO = maxSlipNo;

@@ -501,7 +501,7 @@ namespace Infragistics.Win.UltraWinGrid
             return new Regex(re, RegexOptions.IgnoreCase);
         }
 
-        private static int Compare(object a, object b)
+        internal static int Compare(object a, object b)
         {
             if (a == DBNull.Value) a = null;
             if (b == DBNull.Value) b = null;

@@ -374,6 +374,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 bool hideFiltered = FilterAction(Band0) == RowFilterAction.HideFilteredOutRows;
                 visibleRows = Rows.Items.Where(r => !r.Hidden && !(hideFiltered && r.IsFilteredOut)).ToList();
+                // an unbound column's sort indicator orders the rows shown (a bound one sorts the list itself)
+                UltraGridColumn sortCol = Band0.Columns.FirstOrDefault(c => !c.IsBound && (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending));
+                if (sortCol != null)
+                    visibleRows = visibleRows.OrderBy(r => r.GetUnbound(sortCol.Key), Comparer<object>.Create((a, b) => (sortCol.SortIndicator == SortIndicator.Descending ? -1 : 1) * FilterCondition.Compare(a, b))).ToList();
             }
             return visibleRows;
         }
