@@ -45,6 +45,8 @@ namespace JournalCtrl
             {
                 return;
             }
+            // 伝票は当期全体が対象（検索中は検索の月）: グリッドの新しい行の既定日付はこの月から作る
+            UGridJnlEdit.SetMonth(CommonData.PeriodRow.START_DATE.Month, CommonData.PeriodRow.END_DATE.Month, false);
             BTR_JOURNALDataTable dt = null;
             CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
             {
@@ -350,13 +352,15 @@ namespace JournalCtrl
             }
         }
 
-        /// <summary>行の表示用の値（金額・補助科目・税区分・メモ）を設定する</summary>
+        /// <summary>行の表示用の値（科目・金額・補助科目・税区分・メモ）を設定する</summary>
         protected void InitializeDisplayValue(UltraGridRow gridRow)
         {
             if (null == gridRow || gridRow.IsDeleted || gridRow.IsFilterRow || gridRow.ListObject == null)
             {
                 return;
             }
+            UGridJnlEdit.SetDispDebitAccId(gridRow, gridRow.Cells["DISP_DEBIT_ACC_ID"], false);
+            UGridJnlEdit.SetDispCreditAccId(gridRow, gridRow.Cells["DISP_CREDIT_ACC_ID"], false);
             UGridJnlEdit.SetDispDebitAmountValue(gridRow, gridRow.Cells["DISP_DEBIT_AMOUNT"], gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"], -1);
             UGridJnlEdit.SetDispCreditAmountValue(gridRow, gridRow.Cells["DISP_CREDIT_AMOUNT"], gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"], -1);
             UGridJnlEdit.SetDispDebitSubAccID(gridRow, gridRow.Cells["DISP_DEBIT_SUB_ACC_ID"]);

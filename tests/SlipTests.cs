@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// 001 Book/TransferSlip, DepositSlip and PaymentSlip (振替・入金・出金伝票), opened as the main window opens them from their menu
+	/// entries, on a copy of the template database (period 1 = 2026).
+	/// </summary>
+	public class SlipTests : IDisposable
+	{
+		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;
+
+		private readonly string m_path = Path.GetTempFileName();
+		private readonly CultureInfo m_culture = Thread.CurrentThread.CurrentCulture, m_uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+		public SlipTests()
+		{
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			File.Copy(TemplateFile.Template, m_path, true);
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+		}
+
+		public void Dispose()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			File.Delete(m_path);
+			Thread.CurrentThread.CurrentCulture = m_culture;
+			Thread.CurrentThread.CurrentUICulture = m_uiCulture;
+		}
+
+		private static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null) return (T)f.GetValue(owner);
+			}
+			throw new MissingFieldException(name);
+		}
+
+		private static IEnumerable<T> FindControls<T>(Control parent) where T : Control
+		{
+			foreach (Control child in parent.Controls)
+			{
+				if (child is T) yield return (T)child;
+				foreach (T found in FindControls<T>(child)) yield return found;
+			}
+		}
+
+		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
+		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
+		{
+			cell.Activate();
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			FindControls<DataGridView>(grid).Single().EditingControl.Text = text;
+			Assert.True(grid.PerformAction(UltraGridAction.ExitEditMode));
+		}
+
+		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		{
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().ToArray();
+		}
+
+		private static Form Open(CommonChild host, string formName)
+		{
+			FunctionDefine define = new FunctionDefine();
+			Assert.True(define.Initialize());
+			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == formName);
+			Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
+			host.Show();
+			return host.ChildForm;
+		}
+
+		/// <summary>
+		/// One slip of each kind: the account picked and the amount typed into a new slip's row, 登録, then the previous-slip
+		/// button pages back to the saved slip.
+		/// </summary>
+		[Theory]
+		[InlineData("TransferSlip", "DISP_DEBIT_ACC_ID", "DISP_DEBIT_AMOUNT", QuabeVo.BTRConst.JournalType.TransferSlip)]
+		[InlineData("DepositSlip", "DISP_CREDIT_ACC_ID", "DISP_CREDIT_AMOUNT", QuabeVo.BTRConst.JournalType.DepositSlip)]
+		[InlineData("PaymentSlip", "DISP_DEBIT_ACC_ID", "DISP_DEBIT_AMOUNT", QuabeVo.BTRConst.JournalType.PaymentSlip)]
+		public void Slip_EnteredSavedAndPagedBackTo(string formName, string accColumn, string amountColumn, QuabeVo.BTRConst.JournalType type)
+		{
+			var boxes = new List<string>();
+			using (var guard = new System.Windows.Forms.Timer { Interval = 200 })
+			using (var host = new CommonChild())
+			{
+				guard.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { boxes.Add(box.GetType().Name == "MessageBoxForm" ? Field<string>(box, "msgbox_text") : box.Text); box.Close(); } };
+				guard.Start();
+				Form screen = Open(host, formName);
+				var slip = FindControls<JournalCtrl.JournalSlipBase>(screen).Single();
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(slip).Single();
+				UltraGridRow row = grid.Rows.TemplateAddRow;
+				row.Cells[accColumn].Activate();
+				row = grid.ActiveRow;
+				row.Cells[accColumn].Value = type == QuabeVo.BTRConst.JournalType.DepositSlip ? Sales : Communication;
+				row = grid.ActiveRow;
+				if (type == QuabeVo.BTRConst.JournalType.TransferSlip) row.Cells["DISP_CREDIT_ACC_ID"].Value = Cash;
+				Type(grid, row.Cells[amountColumn], "1,500");
+				if (type == QuabeVo.BTRConst.JournalType.TransferSlip) Type(grid, row.Cells["DISP_CREDIT_AMOUNT"], "1,500");
+				Field<Infragistics.Win.Misc.UltraButton>(slip, "UBtnSaveJnl").PerformClick();
+				Assert.Empty(grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow));
+				Field<Infragistics.Win.Misc.UltraButton>(slip, "BTRBtnPrev").PerformClick();
+				var shown = grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).ToList();
+				// paged back to: the saved slip is shown again with its account and amount
+				Assert.Equal(new object[] { type == QuabeVo.BTRConst.JournalType.DepositSlip ? Sales : Communication }, shown.Select(r => r.Cells[accColumn].Value).ToArray());
+				Assert.Equal(1500.0, Convert.ToDouble(shown[0].Cells[amountColumn].Value));
+			}
+			Assert.Empty(boxes);
+			var saved = Saved().Single();
+			Assert.Equal((byte)type, saved.JOURNAL_TYPE);
+			Assert.Equal(1500.0, saved.DEBIT_AMOUNT + saved.DEBIT_TAX_AMOUNT);
+		}
+	}
+}
