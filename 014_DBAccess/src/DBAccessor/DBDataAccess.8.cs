@@ -98,7 +98,7 @@ namespace DBAccess.DBAccessor
             using (BTR_JOURNALAdapter adapter = new BTR_JOURNALAdapter(m_connection, m_transaction))
             {
                 // 追加行は有効な仕訳（STATUS_FLG 2）として書く。呼び出し元の行へは result で戻す。
-                foreach (DataRow row in dt.Rows)
+                foreach (DataRow row in dtJournal.Rows)
                 {
                     if (row.RowState == DataRowState.Added)
                     {
@@ -146,7 +146,6 @@ namespace DBAccess.DBAccessor
                             result.AddKeyPair((int)row["ID"], "JOURNAL_NO", row["JOURNAL_NO"]);
                         }
                     }
-                    dt = dtJournal.GetChanges(DataRowState.Added | DataRowState.Deleted | DataRowState.Modified);
                     if (slipRow != null && (slipRow.IsSLIP_NONull() || slipRow.SLIP_NO < maxSlipNo))
                     {
                         slipRow.SLIP_NO = maxSlipNo;
@@ -160,6 +159,7 @@ namespace DBAccess.DBAccessor
                         }
                     }
                 }
+                dt = dtJournal.GetChanges(DataRowState.Added | DataRowState.Deleted | DataRowState.Modified);
                 return DBUtil.UpdateAll(adapter.Adapter, m_connection, m_transaction, dt, m_userID, DateTime.Now, result);
             }
         }
