@@ -2,9 +2,12 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 using System.Windows.Forms;
+using CommonDialog.SubDialog;
 using CommonUICtrl.BTRControls;
+using DBAccess.DataSet;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -76,6 +79,31 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void CellPutIntoEditModeAsTheDialogOpens_TakesTheKeys_AndTabMovesToTheNextCell()
+		{
+			UserDataSet.WIZARD_ACC_SETTINGDataTable table = new UserDataSet.WIZARD_ACC_SETTINGDataTable();
+			UserDataSet.WIZARD_ACC_SETTINGRow row = table.NewWIZARD_ACC_SETTINGRow();
+			row.ACC_ID = 1120003;
+			row.MONEY_BALANCE = 0;
+			row.SUB_ACC_ID = 1;
+			row.SUB_ACC_LABEL = "";
+			row.ACTIVE_FLG = 1;
+			table.Rows.Add(row);
+			using (CustomerEditor editor = new CustomerEditor { DtCustomerEdit = table, OtherCustomers = new System.Collections.Generic.List<string>() })
+			{
+				editor.Show();
+				Application.DoEvents();
+				UserKeys.Type(editor, "Yamada\t500");
+				editor.Controls.Find("btrButtonOK", true)[0].Focus();
+				Application.DoEvents();
+				((IButtonControl)editor.Controls.Find("btrButtonOK", true)[0]).PerformClick();
+				Application.DoEvents();
+				Assert.Equal("Yamada", row.SUB_ACC_LABEL);
+				Assert.Equal(500d, row.MONEY_BALANCE);
+			}
+		}
+
+		[Fact]
 		public void ExcelExport_WritesAFileWhoseCellsHoldTheGridsValues()
 		{
 			BTRGrid grid = new BTRGrid();
@@ -95,6 +123,55 @@ namespace BlueTaxReturn.Tests
 			{
 				File.Delete(path);
 			}
+		}
+	}
+
+	/// <summary>
+	/// Keys as the message loop hands them to the focused control (SendKeys reaches no window under Mono/Xvfb): the
+	/// key's pre-processing (ProcessCmdKey, ProcessDialogKey: Tab, Enter), then WM_KEYDOWN, WM_CHAR and WM_KEYUP.
+	/// </summary>
+	internal static class UserKeys
+	{
+		private static readonly MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+
+		internal static Control Focused(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				if (c.Focused)
+					return c;
+				Control inner = Focused(c);
+				if (inner != null)
+					return inner;
+			}
+			return null;
+		}
+
+		/// <summary>Types the text into whatever control has the focus; '\t' is Tab, '\r' Enter, '\u001b' Esc.</summary>
+		internal static void Type(Form form, string text)
+		{
+			foreach (char ch in text)
+			{
+				Keys key = ch == '\t' ? Keys.Tab : ch == '\r' ? Keys.Enter : ch == '\u001b' ? Keys.Escape
+					: char.IsDigit(ch) ? Keys.D0 + (ch - '0') : char.IsLetter(ch) ? Keys.A + (char.ToUpperInvariant(ch) - 'A') : Keys.None;
+				Control target = Focused(form) ?? form;
+				Message down = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+				if (target.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed)
+				{
+					Send(target, down);
+					Message typed = Message.Create(target.Handle, 0x102, (IntPtr)ch, IntPtr.Zero);
+					if (!target.IsDisposed && target.PreProcessControlMessage(ref typed) != PreProcessControlState.MessageProcessed)
+						Send(target, typed);
+				}
+				target = Focused(form) ?? form;
+				Send(target, Message.Create(target.Handle, 0x101, (IntPtr)key, IntPtr.Zero));
+				Application.DoEvents();
+			}
+		}
+
+		private static void Send(Control target, Message m)
+		{
+			wndProc.Invoke(target, new object[] { m });
 		}
 	}
 }

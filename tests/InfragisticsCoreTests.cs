@@ -101,6 +101,24 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void NumericEditor_TypedYearOutOfItsRangeIsNotReported_TheFirstSetupYearFollowsOnlyAValidYear()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
+			BlueTaxReturn.Wizard.Pages.PeriodInfoInput page = new BlueTaxReturn.Wizard.Pages.PeriodInfoInput();
+			using (Form form = ShowOnForm(page))
+			{
+				Infragistics.Win.UltraWinEditors.UltraNumericEditor ad = (Infragistics.Win.UltraWinEditors.UltraNumericEditor)page.Controls.Find("BtrNumEdtAD", true)[0];
+				MoveFocus(ad);
+				ad.Editor.TextBox.SelectAll();
+				UserKeys.Type(form, "2");
+				Assert.Equal("2", ad.Editor.TextBox.Text);
+				UserKeys.Type(form, "010");
+				Assert.Equal(2010, page.Period);
+				Assert.Contains("22", page.Remark);
+			}
+		}
+
+		[Fact]
 		public void CalendarCombo_ShowsTheChosenDateOrNothing()
 		{
 			BTRCalendarCombo day = new BTRCalendarCombo();

@@ -208,7 +208,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!Row.IsTemplate && !Band.AllowUpdateResolved)
                     return false;
                 CellClickAction a = Column.CellClickAction != CellClickAction.Default ? Column.CellClickAction : Band.CellClickActionResolved;
-                return a != CellClickAction.RowSelect && a != CellClickAction.CellSelect;
+                return a != CellClickAction.RowSelect;
             }
         }
 

@@ -742,6 +742,11 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             RaiseClickCell(cell);
             CellClickAction a = cell.Column.CellClickAction != CellClickAction.Default ? cell.Column.CellClickAction : Band0.CellClickActionResolved;
+            if (a == CellClickAction.RowSelect && cell.Row.IsDataRow && Band0.SelectTypeRowResolved != SelectType.None)
+            {
+                SetSelectedRows(new[] { cell.Row });
+                SyncViewSelection();
+            }
             if ((a == CellClickAction.Edit || a == CellClickAction.EditAndSelectText || a == CellClickAction.Default) && ActiveCell == cell && !view.IsCurrentCellInEditMode)
                 EnterEditMode();
         }
@@ -1008,6 +1013,8 @@ namespace Infragistics.Win.UltraWinGrid
                 BackgroundColor = SystemColors.Window;
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                 StandardTab = false;
+                // the grid itself is the tab stop: Tab out of the grid goes to the next control of the form
+                TabStop = false;
             }
 
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -1035,6 +1042,7 @@ namespace Infragistics.Win.UltraWinGrid
                 owner.OnViewEditingControlShowing(e.Control);
                 e.Control.KeyDown -= OnEditorKeyDown;
                 e.Control.KeyDown += OnEditorKeyDown;
+                e.Control.TabStop = false;
             }
 
             private void OnEditorKeyDown(object sender, KeyEventArgs e)
@@ -1052,9 +1060,13 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnCellValidating(e);
             }
 
+            /// <summary>True from an edit's end until the view has taken the focus back from its cell editor.</summary>
+            private bool editEnded;
+
             protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
             {
                 base.OnCellEndEdit(e);
+                editEnded = true;
                 owner.OnViewCellEndEdit();
             }
 
@@ -1225,7 +1237,16 @@ namespace Infragistics.Win.UltraWinGrid
                 try { return base.ProcessKeyPreview(ref m); } finally { UserInput--; }
             }
             protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); owner.ForwardMouseUp(e); }
-            protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); owner.ForwardGotFocus(e); }
+            protected override void OnGotFocus(EventArgs e)
+            {
+                base.OnGotFocus(e);
+                // the view taking the focus back from its own cell editor as an edit ends is no focus coming into the grid
+                if (!editEnded)
+                    owner.ForwardGotFocus(e);
+                editEnded = false;
+            }
+
+            protected override void OnLostFocus(EventArgs e) { editEnded = false; base.OnLostFocus(e); }
 
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
             {

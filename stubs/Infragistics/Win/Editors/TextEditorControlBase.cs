@@ -239,8 +239,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         private void Editor_ValueChanged(object sender, EventArgs e)
         {
-            if (!settingValue)
-                ReportValue(ToOwnerValue(editor.Value));
+            object value = ToOwnerValue(editor.Value);
+            // a typed value the control refuses (e.g. out of its range) is not reported
+            if (!settingValue && IsValueAllowed(value))
+                ReportValue(value);
         }
 
         protected virtual void OnValueChanged(EventArgs e)
