@@ -104,6 +104,31 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void CellSelectCellsTakeTypedKeys_AndTabMoves_ARowSelectColumnsClickSelectsTheRow()
+		{
+			DataTable table = Rents();
+			BTRGrid grid = new BTRGrid();
+			grid.DataSource = table;
+			using (Form form = Show(grid))
+			{
+				// the books' setting (CashBook, PayableBook, GeneralLedger): a click selects the cell, keys edit it
+				grid.DisplayLayout.Override.CellClickAction = CellClickAction.CellSelect;
+				Application.DoEvents();
+				DataGridView view = View(grid);
+				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 1, false));
+				UserKeys.Type(form, "Nishi\t950\r");
+				Assert.Equal("Nishi", table.Rows[1]["NAME"]);
+				Assert.Equal(950m, table.Rows[1]["RENT_MONTH_AMOUNT"]);
+
+				// File > open data's file list: its columns select the row on a click, the delete button reads Selected.Rows
+				grid.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
+				grid.DisplayLayout.Bands[0].Columns["NAME"].CellClickAction = CellClickAction.RowSelect;
+				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 0, false));
+				Assert.Equal(new[] { grid.Rows[0] }, grid.Selected.Rows.Cast<UltraGridRow>());
+			}
+		}
+
+		[Fact]
 		public void ExcelExport_WritesAFileWhoseCellsHoldTheGridsValues()
 		{
 			BTRGrid grid = new BTRGrid();
@@ -167,6 +192,15 @@ namespace BlueTaxReturn.Tests
 				Send(target, Message.Create(target.Handle, 0x101, (IntPtr)key, IntPtr.Zero));
 				Application.DoEvents();
 			}
+		}
+
+		/// <summary>A click of the left button in the middle of the area (the control's client coordinates).</summary>
+		internal static void Click(Control target, System.Drawing.Rectangle area)
+		{
+			IntPtr at = (IntPtr)((area.Top + area.Height / 2) << 16 | (area.Left + area.Width / 2));
+			Send(target, Message.Create(target.Handle, 0x201, (IntPtr)1, at));
+			Send(target, Message.Create(target.Handle, 0x202, IntPtr.Zero, at));
+			Application.DoEvents();
 		}
 
 		private static void Send(Control target, Message m)

@@ -742,11 +742,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             RaiseClickCell(cell);
             CellClickAction a = cell.Column.CellClickAction != CellClickAction.Default ? cell.Column.CellClickAction : Band0.CellClickActionResolved;
+            // a row-select column's click selects the row (after the view's own selection of the clicked cell)
             if (a == CellClickAction.RowSelect && cell.Row.IsDataRow && Band0.SelectTypeRowResolved != SelectType.None)
-            {
-                SetSelectedRows(new[] { cell.Row });
-                SyncViewSelection();
-            }
+                BeginInvoke((MethodInvoker)delegate { SetSelectedRows(new[] { cell.Row }); SyncViewSelection(); });
             if ((a == CellClickAction.Edit || a == CellClickAction.EditAndSelectText || a == CellClickAction.Default) && ActiveCell == cell && !view.IsCurrentCellInEditMode)
                 EnterEditMode();
         }
