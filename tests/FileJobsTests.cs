@@ -406,5 +406,108 @@ namespace BlueTaxReturn.Tests
 				Assert.StartsWith("復元先のファイル", messages[0]);
 			}, text => text.StartsWith("復元先のファイル") ? DialogResult.Yes : DialogResult.OK);
 		}
+
+		/// <summary>Types into the focused editor's text box as the keyboard does (the editor must be editing).</summary>
+		private static void Type(CommonUICtrl.BTRControls.BTRTextEditor editor, string text)
+		{
+			Assert.True(editor.ContainsFocus && editor.Editor.IsInEditMode, editor.Name + " does not take the keys");
+			editor.Editor.TextBox.Text = text;
+			Application.DoEvents();
+		}
+
+		/// <summary>Clicks a button as the mouse does: the focus moves to it (the editor left is validated), then the click.</summary>
+		private static void Click(UltraButton button)
+		{
+			button.Focus();
+			Application.DoEvents();
+			Press(button);
+		}
+
+		/// <summary>
+		/// Job 6 (first setup): the business name typed on the first page (the focus is in its box when the wizard shows)
+		/// is required for Next, names the proposed data file and reaches the data file's business profile.
+		/// </summary>
+		[Fact]
+		public void FirstSetup_TheTypedBusinessNameIsRequired_NamesTheFile_AndReachesTheData()
+		{
+			InProgram((folder, messages) =>
+			{
+				bool clearedNext = true;
+				string proposed = null;
+				using (var wizard = new Wizard.FirstSetup())
+				using (Answer<CommonDialog.SubDialog.BankAccEditor>(bank =>
+				{
+					Field<Control>(bank, "btrTxtEdtrBank").Text = "入力銀行";
+					Press(Field<UltraButton>(bank, "btrButtonOK"));
+				}))
+				using (Answer<Wizard.FirstSetup>(w =>
+				{
+					var page = Field<Wizard.Pages.BusinessInfoInput>(w, "BizProfileInput");
+					var name = Field<BTRTextEditor>(Field<Control>(page, "BizProfileInput"), "UTxtBusinessName");
+					Type(name, "入力商店");
+					Type(name, "");
+					clearedNext = page.UBtrNext.Enabled;
+					Type(name, "入力商店");
+					Click(page.UBtrNext);
+					Press(Field<Wizard.Pages.PeriodInfoInput>(w, "PeriodInput").UBtrNext);
+					var trade = Field<Wizard.Pages.TradeSetting>(w, "TradeSetting");
+					Control tradeSettings = Field<Control>(trade, "tradeSettings1");
+					var bizTypes = (System.Data.DataTable)Field<BindingSource>(tradeSettings, "m_bsBizType").DataSource;
+					Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(tradeSettings, "itemSelector1").SetSelectedItem(bizTypes.Rows[0]);
+					Press(trade.UBtrNext);
+					// one deposit kind, as the bank page needs
+					Field<UltraGrid>(Field<Control>(w, "BankAccountSelect"), "uGridBankAcc").Rows[0].Cells[31].Value = 1;
+					foreach (string pageName in new[] { "ReportTypeSetting", "SalesTaxSetting", "RealEstateSetting", "BankAccountSelect", "BankAccountSetting", "CustomerSetting", "SupplierSetting" })
+					{
+						// a bank account of that kind
+						if (pageName == "BankAccountSetting") Field<UltraButton>(Field<Control>(w, pageName), "btrButtonAddBank").PerformClick();
+						Field<UltraButton>(Field<Control>(w, pageName), "UBtrNext").PerformClick();
+					}
+					Control filePage = Field<Control>(w, "FilePathSetting");
+					proposed = Field<Control>(filePage, "BTRTxtEdtFilename").Text;
+					Field<Control>(filePage, "BTRTxtEdtDir").Text = folder;
+					Field<UltraButton>(filePage, "UBtrRegist").PerformClick();
+				}))
+				{
+					Assert.True(DialogResult.OK == wizard.ShowDialog(), string.Join(", ", messages));
+				}
+				Assert.False(clearedNext, "Next stays enabled without a business name");
+				Assert.StartsWith("入力商店", proposed);
+				string file = QuabeVo.AppSystem.RegKey.GetUserDBFilePath();
+				Assert.Equal(folder, Path.GetDirectoryName(file.Replace('\\', '/')));
+				Assert.True(CommonBaseData.SetDBFileForDBString(file));
+				Assert.Equal("入力商店", CommonBaseData.CommonData.BizName);
+				Assert.Empty(messages);
+			});
+		}
+
+		/// <summary>
+		/// Job 2: the program ends abnormally with a data file open and changed (its work copy stays); the launcher's next
+		/// start asks, and on Yes the data file holds the session's changes and the work copy is gone.
+		/// </summary>
+		[Fact]
+		public void AfterAnAbnormalEnd_TheLauncherAsksAndRecoversTheSessionsChanges()
+		{
+			InProgram((folder, messages) =>
+			{
+				string file = NewUserFile(folder, "recover", "復旧前商店");
+				// the last used file, as the program starts on it
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(file, true);
+				OpenInMainWindow(file);
+				string workCopy = CommonBaseData.CommonData.TempDBFilePath;
+				Execute(workCopy, "UPDATE [BTR_BUSINESS_PROFILE] SET [BUSINESS_NAME] = ?", "復旧後商店");
+				// the process ends here: its connection and lock go with it
+				CommonBaseData.CommonData.DBConnection.Close();
+				CommonBaseData.CommonData.FileUnLock(file);
+
+				Type launcher = System.Reflection.Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BTRStartUp.exe")).GetType("BTRStartUp.Program");
+				launcher.GetMethod("TempFilRelief", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { true });
+
+				Assert.Equal(new[] { "前回正しく終了されませんでした。データファイルファイルの復旧作業を行いますか？" }, messages);
+				Assert.False(System.IO.File.Exists(workCopy), "the work copy is left");
+				Assert.True(CommonBaseData.SetDBFileForDBString(file));
+				Assert.Equal("復旧後商店", CommonBaseData.CommonData.BizName);
+			}, text => DialogResult.Yes);
+		}
 	}
 }

@@ -194,10 +194,10 @@ namespace QuabeVo
             Provision = 2130000,
         }
 
-        /// <summary>科目区分（ACC_DIV）：明細科目</summary>
+        /// <summary>科目区分（ACC_DIV）：集計科目（繰越で飛ばす「預金計」などの合計行）</summary>
         public enum DivType
         {
-            PlType = AccDiv.Detail,
+            PlType = AccDiv.SumUp,
         }
 
         public static class Common

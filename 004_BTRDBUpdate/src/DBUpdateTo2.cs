@@ -131,7 +131,7 @@ namespace BTRDBUpdate
 		protected override void ChangeDataTable(DataTable dt)
 		{
             //期間テーブルだったら現在のデータベースに属するレコードはファイルパスを変更しなければいけない
-			if (CommonBaseData.CommonData.PeriodRow.Table.TableName == dt.TableName)
+			if (dt is BlueTaxReturnDataSet.BTR_PERIODDataTable)
 			{
 				// Only rows for the file being converted get the new extension; rows that point at
 				// other files keep their paths.

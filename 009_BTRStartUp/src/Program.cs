@@ -54,6 +54,9 @@ namespace BTRStartUp
                 return;
             }
 
+            // ユーザーデータフォルダ（Windows ではインストーラーが作る）が無ければ作る
+            Directory.CreateDirectory(new CommonUICtrl.Util.CommonBaseData().GetBaseFileDirectoryName());
+
             // プログラムの異常終了などでテンポラリファイルが残っていたら、復旧させる
             TempFilRelief(true);
 

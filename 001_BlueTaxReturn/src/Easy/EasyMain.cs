@@ -851,13 +851,13 @@ namespace BlueTaxReturn.Easy
         private void ToolStripMenuItem_OnlineSupport_Click(object sender, EventArgs e)
         {
             // スタート
-            System.Diagnostics.Process.Start(LocalSetting.ONLINE_SUPPORT_URL);
+            System.Diagnostics.Process.Start("xdg-open", LocalSetting.ONLINE_SUPPORT_URL);
         }
 
         private void ToolStripMenuItem_OnlineUserRegist_Click(object sender, EventArgs e)
         {
             // スタート
-            System.Diagnostics.Process.Start(LocalSetting.ONLINE_USER_REGIST_URL);
+            System.Diagnostics.Process.Start("xdg-open", LocalSetting.ONLINE_USER_REGIST_URL);
         }
         #endregion
     }

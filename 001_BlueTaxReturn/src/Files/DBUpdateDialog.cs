@@ -98,8 +98,17 @@ namespace BlueTaxReturn.Files
 			}
 
 			// On failure the fields and the Run button keep their previous state.
-			if( m_DBUpdate.SetDBVersionInfo( dlg.FileName ) == false )
+			try
 			{
+				if( m_DBUpdate.SetDBVersionInfo( dlg.FileName ) == false )
+				{
+					return;
+				}
+			}
+			catch( BTRDBUpdate.Base.DBUpdateToNextVer.DBUpdateException ex )
+			{
+				// 開いているデータファイルなど、読めないファイル
+				BtrMessageBox.ErrorMessageBox( ex.Message );
 				return;
 			}
 
@@ -141,15 +150,16 @@ namespace BlueTaxReturn.Files
                 }
             }
 			// AutoStep is off so that the converter drives the progress bar itself.
+			bool updated = false;
 			BTRProgressbar.DoProcess(delegate(BTRProgressbar progress)
 			{
 				// アップデートを開始する
 				progress.AutoStep = false;
-				m_DBUpdate.DoDBUpdate( progress);
+				updated = m_DBUpdate.DoDBUpdate( progress);
 				return true;
 			});
-			// OK is set no matter what DoProcess returns.
-			this.DialogResult = DialogResult.OK;
+			// A failed conversion (its message already shown) cancels.
+			this.DialogResult = updated ? DialogResult.OK : DialogResult.Cancel;
 			this.Close();
 		}
 		#endregion

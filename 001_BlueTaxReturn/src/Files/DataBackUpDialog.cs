@@ -83,7 +83,7 @@ namespace BlueTaxReturn.Files
                 // The data file is unlocked only for this copy and is relocked on both the success
                 // and the failure path, so the open file is never left unlocked after this handler
                 // returns.
-                dataBackUp1.CopyToBackupDirectry(userDBFilePath);
+                dataBackUp1.CopyToBackupDirectry(CommonData.TempDBFilePath);
 
                 // ファイルをロック
                 CommonData.FileLock(userDBFilePath);

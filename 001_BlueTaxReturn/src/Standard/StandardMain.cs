@@ -2232,15 +2232,15 @@ namespace BlueTaxReturn.Standard
 
             if (element.Id.Equals(BTR_IDDefine.Support))
             {
-                // Support and online registration open in the system's default handler for the
-                // configured URL.
-                System.Diagnostics.Process.Start(BTRResource.Values.SupportURL);
+                // Support and online registration hand the configured URL to the desktop's URL
+                // opener (xdg-open).
+                System.Diagnostics.Process.Start("xdg-open", BTRResource.Values.SupportURL);
                 return;
             }
 
             if (element.Id.Equals(BTR_IDDefine.OnlineUserRegist))
             {
-                System.Diagnostics.Process.Start(BTRResource.Values.OnlineUserRegistURL);
+                System.Diagnostics.Process.Start("xdg-open", BTRResource.Values.OnlineUserRegistURL);
                 return;
             }
 

@@ -41,6 +41,26 @@ namespace QuabeVo.AppSystem
                     return process;
                 }
             }
+            // Mono では、プログラムのプロセス名は mono(-sgen) になるため、このフォルダのプログラム名.exe を実行しているプロセスを探す
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                string exePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, processName + ".exe");
+                foreach (Process process in Process.GetProcesses())
+                {
+                    try
+                    {
+                        if (process.Id != currentId
+                            && Array.IndexOf(System.IO.File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0'), exePath) >= 0)
+                        {
+                            return process;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        // 終了したプロセスなど
+                    }
+                }
+            }
             return null;
         }
     }

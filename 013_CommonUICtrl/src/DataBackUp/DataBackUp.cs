@@ -107,7 +107,8 @@ namespace CommonUICtrl.DataBackUp
                 {
                     directoryInfo.Create();
                 }
-                fi.CopyTo(path, true);
+                // 作業中のデータ（平文の一時ファイル）を、データファイルと同じく暗号化して保存する
+                QuabeVo.AppSystem.File.CopyAndEncryptFiles(fi.FullName, path, true);
 
             }
             catch

@@ -445,6 +445,9 @@ namespace CommonUICtrl.Util
                 s_CommonBaseData.m_stTempDBFilePath = stTempFilePath;
                 s_CommonBaseData.m_stUserDBFilePath = userFilePath;
 
+                // 異常終了時に起動プログラムが復旧できるよう、作業中の一時ファイルを登録する
+                RegKey.UpdateCurrentUserAppDataRegistry(stTempFilePath);
+
             }
             catch (NotOpenDataFileException e)
             {

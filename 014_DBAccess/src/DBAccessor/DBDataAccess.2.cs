@@ -90,10 +90,9 @@ namespace DBAccess.DBAccessor
                 // accumulated surplus still has a row to land on.
                 if (rowSurplus == null)
                 {
-                    // This row is made with NewBTR_BALANCE_AMOUNTRow directly, not
-                    // GetNewBalanceRow, so the columns not assigned here keep the table's defaults
-                    // rather than being set to zero.
-                    rowSurplus = dtBalanceAmount.NewBTR_BALANCE_AMOUNTRow();
+                    // Made with GetNewBalanceRow like the others, so it is an opening balance
+                    // (MONTH_INDEX 0) with zero tax amounts.
+                    rowSurplus = GetNewBalanceRow(dtBalanceAmount);
                     rowSurplus.ID = nNegativeId--;
                     rowSurplus.PERIOD_ID = destPeriodID;
                     rowSurplus.ACC_ID = 2210000;

@@ -316,6 +316,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (!focusFromSelf)
                 base.OnGotFocus(e);
+            // the focus back in the text box without an Enter (Mono validates, so ends the edit, when a container selects it again)
+            TextBox_Enter(sender, e);
         }
 
         protected override void OnGotFocus(EventArgs e)
