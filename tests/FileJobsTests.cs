@@ -299,22 +299,24 @@ namespace BlueTaxReturn.Tests
 		/// <summary>
 		/// Job 11 (File > BroughtForward) then job 10 (File > PeriodSelect): the carry-forward wizard, Next through its pages and
 		/// Run, backs the file up and makes the next year the open period with this year's closing balance (opening balance plus
-		/// a journal) as its opening balance; choosing the first year in the period list switches the program back to it.
+		/// a journal) as its opening balance, the bank account's balance too, with the capital row an opening balance; choosing
+		/// the first year in the period list switches the program back to it.
 		/// </summary>
 		[Fact]
 		public void BroughtForward_MakesTheNextYearWithTheClosingBalances_AndPeriodSelectSwitchesBack()
 		{
-			const int Cash = 1110001, Sales = 3111001;
+			const int Cash = 1110001, Sales = 3111001, Bank = 1112002, Capital = 2210000;
 			InProgram((folder, messages) =>
 			{
 				string file = NewUserFile(folder, "forward", "繰越商店", plain =>
 				{
 					// the cash and sales accounts in use (as the first setup makes them) with an opening balance and one sale
-					foreach (int account in new[] { Cash, Sales })
+					foreach (int account in new[] { Cash, Sales, Bank })
 					{
 						Execute(plain, "INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [SUB_ACC_ID], [STATUS_FLG], [ORDER], [IS_NOTHING_SUB_ACC], [ACC_ID], [SUB_ACC_LABEL], [IS_SHOW]) VALUES (1, 0, 1, 0, 1, ?, '', 1)", account);
 					}
 					Execute(plain, "INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT]) VALUES (1, ?, 0, 1, 0, 100000, 0, 0, 0)", Cash);
+					Execute(plain, "INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT]) VALUES (1, ?, 0, 1, 0, 200000, 0, 0, 0)", Bank);
 					DateTime start = Convert.ToDateTime(Execute(plain, "SELECT [START_DATE] FROM [BTR_PERIOD] WHERE [ID] = 1"));
 					Execute(plain, "INSERT INTO [BTR_JOURNAL] ([PERIOD_ID], [STATUS_FLG], [CLOSING_DIV], [JOURNAL_DATE], [DEBIT_ACC_ID], [DEBIT_SUB_ACC_ID], [DEBIT_DEP_ID], [DEBIT_TAX_ACC_ID], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_ACC_ID], [CREDIT_SUB_ACC_ID], [CREDIT_DEP_ID], [CREDIT_TAX_ACC_ID], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT], [SUMMARY]) VALUES (1, 2, 0, ?, ?, 0, 1, 0, 5000, 0, ?, 0, 1, 0, 5000, 0, ?)",
 						start.AddMonths(2), Cash, Sales, "sale");
@@ -341,6 +343,10 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(firstStart.AddYears(1), CommonBaseData.CommonData.PeriodRow.START_DATE);
 				Assert.Equal(105000.0, Convert.ToDouble(Execute(CommonBaseData.CommonData.TempDBFilePath,
 					"SELECT SUM([DEBIT_AMOUNT] - [CREDIT_AMOUNT]) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Cash)));
+				Assert.Equal(200000.0, Convert.ToDouble(Execute(CommonBaseData.CommonData.TempDBFilePath,
+					"SELECT SUM([DEBIT_AMOUNT] - [CREDIT_AMOUNT]) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Bank)));
+				Assert.Equal(1L, Convert.ToInt64(Execute(CommonBaseData.CommonData.TempDBFilePath,
+					"SELECT COUNT(*) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Capital)));
 				Assert.True(Directory.GetFiles(Path.Combine(folder, "Backup"), "forward_*.pb2").Length == 1, "the wizard made no backup");
 
 				messages.Clear();
@@ -360,8 +366,9 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Job 12 (File > BackupData) then job 13 (File > RestoreData): the backup dialog writes the open file into the backup
-		/// folder under its default name; after the data changed, choosing that backup in the restore list brings its data back
+		/// Job 12 (File > BackupData) then job 13 (File > RestoreData): the backup dialog writes the open file, with this
+		/// session's changes, into the backup folder under its default name; after the data changed again, choosing that backup
+		/// in the restore list brings its data back
 		/// as the open file (restored beside the data file under the backup's name, as the program asks).
 		/// </summary>
 		[Fact]
@@ -371,8 +378,10 @@ namespace BlueTaxReturn.Tests
 			{
 				// the data file where the first setup puts it (the user's data folder): its backups are listed for restore
 				string name = Path.GetFileName(folder);
-				string file = NewUserFile(Path.GetDirectoryName(folder), name, "保存商店");
+				string file = NewUserFile(Path.GetDirectoryName(folder), name, "開始時商店");
 				OpenInMainWindow(file);
+				// a change of this session (in the work copy; the data file is written at the end)
+				Execute(CommonBaseData.CommonData.TempDBFilePath, "UPDATE [BTR_BUSINESS_PROFILE] SET [BUSINESS_NAME] = ?", "保存商店");
 				DialogResult saved;
 				bool folderButtonShows = false;
 				using (Answer<Files.DataBackUpDialog>(dialog =>

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using QuabeVo.AppSystem;
 using BTRUpdate;
 using UpdateServer;
 using Xunit;
@@ -32,6 +34,34 @@ namespace BlueTaxReturn.Tests
 			finally
 			{
 				System.IO.File.Delete(path);
+			}
+		}
+
+		/// <summary>
+		/// The start guard (launcher and program, job 5): while BlueTaxReturn.exe of this folder runs (under Mono a mono
+		/// process), a second start finds it and stops.
+		/// </summary>
+		[Fact]
+		public void SecondStart_FindsTheRunningProgram()
+		{
+			Assert.Null(GlobalApi.GetRunBlueTaxReturnProcess());
+			// started without the launcher's token it waits on its warning box
+			Process running = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BlueTaxReturn.exe") + "\"") { UseShellExecute = false });
+			try
+			{
+				Process found = null;
+				for (int i = 0; i < 50 && found == null; i++)
+				{
+					System.Threading.Thread.Sleep(100);
+					found = GlobalApi.GetRunBlueTaxReturnProcess();
+				}
+				Assert.NotNull(found);
+				Assert.Equal(running.Id, found.Id);
+			}
+			finally
+			{
+				running.Kill();
+				running.WaitForExit();
 			}
 		}
 	}
