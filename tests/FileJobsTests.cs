@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -517,6 +518,79 @@ namespace BlueTaxReturn.Tests
 				Assert.True(CommonBaseData.SetDBFileForDBString(file));
 				Assert.Equal("復旧後商店", CommonBaseData.CommonData.BizName);
 			}, text => DialogResult.Yes);
+		}
+
+		/// <summary>
+		/// Job 9 at start: the last used file is of the old version; the program offers the conversion, its dialog converts
+		/// the file and the main window opens on the converted file (the user's data folder, .pk2).
+		/// </summary>
+		[Fact]
+		public void AnOldVersionFileAtStart_IsConverted_AndTheMainWindowOpensOnIt()
+		{
+			InProgram((folder, messages) =>
+			{
+				string name = Path.GetFileName(folder), baseDir = Path.GetDirectoryName(folder);
+				string current = NewUserFile(baseDir, name, "旧版商店", plain =>
+					Execute(plain, "UPDATE [BTR_SYSTEM_INFO] SET [DB_VERSION] = 1, [DB_EXTENSION] = '.pk1', [BK_EXTENSION] = '.pb1'"));
+				string oldFile = Path.ChangeExtension(current, ".pk1");
+				System.IO.File.Move(current, oldFile);
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(oldFile, true);
+				string opened = null, bizName = null;
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+					if (shown == null) return;
+					timer.Stop();
+					opened = CommonBaseData.CommonData.UserDBFilePath;
+					bizName = CommonBaseData.CommonData.BizName;
+					shown.Close();
+				};
+				using (timer)
+				using (Answer<Files.DBUpdateDialog>(dialog => Press(Field<BTRButton>(dialog, "BtrBttnRun"))))
+				{
+					timer.Start();
+					Application.Run(new MainForm());
+				}
+				Assert.Equal(new[] { "ご利用のデータファイルのバージョンが違います。\r\nデータファイルのアップデートを行いますか？" }, messages);
+				Assert.Equal(Path.GetFullPath(current), Path.GetFullPath(opened));
+				Assert.Equal("旧版商店", bizName);
+			});
+		}
+
+		/// <summary>
+		/// Job 55: the easy mode's support and registration links hand their URL to the desktop's opener (xdg-open), and the
+		/// program goes on.
+		/// </summary>
+		[Fact]
+		public void EasyHelpLinks_HandTheirUrlToTheDesktopsOpener()
+		{
+			InProgram((folder, messages) =>
+			{
+				// an opener that notes the URL it is given
+				string opener = Path.Combine(folder, "xdg-open"), noted = Path.Combine(folder, "opened.txt");
+				System.IO.File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> " + noted + "\n");
+				Process.Start("chmod", "+x " + opener).WaitForExit();
+				string path = Environment.GetEnvironmentVariable("PATH");
+				Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+				try
+				{
+					OpenInMainWindow(NewUserFile(folder, "links", "リンク商店"));
+					using (var easy = new Easy.EasyMain())
+					{
+						Field<ToolStripMenuItem>(easy, "ToolStripMenuItem_OnlineSupport").PerformClick();
+						Field<ToolStripMenuItem>(easy, "ToolStripMenuItem_OnlineUserRegist").PerformClick();
+						for (int i = 0; i < 50 && (!System.IO.File.Exists(noted) || System.IO.File.ReadAllLines(noted).Length < 2); i++) Thread.Sleep(100);
+					}
+				}
+				finally
+				{
+					Environment.SetEnvironmentVariable("PATH", path);
+				}
+				string[] urls = System.IO.File.ReadAllLines(noted);
+				Assert.Equal(new[] { LocalSetting.ONLINE_SUPPORT_URL, LocalSetting.ONLINE_USER_REGIST_URL }, urls);
+				Assert.Empty(messages);
+			});
 		}
 	}
 }
