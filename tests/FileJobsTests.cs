@@ -433,6 +433,30 @@ namespace BlueTaxReturn.Tests
 			Press(button);
 		}
 
+		/// <summary>Works the first setup wizard from its second page on (the first done), one bank account, and registers in the folder; returns the file name it proposed.</summary>
+		private static string Register(Wizard.FirstSetup w, string folder)
+		{
+			Press(Field<Wizard.Pages.PeriodInfoInput>(w, "PeriodInput").UBtrNext);
+			var trade = Field<Wizard.Pages.TradeSetting>(w, "TradeSetting");
+			Control tradeSettings = Field<Control>(trade, "tradeSettings1");
+			var bizTypes = (System.Data.DataTable)Field<BindingSource>(tradeSettings, "m_bsBizType").DataSource;
+			Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(tradeSettings, "itemSelector1").SetSelectedItem(bizTypes.Rows[0]);
+			Press(trade.UBtrNext);
+			// one deposit kind, as the bank page needs
+			Field<UltraGrid>(Field<Control>(w, "BankAccountSelect"), "uGridBankAcc").Rows[0].Cells[31].Value = 1;
+			foreach (string pageName in new[] { "ReportTypeSetting", "SalesTaxSetting", "RealEstateSetting", "BankAccountSelect", "BankAccountSetting", "CustomerSetting", "SupplierSetting" })
+			{
+				// a bank account of that kind
+				if (pageName == "BankAccountSetting") Field<UltraButton>(Field<Control>(w, pageName), "btrButtonAddBank").PerformClick();
+				Field<UltraButton>(Field<Control>(w, pageName), "UBtrNext").PerformClick();
+			}
+			Control filePage = Field<Control>(w, "FilePathSetting");
+			string proposed = Field<Control>(filePage, "BTRTxtEdtFilename").Text;
+			Field<Control>(filePage, "BTRTxtEdtDir").Text = folder;
+			Field<UltraButton>(filePage, "UBtrRegist").PerformClick();
+			return proposed;
+		}
+
 		/// <summary>
 		/// Job 6 (first setup): the business name typed on the first page (the focus is in its box when the wizard shows)
 		/// is required for Next, names the proposed data file and reaches the data file's business profile.
@@ -459,24 +483,7 @@ namespace BlueTaxReturn.Tests
 					clearedNext = page.UBtrNext.Enabled;
 					Type(name, "入力商店");
 					Click(page.UBtrNext);
-					Press(Field<Wizard.Pages.PeriodInfoInput>(w, "PeriodInput").UBtrNext);
-					var trade = Field<Wizard.Pages.TradeSetting>(w, "TradeSetting");
-					Control tradeSettings = Field<Control>(trade, "tradeSettings1");
-					var bizTypes = (System.Data.DataTable)Field<BindingSource>(tradeSettings, "m_bsBizType").DataSource;
-					Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(tradeSettings, "itemSelector1").SetSelectedItem(bizTypes.Rows[0]);
-					Press(trade.UBtrNext);
-					// one deposit kind, as the bank page needs
-					Field<UltraGrid>(Field<Control>(w, "BankAccountSelect"), "uGridBankAcc").Rows[0].Cells[31].Value = 1;
-					foreach (string pageName in new[] { "ReportTypeSetting", "SalesTaxSetting", "RealEstateSetting", "BankAccountSelect", "BankAccountSetting", "CustomerSetting", "SupplierSetting" })
-					{
-						// a bank account of that kind
-						if (pageName == "BankAccountSetting") Field<UltraButton>(Field<Control>(w, pageName), "btrButtonAddBank").PerformClick();
-						Field<UltraButton>(Field<Control>(w, pageName), "UBtrNext").PerformClick();
-					}
-					Control filePage = Field<Control>(w, "FilePathSetting");
-					proposed = Field<Control>(filePage, "BTRTxtEdtFilename").Text;
-					Field<Control>(filePage, "BTRTxtEdtDir").Text = folder;
-					Field<UltraButton>(filePage, "UBtrRegist").PerformClick();
+					proposed = Register(w, folder);
 				}))
 				{
 					Assert.True(DialogResult.OK == wizard.ShowDialog(), string.Join(", ", messages));
@@ -591,6 +598,74 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { LocalSetting.ONLINE_SUPPORT_URL, LocalSetting.ONLINE_USER_REGIST_URL }, urls);
 				Assert.Empty(messages);
 			});
+		}
+
+		/// <summary>
+		/// Job 6 from the easy main window (File > 新規データ) with the dictionary screen open: the screen closes, and after
+		/// the wizard the window works on the new data file.
+		/// </summary>
+		[Fact]
+		public void NewDataFromTheEasyWindow_ClosesTheOpenScreen_AndTheWindowShowsTheNewFile()
+		{
+			InProgram((folder, messages) =>
+			{
+				string file = NewUserFile(folder, "before", "前データ商店");
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(file, true);
+				string openTitle = null, newTitle = null, bizName = null;
+				bool screenClosed = false;
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+					if (shown == null) return;
+					if (!(shown is Easy.EasyMain))
+					{
+						Application.OpenForms.OfType<MainForm>().First().OnModeChange(0);
+						return;
+					}
+					timer.Stop();
+					var easy = (Easy.EasyMain)shown;
+					try
+					{
+						// the dictionary screen of the first step, opened by its button
+						var menu = Field<Easy.EasyChildMenuNew>(easy, "m_childMenuForm");
+						var step = menu.Controls.OfType<Easy.EasyChildMenuBase>().Single(m => m.Visible);
+						Press(Field<BTRButton>(Field<Control>(step, "panelMenuActive"), "btrBtnDic"));
+						Application.DoEvents();
+						openTitle = easy.Text;
+						Field<ToolStripMenuItem>(easy, "NewDataToolStripMenuItem").PerformClick();
+						screenClosed = !Field<Form>(easy, "m_childMainForm").Visible;
+						newTitle = easy.Text;
+						bizName = CommonBaseData.CommonData.BizName;
+					}
+					finally
+					{
+						easy.Close();
+					}
+				};
+				using (timer)
+				using (Answer<CommonDialog.SubDialog.BankAccEditor>(bank =>
+				{
+					Field<Control>(bank, "btrTxtEdtrBank").Text = "新規銀行";
+					Press(Field<UltraButton>(bank, "btrButtonOK"));
+				}))
+				using (Answer<Wizard.FirstSetup>(w =>
+				{
+					var page = Field<Wizard.Pages.BusinessInfoInput>(w, "BizProfileInput");
+					Type(Field<BTRTextEditor>(Field<Control>(page, "BizProfileInput"), "UTxtBusinessName"), "新データ商店");
+					Click(page.UBtrNext);
+					Register(w, folder);
+				}))
+				{
+					timer.Start();
+					Application.Run(new MainForm());
+				}
+				Assert.Contains("辞書登録", openTitle);
+				Assert.True(screenClosed, "the dictionary screen stays open");
+				Assert.Contains("新データ商店", newTitle);
+				Assert.Equal("新データ商店", bizName);
+				Assert.Equal(new[] { "新規データを作成するにはアプリケーションを一度閉じる必要があります。続けますか？" }, messages);
+			}, text => DialogResult.Yes);
 		}
 	}
 }

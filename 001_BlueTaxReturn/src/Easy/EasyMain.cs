@@ -665,7 +665,10 @@ namespace BlueTaxReturn.Easy
         /// <param name="e">EventArgsクラスのイベントデータを含むオブジェクト</param>
         private void NewDataToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // 開いている画面を閉じてホーム画面に戻る（新規データで開き直す）
+            this.GoHomePage();
             DoFirstSetupWizard(typeof(BlueTaxReturn.Wizard.FirstSetup));// 新規データ作成で起動されるウイザード
+            DispTitle(false, "");
             //ウィザード終了時F5の更新が必要だが、初回起動の時はまだEasyMenuが生成されていない
             //なので、無理ならF5が呼ばれる想定
             if (m_childMenuForm != null)

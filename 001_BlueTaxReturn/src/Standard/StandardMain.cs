@@ -2489,6 +2489,10 @@ namespace BlueTaxReturn.Standard
             {
                 case NotifyId.MAIN_CLOSE:
                     return CloseAllForm();
+
+                // 新規データ・設定ウィザード・年度選択の前に、開いている画面を全て閉じる
+                case NotifyId.CHANGE_ON:
+                    return CloseAllForm();
                 
                 case NotifyId.MAIN_CHANGE_MASTER:
                     // Only asks when more children are open besides the requester. A Yes closes
