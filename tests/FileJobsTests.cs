@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -299,22 +300,24 @@ namespace BlueTaxReturn.Tests
 		/// <summary>
 		/// Job 11 (File > BroughtForward) then job 10 (File > PeriodSelect): the carry-forward wizard, Next through its pages and
 		/// Run, backs the file up and makes the next year the open period with this year's closing balance (opening balance plus
-		/// a journal) as its opening balance; choosing the first year in the period list switches the program back to it.
+		/// a journal) as its opening balance, the bank account's balance too, with the capital row an opening balance; choosing
+		/// the first year in the period list switches the program back to it.
 		/// </summary>
 		[Fact]
 		public void BroughtForward_MakesTheNextYearWithTheClosingBalances_AndPeriodSelectSwitchesBack()
 		{
-			const int Cash = 1110001, Sales = 3111001;
+			const int Cash = 1110001, Sales = 3111001, Bank = 1112002, Capital = 2210000;
 			InProgram((folder, messages) =>
 			{
 				string file = NewUserFile(folder, "forward", "繰越商店", plain =>
 				{
 					// the cash and sales accounts in use (as the first setup makes them) with an opening balance and one sale
-					foreach (int account in new[] { Cash, Sales })
+					foreach (int account in new[] { Cash, Sales, Bank })
 					{
 						Execute(plain, "INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [SUB_ACC_ID], [STATUS_FLG], [ORDER], [IS_NOTHING_SUB_ACC], [ACC_ID], [SUB_ACC_LABEL], [IS_SHOW]) VALUES (1, 0, 1, 0, 1, ?, '', 1)", account);
 					}
 					Execute(plain, "INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT]) VALUES (1, ?, 0, 1, 0, 100000, 0, 0, 0)", Cash);
+					Execute(plain, "INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT]) VALUES (1, ?, 0, 1, 0, 200000, 0, 0, 0)", Bank);
 					DateTime start = Convert.ToDateTime(Execute(plain, "SELECT [START_DATE] FROM [BTR_PERIOD] WHERE [ID] = 1"));
 					Execute(plain, "INSERT INTO [BTR_JOURNAL] ([PERIOD_ID], [STATUS_FLG], [CLOSING_DIV], [JOURNAL_DATE], [DEBIT_ACC_ID], [DEBIT_SUB_ACC_ID], [DEBIT_DEP_ID], [DEBIT_TAX_ACC_ID], [DEBIT_AMOUNT], [DEBIT_TAX_AMOUNT], [CREDIT_ACC_ID], [CREDIT_SUB_ACC_ID], [CREDIT_DEP_ID], [CREDIT_TAX_ACC_ID], [CREDIT_AMOUNT], [CREDIT_TAX_AMOUNT], [SUMMARY]) VALUES (1, 2, 0, ?, ?, 0, 1, 0, 5000, 0, ?, 0, 1, 0, 5000, 0, ?)",
 						start.AddMonths(2), Cash, Sales, "sale");
@@ -341,6 +344,10 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(firstStart.AddYears(1), CommonBaseData.CommonData.PeriodRow.START_DATE);
 				Assert.Equal(105000.0, Convert.ToDouble(Execute(CommonBaseData.CommonData.TempDBFilePath,
 					"SELECT SUM([DEBIT_AMOUNT] - [CREDIT_AMOUNT]) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Cash)));
+				Assert.Equal(200000.0, Convert.ToDouble(Execute(CommonBaseData.CommonData.TempDBFilePath,
+					"SELECT SUM([DEBIT_AMOUNT] - [CREDIT_AMOUNT]) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Bank)));
+				Assert.Equal(1L, Convert.ToInt64(Execute(CommonBaseData.CommonData.TempDBFilePath,
+					"SELECT COUNT(*) FROM [BTR_BALANCE_AMOUNT] WHERE [PERIOD_ID] = ? AND [ACC_ID] = ? AND [MONTH_INDEX] = 0", nextYear, Capital)));
 				Assert.True(Directory.GetFiles(Path.Combine(folder, "Backup"), "forward_*.pb2").Length == 1, "the wizard made no backup");
 
 				messages.Clear();
@@ -360,8 +367,9 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Job 12 (File > BackupData) then job 13 (File > RestoreData): the backup dialog writes the open file into the backup
-		/// folder under its default name; after the data changed, choosing that backup in the restore list brings its data back
+		/// Job 12 (File > BackupData) then job 13 (File > RestoreData): the backup dialog writes the open file, with this
+		/// session's changes, into the backup folder under its default name; after the data changed again, choosing that backup
+		/// in the restore list brings its data back
 		/// as the open file (restored beside the data file under the backup's name, as the program asks).
 		/// </summary>
 		[Fact]
@@ -371,8 +379,10 @@ namespace BlueTaxReturn.Tests
 			{
 				// the data file where the first setup puts it (the user's data folder): its backups are listed for restore
 				string name = Path.GetFileName(folder);
-				string file = NewUserFile(Path.GetDirectoryName(folder), name, "保存商店");
+				string file = NewUserFile(Path.GetDirectoryName(folder), name, "開始時商店");
 				OpenInMainWindow(file);
+				// a change of this session (in the work copy; the data file is written at the end)
+				Execute(CommonBaseData.CommonData.TempDBFilePath, "UPDATE [BTR_BUSINESS_PROFILE] SET [BUSINESS_NAME] = ?", "保存商店");
 				DialogResult saved;
 				bool folderButtonShows = false;
 				using (Answer<Files.DataBackUpDialog>(dialog =>
@@ -405,6 +415,257 @@ namespace BlueTaxReturn.Tests
 				Assert.Single(messages);
 				Assert.StartsWith("復元先のファイル", messages[0]);
 			}, text => text.StartsWith("復元先のファイル") ? DialogResult.Yes : DialogResult.OK);
+		}
+
+		/// <summary>Types into the focused editor's text box as the keyboard does (the editor must be editing).</summary>
+		private static void Type(CommonUICtrl.BTRControls.BTRTextEditor editor, string text)
+		{
+			Assert.True(editor.ContainsFocus && editor.Editor.IsInEditMode, editor.Name + " does not take the keys");
+			editor.Editor.TextBox.Text = text;
+			Application.DoEvents();
+		}
+
+		/// <summary>Clicks a button as the mouse does: the focus moves to it (the editor left is validated), then the click.</summary>
+		private static void Click(UltraButton button)
+		{
+			button.Focus();
+			Application.DoEvents();
+			Press(button);
+		}
+
+		/// <summary>Works the first setup wizard from its second page on (the first done), one bank account, and registers in the folder; returns the file name it proposed.</summary>
+		private static string Register(Wizard.FirstSetup w, string folder)
+		{
+			Press(Field<Wizard.Pages.PeriodInfoInput>(w, "PeriodInput").UBtrNext);
+			var trade = Field<Wizard.Pages.TradeSetting>(w, "TradeSetting");
+			Control tradeSettings = Field<Control>(trade, "tradeSettings1");
+			var bizTypes = (System.Data.DataTable)Field<BindingSource>(tradeSettings, "m_bsBizType").DataSource;
+			Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(tradeSettings, "itemSelector1").SetSelectedItem(bizTypes.Rows[0]);
+			Press(trade.UBtrNext);
+			// one deposit kind, as the bank page needs
+			Field<UltraGrid>(Field<Control>(w, "BankAccountSelect"), "uGridBankAcc").Rows[0].Cells[31].Value = 1;
+			foreach (string pageName in new[] { "ReportTypeSetting", "SalesTaxSetting", "RealEstateSetting", "BankAccountSelect", "BankAccountSetting", "CustomerSetting", "SupplierSetting" })
+			{
+				// a bank account of that kind
+				if (pageName == "BankAccountSetting") Field<UltraButton>(Field<Control>(w, pageName), "btrButtonAddBank").PerformClick();
+				Field<UltraButton>(Field<Control>(w, pageName), "UBtrNext").PerformClick();
+			}
+			Control filePage = Field<Control>(w, "FilePathSetting");
+			string proposed = Field<Control>(filePage, "BTRTxtEdtFilename").Text;
+			Field<Control>(filePage, "BTRTxtEdtDir").Text = folder;
+			Field<UltraButton>(filePage, "UBtrRegist").PerformClick();
+			return proposed;
+		}
+
+		/// <summary>
+		/// Job 6 (first setup): the business name typed on the first page (the focus is in its box when the wizard shows)
+		/// is required for Next, names the proposed data file and reaches the data file's business profile.
+		/// </summary>
+		[Fact]
+		public void FirstSetup_TheTypedBusinessNameIsRequired_NamesTheFile_AndReachesTheData()
+		{
+			InProgram((folder, messages) =>
+			{
+				bool clearedNext = true;
+				string proposed = null;
+				using (var wizard = new Wizard.FirstSetup())
+				using (Answer<CommonDialog.SubDialog.BankAccEditor>(bank =>
+				{
+					Field<Control>(bank, "btrTxtEdtrBank").Text = "入力銀行";
+					Press(Field<UltraButton>(bank, "btrButtonOK"));
+				}))
+				using (Answer<Wizard.FirstSetup>(w =>
+				{
+					var page = Field<Wizard.Pages.BusinessInfoInput>(w, "BizProfileInput");
+					var name = Field<BTRTextEditor>(Field<Control>(page, "BizProfileInput"), "UTxtBusinessName");
+					Type(name, "入力商店");
+					Type(name, "");
+					clearedNext = page.UBtrNext.Enabled;
+					Type(name, "入力商店");
+					Click(page.UBtrNext);
+					proposed = Register(w, folder);
+				}))
+				{
+					Assert.True(DialogResult.OK == wizard.ShowDialog(), string.Join(", ", messages));
+				}
+				Assert.False(clearedNext, "Next stays enabled without a business name");
+				Assert.StartsWith("入力商店", proposed);
+				string file = QuabeVo.AppSystem.RegKey.GetUserDBFilePath();
+				Assert.Equal(folder, Path.GetDirectoryName(file.Replace('\\', '/')));
+				Assert.True(CommonBaseData.SetDBFileForDBString(file));
+				Assert.Equal("入力商店", CommonBaseData.CommonData.BizName);
+				Assert.Empty(messages);
+			});
+		}
+
+		/// <summary>
+		/// Job 2: the program ends abnormally with a data file open and changed (its work copy stays); the launcher's next
+		/// start asks, and on Yes the data file holds the session's changes and the work copy is gone.
+		/// </summary>
+		[Fact]
+		public void AfterAnAbnormalEnd_TheLauncherAsksAndRecoversTheSessionsChanges()
+		{
+			InProgram((folder, messages) =>
+			{
+				string file = NewUserFile(folder, "recover", "復旧前商店");
+				// the last used file, as the program starts on it
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(file, true);
+				OpenInMainWindow(file);
+				string workCopy = CommonBaseData.CommonData.TempDBFilePath;
+				Execute(workCopy, "UPDATE [BTR_BUSINESS_PROFILE] SET [BUSINESS_NAME] = ?", "復旧後商店");
+				// the process ends here: its connection and lock go with it
+				CommonBaseData.CommonData.DBConnection.Close();
+				CommonBaseData.CommonData.FileUnLock(file);
+
+				Type launcher = System.Reflection.Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BTRStartUp.exe")).GetType("BTRStartUp.Program");
+				launcher.GetMethod("TempFilRelief", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { true });
+
+				Assert.Equal(new[] { "前回正しく終了されませんでした。データファイルファイルの復旧作業を行いますか？" }, messages);
+				Assert.False(System.IO.File.Exists(workCopy), "the work copy is left");
+				Assert.True(CommonBaseData.SetDBFileForDBString(file));
+				Assert.Equal("復旧後商店", CommonBaseData.CommonData.BizName);
+			}, text => DialogResult.Yes);
+		}
+
+		/// <summary>
+		/// Job 9 at start: the last used file is of the old version; the program offers the conversion, its dialog converts
+		/// the file and the main window opens on the converted file (the user's data folder, .pk2).
+		/// </summary>
+		[Fact]
+		public void AnOldVersionFileAtStart_IsConverted_AndTheMainWindowOpensOnIt()
+		{
+			InProgram((folder, messages) =>
+			{
+				string name = Path.GetFileName(folder), baseDir = Path.GetDirectoryName(folder);
+				string current = NewUserFile(baseDir, name, "旧版商店", plain =>
+					Execute(plain, "UPDATE [BTR_SYSTEM_INFO] SET [DB_VERSION] = 1, [DB_EXTENSION] = '.pk1', [BK_EXTENSION] = '.pb1'"));
+				string oldFile = Path.ChangeExtension(current, ".pk1");
+				System.IO.File.Move(current, oldFile);
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(oldFile, true);
+				string opened = null, bizName = null;
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+					if (shown == null) return;
+					timer.Stop();
+					opened = CommonBaseData.CommonData.UserDBFilePath;
+					bizName = CommonBaseData.CommonData.BizName;
+					shown.Close();
+				};
+				using (timer)
+				using (Answer<Files.DBUpdateDialog>(dialog => Press(Field<BTRButton>(dialog, "BtrBttnRun"))))
+				{
+					timer.Start();
+					Application.Run(new MainForm());
+				}
+				Assert.Equal(new[] { "ご利用のデータファイルのバージョンが違います。\r\nデータファイルのアップデートを行いますか？" }, messages);
+				Assert.Equal(Path.GetFullPath(current), Path.GetFullPath(opened));
+				Assert.Equal("旧版商店", bizName);
+			});
+		}
+
+		/// <summary>
+		/// Job 55: the easy mode's support and registration links hand their URL to the desktop's opener (xdg-open), and the
+		/// program goes on.
+		/// </summary>
+		[Fact]
+		public void EasyHelpLinks_HandTheirUrlToTheDesktopsOpener()
+		{
+			InProgram((folder, messages) =>
+			{
+				// an opener that notes the URL it is given
+				string opener = Path.Combine(folder, "xdg-open"), noted = Path.Combine(folder, "opened.txt");
+				System.IO.File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" >> " + noted + "\n");
+				Process.Start("chmod", "+x " + opener).WaitForExit();
+				string path = Environment.GetEnvironmentVariable("PATH");
+				Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+				try
+				{
+					OpenInMainWindow(NewUserFile(folder, "links", "リンク商店"));
+					using (var easy = new Easy.EasyMain())
+					{
+						Field<ToolStripMenuItem>(easy, "ToolStripMenuItem_OnlineSupport").PerformClick();
+						Field<ToolStripMenuItem>(easy, "ToolStripMenuItem_OnlineUserRegist").PerformClick();
+						for (int i = 0; i < 50 && (!System.IO.File.Exists(noted) || System.IO.File.ReadAllLines(noted).Length < 2); i++) Thread.Sleep(100);
+					}
+				}
+				finally
+				{
+					Environment.SetEnvironmentVariable("PATH", path);
+				}
+				string[] urls = System.IO.File.ReadAllLines(noted);
+				Assert.Equal(new[] { LocalSetting.ONLINE_SUPPORT_URL, LocalSetting.ONLINE_USER_REGIST_URL }, urls);
+				Assert.Empty(messages);
+			});
+		}
+
+		/// <summary>
+		/// Job 6 from the easy main window (File > 新規データ) with the dictionary screen open: the screen closes, and after
+		/// the wizard the window works on the new data file.
+		/// </summary>
+		[Fact]
+		public void NewDataFromTheEasyWindow_ClosesTheOpenScreen_AndTheWindowShowsTheNewFile()
+		{
+			InProgram((folder, messages) =>
+			{
+				string file = NewUserFile(folder, "before", "前データ商店");
+				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(file, true);
+				string openTitle = null, newTitle = null, bizName = null;
+				bool screenClosed = false;
+				var timer = new System.Windows.Forms.Timer { Interval = 200 };
+				timer.Tick += delegate
+				{
+					BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+					if (shown == null) return;
+					if (!(shown is Easy.EasyMain))
+					{
+						Application.OpenForms.OfType<MainForm>().First().OnModeChange(0);
+						return;
+					}
+					timer.Stop();
+					var easy = (Easy.EasyMain)shown;
+					try
+					{
+						// the dictionary screen of the first step, opened by its button
+						var menu = Field<Easy.EasyChildMenuNew>(easy, "m_childMenuForm");
+						var step = menu.Controls.OfType<Easy.EasyChildMenuBase>().Single(m => m.Visible);
+						Press(Field<BTRButton>(Field<Control>(step, "panelMenuActive"), "btrBtnDic"));
+						Application.DoEvents();
+						openTitle = easy.Text;
+						Field<ToolStripMenuItem>(easy, "NewDataToolStripMenuItem").PerformClick();
+						screenClosed = !Field<Form>(easy, "m_childMainForm").Visible;
+						newTitle = easy.Text;
+						bizName = CommonBaseData.CommonData.BizName;
+					}
+					finally
+					{
+						easy.Close();
+					}
+				};
+				using (timer)
+				using (Answer<CommonDialog.SubDialog.BankAccEditor>(bank =>
+				{
+					Field<Control>(bank, "btrTxtEdtrBank").Text = "新規銀行";
+					Press(Field<UltraButton>(bank, "btrButtonOK"));
+				}))
+				using (Answer<Wizard.FirstSetup>(w =>
+				{
+					var page = Field<Wizard.Pages.BusinessInfoInput>(w, "BizProfileInput");
+					Type(Field<BTRTextEditor>(Field<Control>(page, "BizProfileInput"), "UTxtBusinessName"), "新データ商店");
+					Click(page.UBtrNext);
+					Register(w, folder);
+				}))
+				{
+					timer.Start();
+					Application.Run(new MainForm());
+				}
+				Assert.Contains("辞書登録", openTitle);
+				Assert.True(screenClosed, "the dictionary screen stays open");
+				Assert.Contains("新データ商店", newTitle);
+				Assert.Equal("新データ商店", bizName);
+				Assert.Equal(new[] { "新規データを作成するにはアプリケーションを一度閉じる必要があります。続けますか？" }, messages);
+			}, text => DialogResult.Yes);
 		}
 	}
 }
