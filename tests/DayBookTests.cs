@@ -196,5 +196,49 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(purchaseTax, acc(TaxPaid).DEBIT_AMOUNT, 6);
 			Assert.Equal(new[] { SaleAmount, PurchaseAmount }, new[] { acc(Cash).DEBIT_AMOUNT, acc(Cash).CREDIT_AMOUNT });
 		}
+		/// <summary>A key pressed in the focused control, as the message loop hands it on (PreProcessMessage, then the control's window procedure).</summary>
+		private static void Press(Control focused, Keys key)
+		{
+			Message m = Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
+			if (!focused.PreProcessMessage(ref m))
+				typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(focused, new object[] { m });
+			Application.DoEvents();
+		}
+
+		[Fact]
+		public void DayBook_EscTabClickAndEnter_MoveOrCancelWithoutEndingTheProgram_AndEnterEndsTheJournal()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			CommonChild host = OpenDayBook();
+			var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			var view = FindControls<DataGridView>(grid).Single();
+
+			// Esc in the empty new row cancels the edit
+			grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"].Activate();
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			Press(view.EditingControl, Keys.Escape);
+			Assert.False(grid.ActiveCell.IsInEditMode);
+
+			// a journal typed in: Tab goes on from the date along the row's tab order
+			Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/20", month));
+			UltraGridRow typed = grid.ActiveRow;
+			Press(view.EditingControl, Keys.Tab);
+			Assert.Same(typed, grid.ActiveRow);
+			Assert.True(grid.ActiveCell.Column.TabIndex > 1);
+			typed.Cells["DEBIT_ACC_ID"].Value = Cash;
+			typed.Cells["CREDIT_ACC_ID"].Value = Sales;
+			// a click into the tax division opens its list
+			typed.Cells["DISP_DEBIT_TAX_DIV"].Activate();
+			grid.PerformAction(UltraGridAction.EnterEditMode);
+			Type(grid, typed.Cells["DISP_DEBIT_AMOUNT"], "2,000");
+			Type(grid, typed.Cells["SUMMARY"], "ended with Enter");
+			// Enter in 摘要, the last column, ends the journal: it is saved and the next row starts at its date
+			Press(view.EditingControl, Keys.Enter);
+			Assert.Equal("JOURNAL_DATE", grid.ActiveCell.Column.Key);
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			Assert.Equal(new[] { "ended with Enter" }, all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
+			Close(host);
+		}
 	}
 }

@@ -167,6 +167,15 @@ namespace JournalCtrl
                 column.Header.VisiblePosition = i;
                 column.Hidden = false;
             }
+            // the tab order of the columns typed into (Tab/Enter move along it, Enter on the last one ends the row)
+            string[] tabOrder = {
+                "JOURNAL_DATE", "DEBIT_ACC_ID", "DISP_DEBIT_SUB_ACC_ID", "DISP_DEBIT_TAX_DIV", "DISP_DEBIT_TAX_CALC_DIV", "DISP_DEBIT_AMOUNT",
+                "DISP_DEBIT_TAX_AMOUNT", "CREDIT_ACC_ID", "DISP_CREDIT_SUB_ACC_ID", "DISP_CREDIT_TAX_DIV", "DISP_CREDIT_TAX_CALC_DIV",
+                "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT", "SUMMARY" };
+            for (int i = 0; i < tabOrder.Length; i++)
+            {
+                _BTR_JOURNAL.Columns[tabOrder[i]].TabIndex = i + 1;
+            }
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(_BTR_JOURNAL);
             this.m_bsJnlDataSet.DataSource = this.UGridJnlEdit.m_dtJournal;
             this.UGridJnlEdit.DataSource = this.m_bsJnlDataSet;
@@ -218,21 +227,21 @@ namespace JournalCtrl
             // ItmSlctrDebitTax
             // 
             this.ItmSlctrDebitTax.DataSource = this.m_bsDrTax;
-            this.ItmSlctrDebitTax.DisplayColumn = "NAME";
+            this.ItmSlctrDebitTax.DisplayColumn = "TAX_LABEL";
             this.ItmSlctrDebitTax.EmbedColumnName = "DISP_DEBIT_TAX_DIV";
             this.ItmSlctrDebitTax.EmbedOwnerGrid = this.UGridJnlEdit;
             this.ItmSlctrDebitTax.Name = "ItmSlctrDebitTax";
-            this.ItmSlctrDebitTax.ValueColumn = "KEY";
+            this.ItmSlctrDebitTax.ValueColumn = "ID";
             this.ItmSlctrDebitTax.Visible = false;
             // 
             // ItmslctrCreditTax
             // 
             this.ItmslctrCreditTax.DataSource = this.m_bsCrTax;
-            this.ItmslctrCreditTax.DisplayColumn = "NAME";
+            this.ItmslctrCreditTax.DisplayColumn = "TAX_LABEL";
             this.ItmslctrCreditTax.EmbedColumnName = "DISP_CREDIT_TAX_DIV";
             this.ItmslctrCreditTax.EmbedOwnerGrid = this.UGridJnlEdit;
             this.ItmslctrCreditTax.Name = "ItmslctrCreditTax";
-            this.ItmslctrCreditTax.ValueColumn = "KEY";
+            this.ItmslctrCreditTax.ValueColumn = "ID";
             this.ItmslctrCreditTax.Visible = false;
             // 
             // ItmSlctrDebitTaxCalc

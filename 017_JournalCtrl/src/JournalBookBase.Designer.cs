@@ -202,21 +202,21 @@ namespace JournalCtrl
             // ItmSlctrTax
             // 
             this.ItmSlctrTax.DataSource = this.m_bsTax;
-            this.ItmSlctrTax.DisplayColumn = "NAME";
+            this.ItmSlctrTax.DisplayColumn = "TAX_LABEL";
             this.ItmSlctrTax.EmbedColumnName = "DISP_TAX_DIV";
             this.ItmSlctrTax.EmbedOwnerGrid = this.UGridJnlEdit;
             this.ItmSlctrTax.Name = "ItmSlctrTax";
-            this.ItmSlctrTax.ValueColumn = "KEY";
+            this.ItmSlctrTax.ValueColumn = "ID";
             this.ItmSlctrTax.Visible = false;
             // 
             // ItmslctrConTax
             // 
             this.ItmslctrConTax.DataSource = this.m_bsConTax;
-            this.ItmslctrConTax.DisplayColumn = "NAME";
+            this.ItmslctrConTax.DisplayColumn = "TAX_LABEL";
             this.ItmslctrConTax.EmbedColumnName = "DISP_CON_TAX_DIV";
             this.ItmslctrConTax.EmbedOwnerGrid = this.UGridJnlEdit;
             this.ItmslctrConTax.Name = "ItmslctrConTax";
-            this.ItmslctrConTax.ValueColumn = "KEY";
+            this.ItmslctrConTax.ValueColumn = "ID";
             this.ItmslctrConTax.Visible = false;
             // 
             // ItmSlctrTaxCalc

@@ -846,7 +846,7 @@ namespace CommonUICtrl.Grid
                     // Enter on the last tab cell commits the row when it passes the silent input
                     // check, then starts editing at the TabIndex 1 column of whichever row is
                     // active next. If the check fails, Enter moves to the next cell instead.
-                    if (this.ActiveRow != null && this.ActiveCell != null && CheckIsLastTabIndexCell())
+                    if (this.ActiveRow != null && this.ActiveRow.ListObject != null && this.ActiveCell != null && CheckIsLastTabIndexCell())
                     {
                         BTR_JOURNALRow jnlRow = (BTR_JOURNALRow)((DataRowView)this.ActiveRow.ListObject).Row;
                         if (CheckUserInputDataWithoutMes(jnlRow, false))
@@ -957,7 +957,8 @@ namespace CommonUICtrl.Grid
             // or no active row, nothing happens.
             if (InitializeDiplayValue != null)
             {
-                if (this.ActiveRow != null)
+                // a template add-row not yet added has no journal row to reset
+                if (this.ActiveRow != null && this.ActiveRow.ListObject != null)
                 {
                     InitializeDiplayValue(this.ActiveRow);
                     if (bNeedUpdate)
