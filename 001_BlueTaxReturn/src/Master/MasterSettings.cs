@@ -20,7 +20,7 @@ namespace BlueTaxReturn.Master
 		/// <summary>表示中のタブの変更を保存する「適用」ボタン (各タブの警告が案内する)</summary>
 		private CommonUICtrl.BTRControls.BTRButton m_btnApply;
 
-		/// <summary>TAB_NO 順の全タブ (非表示のタブも含む)。開始残高は貸借科目のタブで扱うので持たない。</summary>
+		/// <summary>TAB_NO 順の全タブ (非表示のタブも含む)。</summary>
 		private SortedDictionary<TAB_NO, TabPage> m_pages = new SortedDictionary<TAB_NO, TabPage>();
 
 		public MasterSettings()
@@ -49,6 +49,7 @@ namespace BlueTaxReturn.Master
 			AddTab(TAB_NO.MASTER_ACCOUNT_BS, names, new MasterAccountSettingsBS());
 			AddTab(TAB_NO.MASTER_ACCOUNT_PL, names, new MasterAccountSettingsPL());
 			AddTab(TAB_NO.MASTER_ACCOUNT_REAL_ESTATE, names, new MasterRealEstateSettings());
+			AddTab(TAB_NO.MASTER_BEGINNING_BALANCE, names, new MasterBeginningBalanceSettings());
 			AddTab(TAB_NO.MASTER_PROFIT_PLAN, names, new MasterPlanPLSettings());
 			AddTab(TAB_NO.MASTER_KAJI_ANBUN, names, new MasterKajiAnbunSettings());
 
@@ -73,11 +74,6 @@ namespace BlueTaxReturn.Master
 				return;
 			}
 			TAB_NO tabNo = (TAB_NO)index;
-			// 開始残高は貸借科目のタブで入力する
-			if (tabNo == TAB_NO.MASTER_BEGINNING_BALANCE)
-			{
-				tabNo = TAB_NO.MASTER_ACCOUNT_BS;
-			}
 			TabPage page;
 			if (m_pages.TryGetValue(tabNo, out page) && m_tabCtrl.TabPages.Contains(page))
 			{

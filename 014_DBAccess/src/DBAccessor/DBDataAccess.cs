@@ -411,6 +411,18 @@ namespace DBAccess.DBAccessor {
         }
 
         /// <summary>
+        /// 会計期間の残高テーブルを取得する
+        /// </summary>
+        /// <returns>残高データテーブル</returns>
+        public BlueTaxReturnDataSet.BTR_BALANCE_AMOUNTDataTable GetBalanceAmountDataTable() {
+            using (BTR_BALANCE_AMOUNTAdapter adapter = new BTR_BALANCE_AMOUNTAdapter(m_connection, m_transaction)) {
+                BlueTaxReturnDataSet.BTR_BALANCE_AMOUNTDataTable dt = new BlueTaxReturnDataSet.BTR_BALANCE_AMOUNTDataTable();
+                adapter.FillByPeriodId(dt, m_periodID);
+                return dt;
+            }
+        }
+
+        /// <summary>
         /// 残高テーブルを更新する
         /// </summary>
         /// <param name="dtBalance">更新データテーブル</param>
