@@ -1542,11 +1542,20 @@ namespace BlueTaxReturn.Dictionary
             addDicRow.STATUS_FLG = STATUS_SYS_ACTIVE;
             addDicRow.UPDATE_DATE_TIME = System.DateTime.Now;
             addDicRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.Import;
+            // 表示の列がないファイルの辞書は表示する
+            if (addDicRow.IsIS_SHOWNull())
+            {
+                addDicRow.IS_SHOW = 1;
+            }
             m_dtdetail.Rows.Add(addDicDetailRow);
             // The cast to byte is needed because STATUS_FLG on the detail table takes a byte.
             addDicDetailRow.STATUS_FLG = (byte)STATUS_SYS_ACTIVE;
             addDicDetailRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
             addDicDetailRow.GENERATION_TYPE = (int)BTRConst.DictionaryGenerationType.Import;
+            if (addDicDetailRow.IsIS_SHOWNull())
+            {
+                addDicDetailRow.IS_SHOW = 1;
+            }
             
             CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
             {

@@ -324,7 +324,16 @@ namespace Infragistics.Win.UltraWinGrid
                         if (props != null)
                             foreach (UltraGridColumn col in Band0.Columns)
                                 if (col.Property != null) col.Property = props.Find(col.Property.Name, false) ?? col.Property;
+                        // a new source (a BindingSource's DataSource replaced) lays the grid out again, as a first binding does
+                        UltraGrid grid = e.ListChangedType == ListChangedType.PropertyDescriptorChanged && EventManager.Enabled ? this as UltraGrid : null;
+                        if (grid != null)
+                        {
+                            grid.BeginUpdate();
+                            OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+                        }
                         SyncRows(true);
+                        if (grid != null)
+                            grid.EndUpdate();
                     }
                     break;
                 default:
