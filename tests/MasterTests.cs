@@ -113,7 +113,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void DictionarySetting_NewEntryWithItsJournalLine_IsRegisteredAsAUserDictionary()
+		public void DictionarySetting_NewEntryWithItsAccountsChosenFromTheLists_ShowsTheirNames_AndIsRegisteredAsAUserDictionary()
 		{
 			const int Communication = 3122005, Cash = 1110001;
 			var unexpected = new List<string>();
@@ -123,9 +123,23 @@ namespace BlueTaxReturn.Tests
 			{
 				dialog.Show();
 				Field<CommonUICtrl.BTRControls.BTRTextEditor>(dialog, "DealNameTextEditor").Text = "電話代の支払";
+				// the debit and credit account cells clicked, the account chosen in the list that opens; the cells show its name
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(dialog, "btrGridDictionaryDetail");
+				foreach (object[] pick in new[] { new object[] { "DEBIT_ACC_ID", "ItmSlctrDebitAcc", Communication, "通信費" }, new object[] { "CREDIT_ACC_ID", "ItmSlctrCreditAcc", Cash, "現金" } })
+				{
+					UltraGridCell cell = grid.Rows[0].Cells[(string)pick[0]];
+					cell.Activate();
+					grid.PerformAction(UltraGridAction.EnterEditMode);
+					Application.DoEvents();
+					object list = typeof(CommonUICtrl.Selector.ItemSelector.ItemSelector).GetProperty("SelectorDlg", BindingFlags.Instance | BindingFlags.NonPublic)
+						.GetValue(Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(dialog, (string)pick[1]));
+					var listGrid = Field<UltraGrid>(list, "UGridItemList");
+					listGrid.ActiveRow = listGrid.Rows.Cast<UltraGridRow>().Single(r => (int)((System.Data.DataRowView)r.ListObject)["ACC_ID"] == (int)pick[2]);
+					Application.DoEvents();
+					Assert.Equal(pick[2], cell.Value);
+					Assert.Equal(pick[3], cell.Text);
+				}
 				var line = (BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow)Field<BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILDataTable>(dialog, "m_dtDictionaryDetailModify").Rows[0];
-				line.DEBIT_ACC_ID = Communication;
-				line.CREDIT_ACC_ID = Cash;
 				line.SUMMARY = "電話代";
 				Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrOKButton").PerformClick();
 				Assert.True(dialog.IsResultOK);
@@ -142,6 +156,39 @@ namespace BlueTaxReturn.Tests
 			var saved = details.Cast<BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow>().Single(r => r.DICTIONARY_ID == newId);
 			Assert.Equal(new[] { Communication, Cash }, new[] { saved.DEBIT_ACC_ID, saved.CREDIT_ACC_ID });
 			Assert.Equal("電話代", saved.SUMMARY);
+		}
+
+		[Fact]
+		public void DictionaryRegist_EntriesImportedFromACsvWithoutAShowColumn_AreListed()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllLines(file, new[] {
+				"[表題行],取引名,サーチキー１,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行],電話代の支払,ﾃﾞﾝﾜ,通信費,,現金,,電話代" }, System.Text.Encoding.GetEncoding("Shift_JIS"));
+			var boxes = new List<string>();
+			try
+			{
+				using (var screen = new Dictionary.DictionaryRegist())
+				{
+					screen.Show();
+					Application.DoEvents();
+					// the import button; the file typed into its dialog, インポート実行, then the note that it is done
+					using (Answer<Form>(dialog =>
+					{
+						if (dialog is ImportExport.ImportDicFileDlg)
+						{
+							Field<Control>(dialog, "btrTextFileName").Text = file;
+							Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnExport").PerformClick();
+						}
+						else { boxes.Add(dialog.GetType().Name); dialog.DialogResult = DialogResult.OK; }
+					}, boxes))
+						Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick();
+					var list = Field<UltraGrid>(screen, "uGridList");
+					Assert.Contains(list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden), r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
+				}
+			}
+			finally { File.Delete(file); }
+			Assert.Single(boxes);
 		}
 
 		/// <summary>Registers a business asset depreciated by the straight-line method with the year's depreciation given.</summary>
@@ -454,6 +501,36 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(2, added.Select(r => r.ACC_ID).Distinct().Count());
 			short level = saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Single(r => r.ACC_ID == Cash).LEVEL_INDEX;
 			Assert.All(added, r => Assert.Equal(new object[] { CashGroup, level }, new object[] { r.PARENT_ACC_ID, r.LEVEL_INDEX }));
+		}
+
+		[Fact]
+		public void MasterBeginningBalanceTab_AnOpeningBalanceTypedAndApplied_IsShownAgainAndIsTheTrialBalancesOpeningBalance()
+		{
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var tab = OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE");
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "m_grid");
+				UltraGridRow deposit = grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit);
+				Type(grid, deposit.Cells["AMOUNT"], "500000");
+				grid.PerformAction(UltraGridAction.ExitEditMode);
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+
+			// reopened: the page shows it, and the trial balance (年間推移) starts the account with it
+			using (CommonChild host = OpenScreen("MasterSettings"))
+			{
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				Assert.Equal("500,000", grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit).Cells["AMOUNT"].Text);
+			}
+			using (CommonChild host = OpenScreen("YearTrialBalance"))
+			{
+				var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
+				var row = grid.Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject).Single(r => (int)r["ACC_ID"] == OrdinaryDeposit);
+				Assert.Equal(500000.0, Convert.ToDouble(row["START_BALANCE"]));
+			}
 		}
 
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
