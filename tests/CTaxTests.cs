@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,6 +22,45 @@ namespace BlueTaxReturn.Tests
 		{
 			var field = page.GetType().GetField(editor, BindingFlags.Instance | BindingFlags.NonPublic);
 			((BTRAmountEditor)field.GetValue(page)).Value = value;
+		}
+
+		private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (Control below in All(child)) yield return below;
+			}
+		}
+
+		/// <summary>
+		/// The return of the issue's year (sales of 165,000 and taxable purchases of 88,000, tax included): with the
+		/// return (1) and 付表2 (2) opened, 科目取込 fills the tax base, its tax and the purchases with positive figures
+		/// computed by the return's own (4%-of-105) rules.
+		/// </summary>
+		[Fact]
+		public void ReadingTheBalancesFillsTheReturnWithTheJournalsSalesAndPurchases()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				using (var screen = new BlueTaxReturn.Closing.ConsumptionTax.ConsumptionTaxSetting())
+				{
+					screen.Show();
+					var pages = All(screen).OfType<ClosingReport.Settings.ClosingBase>().First();
+					MethodInfo select = typeof(ClosingReport.Settings.ClosingBase).GetMethod("SelectPage", BindingFlags.Instance | BindingFlags.NonPublic);
+					select.Invoke(pages, new object[] { 2 });
+					select.Invoke(pages, new object[] { 1 });
+					((IButtonControl)screen.Controls.Find("btrBtnReadBalance", true)[0]).PerformClick();
+
+					Func<string, double> amount = name => ((BTRAmountEditor)screen.Controls.Find(name, true)[0]).Value;
+					double taxBase = Math.Floor(Math.Floor(165000 / 1.05) / 1000) * 1000;
+					Assert.Equal(taxBase, amount("btrTaxSAmountEditor1"));                // ① 課税標準額
+					Assert.Equal(taxBase * 4 / 100, amount("btrTaxSAmountEditor2"));       // ② 消費税額
+					Assert.Equal(88000, amount("btrAmountEditorTaxStock1"));               // 付表2 課税仕入れに係る支払対価の額
+					Assert.Equal(88000 * 4 / 105.0, amount("btrAmountEditorTaxStock2"), 6);   // その消費税額
+				}
+			});
 		}
 
 		/// <summary>

@@ -225,6 +225,83 @@ namespace BlueTaxReturn.Tests
 			});
 		}
 
+		private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
+		{
+			foreach (System.Windows.Forms.Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (System.Windows.Forms.Control below in All(child)) yield return below;
+			}
+		}
+
+		/// <summary>
+		/// 家事按分 at closing, on the issue's journals: utilities (an account with no sub-account) show the year's balance
+		/// of 22,000 as 集計金額, and a 家事金額 of 6,600 typed into the grid turns into 30% private and 70% business.
+		/// </summary>
+		[Fact]
+		public void KajiAnbunScreen_ShowsTheBalanceOfAnAccountWithoutSubAccounts_AndATypedAmountGivesTheRatios()
+		{
+			const int Utilities = 3122003;
+			WithDataFile(() =>
+			{
+				ClosingTests.BookIssueYear();
+				var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
+				var share = anbun.NewBTR_KAJI_ANBUNRow();
+				share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+				share.ACC_ID = Utilities;
+				share.SUB_ACC_ID = 0;
+				anbun.AddBTR_KAJI_ANBUNRow(share);
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { db.UpdateKajiAnbunDataTable(anbun, new DBResult()); return true; });
+
+				using (var screen = new BlueTaxReturn.Closing.ClosingKajiAnbun())
+				{
+					screen.Show();
+					var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("uGrid", true)[0];
+					Infragistics.Win.UltraWinGrid.UltraGridRow row = grid.Rows[0];
+					Assert.Equal(22000.0, Convert.ToDouble(row.Cells["BALANCE_AMOUNT"].Value));
+
+					// the user types the private amount into its cell and leaves it
+					row.Cells["PRIVATE_AMOUNT"].Activate();
+					Assert.True(grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode));
+					System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<System.Windows.Forms.DataGridView>(All(grid))).EditingControl.Text = "6600";
+					grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
+					Assert.Equal(6600 * 100.0 / 22000, Convert.ToDouble(row.Cells["PRIVATE_RATIO"].Value));
+					Assert.Equal(100 - 6600 * 100.0 / 22000, Convert.ToDouble(row.Cells["BUSINESS_RATIO"].Value));
+				}
+			});
+		}
+
+		/// <summary>
+		/// 科目設定 of the blue statement: the balance-sheet tab lists the asset, liability and capital accounts alone,
+		/// without the subtotal rows (the tree reads the filter of its tab).
+		/// </summary>
+		[Fact]
+		public void BlueAccountMapping_BalanceSheetTabListsItsAccountsWithoutSubtotals()
+		{
+			WithDataFile(() =>
+			{
+				using (var screen = new BlueTaxReturn.Closing.Blue.BlueClosingAccountSetting())
+				{
+					screen.Show();
+					var tree = System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<Infragistics.Win.UltraWinTree.UltraTree>(All(screen)), t => t.Nodes.Count > 0);
+					var firstDivs = new System.Collections.Generic.List<int>();
+					var stack = new System.Collections.Generic.Stack<Infragistics.Win.UltraWinTree.UltraTreeNode>();
+					foreach (Infragistics.Win.UltraWinTree.UltraTreeNode top in tree.Nodes) stack.Push(top);
+					while (stack.Count > 0)
+					{
+						Infragistics.Win.UltraWinTree.UltraTreeNode node = stack.Pop();
+						var data = (System.Data.DataRow)node.Tag;
+						if (data == null) continue;
+						firstDivs.Add(Convert.ToInt32(data["FIRST_DIV"]));
+						Assert.NotEqual((int)BTRConst.AccDiv.SumUp, Convert.ToInt32(data["ACC_DIV"]));
+						foreach (Infragistics.Win.UltraWinTree.UltraTreeNode child in node.Nodes) stack.Push(child);
+					}
+					Assert.Contains(1, firstDivs);
+					Assert.All(firstDivs, d => Assert.InRange(d, 1, 3));
+				}
+			});
+		}
+
 		/// <summary>
 		/// 家事按分 at closing: a 30% private share of a 1,000-yen travel expense, pressed "仕訳作成" on the screen the menu
 		/// opens (001 Closing.ClosingKajiAnbun), becomes one closing journal in BTR_JOURNAL moving 300 yen off the expense.

@@ -84,6 +84,35 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>
+		/// The year of the issue's new user (tax included at 10%): a cash sale of 55,000 and a credit sale of 110,000, rent of
+		/// 66,000 paid from the bank, rent of 120,000 received into the bank, utilities of 22,000 paid in cash.
+		/// </summary>
+		internal static void BookIssueYear()
+		{
+			const int Cash = 1110001, Bank = 1112002, Receivable = 1120003, Sales = 3111001, Rent = 3122014, Utilities = 3122003, RentIncome = 5110001;
+			const int TaxPaid = 1190009, TaxReceived = 2119009, Taxable = 2, TaxablePurchase = 17;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			foreach (int[] j in new[] { new[] { Cash, Sales, 55000, 0, Taxable }, new[] { Receivable, Sales, 110000, 0, Taxable }, new[] { Rent, Bank, 66000, TaxablePurchase, 0 },
+				new[] { Bank, RentIncome, 120000, 0, 0 }, new[] { Utilities, Cash, 22000, TaxablePurchase, 0 } })
+			{
+				BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+				foreach (DataColumn column in dt.Columns)
+					if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+				row.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+				row.STATUS_FLG = 2;
+				row.JOURNAL_DATE = new DateTime(2026, 5, 10);
+				row.DEBIT_ACC_ID = j[0];
+				row.CREDIT_ACC_ID = j[1];
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = j[2];
+				if (j[3] != 0) { row.DEBIT_TAX_DIV = (byte)j[3]; row.DEBIT_TAX_CALC_DIV = 1; row.DEBIT_TAX_AMOUNT = j[2] / 11; row.DEBIT_TAX_ACC_ID = TaxPaid; }
+				if (j[4] != 0) { row.CREDIT_TAX_DIV = (byte)j[4]; row.CREDIT_TAX_CALC_DIV = 1; row.CREDIT_TAX_AMOUNT = j[2] / 11; row.CREDIT_TAX_ACC_ID = TaxReceived; }
+				row.SUMMARY = "";
+				dt.AddBTR_JOURNALRow(row);
+			}
+			CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { return 5 == db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); });
+		}
+
 		/// <summary>Rent and expenses booked on the real-estate accounts (rent 1,200,000, tax 100,000, wages 300,000 on 10 March).</summary>
 		private static void BookRealEstateYear()
 		{

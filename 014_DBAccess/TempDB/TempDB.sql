@@ -1436,7 +1436,7 @@ WITH v(`ACC_ID`) AS (VALUES
 INSERT INTO `BTR_FA_ACC_SETTINGS` (`PERIOD_ID`, `ACC_ID`, `FIXED_ASSET_TAX_FLG`, `FIXED_ASSET_TAX_DIV`, `DEP_FLG`, `DEP_METHOD`, `RESIDUAL_RATIO`, `RESIDUAL_LIMIT_RATE`, `RETIREMENT_PL_ACC_ID`, `DEP_ACCUM_ACC_ID`, `SGA_ACC_ID`, `MANUFACTURING_COST_ACC_ID`, `NON_OPERATING_ACC_ID`, `REAL_ESTATE_ACC_ID`, `ACQUISITION_PAYMENT_ACC_ID`, `SELLOUT_INCOME_ACC_ID`, `PROFIT_ON_SALE_ACC_ID`, `LOSS_ON_SALE_ACC_ID`, `DEP_RATE`, `MANUFACTURING_COST_RATIO`, `REAL_ESTATE_RATIO`, `BUSINESS_USE_RATIO`, `SGA_RATIO`, `NON_OPERATING_RATIO`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT 1, `ACC_ID`, 9, 0, 1, 1, 0.0, 0.0, 3220002, 0, 3122011, 0, 3122011, 5122004, 1112002, 1112002, 3210002, 3220003, 100.0, 0.0, 0.0, 100.0, 100.0, 0.0, 1, '2026-01-01 00:00:00' FROM v;
 
--- Statement of account (決算書) lines: blue return (REPORT_TYPE 1: P/L lines 1-45 in form order, balance sheet 101-124 / 201-214)
+-- Statement of account (決算書) lines: blue return (REPORT_TYPE 1: P/L lines 1-45 in form order, balance sheet 101-124 / 201-223 in the form's rows; 青色申告特別控除前の所得金額 and the totals are computed)
 -- and white return (REPORT_TYPE 2: the 38 lines of the form in form order, read by position; 専従者控除 is SOA_ACC_ID 2040 as WhiteClosingUtil reads it). SOA_ACC_DRCR 1 = credit side, 2 = debit side (BlueWhiteUtil.GetSoaAccDrcr).
 WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`) AS (VALUES
   (1, 1, 1, 4, 0, 60, 1, '売上（収入）金額'),
@@ -1556,10 +1556,19 @@ WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REP
   (208, 1, 1, 2, 1, 70, 1, NULL),
   (209, 1, 1, 2, 1, 70, 1, NULL),
   (210, 1, 1, 2, 1, 70, 1, NULL),
-  (211, 1, 1, 2, 0, 70, 1, '貸倒引当金'),
-  (212, 1, 1, 3, 0, 70, 1, '事業主借'),
-  (213, 1, 1, 3, 0, 70, 1, '元入金'),
-  (214, 1, 1, 3, 0, 70, 1, '青色申告特別控除前の所得金額'))
+  (211, 1, 1, 2, 1, 70, 1, NULL),
+  (212, 1, 1, 2, 1, 70, 1, NULL),
+  (213, 1, 1, 2, 1, 70, 1, NULL),
+  (214, 1, 1, 2, 0, 70, 1, '貸倒引当金'),
+  (215, 1, 1, 2, 1, 70, 1, NULL),
+  (216, 1, 1, 2, 1, 70, 1, NULL),
+  (217, 1, 1, 2, 1, 70, 1, NULL),
+  (218, 1, 1, 2, 1, 70, 1, NULL),
+  (219, 1, 1, 2, 1, 70, 1, NULL),
+  (220, 1, 1, 2, 1, 70, 1, NULL),
+  (221, 1, 1, 2, 1, 70, 1, NULL),
+  (222, 1, 1, 3, 0, 70, 1, '事業主借'),
+  (223, 1, 1, 3, 0, 70, 1, '元入金'))
 INSERT INTO `BTR_SOA_ACCOUNT_GENERAL` (`PERIOD_ID`, `SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT 1, `SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`, 1, '2026-01-01 00:00:00' FROM v;
 -- Real-estate statement lines in the forms' order (the amount utils read them by position): FIRST_DIV 4, REPORT_GROUP 60/70/80 = revenue
@@ -2213,3 +2222,5 @@ WITH v(`ID`, `PREFECTURE_ID`, `TAX_OFFICE_NAME`) AS (VALUES
   (47, 47, '那覇税務署'))
 INSERT INTO `BTR_TAX_OFFICE` (`ID`, `PREFECTURE_ID`, `TAX_OFFICE_NAME`, `ADDRESS`, `TELEPHONE_NUM`, `AREA`, `CODE1`, `CODE2`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT `ID`, `PREFECTURE_ID`, `TAX_OFFICE_NAME`, NULL, NULL, NULL, NULL, NULL, 1, '2026-01-01 00:00:00' FROM v;
+-- e-Tax tax office code (CODE2, the code ETaxSetting sends) of 麹町税務署
+UPDATE `BTR_TAX_OFFICE` SET `CODE2` = '01101' WHERE `ID` = 13;

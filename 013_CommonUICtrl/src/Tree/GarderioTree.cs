@@ -904,6 +904,9 @@ namespace CommonUICtrl.Tree
 
         private void InitializeDisplayTreeTypeNodeList(bool bIsForceColumn,bool bRefreshData)
         {
+            // Under Mono this BindingSource pushes its own (empty) Filter down to the shared list of the one it is bound to: it carries that one's filter itself.
+            if (_dataSource.DataSource is BindingSource && !string.IsNullOrEmpty(((BindingSource)_dataSource.DataSource).Filter) && _dataSource.Filter != ((BindingSource)_dataSource.DataSource).Filter)
+                _dataSource.Filter = ((BindingSource)_dataSource.DataSource).Filter;
             // If the columns cannot be set up (no table), the tree is left as it is.
             if (InitializeTreeColumns(bIsForceColumn))
             {
@@ -1185,6 +1188,9 @@ namespace CommonUICtrl.Tree
         {
             var rowViews = new List<DataRowView>();
             DataView dv = GetDataView();
+            // (the shared list can have lost that filter again under Mono: it is applied here)
+            if (dv != null && !string.IsNullOrEmpty(_dataSource.Filter) && dv.RowFilter != _dataSource.Filter)
+                dv = new DataView(dv.Table, _dataSource.Filter, dv.Sort, DataViewRowState.CurrentRows);
             if (dv != null)
             {
                 foreach (DataRowView rowView in dv)

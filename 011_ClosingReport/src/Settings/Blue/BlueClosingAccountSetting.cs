@@ -348,6 +348,7 @@ namespace ClosingReport.Settings.Blue
             if (!this.DesignMode)
             {
                 SOA_ACC_SETTINGSDataTable dt = GetSoaAccSettingsTable(m_dicAccSoaAcc, out m_dtSoaAccSetting, out m_dtSoaAcc, out m_dtAcc);
+                m_bsAccount.DataSource = dt;
 
                 // AccType chooses which sections the tree shows, and BASE_RECORD rows are always
                 // hidden. Any other AccType leaves the view unfiltered.
@@ -374,10 +375,8 @@ namespace ClosingReport.Settings.Blue
                         break;
 
                 }
-
-                // The filter is set before the DataSource, so the tree is built from the filtered
-                // view.
-                m_bsAccount.DataSource = dt;
+                // the tree is built again with the filter
+                CTrViwAccList.RefreshTree();
             }
         }
 

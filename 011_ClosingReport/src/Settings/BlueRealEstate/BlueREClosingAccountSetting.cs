@@ -477,6 +477,7 @@ namespace ClosingReport.Settings.BlueRealEstate
             {
                 // 辞書を取得（口座MST番号ｰ印刷番号）追加した
                 SOA_ACC_SETTINGSDataTable dtShow = GetSoaAccSettingsTable(this.m_dicAccSoaAcc, out m_dtSoaAccSetting, out m_dtSoaAcc, out m_dtAcc);
+                m_bsAccount.DataSource = dtShow;
 
                 #region フィルタ用文字列整形
 
@@ -507,9 +508,8 @@ namespace ClosingReport.Settings.BlueRealEstate
                 }
                 #endregion
 
-                // The data source is bound last. Binding fires the tree events, which need the
-                // filter, m_dtSoaAcc and m_dicAccSoaAcc to be ready.
-                m_bsAccount.DataSource = dtShow;
+                // the tree is built again with the filter
+                CTrViwAccList.RefreshTree();
             }
         }
 

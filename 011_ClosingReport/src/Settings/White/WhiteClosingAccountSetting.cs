@@ -400,6 +400,7 @@ namespace ClosingReport.Settings.White
             if (!this.DesignMode)
             {
                 UserDataSet.SOA_ACC_SETTINGSDataTable dtSoaAccSettings = GetSoaAccSettingsTable(this.m_dicAccSoaAcc, out this.m_dtSoaAccSetting, out this.m_dtSoaAcc, out this.m_dtAcc);
+                this.m_bsAccount.DataSource = dtSoaAccSettings;
                 // PROFIT shows revenue, expense and extraction accounts, and ADJUST shows
                 // adjustment accounts. Rows with ACC_DIV 100 are left out of both. Any other type
                 // sets no filter.
@@ -414,9 +415,8 @@ namespace ClosingReport.Settings.White
                             dtSoaAccSettings.FIRST_DIVColumn.ColumnName, (byte)BTRConst.AccFirstDiv.RealEstateIncome, dtSoaAccSettings.ACC_DIVColumn.ColumnName, (byte)100);
                         break;
                 }
-                // The filter is set before the data source, so the tree is built from filtered
-                // rows only.
-                this.m_bsAccount.DataSource = dtSoaAccSettings;
+                // the tree is built again with the filter
+                this.CTrViwAccList.RefreshTree();
             }
         }
 

@@ -146,6 +146,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         {          
             InitializeRevenue();
             InitializeExpense();
+            CalcOthers();
 
             m_dsInterest = BTRConst.ExpandSerializedBytes(m_bytesInterest);
 

@@ -53,6 +53,13 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // not depend on dtStart and dtEnd.
             m_rPeriodRow = dbAccess.GetSalesTaxSummaryForBasePeriod(true);
             dtSaleTax = dbAccess.TrialBalanceSalesTax(dtStart, dtEnd, true);
+            // The summary adds debit and credit amounts up (positive); the figures below read the credit-side divisions
+            // (sales, returns of purchases) as credit balances, negative.
+            foreach (DataRow row in dtSaleTax.Select(String.Format("{0} IN ({1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})", dtSaleTax.TAX_DIVColumn.ColumnName,
+                (int)BTR.TaxDiv.SalesTax, (int)BTR.TaxDiv.BadDebtRecoverySalesTax, (int)BTR.TaxDiv.ExportSales, (int)BTR.TaxDiv.NonAssetSalesDivision,
+                (int)BTR.TaxDiv.SalesTaxExemption, (int)BTR.TaxDiv.TaxRefundForPurchase, (int)BTR.TaxDiv.ReturnForTaxFreePurchase, (int)BTR.TaxDiv.CommonReturnForPurchase)))
+                foreach (DataColumn column in dtSaleTax.Columns)
+                    if (column != dtSaleTax.TAX_DIVColumn && !row.IsNull(column)) row[column] = -Convert.ToDouble(row[column]);
             // Each tax category is looked up by TAX_DIV in the period's summary, and only the
             // first match is kept. A missing category leaves the field null, and every consumer
             // treats that as 0.

@@ -794,6 +794,8 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages {
 							  IncomeTaxBUtil.Page1.Revenue_IncomeColumnName,
 							  out m_dsRevenue_IncomeDataSet,
 							  out m_dtRevenue_IncomeDataTable);
+				// 保存がなければ決算書の金額を読み込む
+				ReadBalanceTax();
 			}
 
 

@@ -95,6 +95,16 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
             this.btrGroupBox4.Controls.AddRange(income);
             this.btrGroupBox4.Controls.AddRange(numbers);
             this.btrGroupBox4.Controls.AddRange(names);
+            // 配当の設定ボタン（配当所得のダイアログ）
+            this.ultraButton22.ButtonType = BTRButton.BTRButtonType.closing_set;
+            this.ultraButton22.Font = new Font("MS UI Gothic", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+            this.ultraButton22.Location = new Point(101, 25 + 4 * ROW_HEIGHT);
+            this.ultraButton22.Name = "ultraButton22";
+            this.ultraButton22.Size = new Size(40, 21);
+            this.ultraButton22.Text = "設定";
+            this.ultraButton22.UseOsThemes = DefaultableBoolean.False;
+            this.btrGroupBox4.Controls.Add(this.ultraButton22);
+            this.ultraButton22.BringToFront();
         }
 
         /// <summary>
