@@ -191,6 +191,70 @@ public class ETaxTests
         }
     }
 
+    static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control parent)
+    {
+        foreach (System.Windows.Forms.Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (System.Windows.Forms.Control below in All(child)) yield return below;
+        }
+    }
+
+    // Job 50 in blue mode from the screen (001 ETaxSetting): with the issue's journals, 麹町税務署 chosen and the blue
+    // statement ticked, the e-Tax button writes the income-tax file, whose blue statement (KOA210) carries the sales
+    // (55,000 + 110,000, tax included as the closing settings read them) and the utilities of 22,000.
+    [Fact]
+    public void BlueStatementETaxFileIsWrittenFromTheScreenWithTheJournalsFigures()
+    {
+        BlueTaxReturn.Tests.ClosingPrintTests.WithDataFile(delegate
+        {
+            BlueTaxReturn.Tests.ClosingTests.BookIssueYear();
+            string dir = Path.Combine(Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
+                using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    screen.Show();
+                    var boxes = new System.Collections.Generic.List<string>();
+                    // the user answers Yes to "create the e-Tax data?" and OK to what follows
+                    answer.Tick += (s, e) =>
+                    {
+                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                            if (open.Modal)
+                                foreach (var button in All(open).OfType<System.Windows.Forms.Button>())
+                                    if (button.Text.Replace("&", "") == "Yes" || button.Text.Replace("&", "") == "OK") { boxes.Add(button.Text); button.PerformClick(); return; }
+                    };
+                    answer.Start();
+                    ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrPrefecture", true)[0]).SelectedValue = 13;
+                    ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrTaxOffice", true)[0]).SelectedValue = 13;   // 麹町税務署
+                    foreach (var field in new[] { "btrTEName=青色太郎", "btrTEFurigana=アオイロタロウ", "btrTEUserID=1234567890123456", "btrTel1=03", "btrTel2=1234",
+                        "btrTel3=5678", "btrTEAddress=東京都千代田区", "UTxtSaveDir=" + dir, "UTxtFileName=r2019" })
+                        screen.Controls.Find(field.Split('=')[0], true)[0].Text = field.Substring(field.IndexOf('=') + 1);
+                    Assert.True(((CommonUICtrl.BTRControls.BTRCheckEditor)screen.Controls.Find("UChkBlueIppan", true)[0]).Checked);
+                    ((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnOutputEtax", true)[0]).PerformClick();
+                    answer.Stop();
+                    Assert.Equal(2, boxes.Count);
+                }
+
+                var xml = new XmlDocument();
+                xml.Load(Path.Combine(dir, "r2019_所得税申告.xtx"));
+                var ns = new XmlNamespaceManager(xml.NameTable);
+                ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+                ns.AddNamespace("gen", "http://xml.e-tax.nta.go.jp/XSD/general");
+                Assert.Equal("01101", xml.SelectSingleNode("//s:IT/s:ZEIMUSHO/gen:zeimusho_CD", ns).InnerText);
+                XmlNode statement = xml.SelectSingleNode("//s:KOA210", ns);
+                Assert.Equal((55000 + 110000).ToString(), statement.SelectSingleNode(".//s:AMF00100", ns).InnerText);   // 売上（収入）金額
+                Assert.Equal("22000", statement.SelectSingleNode(".//s:AMF00210", ns).InnerText);                      // 水道光熱費
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        });
+    }
+
     // Return B (KOA020) through RKO0010 from the tables its settings pages store: the taxable income goes out cut to
     // thousands, the tax on it as 002's IncomeTaxBUtil computes it, and the income detail rows of the second page.
     [Fact]

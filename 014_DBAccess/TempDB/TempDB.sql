@@ -1436,7 +1436,7 @@ WITH v(`ACC_ID`) AS (VALUES
 INSERT INTO `BTR_FA_ACC_SETTINGS` (`PERIOD_ID`, `ACC_ID`, `FIXED_ASSET_TAX_FLG`, `FIXED_ASSET_TAX_DIV`, `DEP_FLG`, `DEP_METHOD`, `RESIDUAL_RATIO`, `RESIDUAL_LIMIT_RATE`, `RETIREMENT_PL_ACC_ID`, `DEP_ACCUM_ACC_ID`, `SGA_ACC_ID`, `MANUFACTURING_COST_ACC_ID`, `NON_OPERATING_ACC_ID`, `REAL_ESTATE_ACC_ID`, `ACQUISITION_PAYMENT_ACC_ID`, `SELLOUT_INCOME_ACC_ID`, `PROFIT_ON_SALE_ACC_ID`, `LOSS_ON_SALE_ACC_ID`, `DEP_RATE`, `MANUFACTURING_COST_RATIO`, `REAL_ESTATE_RATIO`, `BUSINESS_USE_RATIO`, `SGA_RATIO`, `NON_OPERATING_RATIO`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT 1, `ACC_ID`, 9, 0, 1, 1, 0.0, 0.0, 3220002, 0, 3122011, 0, 3122011, 5122004, 1112002, 1112002, 3210002, 3220003, 100.0, 0.0, 0.0, 100.0, 100.0, 0.0, 1, '2026-01-01 00:00:00' FROM v;
 
--- Statement of account (決算書) lines: blue return (REPORT_TYPE 1: P/L lines 1-45 in form order, balance sheet 101-124 / 201-223 in the form's rows; 青色申告特別控除前の所得金額 and the totals are computed)
+-- Statement of account (決算書) lines: blue return (REPORT_TYPE 1: P/L lines 1-45 in form order, balance sheet 101-124 / 201-223 in the form's rows, 青色申告特別控除前の所得金額 and the totals computed; 製造原価の計算 301-326)
 -- and white return (REPORT_TYPE 2: the 38 lines of the form in form order, read by position; 専従者控除 is SOA_ACC_ID 2040 as WhiteClosingUtil reads it). SOA_ACC_DRCR 1 = credit side, 2 = debit side (BlueWhiteUtil.GetSoaAccDrcr).
 WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`) AS (VALUES
   (1, 1, 1, 4, 0, 60, 1, '売上（収入）金額'),
@@ -1568,7 +1568,33 @@ WITH v(`SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REP
   (220, 1, 1, 2, 1, 70, 1, NULL),
   (221, 1, 1, 2, 1, 70, 1, NULL),
   (222, 1, 1, 3, 0, 70, 1, '事業主借'),
-  (223, 1, 1, 3, 0, 70, 1, '元入金'))
+  (223, 1, 1, 3, 0, 70, 1, '元入金'),
+  (301, 1, 1, 7, 0, 80, 2, '期首原材料棚卸高'),
+  (302, 1, 1, 7, 0, 80, 2, '原材料仕入高'),
+  (303, 1, 9, 7, 0, 80, 2, '小計'),
+  (304, 1, 1, 7, 0, 80, 2, '期末原材料棚卸高'),
+  (305, 1, 9, 7, 0, 80, 2, '差引原材料費'),
+  (306, 1, 1, 7, 0, 80, 2, '労務費'),
+  (307, 1, 1, 7, 0, 80, 2, '外注工賃'),
+  (308, 1, 1, 7, 0, 80, 2, '電力費'),
+  (309, 1, 1, 7, 0, 80, 2, '水道光熱費'),
+  (310, 1, 1, 7, 0, 80, 2, '修繕費'),
+  (311, 1, 1, 7, 0, 80, 2, '減価償却費'),
+  (312, 1, 1, 7, 1, 80, 2, NULL),
+  (313, 1, 1, 7, 1, 80, 2, NULL),
+  (314, 1, 1, 7, 1, 80, 2, NULL),
+  (315, 1, 1, 7, 1, 80, 2, NULL),
+  (316, 1, 1, 7, 1, 80, 2, NULL),
+  (317, 1, 1, 7, 1, 80, 2, NULL),
+  (318, 1, 1, 7, 1, 80, 2, NULL),
+  (319, 1, 1, 7, 1, 80, 2, NULL),
+  (320, 1, 1, 7, 0, 80, 2, '雑費'),
+  (321, 1, 9, 7, 0, 80, 2, '計'),
+  (322, 1, 9, 7, 0, 80, 2, '総製造費'),
+  (323, 1, 1, 7, 0, 80, 2, '期首半製品・仕掛品棚卸高'),
+  (324, 1, 9, 7, 0, 80, 2, '小計'),
+  (325, 1, 1, 7, 0, 80, 2, '期末半製品・仕掛品棚卸高'),
+  (326, 1, 9, 7, 0, 80, 2, '製品製造原価'))
 INSERT INTO `BTR_SOA_ACCOUNT_GENERAL` (`PERIOD_ID`, `SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT 1, `SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, `FIRST_DIV`, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`, 1, '2026-01-01 00:00:00' FROM v;
 -- Real-estate statement lines in the forms' order (the amount utils read them by position): FIRST_DIV 4, REPORT_GROUP 60/70/80 = revenue
