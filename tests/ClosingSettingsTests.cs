@@ -132,6 +132,47 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// Job 47 on the issue's journals: with nothing saved yet, the first page of income tax return B opens with the
+		/// statements' amounts (事業 sales 165,000 tax included, 不動産 rent 120,000 and the blue statement's income), and
+		/// its 配当 設定 button opens the dividend dialog.
+		/// </summary>
+		[Fact]
+		public void IncomeTaxBFirstPageOpensWithTheStatementsAmounts_AndItsDividendButtonOpensTheDialog()
+		{
+			WithDataFile(() =>
+			{
+				ClosingTests.BookIssueYear();
+				var blue = new BTRAmount.ForClosing.Blue.BlueClosingUtil();
+				blue.InitializePage1Amount();
+				using (var host = new System.Windows.Forms.Form())
+				using (var close = new System.Windows.Forms.Timer { Interval = 100 })
+				{
+					var page = new IncomeTaxBSettingPage1();
+					host.Controls.Add(page);
+					host.Show();
+					page.Show();
+					Func<string, double> amount = name => ((BTRAmountEditor)page.Controls.Find(name, true)[0]).Value;
+					Assert.Equal(55000 + 110000, amount("uCurrencyRevenue_1"));
+					Assert.Equal(blue.Page1Amount.Area1[45].Amount, amount("uCurrencyIncome_1"));
+					Assert.Equal(120000, amount("uCurrencyRevenue_3"));
+
+					var dialogs = new System.Collections.Generic.List<string>();
+					close.Tick += (s, e) =>
+					{
+						foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+							if (open.Modal) { dialogs.Add(open.GetType().Name); open.Close(); return; }
+					};
+					close.Start();
+					var button = (System.Windows.Forms.Control)page.Controls.Find("ultraButton22", true)[0];
+					Assert.True(button.Visible);
+					((System.Windows.Forms.IButtonControl)button).PerformClick();
+					close.Stop();
+					Assert.Equal(new[] { "DividendSettings" }, dialogs.ToArray());
+				}
+			});
+		}
+
+		/// <summary>
 		/// The real-estate statements read the template's lines by position (blue 24, white 21): the blue settings page 1
 		/// shows the form's labels, and the journal amounts of the real-estate accounts reach their blue lines.
 		/// </summary>

@@ -121,6 +121,32 @@ namespace BlueTaxReturn.Tests
 			ClosingPrintTests.AddJournal(5121001, 1110001, 300000);    // 給料賃金（不動産）
 		}
 
+		/// <summary>
+		/// The blue real-estate statement, page 1, on the issue's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
+		/// 120,000, ㉑ (after 専従者給与) 120,000 and ㉓ = ㉑ - ㉒ on the page the screen opens.
+		/// </summary>
+		[Fact]
+		public void BlueRealEstatePage1ShowsTheComputedLinesOfTheYearsRent()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				BookIssueYear();
+				using (var host = new System.Windows.Forms.Form())
+				{
+					var page = new ClosingReport.Settings.Blue.BlueREClosingItemSettingPages.BlueREClosingItemSettingPage1();
+					host.Controls.Add(page);
+					host.Show();
+					page.Show();
+					Func<string, double> amount = name => Convert.ToDouble(((CommonUICtrl.BTRControls.BTRTextEditor)page.Controls.Find(name, true)[0]).Value);
+					Assert.Equal(120000, amount("uCurrencyRevenue_1"));
+					Assert.Equal(120000 - amount("uCurrencyExpense_Total"), amount("uCurrencyExpense_19"));
+					Assert.Equal(120000, amount("uCurrencyExpense_19"));
+					Assert.Equal(amount("uCurrencyExpense_19") - amount("uCurrencyExpense_20"), amount("uCurrencyExpense_21"));
+					Assert.Equal(amount("uCurrencyExpense_21") - amount("uCurrencyExpense_22"), amount("uCurrencyExpense_23"));
+				}
+			});
+		}
+
 		[Fact]
 		public void RealEstateRentGivesPositiveIncomeOnTheBlueRealEstateStatement()
 		{
