@@ -147,6 +147,50 @@ namespace BlueTaxReturn.Tests
 			});
 		}
 
+		/// <summary>
+		/// Job 52: the print button of a closing screen (the blue real-estate statement) is refused under the trial
+		/// licence with the trial message, the licence check staying in force.
+		/// </summary>
+		[Fact]
+		public void ClosingScreenPrintIsRefusedUnderTheTrial()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				var messages = new System.Collections.Generic.List<string>();
+				using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BlueTaxReturn"))
+				{
+					object saved = key.GetValue("ActivationType");
+					key.SetValue("ActivationType", (int)QuabeVo.BTRConst.BTRActivationType.Trial);
+					try
+					{
+						using (var screen = new BlueTaxReturn.Closing.BlueRealEstate.BlueREClosingItemSetting())
+						using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+						{
+							answer.Tick += (s, e) =>
+							{
+								foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+									if (open.Modal && open.GetType().Name == "MessageBoxForm")
+									{
+										messages.Add((string)open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(open));
+										open.DialogResult = System.Windows.Forms.DialogResult.OK;
+										return;
+									}
+							};
+							screen.Show();
+							answer.Start();
+							((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnPrint", true)[0]).PerformClick();
+							answer.Stop();
+						}
+					}
+					finally
+					{
+						if (saved == null) key.DeleteValue("ActivationType", false); else key.SetValue("ActivationType", saved);
+					}
+				}
+				Assert.Equal(new[] { "体験版では印刷機能は使用できません。" }, messages.ToArray());
+			});
+		}
+
 		[Fact]
 		public void RealEstateRentGivesPositiveIncomeOnTheBlueRealEstateStatement()
 		{
