@@ -84,12 +84,111 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>
+		/// The year of the issue's new user (tax included at 10%): a cash sale of 55,000 and a credit sale of 110,000, rent of
+		/// 66,000 paid from the bank, rent of 120,000 received into the bank, utilities of 22,000 paid in cash.
+		/// </summary>
+		internal static void BookIssueYear()
+		{
+			const int Cash = 1110001, Bank = 1112002, Receivable = 1120003, Sales = 3111001, Rent = 3122014, Utilities = 3122003, RentIncome = 5110001;
+			const int TaxPaid = 1190009, TaxReceived = 2119009, Taxable = 2, TaxablePurchase = 17;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			foreach (int[] j in new[] { new[] { Cash, Sales, 55000, 0, Taxable }, new[] { Receivable, Sales, 110000, 0, Taxable }, new[] { Rent, Bank, 66000, TaxablePurchase, 0 },
+				new[] { Bank, RentIncome, 120000, 0, 0 }, new[] { Utilities, Cash, 22000, TaxablePurchase, 0 } })
+			{
+				BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+				foreach (DataColumn column in dt.Columns)
+					if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+				row.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+				row.STATUS_FLG = 2;
+				row.JOURNAL_DATE = new DateTime(2026, 5, 10);
+				row.DEBIT_ACC_ID = j[0];
+				row.CREDIT_ACC_ID = j[1];
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = j[2];
+				if (j[3] != 0) { row.DEBIT_TAX_DIV = (byte)j[3]; row.DEBIT_TAX_CALC_DIV = 1; row.DEBIT_TAX_AMOUNT = j[2] / 11; row.DEBIT_TAX_ACC_ID = TaxPaid; }
+				if (j[4] != 0) { row.CREDIT_TAX_DIV = (byte)j[4]; row.CREDIT_TAX_CALC_DIV = 1; row.CREDIT_TAX_AMOUNT = j[2] / 11; row.CREDIT_TAX_ACC_ID = TaxReceived; }
+				row.SUMMARY = "";
+				dt.AddBTR_JOURNALRow(row);
+			}
+			CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { return 5 == db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); });
+		}
+
 		/// <summary>Rent and expenses booked on the real-estate accounts (rent 1,200,000, tax 100,000, wages 300,000 on 10 March).</summary>
 		private static void BookRealEstateYear()
 		{
 			ClosingPrintTests.AddJournal(1110001, 5110001, 1200000);   // 賃貸料
 			ClosingPrintTests.AddJournal(5122001, 1110001, 100000);    // 租税公課（不動産）
 			ClosingPrintTests.AddJournal(5121001, 1110001, 300000);    // 給料賃金（不動産）
+		}
+
+		/// <summary>
+		/// The blue real-estate statement, page 1, on the issue's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
+		/// 120,000, ㉑ (after 専従者給与) 120,000 and ㉓ = ㉑ - ㉒ on the page the screen opens.
+		/// </summary>
+		[Fact]
+		public void BlueRealEstatePage1ShowsTheComputedLinesOfTheYearsRent()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				BookIssueYear();
+				using (var host = new System.Windows.Forms.Form())
+				{
+					var page = new ClosingReport.Settings.Blue.BlueREClosingItemSettingPages.BlueREClosingItemSettingPage1();
+					host.Controls.Add(page);
+					host.Show();
+					page.Show();
+					Func<string, double> amount = name => Convert.ToDouble(((CommonUICtrl.BTRControls.BTRTextEditor)page.Controls.Find(name, true)[0]).Value);
+					Assert.Equal(120000, amount("uCurrencyRevenue_1"));
+					Assert.Equal(120000 - amount("uCurrencyExpense_Total"), amount("uCurrencyExpense_19"));
+					Assert.Equal(120000, amount("uCurrencyExpense_19"));
+					Assert.Equal(amount("uCurrencyExpense_19") - amount("uCurrencyExpense_20"), amount("uCurrencyExpense_21"));
+					Assert.Equal(amount("uCurrencyExpense_21") - amount("uCurrencyExpense_22"), amount("uCurrencyExpense_23"));
+				}
+			});
+		}
+
+		/// <summary>
+		/// Job 52: the print button of a closing screen (the blue real-estate statement) is refused under the trial
+		/// licence with the trial message, the licence check staying in force.
+		/// </summary>
+		[Fact]
+		public void ClosingScreenPrintIsRefusedUnderTheTrial()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				var messages = new System.Collections.Generic.List<string>();
+				using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\BlueTaxReturn"))
+				{
+					object saved = key.GetValue("ActivationType");
+					key.SetValue("ActivationType", (int)QuabeVo.BTRConst.BTRActivationType.Trial);
+					try
+					{
+						using (var screen = new BlueTaxReturn.Closing.BlueRealEstate.BlueREClosingItemSetting())
+						using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+						{
+							answer.Tick += (s, e) =>
+							{
+								foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+									if (open.Modal && open.GetType().Name == "MessageBoxForm")
+									{
+										messages.Add((string)open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(open));
+										open.DialogResult = System.Windows.Forms.DialogResult.OK;
+										return;
+									}
+							};
+							screen.Show();
+							answer.Start();
+							((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnPrint", true)[0]).PerformClick();
+							answer.Stop();
+						}
+					}
+					finally
+					{
+						if (saved == null) key.DeleteValue("ActivationType", false); else key.SetValue("ActivationType", saved);
+					}
+				}
+				Assert.Equal(new[] { "体験版では印刷機能は使用できません。" }, messages.ToArray());
+			});
 		}
 
 		[Fact]
