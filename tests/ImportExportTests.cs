@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using BlueTaxReturn.Common;
 using BlueTaxReturn.ImportExport;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
@@ -219,6 +220,98 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { Sales, Cash }, saved.Select(r => r.CREDIT_ACC_ID).ToArray());
 			Assert.Equal(new[] { 8000.0, 1200.0 }, saved.Select(r => r.DEBIT_AMOUNT).ToArray());
 			Assert.Equal(new[] { "店頭売上", "電話代" }, saved.Select(r => r.SUMMARY).ToArray());
+		}
+
+		private static BlueTaxReturnDataSet.BTR_SLIPRow Slip()
+		{
+			BlueTaxReturnDataSet.BTR_SLIPRow slip = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { slip = db.GetSlipDataRow(); return true; });
+			return slip;
+		}
+
+		/// <summary>
+		/// The day book screen opened from its menu entry: its import button takes a CSV of three rows (one account unknown,
+		/// matched by the user), the journals go in with fresh slip numbers as normal (not closing) journals; its export button
+		/// writes every listed journal, and that file goes in again through the import button.
+		/// </summary>
+		[Fact]
+		public void DayBookScreen_ImportButton_ThenExportButton_WritesAFileThatImportsAgain()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, month, 5), Cash, Sales, 5000, "現金売上");
+			AddJournal(dt, new DateTime(2026, month, 6), Communication, Cash, 700, "切手");
+			dt[0].SLIP_NO = 1;
+			dt[1].SLIP_NO = 2;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, db.GetSlipDataRow(), new DBResult(), true); return true; });
+			int before = Slip().IsSLIP_NONull() ? 0 : Slip().SLIP_NO;
+			string day = string.Format("2026/{0:00}/", month);
+			string imported = WriteCsv(
+				"[表題行],日付,伝票No.,タイプ,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行]," + day + "10,1,,現金,\"8,000\",売上（収入）金額,\"8,000\",店頭売上",
+				"[明細行]," + day + "11,2,,現金,500,売上（収入）金額,500,値札",
+				"[明細行]," + day + "12,3,,電話料金,1200,現金,1200,電話代");
+			string exported = NewFile(".csv");
+			var shown = new List<string>();
+			FunctionDefine define = new FunctionDefine();
+			Assert.True(define.Initialize());
+			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == "InputDayBook");
+			using (var host = new CommonChild())
+			{
+				Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
+				host.Show();
+				var book = FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single();
+				using (Answer(imported, dlg => Match(dlg, "電話料金", Communication), shown))
+					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
+				var added = Saved().Where(r => r.SLIP_NO > before).ToArray();
+				// fresh slip numbers after the data file's last one, the slip setting moved on past them, normal journals
+				Assert.Equal(new[] { before + 1, before + 2, before + 3 }, added.Select(r => r.SLIP_NO).ToArray());
+				Assert.Equal(new[] { Cash, Cash, Communication }, added.Select(r => r.DEBIT_ACC_ID).ToArray());
+				Assert.Equal(before + 3, Slip().SLIP_NO);
+				Assert.All(added, r => Assert.Equal((byte)0, r.CLOSING_DIV));
+
+				// a listed journal edited in the day book keeps its numbers
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(book).Single();
+				grid.Rows[0].Cells["SUMMARY"].Activate();
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				FindControls<DataGridView>(grid).Single().EditingControl.Text = "現金売上（店頭）";
+				grid.Rows[1].Cells["SUMMARY"].Activate();
+				// a journal typed in the day book
+				grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"].Activate();
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				FindControls<DataGridView>(grid).Single().EditingControl.Text = day + "20";
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["SUMMARY"].Activate();
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				FindControls<DataGridView>(grid).Single().EditingControl.Text = "打ち込み";
+				typed.Cells["DEBIT_ACC_ID"].Value = Cash;
+				typed.Cells["CREDIT_ACC_ID"].Value = Sales;
+				typed.Cells["DISP_DEBIT_AMOUNT"].Activate();
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				FindControls<DataGridView>(grid).Single().EditingControl.Text = "3,000";
+				grid.Rows[0].Cells["SUMMARY"].Activate();
+				// the typed journal takes the next slip number after the imported ones, and keeps its numbers in the grid
+				var typedRow = Saved().Single(r => r.SUMMARY == "打ち込み");
+				Assert.Equal(before + 4, typedRow.SLIP_NO);
+				Assert.Equal(typedRow.JOURNAL_NO, typed.Cells["JOURNAL_NO"].Value);
+				Assert.Equal(typedRow.SERIAL_ID, typed.Cells["SERIAL_ID"].Value);
+
+				// EXPORT writes a line for every journal the day book lists
+				var listed = grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).Select(r => (string)r.Cells["SUMMARY"].Value).ToList();
+				using (Answer(exported, null, shown))
+					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrExport").PerformClick();
+				string[] lines = File.ReadAllLines(exported, Encoding.GetEncoding("Shift_JIS")).Where(l => l.StartsWith("\"[明細行]\"")).ToArray();
+				Assert.Equal(listed, lines.Select(l => l.Split(',').Single(f => listed.Any(r => f == "\"" + r + "\"")).Trim('"')).ToList());
+				Assert.Contains("現金売上", lines[0]);
+
+				// the written file imports again
+				int count = Saved().Length;
+				using (Answer(exported, null, shown))
+					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
+				Assert.Equal(listed, Saved().OrderBy(r => r.ID).Skip(count).Select(r => r.SUMMARY).ToList());
+			}
+			Assert.Equal(new[] { "ImportFileDlg", "対応する科目が見つからない項目があります。", "UserMatchingListDlg", "インポートが完了しました。",
+				"ExportFileDlg", "エクスポートが終了しました。", "ImportFileDlg", "インポートが完了しました。" }, shown);
 		}
 
 		/// <summary>The user picks the account for the unknown name in the matching dialog and presses its save button.</summary>

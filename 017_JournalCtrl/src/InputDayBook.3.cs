@@ -560,6 +560,11 @@ namespace JournalCtrl
                         // For example, if the slip already stores lines 1 and 2, this row becomes
                         // line 3.
                         addRow.JOURNAL_NO = maxJournalNo + 1;
+                        // 決算の列がないファイルの仕訳は通常仕訳
+                        if (addRow.IsCLOSING_DIVNull())
+                        {
+                            addRow.CLOSING_DIV = (byte)BTRConst.ClosingDiv.None;
+                        }
                        
                         // メモが存在する場合は貸借を入れ替える
                         if (distinctIsMemos[i])
@@ -581,12 +586,15 @@ namespace JournalCtrl
                     }
 
                     // A single UpdateJournal call runs after the whole loop, so every added row is
-                    // saved together. Any exception in the delegate makes the method return false.
-                    dbAccess.UpdateBtrJournalDataTable(dtJournal, null, result, true);
+                    // saved together, and the slip setting moves on past the imported slip numbers.
+                    // Any exception in the delegate makes the method return false.
+                    dbAccess.UpdateBtrJournalDataTable(dtJournal, dbAccess.GetSlipData(), result, true);
 
 
                     return true;
                 });
+                CommonBaseData.CommonData.SetLastUpdateTimeNow(new BlueTaxReturnDataSet.BTR_SLIPDataTable().TableName);
+                UGridJnlEdit.LoadData();
 
 
             }
@@ -655,6 +663,11 @@ namespace JournalCtrl
                 // The new row's slip number is one higher than the slip row the database currently
                 // returns. If there is no slip row, nothing is saved and the method returns false.
                 addRow.SLIP_NO = slipRow.SLIP_NO + 1;
+                // 決算の列がないファイルの仕訳は通常仕訳
+                if (addRow.IsCLOSING_DIVNull())
+                {
+                    addRow.CLOSING_DIV = (byte)BTRConst.ClosingDiv.None;
+                }
             }
             else
             {
@@ -671,6 +684,9 @@ namespace JournalCtrl
                 dbAccess.UpdateBtrJournalDataRow(addRow, slipRow, new DBResult());
                 return true;
             });
+            // 伝票番号が進んだので、グリッドの伝票設定を読み直す（日記帳で次に振る番号が重ならない）
+            CommonBaseData.CommonData.SetLastUpdateTimeNow(slipRow.Table.TableName);
+            UGridJnlEdit.LoadData();
 
             return true;
         }

@@ -130,6 +130,12 @@ namespace DBAccess.DBAccessor
                         {
                             row["JOURNAL_NO"] = ++m_jnlNo;
                         }
+                        // 振った番号は呼び出し元の行へ返す（書き込むのは GetChanges の写し）
+                        if (result != null)
+                        {
+                            result.AddKeyPair((int)row["ID"], "SERIAL_ID", row["SERIAL_ID"]);
+                            result.AddKeyPair((int)row["ID"], "JOURNAL_NO", row["JOURNAL_NO"]);
+                        }
                     }
                     if (slipRow != null && (slipRow.IsSLIP_NONull() || slipRow.SLIP_NO < maxSlipNo))
                     {
