@@ -127,5 +127,44 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal((byte)type, saved.JOURNAL_TYPE);
 			Assert.Equal(1500.0, saved.DEBIT_AMOUNT + saved.DEBIT_TAX_AMOUNT);
 		}
-	}
+	
+		/// <summary>
+		/// かんたん入力 (the menu's EasyInput screen): with 修正する checked, a 取引の種類, a row of its list and a dictionary entry
+		/// fill the accounts, the typed amount is registered as an easy-input journal.
+		/// </summary>
+		[Fact]
+		public void EasyInput_DictionaryEntryPickedAndRegistered()
+		{
+			var boxes = new List<string>();
+			using (var guard = new System.Windows.Forms.Timer { Interval = 200 })
+			using (var host = new CommonChild())
+			{
+				guard.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { boxes.Add(box.GetType().Name == "MessageBoxForm" ? Field<string>(box, "msgbox_text") : box.Text); box.Close(); } };
+				guard.Start();
+				Form screen = Open(host, "EasyInputHistory");
+				var easy = FindControls<JournalCtrl.EasyInputJournal>(screen).Single();
+				Field<CommonUICtrl.BTRControls.BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
+				var types = Field<UltraGrid>(easy, "UGridDealingsType");
+				Assert.True(types.Enabled);
+				types.Rows[0].Activate();
+				var divs = Field<UltraGrid>(easy, "UGridDealingsDiv");
+				Assert.True(divs.Enabled);
+				divs.Rows[0].Activate();
+				var dics = Field<UltraGrid>(easy, "UGridDictionary");
+				Assert.True(dics.Enabled);
+				Assert.Equal("消耗品費（カード払い）", dics.Rows[0].Cells["DICTIONARY_LABEL"].Value);
+				dics.Rows[0].Activate();
+				// the entry fills the accounts from the dictionary: 消耗品費 / 未払金
+				Assert.Equal(3122010, Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrDrAcc").SelectedValue);
+				Assert.Equal(2119003, Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrCrAcc").SelectedValue);
+				Field<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
+				Field<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB").PerformClick();
+			}
+			Assert.Equal(new[] { "登録に成功しました。" }, boxes);
+			var saved = Saved().Single();
+			Assert.Equal((byte)QuabeVo.BTRConst.JournalType.EasyInput, saved.JOURNAL_TYPE);
+			Assert.Equal(new[] { 3122010, 2119003 }, new[] { saved.DEBIT_ACC_ID, saved.CREDIT_ACC_ID });
+			Assert.Equal(2200.0, saved.CREDIT_AMOUNT);
+		}
+}
 }

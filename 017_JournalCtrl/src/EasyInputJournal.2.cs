@@ -570,8 +570,19 @@ namespace JournalCtrl
             this.UGridDealingsType.BeforeRowDeactivate -= new System.ComponentModel.CancelEventHandler(this.UGridDealingsType_BeforeRowDeactivate);
             this.UGridDealingsDiv.BeforeRowDeactivate -= new System.ComponentModel.CancelEventHandler(this.UGridDealingsDiv_BeforeRowDeactivate);
             this.UGridDictionary.BeforeRowDeactivate -= new System.ComponentModel.CancelEventHandler(this.UGridDictionary_BeforeRowDeactivate);
-            
-            m_canEdit = false;
+
+            // 入力できるときは、取引の種類から辞書を選んで仕訳を始めるイベントを付け直す
+            if (enabled)
+            {
+                this.UGridDealingsType.AfterRowActivate += new System.EventHandler(this.UGridDealingsType_AfterRowActivate);
+                this.UGridDealingsDiv.AfterRowActivate += new System.EventHandler(this.UGridDealingsDiv_AfterRowActivate);
+                this.UGridDictionary.AfterRowActivate += new System.EventHandler(this.UGridDictionary_AfterRowActivate);
+
+                this.UGridDealingsType.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.UGridDealingsType_BeforeRowDeactivate);
+                this.UGridDealingsDiv.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.UGridDealingsDiv_BeforeRowDeactivate);
+                this.UGridDictionary.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.UGridDictionary_BeforeRowDeactivate);
+            }
+            m_canEdit = enabled;
         }
 
         public void SetDataRow(BTR_JOURNALRow row)

@@ -49,6 +49,15 @@ namespace BlueTaxReturn.Book
             this.InitializeComponent();
             this.JnlCtrl.SetReadOnly(true);
             this.JnlCtrl.CloseEvent = new JournalCtrl.EasyInputJournal.CloseCallBack(CloseHandler);
+            this.btrCheckModify.CheckedChanged += new EventHandler(btrCheckModify_CheckedChanged);
+        }
+
+        /// <summary>
+        /// 修正する: チェック中は取引の種類・辞書から仕訳を入力して登録できる
+        /// </summary>
+        private void btrCheckModify_CheckedChanged(object sender, EventArgs e)
+        {
+            this.JnlCtrl.SetReadOnly(!this.btrCheckModify.Checked);
         }
 
         protected override void OnLoad(System.EventArgs e)
