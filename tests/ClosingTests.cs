@@ -85,7 +85,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The year of the issue's new user (tax included at 10%): a cash sale of 55,000 and a credit sale of 110,000, rent of
+		/// The year of the issue's new user (tax included at 10%, stored as the journal grid stores it: the taxed side net, its tax beside it): a cash sale of 55,000 and a credit sale of 110,000, rent of
 		/// 66,000 paid from the bank, rent of 120,000 received into the bank, utilities of 22,000 paid in cash.
 		/// </summary>
 		internal static void BookIssueYear()
@@ -105,8 +105,8 @@ namespace BlueTaxReturn.Tests
 				row.DEBIT_ACC_ID = j[0];
 				row.CREDIT_ACC_ID = j[1];
 				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = j[2];
-				if (j[3] != 0) { row.DEBIT_TAX_DIV = (byte)j[3]; row.DEBIT_TAX_CALC_DIV = 1; row.DEBIT_TAX_AMOUNT = j[2] / 11; row.DEBIT_TAX_ACC_ID = TaxPaid; }
-				if (j[4] != 0) { row.CREDIT_TAX_DIV = (byte)j[4]; row.CREDIT_TAX_CALC_DIV = 1; row.CREDIT_TAX_AMOUNT = j[2] / 11; row.CREDIT_TAX_ACC_ID = TaxReceived; }
+				if (j[3] != 0) { row.DEBIT_TAX_DIV = (byte)j[3]; row.DEBIT_TAX_CALC_DIV = 1; row.DEBIT_TAX_AMOUNT = j[2] / 11; row.DEBIT_AMOUNT -= j[2] / 11; row.DEBIT_TAX_ACC_ID = TaxPaid; }
+				if (j[4] != 0) { row.CREDIT_TAX_DIV = (byte)j[4]; row.CREDIT_TAX_CALC_DIV = 1; row.CREDIT_TAX_AMOUNT = j[2] / 11; row.CREDIT_AMOUNT -= j[2] / 11; row.CREDIT_TAX_ACC_ID = TaxReceived; }
 				row.SUMMARY = "";
 				dt.AddBTR_JOURNALRow(row);
 			}
