@@ -129,6 +129,34 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void TypingIntoTheAddRow_AddsTheRow_TabMovesOn_ARefusedAddLeavesTheAddRow()
+		{
+			DataTable table = Rents();
+			BTRGrid grid = new BTRGrid();
+			grid.DataSource = table;
+			grid.DisplayLayout.Override.AllowAddNew = AllowAddNew.TemplateOnBottom;
+			using (Form form = Show(grid))
+			{
+				DataGridView view = View(grid);
+				// the ratio typed into the add row of 家事按分設定, then Tab
+				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 2, false));
+				UserKeys.Type(form, "Higashi\t30\t");
+				Assert.Equal(3, table.Rows.Count);
+				Assert.Equal("Higashi", table.Rows[2]["NAME"]);
+				Assert.Equal(30m, table.Rows[2]["RENT_MONTH_AMOUNT"]);
+
+				// a book refuses a second unsaved row (BeforeRowInsert): the typed key is dropped and no add row stays
+				// active (its ListObject is null), so Esc finds nothing to undo
+				grid.BeforeRowInsert += (s, e) => e.Cancel = true;
+				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 3, false));
+				UserKeys.Type(form, "N");
+				Assert.Null(grid.ActiveRow);
+				Assert.False(view.IsCurrentCellInEditMode);
+				Assert.Equal(3, table.Rows.Count);
+			}
+		}
+
+		[Fact]
 		public void ExcelExport_WritesAFileWhoseCellsHoldTheGridsValues()
 		{
 			BTRGrid grid = new BTRGrid();

@@ -577,7 +577,11 @@ namespace Infragistics.Win.UltraWinGrid
                 // The first keystroke in the template add-row adds the row; editing carries on in the new row's cell.
                 UltraGridRow added = AddNewRow();
                 if (added == null)
+                {
+                    // refused: the template row (no list object) takes no typing, the edit ends and the row is left
+                    BeginInvoke((MethodInvoker)delegate { ExitEditMode(true); SetActive(null, null); });
                     return;
+                }
                 cell = editingCell = added.Cells[cell.Column];
             }
             RaiseCellChange(cell);
@@ -948,6 +952,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (ActiveRow == null || displayColumns.Count == 0)
                 return false;
             int r = displayRows.IndexOf(ActiveRow);
+            // a row added by typing into the template row shows in the view once its edit ends
+            if (r < 0 && ExitEditMode(false))
+                r = displayRows.IndexOf(ActiveRow);
+            if (r < 0)
+                return false;
             int c = ActiveCell == null ? (step > 0 ? -1 : displayColumns.Count) : displayColumns.IndexOf(ActiveCell.Column);
             while (true)
             {
