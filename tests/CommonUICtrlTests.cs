@@ -46,6 +46,7 @@ namespace BlueTaxReturn.Tests
 			{
 				ItemSelectorDlgGrid list = (ItemSelectorDlgGrid)SelectorDlg;
 				list.SetSelectedInfoToParentCombo(((UltraGrid)list.ListControl).Rows[index]);
+				list.CloseSelectorDlgForm();
 				Application.DoEvents();
 			}
 		}

@@ -311,11 +311,10 @@ namespace CommonUICtrl.Selector.ItemSelector
             return row == null ? null : row[ValueColumn];
         }
 
-        /// <summary>一覧で選ばれた行を選択し、SelectedItemEvent を発行して一覧を閉じます。</summary>
+        /// <summary>一覧で選ばれた行を選択し、SelectedItemEvent を発行します(一覧は一覧自身が閉じます)。</summary>
         public void SetSelectedItem(DataRow row)
         {
             SelectRow(row, true);
-            CloseSelectorDlg();
         }
 
         /// <summary>一覧を閉じます。</summary>

@@ -28,7 +28,6 @@ namespace Infragistics.Win.UltraWinEditors
             combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
             combo.TextChanged += Combo_TextChanged;
             combo.DropDown += Combo_DropDown;
-            combo.MouseDown += Combo_MouseDown;
             combo.KeyDown += (s, e) => OnKeyDown(e);
             combo.KeyPress += (s, e) => OnKeyPress(e);
             combo.KeyUp += (s, e) => OnKeyUp(e);
@@ -235,13 +234,6 @@ namespace Infragistics.Win.UltraWinEditors
             OnBeforeDropDown(args);
             if (args.Cancel)
                 BeginInvoke((MethodInvoker)delegate { combo.DroppedDown = false; });
-        }
-
-        // Mono's combo box raises DropDown only when it has items to list: a click on an empty one's button still asks for its list.
-        private void Combo_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left && combo.Items.Count == 0)
-                Combo_DropDown(combo, EventArgs.Empty);
         }
 
         protected virtual void OnBeforeDropDown(CancelEventArgs args)
