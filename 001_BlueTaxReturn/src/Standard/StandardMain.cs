@@ -258,10 +258,12 @@ namespace BlueTaxReturn.Standard
             this.uPanelCommand.ClientArea.Controls.Add(this.uBtnClosing);
             this.uPanelCommand.ClientArea.Controls.Add(this.uBtnTransaction);
             this.uPanelCommand.ClientArea.Controls.Add(this.uBtnAmount);
+            this.uPanelCommand.ClientArea.Controls.Add(this.uPanelCommandMainRight);
+            this.uPanelCommand.ClientArea.Controls.Add(this.uPanelCommandTool);
             this.uPanelCommand.Location = new System.Drawing.Point(0, 25);
             this.uPanelCommand.Margin = new System.Windows.Forms.Padding(0);
             this.uPanelCommand.Name = "uPanelCommand";
-            this.uPanelCommand.Size = new System.Drawing.Size(1002, 65);
+            this.uPanelCommand.Size = new System.Drawing.Size(1002, 95);
             this.uPanelCommand.TabIndex = 37;
             this.uPanelCommand.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             // 
@@ -367,11 +369,11 @@ namespace BlueTaxReturn.Standard
             this.uPanelCommandMainRight.ClientArea.Controls.Add(this.uBtnExit);
             this.uPanelCommandMainRight.ClientArea.Controls.Add(this.uBtnPrint);
             this.uPanelCommandMainRight.ClientArea.Controls.Add(this.uBtnHelp);
-            this.uPanelCommandMainRight.Location = new System.Drawing.Point(656, 309);
+            this.uPanelCommandMainRight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.uPanelCommandMainRight.Location = new System.Drawing.Point(675, 2);
             this.uPanelCommandMainRight.Name = "uPanelCommandMainRight";
             this.uPanelCommandMainRight.Size = new System.Drawing.Size(181, 91);
             this.uPanelCommandMainRight.TabIndex = 57;
-            this.uPanelCommandMainRight.Visible = false;
             // 
             // uBtnExit
             // 
@@ -417,11 +419,11 @@ namespace BlueTaxReturn.Standard
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool3);
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool2);
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool1);
-            this.uPanelCommandTool.Location = new System.Drawing.Point(417, 309);
+            this.uPanelCommandTool.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.uPanelCommandTool.Location = new System.Drawing.Point(474, 0);
             this.uPanelCommandTool.Name = "uPanelCommandTool";
             this.uPanelCommandTool.Size = new System.Drawing.Size(201, 93);
             this.uPanelCommandTool.TabIndex = 58;
-            this.uPanelCommandTool.Visible = false;
             // 
             // uBtnCommandTool6
             // 
@@ -645,7 +647,7 @@ namespace BlueTaxReturn.Standard
             this._StandardMain_Toolbars_Dock_Area_Top.ForeColor = System.Drawing.SystemColors.ControlText;
             this._StandardMain_Toolbars_Dock_Area_Top.Location = new System.Drawing.Point(0, 24);
             this._StandardMain_Toolbars_Dock_Area_Top.Name = "_StandardMain_Toolbars_Dock_Area_Top";
-            this._StandardMain_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(1002, 67);
+            this._StandardMain_Toolbars_Dock_Area_Top.Size = new System.Drawing.Size(1002, 97);
             this._StandardMain_Toolbars_Dock_Area_Top.ToolbarsManager = this.ultraToolbarsManager1;
             // 
             // _StandardMain_Toolbars_Dock_Area_Bottom
@@ -685,8 +687,6 @@ namespace BlueTaxReturn.Standard
             this.Controls.Add(this._StandardMainAutoHideControl);
             this.Controls.Add(this.ultraExplorerBar1);
             this.Controls.Add(this.uTree_Standard);
-            this.Controls.Add(this.uPanelCommandMainRight);
-            this.Controls.Add(this.uPanelCommandTool);
             this.Controls.Add(this.uPanelCommand);
             this.Controls.Add(this.windowDockingArea2);
             this.Controls.Add(this._StandardMainUnpinnedTabAreaTop);
