@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -222,6 +223,52 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new byte[] { 0, 0, 0, 0, 0 }, saved.EasyPageStatus);
 			Assert.Equal(0, saved.DispPageId);
 			Assert.Empty(m_messages);
+		}
+
+		/// <summary>
+		/// A left click at the middle of <paramref name="button"/> as the windowing system delivers it: to the control that lies
+		/// under that point of its window (none when the button lies outside its panel or window), button down, then up.
+		/// </summary>
+		private static void ClickOnScreen(Control button)
+		{
+			Point screen = button.PointToScreen(new Point(button.Width / 2, button.Height / 2));
+			Control hit = button.TopLevelControl;
+			for (Control child = hit; child != null; child = hit.GetChildAtPoint(hit.PointToClient(screen), GetChildAtPointSkip.Invisible))
+			{
+				Assert.True(child.ClientRectangle.Contains(child.PointToClient(screen)), button.Name + " lies outside " + child.Name);
+				hit = child;
+			}
+			Assert.True(button == hit, button.Name + " is not under the pointer there (" + hit.Name + " is)");
+			MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+			Point at = hit.PointToClient(screen);
+			foreach (int msg in new[] { 0x201, 0x202 })
+				wndProc.Invoke(hit, new object[] { Message.Create(hit.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((at.Y << 16) | at.X)) });
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Issue 21 items 3 and 4: in the easy mode the step's complete button, clicked where it shows, marks the step complete
+		/// and clears it again; the header's button to the standard mode switches to it, whose button to the easy mode
+		/// switches back.
+		/// </summary>
+		[Fact]
+		public void AStepsCompleteButtonAndTheModeButtonsWorkByClicksWhereTheyShow()
+		{
+			using (AnswerDialogs(dialog => dialog.Close()))
+			RunEasyMode(easy =>
+			{
+				PanelMenuBase step = Field<PanelMenuBase>(ShownStep(easy), "panelMenuActive");
+				ClickOnScreen(Field<Control>(step, "btrBtnConfirm"));
+				Assert.True(step.IsFinished, "the step was not marked complete");
+				ClickOnScreen(Field<Control>(step, "btrBtnConfirm"));
+				Assert.False(step.IsFinished, "the step's complete mark was not cleared");
+
+				ClickOnScreen(Field<Control>(easy, "uChangeModeButton"));
+				Standard.StandardMain standard = Application.OpenForms.OfType<Standard.StandardMain>().Single();
+				Assert.True(standard.Visible && !easy.Visible, "the standard mode did not show");
+				ClickOnScreen(Field<Control>(standard, "uChangeModeButton"));
+				Assert.True(easy.Visible && !standard.Visible, "the easy mode did not show again");
+			});
 		}
 
 		/// <summary>Journals of (date, debit account, credit account, amount) through the program's journal update.</summary>
