@@ -271,6 +271,45 @@ namespace BlueTaxReturn.Tests
 			});
 		}
 
+		/// <summary>
+		/// Issue 21 item 5: the dictionary screen's import opens its file dialog, whose 参照 button, clicked where it shows, opens
+		/// the file picker; the file picked there becomes the import's file name.
+		/// </summary>
+		[Fact]
+		public void TheDictionaryImportsReferenceButtonPicksTheFileByAClickWhereItShows()
+		{
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+			string file = Path.GetTempFileName(), picked = null;
+			Form import = null;
+			using (AnswerDialogs(dialog =>
+			{
+				if (dialog is ImportExport.ImportDicFileDlg)
+				{
+					import = dialog;
+					ClickOnScreen(Field<Control>(dialog, "btrBtnRef"));
+					picked = Field<Control>(dialog, "btrTextFileName").Text;
+					Click(dialog, "btrBtnCancel");
+				}
+				else if (import != null && dialog.GetType().Namespace == "System.Windows.Forms")
+				{
+					// the file picker: the file's name typed into its name box, then its open button
+					OpenFileDialog picker = Field<OpenFileDialog>(import, "m_dlgOpenFile");
+					Field<ComboBox>(picker, "fileNameComboBox").Text = file;
+					Field<Button>(picker, "openSaveButton").PerformClick();
+				}
+				else dialog.Close();
+			}))
+			using (var screen = new Dictionary.DictionaryRegist())
+			{
+				screen.Show();
+				Application.DoEvents();
+				ClickOnScreen(Field<UltraButton>(screen, "btrBtnImport"));
+			}
+			File.Delete(file);
+			Assert.Equal(file, picked);
+			Assert.Empty(m_messages);
+		}
+
 		/// <summary>Journals of (date, debit account, credit account, amount) through the program's journal update.</summary>
 		private static void AddJournals(params object[] jnl)
 		{
