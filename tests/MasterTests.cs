@@ -159,7 +159,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void DictionaryRegist_EntriesImportedFromACsvWithoutAShowColumn_AreListed()
+		public void DictionaryRegist_EntriesImportedFromACsvWithoutAShowColumn_AreListedAsShown()
 		{
 			string file = Path.GetTempFileName();
 			File.WriteAllLines(file, new[] {
@@ -184,7 +184,9 @@ namespace BlueTaxReturn.Tests
 					}, boxes))
 						Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick();
 					var list = Field<UltraGrid>(screen, "uGridList");
-					Assert.Contains(list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden), r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
+					// listed with 表示 ticked (the entry screens' dictionary lists take the entries shown)
+					UltraGridRow entry = list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Single(r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
+					Assert.Equal(1, Convert.ToInt32(entry.Cells["IS_SHOW"].Value));
 				}
 			}
 			finally { File.Delete(file); }
