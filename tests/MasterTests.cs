@@ -187,6 +187,11 @@ namespace BlueTaxReturn.Tests
 					// listed with 表示 ticked (the entry screens' dictionary lists take the entries shown)
 					UltraGridRow entry = list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Single(r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
 					Assert.Equal(1, Convert.ToInt32(entry.Cells["IS_SHOW"].Value));
+					// its line below shows the accounts by name
+					list.ActiveRow = entry;
+					Application.DoEvents();
+					UltraGridRow line = Field<UltraGrid>(screen, "uGridDetail").Rows.Cast<UltraGridRow>().Single(r => !r.Hidden);
+					Assert.Equal(new[] { "通信費", "現金" }, new[] { line.Cells["DEBIT_ACC_ID"].Text, line.Cells["CREDIT_ACC_ID"].Text });
 				}
 			}
 			finally { File.Delete(file); }
