@@ -159,7 +159,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void DictionaryRegist_EntriesImportedFromACsvWithoutAShowColumn_AreListed()
+		public void DictionaryRegist_EntriesImportedFromACsvWithoutAShowColumn_AreListedAsShown()
 		{
 			string file = Path.GetTempFileName();
 			File.WriteAllLines(file, new[] {
@@ -184,7 +184,14 @@ namespace BlueTaxReturn.Tests
 					}, boxes))
 						Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick();
 					var list = Field<UltraGrid>(screen, "uGridList");
-					Assert.Contains(list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden), r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
+					// listed with 表示 ticked (the entry screens' dictionary lists take the entries shown)
+					UltraGridRow entry = list.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Single(r => r.Cells["DICTIONARY_LABEL"].Text == "電話代の支払");
+					Assert.Equal(1, Convert.ToInt32(entry.Cells["IS_SHOW"].Value));
+					// its line below shows the accounts by name
+					list.ActiveRow = entry;
+					Application.DoEvents();
+					UltraGridRow line = Field<UltraGrid>(screen, "uGridDetail").Rows.Cast<UltraGridRow>().Single(r => !r.Hidden);
+					Assert.Equal(new[] { "通信費", "現金" }, new[] { line.Cells["DEBIT_ACC_ID"].Text, line.Cells["CREDIT_ACC_ID"].Text });
 				}
 			}
 			finally { File.Delete(file); }
