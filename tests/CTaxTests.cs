@@ -36,7 +36,7 @@ namespace BlueTaxReturn.Tests
 		/// <summary>
 		/// The return of the year (sales of 165,000 and taxable purchases of 88,000, tax included): with the
 		/// return (1) and 付表2 (2) opened, 科目取込 fills the tax base, its tax and the purchases with positive figures
-		/// computed by the return's own (4%-of-105) rules.
+		/// computed by the return's own (4%-of-105) rules, and the credit for the purchases' tax (④).
 		/// </summary>
 		[Fact]
 		public void ReadingTheBalancesFillsTheReturnWithTheJournalsSalesAndPurchases()
@@ -57,6 +57,7 @@ namespace BlueTaxReturn.Tests
 					double taxBase = Math.Floor(Math.Floor(165000 / 1.05) / 1000) * 1000;
 					Assert.Equal(taxBase, amount("btrTaxSAmountEditor1"));                // ① 課税標準額
 					Assert.Equal(taxBase * 4 / 100, amount("btrTaxSAmountEditor2"));       // ② 消費税額
+					Assert.Equal(Math.Floor(88000 / 105d * 4), amount("btrTaxSAmountEditor4"));   // ④ 控除対象仕入税額 (課税売上割合 100%: 全額)
 					Assert.Equal(88000, amount("btrAmountEditorTaxStock1"));               // 付表2 課税仕入れに係る支払対価の額
 					Assert.Equal(88000 * 4 / 105.0, amount("btrAmountEditorTaxStock2"), 6);   // その消費税額
 				}

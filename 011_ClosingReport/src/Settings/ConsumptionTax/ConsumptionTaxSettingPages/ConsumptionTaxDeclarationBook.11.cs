@@ -298,8 +298,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 this.btrTaxSAmountEditor2.Value = MainUtil.Amount_2(this.btrTaxSAmountEditor1.Value, isProportionalWholeTaxAMount);
                 // 1-③売上税額(2%)計算の特例計算
                 this.btrTaxSAmountEditor3.Value = MainUtil.Amount_3();
-                // 1-④売上税額(2%)
-                this.btrTaxSAmountEditor4.Value = MainUtil.Amount_4();
+                // 1-④控除対象仕入税額（課税売上割合に応じて全額・比例配分・個別対応）
+                this.btrTaxSAmountEditor4.Value = GetStockingTaxDeductedStandard(MainUtil.BalanceTax, this.btrTaxSAmountEditor1.Value, KoseiFlg);
                 // 1-⑤控除対象売上税額
                 this.btrTaxSAmountEditor5.Value = MainUtil.Amount_5(isProportionalWholeTaxAMount);
                 // 1-⑥返還等対価に係る税込額(1-⑤より)

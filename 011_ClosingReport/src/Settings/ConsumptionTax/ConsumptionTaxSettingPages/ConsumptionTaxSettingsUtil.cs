@@ -44,6 +44,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         protected TRIAL_BALANCE_SALES_TAXRow m_rImportTaxForNonDivision;
         protected TRIAL_BALANCE_SALES_TAXRow m_rImportTaxForTheCommon;
 
+        /// <summary>
+        /// The period's summary by tax division, credit-side divisions negative as read above
+        /// </summary>
+        public TRIAL_BALANCE_SALES_TAXDataTable BalanceTax { get; private set; }
+
         #endregion
 
         public ConsumptionTaxSettingsUtil(DBDataAccess dbAccess, DateTime dtStart, DateTime dtEnd)
@@ -128,6 +133,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 
             dr = (dtSaleTax.Select(String.Format("{0} = {1}", dtSaleTax.TAX_DIVColumn.ColumnName, (int)BTR.TaxDiv.ImportTaxForTheCommon))); 
             m_rImportTaxForTheCommon = (dr != null && 0 < dr.Length) ? (TRIAL_BALANCE_SALES_TAXRow)dr[0] : null;
+            BalanceTax = dtSaleTax;
         }
     }
 
