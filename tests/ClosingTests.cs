@@ -221,5 +221,34 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(800000, lines["13"].Amount);   // 差引金額
 			});
 		}
+
+		/// <summary>
+		/// The white statement's 1ページ on the issue's journals: the expense rows carry the statement lines' names beside
+		/// their amounts (地代家賃 66,000, 水道光熱費 22,000), as the screen opens the page from its tile.
+		/// </summary>
+		[Fact]
+		public void WhitePage1ShowsTheExpenseLinesNamesBesideTheirAmounts()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				BookIssueYear();
+				using (var host = new System.Windows.Forms.Form())
+				using (var screen = new ClosingReport.Settings.White.WhiteClosingItemSetting())
+				{
+					screen.Dock = System.Windows.Forms.DockStyle.Fill;
+					host.Controls.Add(screen);
+					host.Show();
+					typeof(ClosingReport.Settings.ClosingBase).GetMethod("SelectPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(screen, new object[] { 1 });
+					var page = screen.PageForms[1];
+					Func<string, string> text = name => page.Controls.Find(name, true)[0].Text;
+					Func<string, double> amount = name => ((CommonUICtrl.BTRControls.BTRAmountEditor)page.Controls.Find(name, true)[0]).Value;
+					Assert.Equal("給料賃金", text("uTextExpenseAcc_1"));
+					Assert.Equal("地代家賃", text("uTextExpenseAcc_5"));
+					Assert.Equal(66000, amount("uCurrencyExpense_5"));
+					Assert.Equal("水道光熱費", text("uTextExpenseAcc_9"));
+					Assert.Equal(22000, amount("uCurrencyExpense_9"));
+				}
+			});
+		}
 	}
 }
