@@ -127,7 +127,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal((byte)type, saved.JOURNAL_TYPE);
 			Assert.Equal(1500.0, saved.DEBIT_AMOUNT + saved.DEBIT_TAX_AMOUNT);
 		}
-	
+
 		/// <summary>
 		/// かんたん入力 (the menu's EasyInput screen): with 修正する checked, a 取引の種類, a row of its list and a dictionary entry
 		/// fill the accounts, the typed amount is registered as an easy-input journal.
@@ -166,5 +166,70 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { 3122010, 2119003 }, new[] { saved.DEBIT_ACC_ID, saved.CREDIT_ACC_ID });
 			Assert.Equal(2200.0, saved.CREDIT_AMOUNT);
 		}
-}
+
+		/// <summary>
+		/// 検索 on the transfer slip: a search by amount finds the saved slip, 検索終了 leaves search mode.
+		/// </summary>
+		[Fact]
+		public void TransferSlip_SearchByAmount_FindsTheSavedSlip_AndEndSearchLeavesSearchMode()
+		{
+			// two saved transfer slips (saved journals have STATUS_FLG 2)
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			foreach (int amount in new[] { 1500, 3000 })
+			{
+				BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
+				foreach (DataColumn column in dt.Columns)
+					if (column != dt.IDColumn && column.DataType != typeof(string) && column.DataType != typeof(DateTime)) row[column] = Convert.ChangeType(0, column.DataType);
+				row.STATUS_FLG = 2;
+				row.JOURNAL_TYPE = (byte)QuabeVo.BTRConst.JournalType.TransferSlip;
+				row.JOURNAL_DATE = new DateTime(2026, 3, amount / 1000);
+				row.SLIP_NO = amount / 1000;
+				row.DEBIT_ACC_ID = Communication;
+				row.CREDIT_ACC_ID = Cash;
+				row.DEBIT_AMOUNT = row.CREDIT_AMOUNT = amount;
+				dt.AddBTR_JOURNALRow(row);
+			}
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, db.GetSlipDataRow(), new DBResult(), true); return true; });
+			var boxes = new List<string>();
+			using (var guard = new System.Windows.Forms.Timer { Interval = 100 })
+			using (var host = new CommonChild())
+			{
+				guard.Tick += (s, e) =>
+				{
+					foreach (Form dlg in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+					{
+						if (dlg is CommonDialog.SearchDialog.JnlSearchBase)
+						{
+							Field<CommonUICtrl.BTRControls.BTRCheckEditor>(dlg, "btrCheckAmountMoney").Checked = true;
+							Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dlg, "btrAmntEdtrMoneyFrom").Value = 1000;
+							Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dlg, "btrAmntEdtrMoneyTo").Value = 2000;
+							Field<CommonUICtrl.BTRControls.BTRButton>(dlg, "UTBOK").PerformClick();
+						}
+						else
+						{
+							boxes.Add(dlg.GetType().Name == "MessageBoxForm" ? Field<string>(dlg, "msgbox_text") : dlg.Text);
+							dlg.Close();
+						}
+					}
+				};
+				guard.Start();
+				host.Size = new System.Drawing.Size(1100, 800);
+				Form screen = Open(host, "TransferSlip");
+				var slip = FindControls<JournalCtrl.JournalSlipBase>(screen).Single();
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(slip).Single();
+				var search = Field<Infragistics.Win.Misc.UltraButton>(slip, "UBtnJnlSearch");
+				var endSearch = Field<Infragistics.Win.Misc.UltraButton>(slip, "UBtrEndSearch");
+				search.PerformClick();
+				// the slip of 1,500 is found and shown; the end-search button replaces the search button within the screen
+				Assert.Equal(new[] { 1500.0 }, grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).Select(r => Convert.ToDouble(r.Cells["DISP_CREDIT_AMOUNT"].Value)).ToArray());
+				Assert.True(endSearch.Visible);
+				Assert.False(search.Visible);
+				Assert.True(screen.ClientRectangle.Contains(screen.RectangleToClient(endSearch.RectangleToScreen(endSearch.ClientRectangle))));
+				endSearch.PerformClick();
+				Assert.False(endSearch.Visible);
+				Assert.True(search.Visible);
+			}
+			Assert.Empty(boxes);
+		}
+	}
 }
