@@ -203,6 +203,11 @@ namespace BlueTaxReturn.Tests
 							Field<CommonUICtrl.BTRControls.BTRCheckEditor>(dlg, "btrCheckAmountMoney").Checked = true;
 							Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dlg, "btrAmntEdtrMoneyFrom").Value = 1000;
 							Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dlg, "btrAmntEdtrMoneyTo").Value = 2000;
+							foreach (string name in new[] { "UTBOK", "UTBCancel" })
+							{
+								var button = Field<CommonUICtrl.BTRControls.BTRButton>(dlg, name);
+								if (!dlg.ClientRectangle.Contains(dlg.RectangleToClient(button.RectangleToScreen(button.ClientRectangle)))) boxes.Add(name + " outside " + dlg.ClientSize + " at " + dlg.RectangleToClient(button.RectangleToScreen(button.ClientRectangle)));
+							}
 							Field<CommonUICtrl.BTRControls.BTRButton>(dlg, "UTBOK").PerformClick();
 						}
 						else

@@ -29,6 +29,15 @@ namespace CommonDialog.SearchDialog
         protected readonly string C_VAL = "VALUE";
 
         /// <summary>
+        /// Mono scales the dialog's children once for each InitializeComponent in the class chain, which puts OK and キャンセル
+        /// outside the window; there the dialog keeps its children where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return System.Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
+        /// <summary>
         /// 検索条件の区分（C_DIV の値）のうち、条件の再現で引く項目
         /// </summary>
         protected enum ItemDiv
