@@ -153,6 +153,9 @@ namespace BlueTaxReturn.Tests
 				var dics = Field<UltraGrid>(easy, "UGridDictionary");
 				Assert.True(dics.Enabled);
 				Assert.Equal("消耗品費（カード払い）", dics.Rows[0].Cells["DICTIONARY_LABEL"].Value);
+				// the lists show their names, not their keys and ids
+				Assert.Equal(new[] { new[] { "NAME" }, new[] { "DEALINGS_DIV_LABEL" }, new[] { "DICTIONARY_LABEL", "GENERATION_TYPE" } },
+					new[] { types, divs, dics }.Select(g => g.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Key).OrderBy(k => k).ToArray()).ToArray());
 				dics.Rows[0].Activate();
 				// the entry fills the accounts from the dictionary: 消耗品費 / 未払金
 				Assert.Equal(3122010, Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrDrAcc").SelectedValue);
