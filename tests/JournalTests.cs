@@ -377,5 +377,50 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { "transfer" }, slip.Rows.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
 			}
 		}
+		[Fact]
+		public void BankBook_RowWithCashAsItsCounterAccount_IsSavedAndShownAgainWithItsBalance()
+		{
+			const int Bank = 1112002;   // 普通預金, outside the cash accounts
+			var boxes = new System.Collections.Generic.List<string>();
+			using (var form = new System.Windows.Forms.Form { Width = 1100, Height = 500 })
+			using (var guard = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				// a message box would stop the test: note and close it
+				guard.Tick += (s, e) => { foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { boxes.Add(box.Text); box.Close(); } };
+				guard.Start();
+				var book = new JournalCtrl.BankBook();
+				var grid = OpenBook(form, book, Bank, 6, 6);
+				Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], "2026/06/10");
+				var row = grid.ActiveRow;
+				row.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded counter-account selector writes
+				Type(grid, row.Cells["DISP_SUMMARY"], "cash paid in");
+				Type(grid, row.Cells["DISP_DEBIT_AMOUNT"], "5,000");
+				Assert.False(book.OnCloseJnlCtrl());
+			}
+			Assert.Empty(boxes);
+			var saved = Saved().Single();
+			Assert.Equal(new[] { Bank, Cash }, new[] { saved.DEBIT_ACC_ID, saved.CREDIT_ACC_ID });
+			Assert.Equal(new[] { 5000.0, 5000.0 }, new[] { saved.DEBIT_AMOUNT, saved.CREDIT_AMOUNT });
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var grid = OpenBook(form, new JournalCtrl.BankBook(), Bank, 6, 6);
+				var row = grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => !r.IsTemplateAddRow);
+				Assert.Equal(Opening(grid) + 5000, (double)row.Cells["BALANCE_AMOUNT"].Value);
+			}
+		}
+
+		/// <summary>The real-estate book (menu 不動産賃貸収入帳) offers the rental income accounts in its account selector.</summary>
+		[Fact]
+		public void RealEstateBook_OffersTheRentalIncomeAccounts()
+		{
+			using (var form = new System.Windows.Forms.Form())
+			{
+				var book = new JournalCtrl.Controls.RealEstateExpenseBook();
+				form.Controls.Add(book);
+				form.Show();
+				var offered = book.m_bsSelectAcc.Cast<System.Data.DataRowView>().Select(r => (string)r["ACC_LABEL"]).ToArray();
+				Assert.Equal(new[] { "賃貸料", "礼金・権利金・更新料", "名義書換料", "共益費", "駐車場収入", "その他の収入" }, offered);
+			}
+		}
 	}
 }

@@ -348,7 +348,7 @@ namespace JournalCtrl
 
 				BTR_ACCOUNTRow	aRow = (BTR_ACCOUNTRow)ItmSlctrSelectAcc.GetDataRowByValue(intAccID);
 				BTR_SUB_ACCOUNTRow	sRow = (BTR_SUB_ACCOUNTRow)ItmSlctrSubAcc.GetDataRowByValue(intSubAccID);
-				BTR_ACCOUNTRow	cRow = (BTR_ACCOUNTRow)ItmSlctrSelectAcc.GetDataRowByValue(intConAccID);
+				BTR_ACCOUNTRow	cRow = (BTR_ACCOUNTRow)ItmSlctrConAcc.GetDataRowByValue(intConAccID);
 
 				if (1 == intDiv)
 				{
@@ -388,12 +388,12 @@ namespace JournalCtrl
 				BTR_ACCOUNTRow			aRow;
 				if (1 == intDiv)
 				{
-					aRow = (BTR_ACCOUNTRow)ItmSlctrSelectAcc.GetDataRowByValue((int)e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.CREDIT_ACC_IDColumn.ColumnName].Value);
+					aRow = (BTR_ACCOUNTRow)ItmSlctrConAcc.GetDataRowByValue((int)e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.CREDIT_ACC_IDColumn.ColumnName].Value);
 					UGridJnlEdit.SetCreditSubAccID(e.Cell.Row, aRow, sRow, "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV");
 				}
 				else if (-1 == intDiv)
 				{
-					aRow = (BTR_ACCOUNTRow)ItmSlctrSelectAcc.GetDataRowByValue((int)e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.DEBIT_ACC_IDColumn.ColumnName].Value);
+					aRow = (BTR_ACCOUNTRow)ItmSlctrConAcc.GetDataRowByValue((int)e.Cell.Row.Cells[UGridJnlEdit.m_dtJournal.DEBIT_ACC_IDColumn.ColumnName].Value);
 					UGridJnlEdit.SetDebitSubAccID(e.Cell.Row, aRow, sRow, "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV");
 				}
 			}

@@ -146,7 +146,7 @@ namespace BlueTaxReturn.Book
             // ULblFunctionName
             // 
             this.ULblFunctionName.Size = new System.Drawing.Size(889, 20);
-            this.ULblFunctionName.Text = "不動産経費帳";
+            this.ULblFunctionName.Text = "不動産賃貸収入帳";
             // 
             // JnlCtrl
             // 

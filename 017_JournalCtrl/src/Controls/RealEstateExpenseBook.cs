@@ -82,7 +82,7 @@ namespace JournalCtrl.Controls
             }
 
             // 設定
-            this.m_bsSelectAcc.Filter = string.Format("(ACC_DIV = {0}) AND (FIRST_DIV = {1}) AND (SECOND_DIV = 20) AND (THIRD_DIV = 10)", 1, 8);
+            this.m_bsSelectAcc.Filter = string.Format("(ACC_DIV = {0}) AND (FIRST_DIV = {1}) AND (SECOND_DIV = 10) AND (THIRD_DIV = 10)", 1, 8);
             // m_bsSelectAcc is narrowed by the filter above, so index 0 picks the first matching
             // account. The sub-account starts with no selection.
             this.ItmSlctrSelectSubAcc.SelectedValue = null;
