@@ -159,7 +159,7 @@ namespace BlueTaxReturn.Tests
 			asset.ACQUISITION_AMOUNT = yearsDepreciation * 20;
 			asset.DEP_FLG = (byte)QuabeVo.BTRConst.DepDiv.Dep;
 			asset.DEP_METHOD = (byte)QuabeVo.BTRConst.DepMethodDiv.StraightLine;
-			asset.DEP_CUR_AMOUNT = asset.DEP_CUR_AMOUNT_BIZ = yearsDepreciation;   // all for the business
+			asset.DEP_CUR_AMOUNT = asset.DEP_CUR_AMOUNT_CALC = asset.DEP_CUR_AMOUNT_BIZ = yearsDepreciation;   // all for the business
 			asset.BUSINESS_USE_RATIO = asset.SGA_RATIO = 100;
 			assets.AddBTR_FIXED_ASSETSRow(asset);
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { return db.UpdateFixedAssetsDataTable(assets, new DBResult()); });

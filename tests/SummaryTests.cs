@@ -24,6 +24,7 @@ namespace BlueTaxReturn.Tests
 	{
 		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010;
 		private const int AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099, BusinessIncome = 3000099;
+		private const int OrdinaryDeposit = 1112002, Receivable = 1120003, Capital = 2210000, Purchases = 3112201, Payable = 2111002;
 		private readonly string m_path = TemplateFile.NewDataFile();
 
 		public SummaryTests()
@@ -74,6 +75,23 @@ namespace BlueTaxReturn.Tests
 			foreach (object[] sub in new[] { new object[] { 11, "レジA", 1 }, new object[] { 12, "レジB", 2 } })
 				Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, ?, 2, ?, ?, 1)", Cash, sub[0], sub[1], sub[2]);
 			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 2 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Cash);
+		}
+
+		/// <summary>
+		/// The opening balances of the first setup (FirstSetup.SetSubAccAndBalanceInfo): a sub-account for each bank account
+		/// (普通預金 BankA 50,000, BankB none) and customer (売掛金 CustA 30,000), every balance on the debit side, and their
+		/// ACC_DRCR-signed sum on 元入金.
+		/// </summary>
+		private static void AddOpeningBalances()
+		{
+			foreach (object[] sub in new[] { new object[] { OrdinaryDeposit, 21, "BankA", 50000.0 }, new object[] { OrdinaryDeposit, 22, "BankB", 0.0 }, new object[] { Receivable, 31, "CustA", 30000.0 } })
+			{
+				Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, ?, 2, ?, ?, 1)", sub[0], sub[1], sub[2], sub[1]);
+				Execute("INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [CREDIT_AMOUNT]) VALUES (1, ?, ?, 1, 0, ?, 0)", sub[0], sub[1], sub[3]);
+			}
+			Execute("INSERT INTO [BTR_BALANCE_AMOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [DEP_ID], [MONTH_INDEX], [DEBIT_AMOUNT], [CREDIT_AMOUNT]) VALUES (1, ?, 0, 1, 0, 80000, 0)", Capital);
+			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 2 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", OrdinaryDeposit);
+			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Receivable);
 		}
 
 		private static void Execute(string sql, params object[] values)
@@ -134,6 +152,24 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void TrialBalanceListsTheAccountNamesInTreeOrderWithTheOpeningCapitalOnItsSide()
+		{
+			AddOpeningBalances();
+			AddJournals(new DateTime(2026, 12, 1), Cash, Sales, 11000.0, 0);
+			using (var form = new YearTrialBalance())
+			{
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
+				var grid = (UltraGrid)form.Controls.Find("BTRTreeGridYearBalance", true).Single();
+				// the names the rows show (an account with sub-accounts shows their count: 普通預金 [2]), in the order they show
+				string[] names = Enumerable.Range(0, grid.Rows.VisibleRowCount).Select(i => grid.Rows.GetRowAtVisibleIndex(i).Cells["__TreeLabel"].Text.Split(' ')[0]).ToArray();
+				Assert.DoesNotContain("", names);
+				Assert.Equal(new[] { "資産の部", "普通預金", "売掛金", "資産合計", "負債・資本の部", "元入金" }, names.Where(n => new[] { "資産の部", "普通預金", "売掛金", "資産合計", "負債・資本の部", "元入金" }.Contains(n)));
+				Assert.Equal(80000.0, Amount(rows, Capital, "BALANCE"));
+				Assert.Equal(Amount(rows, AssetsTotal, "BALANCE"), Amount(rows, LiabilitiesCapitalTotal, "BALANCE"));
+			}
+		}
+
+		[Fact]
 		public void TotalTrialBalanceShowsDebitsCreditsAndBalancesOfThePeriod()
 		{
 			AddSalesAndSupplies();
@@ -166,6 +202,26 @@ namespace BlueTaxReturn.Tests
 
 				Assert.Equal(new[] { "レジA 1000", "レジB 0", "合計[現金] 1000" }, SubAccountLines(rows, "MONTH01"));
 				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "合計[現金] 3500" }, SubAccountLines(rows, "MONTH03"));
+			}
+		}
+
+		[Fact]
+		public void YearSubAccountTrialBalanceShowsTheChosenAccountsSubAccountsThatHaveABalance()
+		{
+			AddCashSubAccounts();
+			AddSalesAndSupplies(11, 12);
+			AddOpeningBalances();
+			AddJournals(new DateTime(2026, 12, 5), Supplies, OrdinaryDeposit, 5500.0, 0);
+			Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_SUB_ACC_ID] = 21 WHERE [CREDIT_ACC_ID] = ?", OrdinaryDeposit);
+			using (var form = new YearSubAccTrialBalance())
+			{
+				ShowAndRead(form, "BTRTreeGridYearBalance");
+				// 科目選択: 普通預金 chosen from the selector's list
+				((CommonUICtrl.Selector.ItemSelector.ItemSelector)form.Controls.Find("ItmSlctrSelectAccS", true).Single()).SelectedValue = OrdinaryDeposit;
+				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
+
+				// only its sub-accounts, BankB (no balance) hidden by 残高0は表示しない, December's balances
+				Assert.Equal(new[] { "BankA 44500", "合計[普通預金] 44500" }, SubAccountLines(rows, "MONTH12"));
 			}
 		}
 
@@ -211,6 +267,55 @@ namespace BlueTaxReturn.Tests
 				// 差引計: sales less the return
 				Assert.Equal(new[] { 9000.0, 900.0, 9900.0 }, read("totalSalesTax", "BtrGridSum1", new[] { "SUM_AMOUNT", "SUM_TAX_AMOUNT", "SUM_SUM_AMOUNT" }));
 				Assert.Equal(new[] { 3300.0 }, read("purchaseTaxQuotaShare1", "BtrGridTaxationforpurchase", new[] { "SUM_SUM_AMOUNT" }));
+			}
+		}
+
+		[Fact]
+		public void PeriodBarLetsDecemberAloneBeChosen()
+		{
+			using (var form = new ConsumptionTaxTrialBalance())
+			{
+				form.Show();
+				Application.DoEvents();
+				var bar = (CommonUICtrl.Selector.PeriodSelector)form.Controls.Find("PrdSlctrSalesBalance", true).Single();
+				Control december = bar.Controls.Find("ULabelPeriod12", false).Single();
+				// 決 and 全 are inside the bar, and a click in the middle of 12 lands on 12
+				Assert.All(new[] { "ULabelPeriodClose", "ULabelPeriodAll" }, name => Assert.True(bar.ClientRectangle.Contains(bar.Controls.Find(name, false).Single().Bounds), name));
+				Control hit = bar.GetChildAtPoint(new System.Drawing.Point(december.Left + december.Width / 2, december.Top + december.Height / 2));
+				Assert.Same(december, hit);
+				foreach (string handler in new[] { "OnMouseDown", "OnMouseUp" })
+					typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(hit, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+				Assert.Equal(new[] { 12, 12 }, new[] { bar.SelectedStartMonth, bar.SelectedEndMonth });
+			}
+		}
+
+		[Fact]
+		public void BothConsumptionTaxSummariesOpenWithTheirFigures()
+		{
+			// 12/10 仕入高 22,000 / 買掛金, a taxable purchase at 10% (tax included)
+			AddJournals(new DateTime(2026, 12, 10), Purchases, Payable, 22000.0, 0);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 2000 WHERE [DEBIT_ACC_ID] = ?", Purchases);
+			using (var form = new ConsumptionTaxTrialBalance())
+			{
+				form.Show();
+				((IButtonControl)form.Controls.Find("BtrBtnDoSummary", true).Single()).PerformClick();
+				// the 仕入集計 tab, shown and painted
+				var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)form.Controls.Find("ultraTabControl1", true).Single();
+				tabs.SelectedTab = tabs.Tabs[1];
+				for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+				var purchases = (UltraGrid)form.Controls.Find("purchaseTaxQuotaShare1", true).Single().Controls.Find("BtrGridTaxationforpurchase", true).Single();
+				Assert.True(purchases.Visible);
+				Assert.Equal(22000.0, Convert.ToDouble(((DataRowView)purchases.Rows[0].ListObject)["SUM_SUM_AMOUNT"]));
+			}
+			using (var form = new ConsumptionTaxDivTrialBalance())
+			{
+				form.Show();
+				Application.DoEvents();
+				((IButtonControl)form.Controls.Find("BtrDoSum", true).Single()).PerformClick();
+				Application.DoEvents();
+				var grid = (UltraGrid)form.Controls.Find("BtrGridAccTax", true).Single();
+				var row = grid.Rows.Cast<UltraGridRow>().Select(r => (DataRowView)r.ListObject).Single(r => (int)r["ACC_ID"] == Purchases);
+				Assert.Equal(new[] { 2000.0, 22000.0 }, new[] { "DEBIT_TAX_AMOUNT", "DEBIT_IN_TAX_AMOUNT" }.Select(c => Convert.ToDouble(row[c])));
 			}
 		}
 

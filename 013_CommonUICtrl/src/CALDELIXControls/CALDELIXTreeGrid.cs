@@ -23,6 +23,7 @@ namespace CommonUICtrl.CALDELIXControls
 
 		private Dictionary<int, RowInfo> m_dicRowInfo;
 		private BindingSource m_dataSource;
+		private bool m_settingOrder = false;
 
 		#region Internal Class
 		public class InitializeTreeRowEventArgs : EventArgs
@@ -129,6 +130,28 @@ namespace CommonUICtrl.CALDELIXControls
 				case ListChangedType.ItemChanged:
 
 					SetItemOrders();
+					// The grid has made its rows for a new list before this handler runs: the rows it initialized
+					// before the tree was built get it now (not again for a change a row's own initialization makes).
+					if (e.ListChangedType == ListChangedType.Reset && !m_settingOrder)
+					{
+						m_settingOrder = true;
+						this.EventManager.AllEventsEnabled = false;
+						try
+						{
+							foreach (UltraGridRow row in this.Rows.GetAllNonGroupByRows())
+							{
+								if (DataTableUtil.IsNull(row.Cells[TreeOrder].Value))
+								{
+									SetOrderToGridRow(m_dicRowInfo, row);
+								}
+							}
+						}
+						finally
+						{
+							this.EventManager.AllEventsEnabled = true;
+							m_settingOrder = false;
+						}
+					}
 
 					break;
 				case ListChangedType.PropertyDescriptorAdded:

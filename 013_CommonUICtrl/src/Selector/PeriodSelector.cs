@@ -53,6 +53,7 @@ namespace CommonUICtrl.Selector
 		private static Point Item15thLocation = new Point(452, 1);
 		private static Point Item14thLocation = new Point(426, 1);
 		private static Point Item13thLocation = new Point(400, 1);		
+		private bool m_sizeScaled = false;
 		
 		
 		private const int MinMonth = 1;		// 月の最小値
@@ -650,6 +651,14 @@ namespace CommonUICtrl.Selector
 		protected override void OnLayout(System.Windows.Forms.LayoutEventArgs e)
 		{
 			base.OnLayout(e);
+			// The buttons are scaled with the font while this control keeps the size its parent gave it (Mono):
+			// the size follows the buttons' scale once, so the same buttons show.
+			int span = this.ULabelPeriod12.Left - this.ULabelPeriod1.Left;
+			if (!m_sizeScaled && span != 286)
+			{
+				m_sizeScaled = true;
+				this.Size = new Size((this.Width * span + 285) / 286, (this.Height * span + 285) / 286);
+			}
 		}
 		#endregion
 

@@ -421,7 +421,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
             this.btrGrid9.DisplayLayout.Override.SelectTypeCell = Infragistics.Win.UltraWinGrid.SelectType.None;
             this.btrGrid9.DisplayLayout.Override.SelectTypeCol = Infragistics.Win.UltraWinGrid.SelectType.None;
             this.btrGrid9.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.None;
-            this.btrGrid9.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.Default;
+            this.btrGrid9.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.None;
             this.btrGrid9.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
             this.btrGrid9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((Byte)(128)));
             this.btrGrid9.HeaderBackColor = System.Drawing.Color.Empty;
