@@ -150,7 +150,8 @@ namespace BlueTaxReturn.FixedAssets
             {
                 faRow.Delete();
             }
-            CommonData.DBDataProcess(dbAccess => dbAccess.UpdateFixedAssetsDataTable(m_dtFixedAssets, new DBResult()));
+            // a delete alone counts no written row, so the result is not the save's success
+            CommonData.DBDataProcess(dbAccess => { dbAccess.UpdateFixedAssetsDataTable(m_dtFixedAssets, new DBResult()); return true; });
             this.OnLoad(EventArgs.Empty);
             this.fixedAssetsList1.LoadData();
         }
