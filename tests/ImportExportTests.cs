@@ -256,11 +256,17 @@ namespace BlueTaxReturn.Tests
 			FunctionDefine define = new FunctionDefine();
 			Assert.True(define.Initialize());
 			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == "InputDayBook");
-			using (var host = new CommonChild())
+			using (var host = new CommonChild { Size = new System.Drawing.Size(1100, 800) })
 			{
 				Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
 				host.Show();
 				var book = FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single();
+				// the day book opens unscrolled: its import, export, search and print buttons lie in the screen
+				foreach (string name in new[] { "UBtrImport", "UBtrExport", "UBtnJnlSearch", "UBtnPrint" })
+				{
+					var button = Field<Control>(book, name);
+					Assert.True(host.ChildForm.ClientRectangle.Contains(host.ChildForm.RectangleToClient(button.RectangleToScreen(button.ClientRectangle))), name);
+				}
 				using (Answer(imported, dlg => Match(dlg, "電話料金", Communication), shown))
 					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
 				var added = Saved().Where(r => r.SLIP_NO > before).ToArray();

@@ -21,6 +21,16 @@ namespace JournalCtrl
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Mono scales a journal control's children once for each InitializeComponent in the class chain, which makes them
+        /// larger than the control (the day book opens scrolled with its buttons under its title, the slips' right-anchored
+        /// buttons lie outside); there the controls keep their children where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
         #region 抽象メソッド
         /// <summary>
         /// 検索条件でデータベースから検索を行い、グリッドコントロールにデータを表示する

@@ -38,15 +38,6 @@ namespace JournalCtrl
                 journalType == JournalType.PaymentSlip ? JournalGrid.GridType.PaymentSlip : JournalGrid.GridType.TransferSlip;
         }
 
-        /// <summary>
-        /// Mono scales the slip's children once for each InitializeComponent in the class chain, which puts the right-anchored
-        /// buttons (検索, 検索終了, 印刷) outside the control; there the slip keeps its children where the designer put them.
-        /// </summary>
-        protected override bool ScaleChildren
-        {
-            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
-        }
-
         /// <summary>当期のこの種別の伝票一覧を読み直す（検索中は検索結果のまま）</summary>
         protected void LoadOptionData()
         {
