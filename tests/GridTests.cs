@@ -7,6 +7,7 @@ using System.Xml.Linq;
 using System.Windows.Forms;
 using CommonDialog.SubDialog;
 using CommonUICtrl.BTRControls;
+using CommonUICtrl.Util;
 using DBAccess.DataSet;
 using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid;
@@ -140,19 +141,65 @@ namespace BlueTaxReturn.Tests
 				DataGridView view = View(grid);
 				// the ratio typed into the add row of 家事按分設定, then Tab
 				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 2, false));
-				UserKeys.Type(form, "Higashi\t30\t");
+				UserKeys.Type(form, "Higashi\t30");
+				// a book refuses a second unsaved row (BeforeRowInsert): the typed key is dropped and no add row stays
+				// active (its ListObject is null), so Esc finds nothing to undo
+				grid.BeforeRowInsert += (s, e) => e.Cancel = true;
+				UserKeys.Type(form, "\t");
 				Assert.Equal(3, table.Rows.Count);
 				Assert.Equal("Higashi", table.Rows[2]["NAME"]);
 				Assert.Equal(30m, table.Rows[2]["RENT_MONTH_AMOUNT"]);
 
-				// a book refuses a second unsaved row (BeforeRowInsert): the typed key is dropped and no add row stays
-				// active (its ListObject is null), so Esc finds nothing to undo
-				grid.BeforeRowInsert += (s, e) => e.Cancel = true;
 				UserKeys.Click(view, view.GetCellDisplayRectangle(0, 3, false));
 				UserKeys.Type(form, "N");
 				Assert.Null(grid.ActiveRow);
 				Assert.False(view.IsCurrentCellInEditMode);
 				Assert.Equal(3, table.Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void AClickOnTheAddRowsAccountCell_AddsTheRowForTheAccountList_AndAnUntouchedAddRowIsDroppedOnLeaving()
+		{
+			string path = Path.GetTempFileName();
+			File.Copy(TemplateFile.Template, path, true);
+			Assert.True(CommonBaseData.SetDBFileForDBString(path));
+			try
+			{
+				// master settings > 家事按分設定: the account cell of the add row (on top) opens the account list
+				using (var screen = new BlueTaxReturn.Master.MasterKajiAnbunSettings())
+				{
+					screen.Show();
+					Application.DoEvents();
+					BTRGrid grid = (BTRGrid)screen.Controls.Find("uGrid", true)[0];
+					DataGridView view = View(grid);
+					int accCol = view.Columns.Cast<DataGridViewColumn>().First(c => ((UltraGridColumn)c.Tag).Key == "ACC_ID").Index;
+					UserKeys.Click(view, view.GetCellDisplayRectangle(accCol, 0, false));
+					Assert.True(grid.ActiveRow.IsAddRow);
+					Assert.NotNull(grid.ActiveRow.ListObject);
+					Form list = Application.OpenForms.Cast<Form>().Single(f => f.Visible && f.Owner == screen);
+					list.Close();
+				}
+
+				DataTable table = Rents();
+				BTRGrid rents = new BTRGrid();
+				rents.DataSource = table;
+				rents.DisplayLayout.Override.AllowAddNew = AllowAddNew.FixedAddRowOnTop;
+				using (Form form = Show(rents))
+				{
+					DataGridView view = View(rents);
+					UserKeys.Click(view, view.GetCellDisplayRectangle(0, 0, false));
+					Assert.True(rents.ActiveRow.IsAddRow && rents.ActiveRow.ListObject != null);
+					UserKeys.Click(view, view.GetCellDisplayRectangle(0, 2, false));
+					Assert.Equal(2, table.Rows.Count);
+					Assert.Equal(3, view.RowCount);
+					Assert.Same(rents.Rows[1], rents.ActiveRow);
+				}
+			}
+			finally
+			{
+				CommonBaseData.DBCloseProcess(null, false);
+				File.Delete(path);
 			}
 		}
 

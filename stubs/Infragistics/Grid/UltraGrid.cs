@@ -106,11 +106,15 @@ namespace Infragistics.Win.UltraWinGrid
                 AllowAddNew add = band.AllowAddNewResolved;
                 bool template = add == AllowAddNew.TemplateOnBottom || add == AllowAddNew.TemplateOnTop
                     || add == AllowAddNew.FixedAddRowOnBottom || add == AllowAddNew.FixedAddRowOnTop;
+                // a row added as an add-row cell entered edit mode stands in the add row's place until the user changes it
+                UltraGridRow addRow = Rows.TemplateAddRow;
+                if (template && ActiveRow != null && ActiveRow.IsPendingAdd && !Rows.AddRowModifiedByUser && Rows.Contains(ActiveRow))
+                    addRow = ActiveRow;
                 if (template && (add == AllowAddNew.TemplateOnTop || add == AllowAddNew.FixedAddRowOnTop))
-                    rowsShown.Add(Rows.TemplateAddRow);
-                rowsShown.AddRange(VisibleRows());
+                    rowsShown.Add(addRow);
+                rowsShown.AddRange(VisibleRows().Where(r => r != addRow));
                 if (template && (add == AllowAddNew.TemplateOnBottom || add == AllowAddNew.FixedAddRowOnBottom))
-                    rowsShown.Add(Rows.TemplateAddRow);
+                    rowsShown.Add(addRow);
                 displayRows = rowsShown;
                 displaySummaries = band.Summaries.Cast<SummarySettings>().Where(s => s.Displayed).ToList();
                 summaryRow = displaySummaries.Count > 0;
@@ -545,6 +549,19 @@ namespace Infragistics.Win.UltraWinGrid
                 return false;
             if (ActiveCell != cell && !SetActive(cell.Row, cell))
                 return false;
+            if (cell.Row.IsTemplate)
+            {
+                // the add row's cell entering edit mode adds the row (dropped again when it is left untouched); the view keeps its rows meanwhile
+                editingCell = cell;
+                UltraGridRow added = AddNewRow();
+                editingCell = null;
+                if (added != null)
+                {
+                    Rows.AddRowModifiedByUser = false;
+                    cell = added.Cells[cell.Column];
+                    RefreshView(false);
+                }
+            }
             if (!RaiseBeforeEnterEditMode())
                 return false;
             editingCell = cell;
@@ -584,6 +601,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 cell = editingCell = added.Cells[cell.Column];
             }
+            Rows.AddRowModifiedByUser = true;
             RaiseCellChange(cell);
         }
 
@@ -648,6 +666,8 @@ namespace Infragistics.Win.UltraWinGrid
             hasPendingValue = false;
             object value = pendingValue;
             pendingValue = null;
+            if (!object.Equals(value, cell.Value))
+                Rows.AddRowModifiedByUser = true;
             syncing++;
             try
             {

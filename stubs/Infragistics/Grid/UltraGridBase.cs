@@ -785,7 +785,10 @@ namespace Infragistics.Win.UltraWinGrid
                             return false;
                     }
                     deactivateApproved = null;
-                    if (leaving.IsDataRow && !leaving.Deleted && (leaving.DataChanged || leaving.IsPendingAdd) && UpdateMode != UpdateMode.OnUpdate)
+                    // an add row the user left untouched is dropped
+                    if (leaving.IsPendingAdd && !Rows.AddRowModifiedByUser)
+                        CancelRowUpdate(leaving);
+                    else if (leaving.IsDataRow && !leaving.Deleted && (leaving.DataChanged || leaving.IsPendingAdd) && UpdateMode != UpdateMode.OnUpdate)
                     {
                         if (!UpdateRow(leaving))
                             return false;
