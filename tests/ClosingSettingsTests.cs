@@ -344,6 +344,39 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// 科目設定 of the blue statement: a click on an account's statement-line cell makes that cell active and shows the
+		/// statement-item picker over it (the tree is not rebuilt when the account's row becomes current).
+		/// </summary>
+		[Fact]
+		public void BlueAccountMapping_ClickOnAnAccountsStatementLineShowsThePicker()
+		{
+			WithDataFile(() =>
+			{
+				using (var screen = new BlueTaxReturn.Closing.Blue.BlueClosingAccountSetting())
+				{
+					screen.Show();
+					var tree = System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<Infragistics.Win.UltraWinTree.UltraTree>(All(screen)), t => t.Nodes.Count > 0);
+					Infragistics.Win.UltraWinTree.UltraTreeNode account = null;
+					var stack = new System.Collections.Generic.Stack<Infragistics.Win.UltraWinTree.UltraTreeNode>();
+					for (int t = tree.Nodes.Count - 1; t >= 0; t--) stack.Push(tree.Nodes[t]);
+					while (account == null)
+					{
+						var node = stack.Pop();
+						if (Convert.ToInt32(((System.Data.DataRow)node.Tag)["ACC_DIV"]) == (int)BTRConst.AccDiv.Detail) account = node;
+						for (int c = node.Nodes.Count - 1; c >= 0; c--) stack.Push(node.Nodes[c]);
+					}
+					var cell = account.Cells["SOA_ACC_ID"];
+					var at = new System.Drawing.Point(cell.UIElement.Rect.X + 5, cell.UIElement.Rect.Y + 5);
+					typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Invoke(tree, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, at.X, at.Y, 0) });
+					Assert.True(cell.IsActive);
+					var picker = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<CommonUICtrl.Selector.ItemSelector.EmbeddableItemSelector>(All(screen)), p => p.Visible);
+					Assert.True(picker.Bounds.Contains(at));
+				}
+			});
+		}
+
+		/// <summary>
 		/// 家事按分 at closing: a 30% private share of a 1,000-yen travel expense, pressed "仕訳作成" on the screen the menu
 		/// opens (001 Closing.ClosingKajiAnbun), becomes one closing journal in BTR_JOURNAL moving 300 yen off the expense.
 		/// </summary>

@@ -792,7 +792,11 @@ namespace CommonUICtrl.Tree
                 if (dr.Row[TreeMainIDColumnName].Equals(selectedMainID))
                 {
                     // Only the first matching row is used.
+                    // Under Mono the BindingSource over the moved one resets on the move: the tree is not rebuilt for it,
+                    // so the node just activated stays the active one.
+                    DoEventProcess = false;
                     ds.Position = ds.List.IndexOf(dr); // 移動して抜ける
+                    DoEventProcess = true;
                     break;
                 }
             }
