@@ -106,10 +106,9 @@ namespace CommonUICtrl.CALDELIXControls
 		public CALDELIXTreeGrid()
 		{
 			// Rows are bound through this BindingSource so that every list change can rebuild the
-			// tree order before the grid initializes its rows.
-			m_dataSource = new BindingSource();
+			// tree order.
+			base.DataSource = m_dataSource = new BindingSource();
 			m_dataSource.ListChanged += new ListChangedEventHandler(m_dataSource_ListChanged);
-			base.DataSource = m_dataSource;
 
 			m_dicRowInfo = new Dictionary<int, RowInfo>();
 
