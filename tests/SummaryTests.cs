@@ -292,9 +292,9 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void BothConsumptionTaxSummariesOpenWithTheirFigures()
 		{
-			// 12/10 仕入高 22,000 / 買掛金, a taxable purchase at 10% (tax included)
+			// 12/10 仕入高 22,000 / 買掛金, a taxable purchase at 10% (tax included; stored net with its tax beside it, as the journal grid stores it)
 			AddJournals(new DateTime(2026, 12, 10), Purchases, Payable, 22000.0, 0);
-			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 2000 WHERE [DEBIT_ACC_ID] = ?", Purchases);
+			Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 2000, [DEBIT_AMOUNT] = 20000 WHERE [DEBIT_ACC_ID] = ?", Purchases);
 			using (var form = new ConsumptionTaxTrialBalance())
 			{
 				form.Show();
