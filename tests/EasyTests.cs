@@ -281,13 +281,21 @@ namespace BlueTaxReturn.Tests
 			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
 			string file = Path.GetTempFileName(), picked = null;
 			Form import = null;
+			Exception failure = null;
 			using (AnswerDialogs(dialog =>
 			{
 				if (dialog is ImportExport.ImportDicFileDlg)
 				{
 					import = dialog;
-					ClickOnScreen(Field<Control>(dialog, "btrBtnRef"));
-					picked = Field<Control>(dialog, "btrTextFileName").Text;
+					try
+					{
+						ClickOnScreen(Field<Control>(dialog, "btrBtnRef"));
+						picked = Field<Control>(dialog, "btrTextFileName").Text;
+					}
+					catch (Exception e)
+					{
+						failure = e;
+					}
 					Click(dialog, "btrBtnCancel");
 				}
 				else if (import != null && dialog.GetType().Namespace == "System.Windows.Forms")
@@ -306,6 +314,7 @@ namespace BlueTaxReturn.Tests
 				ClickOnScreen(Field<UltraButton>(screen, "btrBtnImport"));
 			}
 			File.Delete(file);
+			if (failure != null) throw new Exception("in the import dialog", failure);
 			Assert.Equal(file, picked);
 			Assert.Empty(m_messages);
 		}
