@@ -146,6 +146,16 @@ namespace BlueTaxReturn.Tests
 			var entry = Assert.Single(journals.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>());
 			Assert.Equal(new object[] { Depreciation, 56250.0, Equipment }, new object[] { entry.DEBIT_ACC_ID, entry.DEBIT_AMOUNT, entry.CREDIT_ACC_ID });
 
+			// and shows in the general ledger of 減価償却費, drilled down over the year with the closing month
+			using (var ledger = new BlueTaxReturn.Book.GeneralLedger())
+			{
+				ledger.ExecuteNotify(this, new QuabeVo.Notify.NotifyEventArgs(this, null, QuabeVo.Notify.NotifyId.SET_BOOK_PARAMETERS_FOR_DRILL_DOWN, Depreciation, 1, 13, null, null));
+				ledger.Show();
+				UltraGrid grid = All(ledger).OfType<JournalCtrl.GeneralLedger>().Single().retGeneralGrid();
+				UltraGridRow row = Assert.Single(grid.Rows.Cast<UltraGridRow>());
+				Assert.Equal(56250.0, (double)row.Cells["BALANCE_AMOUNT"].Value);
+			}
+
 			// 選択行を削除 -> はい removes the asset from the list and the data file
 			texts.Clear();
 			using (CommonChild host = OpenScreen("FixedAssetsList"))
