@@ -200,8 +200,9 @@ namespace BlueTaxReturn.Tests
 				// the screen opens on the first account that has sub-accounts: cash
 				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
 
-				Assert.Equal(new[] { "レジA 1000", "レジB 0", "合計[現金] 1000" }, SubAccountLines(rows, "MONTH01"));
-				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "合計[現金] 3500" }, SubAccountLines(rows, "MONTH03"));
+				// the supplies paid in cash without a sub-account come under 指定なし and in the total
+				Assert.Equal(new[] { "レジA 1000", "レジB 0", "指定なし 0", "合計[現金] 1000" }, SubAccountLines(rows, "MONTH01"));
+				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "指定なし -300", "合計[現金] 3200" }, SubAccountLines(rows, "MONTH03"));
 			}
 		}
 
@@ -211,8 +212,8 @@ namespace BlueTaxReturn.Tests
 			AddCashSubAccounts();
 			AddSalesAndSupplies(11, 12);
 			AddOpeningBalances();
+			// paid from the bank without choosing a sub-account (the day book stores sub-account 0)
 			AddJournals(new DateTime(2026, 12, 5), Supplies, OrdinaryDeposit, 5500.0, 0);
-			Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_SUB_ACC_ID] = 21 WHERE [CREDIT_ACC_ID] = ?", OrdinaryDeposit);
 			using (var form = new YearSubAccTrialBalance())
 			{
 				ShowAndRead(form, "BTRTreeGridYearBalance");
@@ -220,8 +221,8 @@ namespace BlueTaxReturn.Tests
 				((CommonUICtrl.Selector.ItemSelector.ItemSelector)form.Controls.Find("ItmSlctrSelectAccS", true).Single()).SelectedValue = OrdinaryDeposit;
 				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridYearBalance");
 
-				// only its sub-accounts, BankB (no balance) hidden by 残高0は表示しない, December's balances
-				Assert.Equal(new[] { "BankA 44500", "合計[普通預金] 44500" }, SubAccountLines(rows, "MONTH12"));
+				// only its sub-accounts, BankB (no balance) hidden by 残高0は表示しない, the payment under 指定なし, December's balances
+				Assert.Equal(new[] { "BankA 50000", "指定なし -5500", "合計[普通預金] 44500" }, SubAccountLines(rows, "MONTH12"));
 			}
 		}
 
@@ -234,9 +235,9 @@ namespace BlueTaxReturn.Tests
 			{
 				DataRowView[] rows = ShowAndRead(form, "BTRTreeGridTotalBalance");
 
-				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "合計[現金] 3500" }, SubAccountLines(rows, "DEBIT_AMOUNT"));
-				// each sub-account's share of the account's balance, in percent
-				Assert.Equal(new[] { "レジA 28.57", "レジB 71.43" }, SubAccountLines(rows, "COMPOSITION").Take(2));
+				Assert.Equal(new[] { "レジA 1000", "レジB 2500", "指定なし 0", "合計[現金] 3500" }, SubAccountLines(rows, "DEBIT_AMOUNT"));
+				// each sub-account's share of the account's balance (3,200 with the cash paid out under 指定なし), in percent
+				Assert.Equal(new[] { "レジA 31.25", "レジB 78.13" }, SubAccountLines(rows, "COMPOSITION").Take(2));
 			}
 		}
 
