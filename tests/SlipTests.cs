@@ -162,6 +162,18 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(2119003, Field<CommonUICtrl.Selector.ItemSelector.ItemSelector>(easy, "ItmSlctrCrAcc").SelectedValue);
 				Field<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
 				Field<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB").PerformClick();
+				// 取得 over 全部 finds the entry just registered
+				Field<Infragistics.Win.UltraWinEditors.UltraOptionSet>(screen, "btrOptionTerm").CheckedIndex = 2;
+				Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnGetData").PerformClick();
+				Assert.Equal("1/1件目", Field<CommonUICtrl.BTRControls.BTRLabel>(screen, "btrLabelNo").Text);
+				Assert.Equal(2200.0, Convert.ToDouble(Field<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value));
+				// the day book lists it
+				using (var dayBook = new CommonChild())
+				{
+					var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(Open(dayBook, "InputDayBook")).Single();
+					var row = grid.Rows.Cast<UltraGridRow>().Single(r => !r.IsTemplateAddRow);
+					Assert.Equal(new object[] { 3122010, 2119003 }, new[] { row.Cells["DEBIT_ACC_ID"].Value, row.Cells["CREDIT_ACC_ID"].Value });
+				}
 			}
 			Assert.Equal(new[] { "登録に成功しました。" }, boxes);
 			var saved = Saved().Single();
