@@ -240,5 +240,53 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { "ended with Enter" }, all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
 			Close(host);
 		}
+
+		[Fact]
+		public void DayBook_SameAccountsAnsweredNo_DropsTheTypedRowWithoutEndingTheProgram()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, month, 5), 1000, "saved before");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+			var boxes = new System.Collections.Generic.List<string>();
+			using (var guard = new Timer { Interval = 100 })
+			{
+				// the question is answered いいえ (No) by its button
+				guard.Tick += (s, e) =>
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+					{
+						Button no = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == DialogResult.No.ToString());
+						if (no == null) continue;
+						boxes.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box));
+						no.PerformClick();
+					}
+				};
+				guard.Start();
+				CommonChild host = OpenDayBook();
+				var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = FindControls<DataGridView>(grid).Single();
+				Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/20", month));
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["DEBIT_ACC_ID"].Value = Cash;
+				typed.Cells["CREDIT_ACC_ID"].Value = Cash;
+				Type(grid, typed.Cells["DISP_DEBIT_AMOUNT"], "2,000");
+				// a click on the add row's date below leaves the typed row (the mouse button's messages to the grid's view)
+				System.Drawing.Rectangle at = view.GetCellDisplayRectangle(view.Columns["JOURNAL_DATE"].Index, view.RowCount - 1, true);   // the add row below it
+				var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+				IntPtr point = (IntPtr)(((at.Top + at.Height / 2) << 16) | (at.Left + at.Width / 2));
+				wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x201, (IntPtr)1, point) });   // WM_LBUTTONDOWN
+				wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x202, IntPtr.Zero, point) });   // WM_LBUTTONUP
+				Application.DoEvents();
+				// the typed row is gone
+				Assert.Equal(new object[] { Cash }, grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).Select(r => r.Cells["DEBIT_ACC_ID"].Value).Where(v => v != null && v != DBNull.Value).ToArray());
+				Close(host);
+			}
+			Assert.Single(boxes);
+			Assert.Contains("同一の勘定科目", boxes[0]);
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			Assert.Equal(new[] { "saved before" }, all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
+		}
 	}
 }

@@ -74,7 +74,23 @@ namespace Infragistics.Win.UltraWinGrid
             // while a cell is edited the view keeps its rows; the edit's end (OnViewCellEndEdit) refreshes
             if (editingCell != null)
                 return;
+            // while the view handles a click it keeps the rows it hit-tested (a row the click's row change removed); the click's end refreshes
+            if (view.InMouseDown > 0)
+            {
+                refreshAfterMouseDown = true;
+                return;
+            }
             RefreshView(true);
+        }
+
+        private bool refreshAfterMouseDown;
+
+        internal void OnViewMouseDownEnded()
+        {
+            if (!refreshAfterMouseDown)
+                return;
+            refreshAfterMouseDown = false;
+            QueueRefresh();
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -1251,10 +1267,15 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnKeyUp(e);
             }
 
+            /// <summary>Above zero while the view handles a mouse button press.</summary>
+            internal int InMouseDown;
+
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 UserInput++;
-                try { base.OnMouseDown(e); } finally { UserInput--; }
+                InMouseDown++;
+                try { base.OnMouseDown(e); } finally { UserInput--; InMouseDown--; }
+                owner.OnViewMouseDownEnded();
                 owner.ForwardMouseDown(e);
             }
 
