@@ -108,8 +108,8 @@ namespace Infragistics.Win.UltraWinGrid
                     || add == AllowAddNew.FixedAddRowOnBottom || add == AllowAddNew.FixedAddRowOnTop;
                 // a row added as an add-row cell entered edit mode stands in the add row's place until the user changes it
                 UltraGridRow addRow = Rows.TemplateAddRow;
-                if (template && ActiveRow != null && ActiveRow.IsPendingAdd && !Rows.AddRowModifiedByUser && Rows.Contains(ActiveRow))
-                    addRow = ActiveRow;
+                if (template && EnteredAddRow != null && !Rows.AddRowModifiedByUser && Rows.Contains(EnteredAddRow))
+                    addRow = EnteredAddRow;
                 if (template && (add == AllowAddNew.TemplateOnTop || add == AllowAddNew.FixedAddRowOnTop))
                     rowsShown.Add(addRow);
                 rowsShown.AddRange(VisibleRows().Where(r => r != addRow));
@@ -532,6 +532,9 @@ namespace Infragistics.Win.UltraWinGrid
                 view.CancelEdit();
             }
             bool ok = view.EndEdit();
+            // a cancelled edit ends without the view's CellEndEdit
+            if (ok && !view.IsCurrentCellInEditMode && editingCell != null)
+                OnViewCellEndEdit();
             return ok && !view.IsCurrentCellInEditMode;
         }
 
@@ -558,6 +561,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (added != null)
                 {
                     Rows.AddRowModifiedByUser = false;
+                    EnteredAddRow = added;
                     cell = added.Cells[cell.Column];
                     RefreshView(false);
                 }

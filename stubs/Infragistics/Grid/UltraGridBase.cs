@@ -587,6 +587,35 @@ namespace Infragistics.Win.UltraWinGrid
             return row;
         }
 
+        /// <summary>The row an add-row cell entering edit mode added; the add row's place shows it until the user changes it.</summary>
+        internal UltraGridRow EnteredAddRow;
+
+        private void DropAddRow(UltraGridRow row)
+        {
+            EnteredAddRow = null;
+            if (row.IsPendingAdd)
+            {
+                CancelRowUpdate(row);
+                return;
+            }
+            // the program committed its defaults as the row was inserted: the row goes again
+            DataRowView drv = row.ListObject as DataRowView;
+            suppressListChanged++;
+            try
+            {
+                if (drv != null)
+                    drv.Delete();
+                else if (list != null && list.Contains(row.ListObject))
+                    list.Remove(row.ListObject);
+            }
+            finally
+            {
+                suppressListChanged--;
+            }
+            SyncRows(true);
+            InvalidateView();
+        }
+
         private void CommitRow(UltraGridRow row)
         {
             IEditableObject editable = row.ListObject as IEditableObject;
@@ -786,8 +815,8 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     deactivateApproved = null;
                     // an add row the user left untouched is dropped
-                    if (leaving.IsPendingAdd && !Rows.AddRowModifiedByUser)
-                        CancelRowUpdate(leaving);
+                    if (leaving == EnteredAddRow && !Rows.AddRowModifiedByUser)
+                        DropAddRow(leaving);
                     else if (leaving.IsDataRow && !leaving.Deleted && (leaving.DataChanged || leaving.IsPendingAdd) && UpdateMode != UpdateMode.OnUpdate)
                     {
                         if (!UpdateRow(leaving))
