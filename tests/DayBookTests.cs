@@ -240,5 +240,25 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { "ended with Enter" }, all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Select(r => r.SUMMARY).ToArray());
 			Close(host);
 		}
+
+		[Fact]
+		public void DayBook_TabStopsOnTheAccountCells_WithTheirSelectorOpenOnTheCell()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			CommonChild host = OpenDayBook();
+			Form form = host;
+			var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			var view = FindControls<DataGridView>(grid).Single();
+			Func<string> openSelector = () => grid.Controls.OfType<CommonUICtrl.Selector.ItemSelector.EmbeddableItemSelector>().Where(c => c.Visible).Select(c => c.EmbedColumnName).SingleOrDefault();
+
+			// the date typed into the new row, then Tab: the debit account cell, its selector open on it
+			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["JOURNAL_DATE"].Index, view.RowCount - 1, false));
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			view.EditingControl.Text = string.Format("2026/{0:00}/20", month);
+			UserKeys.Type(form, "\t");
+			Assert.Equal("DEBIT_ACC_ID", grid.ActiveCell.Column.Key);
+			Assert.Equal("DEBIT_ACC_ID", openSelector());
+			Close(host);
+		}
 	}
 }

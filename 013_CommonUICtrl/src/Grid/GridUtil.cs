@@ -87,11 +87,12 @@ namespace CommonUICtrl.Grid {
                         if (column != null && !column.Hidden)
                         {
                             // Hidden or non-editable columns are stepped over; a cell that refuses
-                            // edit mode also lets the scan continue.
+                            // edit mode also lets the scan continue, unless an item selector embedded
+                            // in the grid opened on it instead of the grid's own editor.
                             if (grid.ActiveRow.Cells[column.Key].Activation == Activation.AllowEdit)
                             {
                                 grid.ActiveRow.Cells[column.Key].Activated = true;
-                                if (grid.PerformAction(UltraGridAction.EnterEditMode) == true)
+                                if (grid.PerformAction(UltraGridAction.EnterEditMode) == true || IsEmbeddedSelectorOpen(grid))
                                 {
                                     return true;
                                 }
@@ -139,6 +140,23 @@ namespace CommonUICtrl.Grid {
             }
             // True tells the caller the key was handled even if no cell ended up active.
             return (true);
+        }
+
+        /// <summary>
+        /// グリッドに埋め込んだItemSelectorがアクティブセル上に開いているか（グリッドの編集モードを取り消して自らセルを編集する）
+        /// </summary>
+        /// <param name="grid">UltraGrid</param>
+        /// <returns>開いている場合はtrue</returns>
+        private static bool IsEmbeddedSelectorOpen(UltraGrid grid)
+        {
+            foreach (Control c in grid.Controls)
+            {
+                if (c is Selector.ItemSelector.EmbeddableItemSelector && c.Visible)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
