@@ -157,6 +157,23 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void CashBook_TabMovesAlongTheRowsEntryColumns()
+		{
+			using (var form = new System.Windows.Forms.Form { Width = 1300, Height = 600 })
+			{
+				var grid = OpenBook(form, new JournalCtrl.CashBook(), Cash, 2, 3);
+				var view = FindControls<System.Windows.Forms.DataGridView>(grid).Single();
+				int summary = view.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().First(c => ((Infragistics.Win.UltraWinGrid.UltraGridColumn)c.Tag).Key == "DISP_SUMMARY").Index;
+				// the add row's 摘要 clicked (the book selects the cell), typed into, Tab: the next entry column of the row
+				UserKeys.Click(view, view.GetCellDisplayRectangle(summary, view.RowCount - 1, false));
+				UserKeys.Type(form, "Rent\t");
+				Assert.Equal("Rent", grid.ActiveRow.Cells["SUMMARY"].Value);
+				// (without sub-accounts and consumption tax the 補助科目 and tax columns take no input)
+				Assert.Equal("DISP_DEBIT_AMOUNT", grid.ActiveCell.Column.Key);
+			}
+		}
+
+		[Fact]
 		public void GeneralLedgerScreen_DrilledDownToSales_ShowsItsJournalsWithTheCreditSideBalance()
 		{
 			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
