@@ -535,7 +535,9 @@ namespace Infragistics.Win.UltraWinGrid
             SyncViewActive();
             if (!IsHandleCreated || view.CurrentCell == null)
                 return false;
-            return view.BeginEdit(true);
+            // an add row's edit rebuilds the view's rows: during a click whose row change removed a row, the clicked cell leaves the view
+            try { return view.BeginEdit(true); }
+            catch (InvalidOperationException) { return false; }
         }
 
         private bool ExitEditMode(bool cancel)
