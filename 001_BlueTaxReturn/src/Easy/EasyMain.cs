@@ -558,7 +558,7 @@ namespace BlueTaxReturn.Easy
             this.btrBtnPrevTab.Enabled = this.m_childMainForm.IsPrevValid();
         }
 
-        private void ChangeDispTitle()
+        internal void ChangeDispTitle()
         {
             
             if (m_childMainForm != null)

@@ -36,9 +36,17 @@ namespace BlueTaxReturn.Master
 			{
 				// 適用した内容 (事業所名・会計期間) をメイン画面のタイトルに映す
 				Standard.StandardMain main = CommonBaseData.CommonData.ActiveMainForm as Standard.StandardMain;
-				if (GetMaster(m_tabCtrl.SelectedTab).OnApply() && main != null && this.ParentForm != null)
+				Easy.EasyMain easyMain = CommonBaseData.CommonData.ActiveMainForm as Easy.EasyMain;
+				if (GetMaster(m_tabCtrl.SelectedTab).OnApply())
 				{
-					main.DispTitle(this.ParentForm.Text);
+					if (main != null && this.ParentForm != null)
+					{
+						main.DispTitle(this.ParentForm.Text);
+					}
+					else if (easyMain != null)
+					{
+						easyMain.ChangeDispTitle();
+					}
 				}
 			};
 			this.UPnlDispFunctionArea.ClientArea.Controls.Add(m_btnApply);
