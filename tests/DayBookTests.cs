@@ -308,5 +308,37 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal("DEBIT_ACC_ID", openSelector());
 			Close(host);
 		}
+
+		[Fact]
+		public void DayBook_DateTypedAsMonthAndDay_IsTakenInThePeriodsYear()
+		{
+			// the data file's period set to 2019 (not today's year) before the day book opens
+			CommonBaseData.DBCloseProcess(null, false);
+			string plain = TemplateFile.NewDataFile();
+			using (var connection = new OleDbConnection { ConnectionString = DBAccess.Util.DBUtil.GetConnectionStringFromFilePath(plain) })
+			using (var command = new OleDbCommand { CommandText = "UPDATE [BTR_PERIOD] SET [START_DATE] = ?, [END_DATE] = ?" })
+			{
+				connection.Open();
+				command.Connection = connection;
+				command.Parameters.Add(new OleDbParameter("P0", new DateTime(2019, 1, 1)));
+				command.Parameters.Add(new OleDbParameter("P1", new DateTime(2019, 12, 31)));
+				command.ExecuteNonQuery();
+			}
+			Assert.True(QuabeVo.AppSystem.File.CopyAndEncryptFiles(plain, m_path, true));
+			File.Delete(plain);
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+			CommonChild host = OpenDayBook();
+			var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			var view = FindControls<DataGridView>(grid).Single();
+
+			// "12/01" typed over the new row's date, then Tab
+			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["JOURNAL_DATE"].Index, view.RowCount - 1, false));
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			((TextBox)view.EditingControl).SelectAll();
+			UserKeys.Type(host, "12/01\t");
+			Assert.Equal("DEBIT_ACC_ID", grid.ActiveCell.Column.Key);
+			Assert.Equal(new DateTime(2019, 12, 1), grid.ActiveRow.Cells["JOURNAL_DATE"].Value);
+			Close(host);
+		}
 	}
 }

@@ -379,8 +379,9 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value, FormatInfo ?? CultureInfo.CurrentCulture);
         }
 
-        /// <summary>Turns what the user typed into a value of the column's type (throws when it cannot).</summary>
-        internal object ParseText(string text)
+        /// <summary>Turns what the user typed into a value of the column's type (throws when it cannot); a date typed as
+        /// month/day keeps the year of the cell's current value, as a date mask keeps the parts not typed over.</summary>
+        internal object ParseText(string text, object current = null)
         {
             if (valueList != null)
             {
@@ -403,7 +404,10 @@ namespace Infragistics.Win.UltraWinGrid
                     return DBNull.Value;
             }
             object result;
-            if (under == typeof(DateTime))
+            DateTime monthDay;
+            if (under == typeof(DateTime) && current is DateTime && DateTime.TryParseExact(s, "M/d", FormatInfo ?? CultureInfo.CurrentCulture, DateTimeStyles.None, out monthDay))
+                result = new DateTime(((DateTime)current).Year, monthDay.Month, monthDay.Day);
+            else if (under == typeof(DateTime))
                 result = DateTime.Parse(s, FormatInfo ?? CultureInfo.CurrentCulture);
             else if (under == typeof(bool))
                 result = s == "1" || bool.Parse(s);

@@ -640,7 +640,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (cell.Column.IsCheckBox)
                     pendingValue = formattedValue is bool ? ConvertCheck(cell, (bool)formattedValue) : (object)DBNull.Value;
                 else
-                    pendingValue = cell.Column.ParseText(Convert.ToString(formattedValue));
+                    pendingValue = cell.Column.ParseText(Convert.ToString(formattedValue), cell.Value);
                 hasPendingValue = true;
                 return true;
             }
