@@ -340,5 +340,35 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new DateTime(2019, 12, 1), grid.ActiveRow.Cells["JOURNAL_DATE"].Value);
 			Close(host);
 		}
+
+		[Fact]
+		public void DayBook_ColumnWidthDraggedByTheUser_StaysAfterAnEdit()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			CommonChild host = OpenDayBook();
+			var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			var view = FindControls<DataGridView>(grid).Single();
+			DataGridViewColumn summary = view.Columns["SUMMARY"];
+			int before = summary.Width;
+
+			// the 摘要 header's right border dragged 40 pixels to the right (the mouse's messages to the grid's view)
+			System.Drawing.Rectangle header = view.GetCellDisplayRectangle(summary.Index, -1, false);
+			var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			Func<int, IntPtr> at = x => (IntPtr)(((header.Top + header.Height / 2) << 16) | x);
+			wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x201, (IntPtr)1, at(header.Right - 1)) });   // WM_LBUTTONDOWN
+			wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x200, (IntPtr)1, at(header.Right + 39)) });   // WM_MOUSEMOVE
+			wndProc.Invoke(view, new object[] { Message.Create(view.Handle, 0x202, IntPtr.Zero, at(header.Right + 39)) });   // WM_LBUTTONUP
+			Application.DoEvents();
+			Assert.Equal(before + 40, summary.Width);
+
+			// an edit: a date typed into the new row, then Tab
+			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["JOURNAL_DATE"].Index, view.RowCount - 1, false));
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			((TextBox)view.EditingControl).SelectAll();
+			UserKeys.Type(host, string.Format("{0}/20\t", month));
+			Application.DoEvents();
+			Assert.Equal(before + 40, view.Columns["SUMMARY"].Width);
+			Close(host);
+		}
 	}
 }

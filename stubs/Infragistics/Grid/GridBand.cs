@@ -222,7 +222,7 @@ namespace Infragistics.Win.UltraWinGrid
         private Appearance cellAppearance;
         private Type dataType;
         private bool hidden;
-        private int width;
+        internal int width;
         private ValueList valueList;
 
         public UltraGridColumn(string key)

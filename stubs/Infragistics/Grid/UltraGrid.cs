@@ -1214,7 +1214,12 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnColumnWidthChanged(e);
                 UltraGridColumn c = e.Column.Tag as UltraGridColumn;
                 if (c != null && owner.syncing == 0)
+                {
+                    // a width the user dragged stays the column's width (a filled column's width is the view's, not kept)
+                    if (e.Column.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill)
+                        c.width = e.Column.Width;
                     owner.RaiseAfterColRegionSize();
+                }
             }
 
             protected override void OnKeyDown(KeyEventArgs e)
