@@ -149,5 +149,50 @@ namespace BlueTaxReturn.Tests
 				Assert.Contains("sold", shown());
 			}
 		}
+
+		/// <summary>A real click of the X server's pointer at the screen point (xdotool), with the program's events handled meanwhile.</summary>
+		private static void ClickOnScreen(Point at)
+		{
+			using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
+				while (!xdotool.HasExited) { Thread.Sleep(20); Application.DoEvents(); }
+			for (int i = 0; i < 10; i++) { Thread.Sleep(30); Application.DoEvents(); }
+		}
+
+		/// <summary>
+		/// Issue 28 item 7: a click on the account list's scroll bar (as the X server delivers it) scrolls the list and picks
+		/// no account; the list stays open, and a click on a row then picks that row.
+		/// </summary>
+		[Fact]
+		public void AClickOnTheListsScrollBarPicksNothing_AClickOnARowPicksIt()
+		{
+			using (Form main = new Form { IsMdiContainer = true, Size = new Size(1200, 800) })
+			using (Book.GeneralLedger screen = new Book.GeneralLedger())
+			{
+				main.Show();
+				screen.TopLevel = false;
+				screen.MdiParent = main;
+				screen.Show();
+				Application.DoEvents();
+				ItemSelector account = Field<ItemSelector>(Field<JournalCtrl.GeneralLedger>(screen, "JnlCtrl"), "ItmSlctrSelectAcc");
+				object first = account.SelectedValue;
+				ClickListButton(account);
+				Form list = OpenList(account);
+				Assert.NotNull(list);
+				UltraGrid grid = list.Controls.OfType<UltraGrid>().Single();
+				DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+				// the scroll bar's down arrow, over the list's rows
+				VScrollBar bar = view.Controls.OfType<VScrollBar>().Single();
+				ClickOnScreen(bar.PointToScreen(new Point(bar.Width / 2, bar.Height - 6)));
+				Assert.NotNull(OpenList(account));
+				Assert.Same(grid.Rows[0], grid.ActiveRow);
+				Assert.Equal(first, account.SelectedValue);
+
+				Rectangle row = grid.Rows[3].GetUIElement().Rect;
+				object third = ((DataRowView)grid.Rows[3].ListObject)[account.ValueColumn];
+				ClickOnScreen(grid.PointToScreen(new Point(row.X + 20, row.Y + row.Height / 2)));
+				Assert.Null(OpenList(account));
+				Assert.Equal(third, account.SelectedValue);
+			}
+		}
 	}
 }

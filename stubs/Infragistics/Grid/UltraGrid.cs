@@ -1066,6 +1066,15 @@ namespace Infragistics.Win.UltraWinGrid
                 TabStop = false;
             }
 
+            /// <summary>
+            /// WS_EX_NOPARENTNOTIFY: Mono tells the forms above of a click on the view's scroll bar in the scroll bar's own
+            /// coordinates, which a list form (ItemSelectorDlgGrid) takes as a click on the row at the view's left edge.
+            /// </summary>
+            protected override CreateParams CreateParams
+            {
+                get { CreateParams cp = base.CreateParams; cp.ExStyle |= 0x4; return cp; }
+            }
+
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
             {
                 e.Value = owner.ValueNeeded(e.RowIndex, e.ColumnIndex);
