@@ -74,18 +74,6 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
-		/// <summary>The screen of a menu entry in the host the main window docks its screens in (StandardMain.OpenForm).</summary>
-		private static CommonChild OpenScreen(string formName)
-		{
-			var define = new FunctionDefine();
-			Assert.True(define.Initialize());
-			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().First(e => e.FormName == formName);
-			var host = new CommonChild();
-			Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
-			host.Show();
-			return host;
-		}
-
 		/// <summary>
 		/// An asset as the register dialog saves it (FixedAssetsEditDlg.GetFormInputData): the amounts calculated by the
 		/// dialog, the 償却額 option on 自動 (0): 300,000 straight-line over 4 years from April, 56,250 this year.
@@ -118,7 +106,7 @@ namespace BlueTaxReturn.Tests
 			AddAsset();
 
 			// 固定資産-科目設定 lists the detail accounts it can set, by name
-			using (CommonChild host = OpenScreen("FAAccSettings"))
+			using (CommonChild host = MasterTests.OpenScreen("FAAccSettings"))
 			{
 				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(host.ChildForm, "btrGridFAAcc");
 				UltraGridRow[] rows = grid.Rows.Cast<UltraGridRow>().Where(r => r.IsDataRow).ToArray();
@@ -158,7 +146,7 @@ namespace BlueTaxReturn.Tests
 
 			// 選択行を削除 -> はい removes the asset from the list and the data file
 			texts.Clear();
-			using (CommonChild host = OpenScreen("FixedAssetsList"))
+			using (CommonChild host = MasterTests.OpenScreen("FixedAssetsList"))
 			{
 				var screen = Assert.IsType<FixedAssets.FixedAssetsList>(host.ChildForm);
 				var grid = Field<CommonUICtrl.FixedAssets.FixedAssetsList>(screen, "fixedAssetsList1").GridFALists;

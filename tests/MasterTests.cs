@@ -275,7 +275,7 @@ namespace BlueTaxReturn.Tests
 		/// Opens the screen of a menu entry in the host the main window docks its screens in
 		/// (StandardMain.OpenForm -> CommonChild.LoadChildForm); the caller disposes the host.
 		/// </summary>
-		private static CommonChild OpenScreen(string formName)
+		internal static CommonChild OpenScreen(string formName)
 		{
 			var define = new FunctionDefine();
 			Assert.True(define.Initialize());
