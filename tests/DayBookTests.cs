@@ -370,5 +370,26 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(before + 40, view.Columns["SUMMARY"].Width);
 			Close(host);
 		}
+
+		[Fact]
+		public void DayBook_GridWithItsScrollBarsFillsItsPanel_WhenOpenedAndWhenTheWindowIsResized()
+		{
+			CommonChild host = OpenDayBook();
+			var grid = FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			Control panel = FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single().Parent;
+			// the period bar keeps the designer's width (its buttons fit in it)
+			Assert.Equal(994, FindControls<CommonUICtrl.Selector.PeriodSelector>(host.ChildForm).Single().Width);
+			foreach (var size in new[] { new System.Drawing.Size(1000, 700), new System.Drawing.Size(1200, 800), new System.Drawing.Size(900, 600) })
+			{
+				host.Size = size;
+				Application.DoEvents();
+				// the grid, its scroll bars included, lies inside the panel's client area and reaches its right and bottom edges
+				System.Drawing.Rectangle area = panel.RectangleToScreen(panel.ClientRectangle), shown = grid.RectangleToScreen(grid.ClientRectangle);
+				Assert.True(area.Contains(shown), size + ": " + shown + " outside " + area);
+				Assert.InRange(area.Right - shown.Right, 0, 6);
+				Assert.InRange(area.Bottom - shown.Bottom, 0, 6);
+			}
+			Close(host);
+		}
 	}
 }

@@ -31,6 +31,16 @@ namespace JournalCtrl
             get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
         }
 
+        /// <summary>
+        /// With its children unscaled, the control keeps its own size too under Mono: Mono resumes the layout of an auto-scaled
+        /// control without laying its children out, so the anchored grid kept its distance to the designer's size and grew
+        /// with the scale (the day book's grid about 160 px wider than its panel, its scroll bar out of sight).
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+            if (Type.GetType("Mono.Runtime") == null) base.ScaleControl(factor, specified);
+        }
+
         #region 抽象メソッド
         /// <summary>
         /// 検索条件でデータベースから検索を行い、グリッドコントロールにデータを表示する

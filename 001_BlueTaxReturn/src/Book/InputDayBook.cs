@@ -1119,7 +1119,6 @@ namespace BlueTaxReturn.Book
             // 
             // JnlCtrl
             // 
-            this.JnlCtrl.AutoScroll = true;
             this.JnlCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.JnlCtrl.Location = new System.Drawing.Point(0, 0);
             this.JnlCtrl.MinimumSize = new System.Drawing.Size(780, 100);

@@ -652,9 +652,9 @@ namespace CommonUICtrl.Selector
 		{
 			base.OnLayout(e);
 			// The buttons are scaled with the font while this control keeps the size its parent gave it (Mono):
-			// the size follows the buttons' scale once, so the same buttons show.
+			// where the last button then lies outside, the size follows the buttons' scale once, so the same buttons show.
 			int span = this.ULabelPeriod12.Left - this.ULabelPeriod1.Left;
-			if (!m_sizeScaled && span != 286)
+			if (!m_sizeScaled && span != 286 && this.ULabelPeriodSearch.Right > this.Width)
 			{
 				m_sizeScaled = true;
 				this.Size = new Size((this.Width * span + 285) / 286, (this.Height * span + 285) / 286);
