@@ -93,38 +93,38 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
             this.btrGroupBox1.Controls.Add(this.btrLabelSalaryPL);
             this.btrGroupBox1.Controls.Add(this.uCurrencySalaryPL);
             this.btrGroupBox1.Controls.Add(this.btrLabelSalaryNote);
-            this.btrGroupBox1.Location = new System.Drawing.Point(10, 5);
+            this.btrGroupBox1.Location = new System.Drawing.Point(10, 3);
             this.btrGroupBox1.Name = "btrGroupBox1";
-            this.btrGroupBox1.Size = new System.Drawing.Size(975, 262);
+            this.btrGroupBox1.Size = new System.Drawing.Size(975, 206);
             this.btrGroupBox1.Text = "給料賃金の内訳";
             // 
             // uGridSalary
             // 
-            this.uGridSalary.Location = new System.Drawing.Point(10, 20);
+            this.uGridSalary.Location = new System.Drawing.Point(10, 18);
             this.uGridSalary.Name = "uGridSalary";
-            this.uGridSalary.Size = new System.Drawing.Size(955, 188);
+            this.uGridSalary.Size = new System.Drawing.Size(800, 180);
             this.uGridSalary.TabIndex = 0;
             // 
             // btrLabelSalaryNote
             // 
-            this.btrLabelSalaryNote.Location = new System.Drawing.Point(10, 212);
+            this.btrLabelSalaryNote.Location = new System.Drawing.Point(820, 100);
             this.btrLabelSalaryNote.Name = "btrLabelSalaryNote";
-            this.btrLabelSalaryNote.Size = new System.Drawing.Size(500, 20);
+            this.btrLabelSalaryNote.Size = new System.Drawing.Size(145, 70);
             this.btrLabelSalaryNote.Text = "６行目は「その他」の欄です（年齢の欄に人数を入力します）。";
             // 
             // btrLabelSalaryPL
             // 
-            this.btrLabelSalaryPL.Location = new System.Drawing.Point(520, 234);
+            this.btrLabelSalaryPL.Location = new System.Drawing.Point(820, 18);
             this.btrLabelSalaryPL.Name = "btrLabelSalaryPL";
-            this.btrLabelSalaryPL.Size = new System.Drawing.Size(300, 22);
+            this.btrLabelSalaryPL.Size = new System.Drawing.Size(145, 34);
             this.btrLabelSalaryPL.Text = "損益計算書の給料賃金（⑳）";
             // 
             // uCurrencySalaryPL
             // 
-            this.uCurrencySalaryPL.Location = new System.Drawing.Point(830, 234);
+            this.uCurrencySalaryPL.Location = new System.Drawing.Point(820, 54);
             this.uCurrencySalaryPL.Name = "uCurrencySalaryPL";
             this.uCurrencySalaryPL.ReadOnly = true;
-            this.uCurrencySalaryPL.Size = new System.Drawing.Size(135, 22);
+            this.uCurrencySalaryPL.Size = new System.Drawing.Size(145, 22);
             this.uCurrencySalaryPL.TabStop = false;
             // 
             // btrGroupBox2
@@ -132,31 +132,31 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
             this.btrGroupBox2.Controls.Add(this.uGridSenju);
             this.btrGroupBox2.Controls.Add(this.btrLabelSenjuPL);
             this.btrGroupBox2.Controls.Add(this.uCurrencySenjuPL);
-            this.btrGroupBox2.Location = new System.Drawing.Point(10, 272);
+            this.btrGroupBox2.Location = new System.Drawing.Point(10, 212);
             this.btrGroupBox2.Name = "btrGroupBox2";
-            this.btrGroupBox2.Size = new System.Drawing.Size(975, 240);
+            this.btrGroupBox2.Size = new System.Drawing.Size(975, 186);
             this.btrGroupBox2.Text = "専従者給与の内訳";
             // 
             // uGridSenju
             // 
-            this.uGridSenju.Location = new System.Drawing.Point(10, 20);
+            this.uGridSenju.Location = new System.Drawing.Point(10, 18);
             this.uGridSenju.Name = "uGridSenju";
-            this.uGridSenju.Size = new System.Drawing.Size(955, 188);
+            this.uGridSenju.Size = new System.Drawing.Size(800, 158);
             this.uGridSenju.TabIndex = 1;
             // 
             // btrLabelSenjuPL
             // 
-            this.btrLabelSenjuPL.Location = new System.Drawing.Point(520, 212);
+            this.btrLabelSenjuPL.Location = new System.Drawing.Point(820, 18);
             this.btrLabelSenjuPL.Name = "btrLabelSenjuPL";
-            this.btrLabelSenjuPL.Size = new System.Drawing.Size(300, 22);
+            this.btrLabelSenjuPL.Size = new System.Drawing.Size(145, 34);
             this.btrLabelSenjuPL.Text = "損益計算書の専従者給与（㊳）";
             // 
             // uCurrencySenjuPL
             // 
-            this.uCurrencySenjuPL.Location = new System.Drawing.Point(830, 212);
+            this.uCurrencySenjuPL.Location = new System.Drawing.Point(820, 54);
             this.uCurrencySenjuPL.Name = "uCurrencySenjuPL";
             this.uCurrencySenjuPL.ReadOnly = true;
-            this.uCurrencySenjuPL.Size = new System.Drawing.Size(135, 22);
+            this.uCurrencySenjuPL.Size = new System.Drawing.Size(145, 22);
             this.uCurrencySenjuPL.TabStop = false;
             // 
             // ultraTabPageControl2
@@ -171,14 +171,14 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
             this.btrGroupBox3.Controls.Add(this.uGridMonthly);
             this.btrGroupBox3.Location = new System.Drawing.Point(10, 5);
             this.btrGroupBox3.Name = "btrGroupBox3";
-            this.btrGroupBox3.Size = new System.Drawing.Size(520, 410);
+            this.btrGroupBox3.Size = new System.Drawing.Size(520, 395);
             this.btrGroupBox3.Text = "月別売上（収入）金額及び仕入金額";
             // 
             // uGridMonthly
             // 
             this.uGridMonthly.Location = new System.Drawing.Point(10, 20);
             this.uGridMonthly.Name = "uGridMonthly";
-            this.uGridMonthly.Size = new System.Drawing.Size(500, 380);
+            this.uGridMonthly.Size = new System.Drawing.Size(500, 365);
             this.uGridMonthly.TabStop = false;
             // 
             // ultraTabPageControl3

@@ -109,9 +109,9 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
         private static readonly Type[] KashiColumnType = { typeof(int), typeof(long), typeof(long), typeof(long), typeof(long), typeof(long), typeof(long) };
 
         private static readonly string[] SalaryCaption = { "ID", "氏名", "年齢", "従事月数", "給料賃金", "賞与", "合計", "源泉徴収税額" };
-        private static readonly int[] SalaryWidth = { 10, 230, 70, 80, 130, 130, 130, 130 };
+        private static readonly int[] SalaryWidth = { 10, 170, 50, 70, 120, 110, 120, 110 };
         private static readonly string[] SenCaption = { "ID", "氏名", "続柄", "年齢", "従事月数", "給料", "賞与", "支給額", "源泉徴収税額" };
-        private static readonly int[] SenWidth = { 10, 170, 80, 60, 80, 120, 120, 120, 120 };
+        private static readonly int[] SenWidth = { 10, 140, 60, 50, 70, 110, 100, 110, 110 };
 
         private DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable m_dtSoaItem;
         private DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SOA_ITEMRow m_SoaItem_SalaryRow;   // 給与
