@@ -458,5 +458,58 @@ namespace BlueTaxReturn.Tests
 			// the printers offered are the installed ones (none here: Mono previews and prints only through a printer)
 			Assert.Equal(System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count, printers);
 		}
+
+		/// <summary>
+		/// Issue 28: かんたん入力 opened from the standard mode's menu: an entry registered there (修正する, 取引の種類, a dictionary
+		/// entry, the date and amount, 登録), then 確定内容照会 opens the day book on the entry's month with that journal active.
+		/// </summary>
+		[Fact]
+		public void EasyInputsConfirmButtonOpensTheDayBookOnTheJournalJustRegistered()
+		{
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+			var main = new Standard.StandardMain();
+			using (AnswerDialogs(dialog => dialog.Close()))
+			try
+			{
+				// as MainForm starts the standard mode
+				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
+				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
+				context.GetType().GetMethod("Initialize").Invoke(context, null);
+				main.Initialize();
+				CommonBaseData.CommonData.SetActiveMainForm(main);
+				main.Show();
+				// the menu entry 取引 > かんたん入力, as a click on it opens it (StandardMain.OpenForm)
+				var define = new Common.FunctionDefine();
+				define.Initialize();
+				main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(Common.FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null)
+					.Invoke(main, new object[] { define.FunctionList.Cast<Common.FunctionElement>().Single(f => f.FormName == "EasyInputHistory"), null, null });
+				Application.DoEvents();
+				Form screen = main.MdiChildren.OfType<Common.CommonChild>().Single().ChildForm;
+				var easy = Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
+				Field<BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
+				Field<Infragistics.Win.UltraWinGrid.UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
+				Field<Infragistics.Win.UltraWinGrid.UltraGrid>(easy, "UGridDictionary").Rows[0].Activate();
+				Field<BTRDateTimeEditor>(easy, "UDtTmEdtrDate").Value = new DateTime(2026, 3, 10);
+				Field<BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
+				ClickOnScreen(Field<UltraButton>(easy, "SaveToDB"));
+				ClickOnScreen(Field<BTRButton>(easy, "btrBtnConfirm"));
+
+				BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+				BlueTaxReturnDataSet.BTR_JOURNALRow saved = all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().Single();
+				Assert.Equal(new DateTime(2026, 3, 10), saved.JOURNAL_DATE);
+				var dayBook = Assert.IsType<Book.InputDayBook>(main.MdiChildren.OfType<Common.CommonChild>().Select(c => c.ChildForm).Last());
+				var book = Field<JournalCtrl.InputDayBook>(dayBook, "JnlCtrl");
+				Assert.Equal(3, Field<CommonUICtrl.Selector.PeriodSelector>(book, "PrdSlctrDispPeriod").SelectedStartMonth);
+				var grid = Field<CommonUICtrl.Grid.JournalGrid>(book, "UGridJnlEdit");
+				Assert.Equal(saved.SERIAL_ID, grid.ActiveRow.Cells["SERIAL_ID"].Value);
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
+			Assert.Equal(new[] { "登録に成功しました。" }, m_messages);
+		}
 	}
 }

@@ -35,11 +35,11 @@ namespace BlueTaxReturn.Book
         }
 
         /// <summary>
-        /// 仕訳コントロールからのドリルダウン: 仕訳の伝票画面を開き、その伝票を表示させる
+        /// 仕訳コントロールからのドリルダウン: 仕訳の伝票画面（かんたん入力の仕訳は仕訳日記帳）を開き、その仕訳を表示させる
         /// </summary>
         /// <param name="openType">伝票種別</param>
         /// <param name="serialID">伝票のシリアルID</param>
-        /// <param name="monthIndex">月インデックス（伝票画面では使わない）</param>
+        /// <param name="monthIndex">仕訳の月（仕訳日記帳が表示月に使う。伝票画面では使わない）</param>
         protected void OpenDrillDownJnlSlip(BTRConst.JournalType openType, int serialID, int monthIndex)
         {
             string funcName = null;
@@ -56,10 +56,14 @@ namespace BlueTaxReturn.Book
                 case BTRConst.JournalType.PaymentSlip:
                     funcName = BTR_IDDefine.PaymentSlip;
                     break;
+                case BTRConst.JournalType.EasyInput:
+                    funcName = BTR_IDDefine.InputDayBook;
+                    notifyId = NotifyId.REFRESH_ACC_PERIOD_DATA;
+                    break;
             }
             if (!string.IsNullOrEmpty(funcName))
             {
-                FireNotify(this, new NotifyEventArgs(this, funcName, notifyId, serialID));
+                FireNotify(this, new NotifyEventArgs(this, funcName, notifyId, serialID, monthIndex));
             }
         }
 

@@ -12,7 +12,7 @@ namespace BlueTaxReturn.Book
     /// <summary>
     /// 取引カード
     /// </summary>
-    public partial class EasyInputHistory : BlueTaxReturn.BaseForm.FunctionBaseForm
+    public partial class EasyInputHistory : BookTemplate
     {
         /// <summary>
         /// These strings are the DataValues of the period options. The handlers compare against
@@ -49,6 +49,7 @@ namespace BlueTaxReturn.Book
             this.InitializeComponent();
             this.JnlCtrl.SetReadOnly(true);
             this.JnlCtrl.CloseEvent = new JournalCtrl.EasyInputJournal.CloseCallBack(CloseHandler);
+            this.JnlCtrl.OpenDrillDownFromJnlCtrl = OpenDrillDownJnlSlip;
             this.btrCheckModify.CheckedChanged += new EventHandler(btrCheckModify_CheckedChanged);
         }
 

@@ -252,7 +252,12 @@ namespace BlueTaxReturn.Book
                     if ((args.Param1 != null) && (args.Param2 != null))
                     {
                         SetParams((int)(args.Param1), (int)(args.Param2));
-                        JnlCtrl.SetPeriodSelectorMonth((int)(args.Param2));
+                        // A day book not shown yet takes the month from SetParams when it loads.
+                        // Moving its period before that would load it early and again at its load.
+                        if (JnlCtrl.Created)
+                        {
+                            JnlCtrl.SetPeriodSelectorMonth((int)(args.Param2));
+                        }
                     }
 
                     break;
