@@ -37,7 +37,7 @@ namespace CommonUICtrl.BTRControls
             BTR = Others,
             BTRButton_008 = Others,
             BackColorBlueLight = Others,
-            Big = Others,
+            Big = Image,
             BlackAction = Run,
             Blue = Others,
             BluePrint = Print,
