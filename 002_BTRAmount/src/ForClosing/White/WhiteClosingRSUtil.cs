@@ -281,23 +281,23 @@ namespace BTRAmount.ForClosing.White
                 double BonusTotal = 0;          // 左の賞与分
                 double SumTotal = 0;
                 double WithholdingTotal = 0;
-                // Only the first two rows are read and any further rows are ignored. If there are
-                // fewer rows, the loop stops early and the unfilled slots stay null.
+                // Only the first two rows of each kind are read (the table the white real-estate
+                // page 1 keeps: salary rows by SALARY_ROWINDEX, family-worker rows by SEN_ROWINDEX).
                 for (int i = 0; i < 2; i++) // 2個のみで固定
                 {
-                    if (dtSalary.Rows.Count <= i) { break; }
-                    DataRow drSalary = dtSalary.Rows[i];
-                    // Columns are read by position, so the column order in the stored table must
-                    // match SALARY_SENJU_ROW.
-                    string name = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.NAME]) ? "" : (string)drSalary[(int)SALARY_SENJU_ROW.NAME];
-                    int age = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.AGE]) ? 0 : (int)drSalary[(int)SALARY_SENJU_ROW.AGE];
-                    int months = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.MONTHS]) ? 0 : (int)drSalary[(int)SALARY_SENJU_ROW.MONTHS];
-                    double salary = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.SALARY]) ? 0 : (System.Int64)drSalary[(int)SALARY_SENJU_ROW.SALARY];
-                    double bonus = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.BONUS]) ? 0 : (System.Int64)drSalary[(int)SALARY_SENJU_ROW.BONUS];
+                    DataRow[] salaryRows = dtSalary.Select("SALARY_ROWINDEX = " + i);
+                    DataRow[] senjuRows = dtSalary.Select("SEN_ROWINDEX = " + i);
+                    if (salaryRows.Length == 0 && senjuRows.Length == 0) { break; }
+                    DataRow drSalary = salaryRows.Length == 0 ? null : salaryRows[0];
+                    string name = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_NAME"]) ? "" : (string)drSalary["SALARY_NAME"];
+                    int age = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_AGE"]) ? 0 : (int)drSalary["SALARY_AGE"];
+                    int months = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_MONTHS"]) ? 0 : (int)drSalary["SALARY_MONTHS"];
+                    double salary = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_SALARY"]) ? 0 : (System.Int64)drSalary["SALARY_SALARY"];
+                    double bonus = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_BONUS"]) ? 0 : (System.Int64)drSalary["SALARY_BONUS"];
                     // The per-row total is salary plus bonus. For example, 3,000,000 + 500,000 =
                     // 3,500,000.
                     double total = salary + bonus;
-                    double withholding = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.WITHHOLDING]) ? 0 : (System.Int64)drSalary[(int)SALARY_SENJU_ROW.WITHHOLDING];
+                    double withholding = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_WITHHOLDINGTAX"]) ? 0 : (System.Int64)drSalary["SALARY_WITHHOLDINGTAX"];
 
                     Area3[i] = new Area3Value(name, age, months, salary, bonus, total, withholding);
 
@@ -307,10 +307,11 @@ namespace BTRAmount.ForClosing.White
                     SumTotal += total;
                     WithholdingTotal += withholding;
 
-                    name = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.SENJU_NAME]) ? "" : (string)drSalary[(int)SALARY_SENJU_ROW.SENJU_NAME];
-                    age = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.SENJU_AGE]) ? 0 : (int)drSalary[(int)SALARY_SENJU_ROW.SENJU_AGE];
-                    string relation = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.SENJU_RELATION]) ? "" : (string)drSalary[(int)SALARY_SENJU_ROW.SENJU_RELATION];
-                    months = DataTableUtil.IsNull(drSalary[(int)SALARY_SENJU_ROW.SENJU_MONTHS]) ? 0 : (int)drSalary[(int)SALARY_SENJU_ROW.SENJU_MONTHS];
+                    DataRow drSenju = senjuRows.Length == 0 ? null : senjuRows[0];
+                    name = drSenju == null || DataTableUtil.IsNull(drSenju["SEN_NAME"]) ? "" : (string)drSenju["SEN_NAME"];
+                    age = drSenju == null || DataTableUtil.IsNull(drSenju["SEN_AGE"]) ? 0 : (int)drSenju["SEN_AGE"];
+                    string relation = drSenju == null || DataTableUtil.IsNull(drSenju["SEN_RELATIONSHIP"]) ? "" : (string)drSenju["SEN_RELATIONSHIP"];
+                    months = drSenju == null || DataTableUtil.IsNull(drSenju["SEN_WORK_MONTHS"]) ? 0 : (int)drSenju["SEN_WORK_MONTHS"];
 
                     Area4[i] = new Area4Value(name, age, relation, months);
 

@@ -200,12 +200,12 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
 
             //設定したデータテーブルから経費のカラム名を取得しておく
             m_col_name_soa_acc = m_dtGenTableExpense.SOA_ACC_IDColumn.ColumnName;
-            // The sort on SOA_ACC_ID fixes the order of the rows. SetTextEditCtrl and
-            // SetTextEditCtrlToTable pair labels with rows by position, so changing this sort
-            // would move account names onto the wrong expense boxes.
+            // The sort on ID (the statement's line order, in which WhiteClosingUtil reads the
+            // amounts) fixes the order of the rows. SetTextEditCtrl and SetTextEditCtrlToTable
+            // pair labels with rows by position.
             m_col_name_can_edit= m_dtGenTableExpense.CAN_EDITColumn.ColumnName;
             //表示用バインドソースに対しソートを行う
-            this.m_bsExpense.Sort = m_col_name_soa_acc;
+            this.m_bsExpense.Sort = m_dtGenTableExpense.IDColumn.ColumnName;
             //表示用バインドソースに対し条件を設定する
             this.m_bsExpense.Filter = string.Format( "{0} = {1} AND {2} = {3}",
                                                          this.m_dtGenTableExpense.FIRST_DIVColumn.ColumnName,

@@ -157,18 +157,35 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.fixedAssetsList1.Name = "fixedAssetsList1";
             this.ultraPanel2.ClientArea.Controls.Add(this.fixedAssetsList1);
             this.btrTextSpecial.Size = new System.Drawing.Size(600, 100);
-            LayOutInColumn(this.btrPanel2.ClientArea, new System.Windows.Forms.Control[] {
-                this.btrAmountSales_PL, this.btrAmountSales_4, this.btrAmountSales_3, this.btrAmountSales_2,
-                this.btrAmountSales_1, this.btrLabel10, this.btrTitle11, this.btrLabel8,
-                this.btrTitle15, this.btrTextSalesName_4, this.btrTextSalesName_3, this.btrTextSalesName_2,
-                this.btrTextSalesName_1, this.btrTitle10, this.btrTextSalesAddr_4, this.btrTextSalesAddr_3,
-                this.btrTextSalesAddr_2, this.btrTextSalesAddr_1, this.btrAmountSales_Total, this.btrLabel1,
-                this.btrAmountSales_Others, this.btrAmountCost_Total, this.btrLabel2, this.btrAmountCost_Others,
-                this.btrTextCostAddr_4, this.btrTextCostAddr_3, this.btrTextCostAddr_2, this.btrTextCostAddr_1,
-                this.btrTitle1, this.btrAmountCost_PL, this.btrAmountCost_4, this.btrAmountCost_3,
-                this.btrAmountCost_2, this.btrAmountCost_1, this.btrLabel3, this.btrTitle2,
-                this.btrLabel4, this.btrTitle3, this.btrTextCostName_4, this.btrTextCostName_3,
-                this.btrTextCostName_2, this.btrTextCostName_1
+            this.btrTitle15.Text = "売上先名";
+            this.btrTitle10.Text = "所在地";
+            this.btrTitle11.Text = "売上（収入）金額";
+            this.btrLabel1.Text = "上記以外の売上先の計";
+            this.btrLabel8.Text = "計";
+            this.btrLabel10.Text = "決算額（損益計算書の売上（収入）金額）";
+            this.btrTitle3.Text = "仕入先名";
+            this.btrTitle1.Text = "所在地";
+            this.btrTitle2.Text = "仕入金額";
+            this.btrLabel2.Text = "上記以外の仕入先の計";
+            this.btrLabel3.Text = "計";
+            this.btrLabel4.Text = "決算額（損益計算書の仕入金額）";
+            LayOutInTable(this.btrPanel2.ClientArea, 220, new System.Windows.Forms.Control[][] {
+                new System.Windows.Forms.Control[] { this.btrTitle15, this.btrTitle10, this.btrTitle11 },
+                new System.Windows.Forms.Control[] { this.btrTextSalesName_1, this.btrTextSalesAddr_1, this.btrAmountSales_1 },
+                new System.Windows.Forms.Control[] { this.btrTextSalesName_2, this.btrTextSalesAddr_2, this.btrAmountSales_2 },
+                new System.Windows.Forms.Control[] { this.btrTextSalesName_3, this.btrTextSalesAddr_3, this.btrAmountSales_3 },
+                new System.Windows.Forms.Control[] { this.btrTextSalesName_4, this.btrTextSalesAddr_4, this.btrAmountSales_4 },
+                new System.Windows.Forms.Control[] { this.btrLabel1, this.btrAmountSales_Others },
+                new System.Windows.Forms.Control[] { this.btrLabel8, this.btrAmountSales_Total },
+                new System.Windows.Forms.Control[] { this.btrLabel10, this.btrAmountSales_PL },
+                new System.Windows.Forms.Control[] { this.btrTitle3, this.btrTitle1, this.btrTitle2 },
+                new System.Windows.Forms.Control[] { this.btrTextCostName_1, this.btrTextCostAddr_1, this.btrAmountCost_1 },
+                new System.Windows.Forms.Control[] { this.btrTextCostName_2, this.btrTextCostAddr_2, this.btrAmountCost_2 },
+                new System.Windows.Forms.Control[] { this.btrTextCostName_3, this.btrTextCostAddr_3, this.btrAmountCost_3 },
+                new System.Windows.Forms.Control[] { this.btrTextCostName_4, this.btrTextCostAddr_4, this.btrAmountCost_4 },
+                new System.Windows.Forms.Control[] { this.btrLabel2, this.btrAmountCost_Others },
+                new System.Windows.Forms.Control[] { this.btrLabel3, this.btrAmountCost_Total },
+                new System.Windows.Forms.Control[] { this.btrLabel4, this.btrAmountCost_PL }
             });
             this.btrPanel2.AutoScroll = true;
             this.btrPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -186,17 +203,18 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl2);
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
                 new Infragistics.Win.UltraWinTabControl.UltraTab() { TabPage = this.ultraTabPageControl2, Text = "減価償却費の計算" } });
-            LayOutInColumn(this.btrGroupBox2, new System.Windows.Forms.Control[] {
-                this.btrTextRent2_Rent, this.btrTextRent1_Rent, this.btrAmountRent2_3, this.btrAmountRent1_3,
-                this.btrLabel15, this.btrLabel14, this.btrLabel6, this.btrTitle4,
-                this.btrLabel7, this.btrTitleRent2, this.btrLabel5, this.btrTitleRent1,
-                this.btrTextRent2_Name, this.btrTitleRent3, this.btrLabel9, this.btrLabel11,
-                this.btrLabel12, this.btrTextRent1_Name, this.label1, this.label5,
-                this.label6, this.label3, this.label4, this.label2,
-                this.label9, this.label10, this.label7, this.label8,
-                this.btrTextRent1_Addr2, this.btrTextRent1_Addr1, this.ItmSlctrRent1, this.btrAmountRent1_Val2,
-                this.btrAmountRent1_Val1, this.btrTextRent2_Addr2, this.btrTextRent2_Addr1, this.ItmSlctrRent2,
-                this.btrAmountRent2_Val2, this.btrAmountRent2_Val1
+            this.btrTitleRent1.Text = "支払先の住所";
+            this.btrTitleRent2.Text = "住所（続き）";
+            this.btrTitleRent3.Text = "支払先の氏名";
+            this.btrTitle4.Text = "賃借物件";
+            this.btrLabel5.Text = "権利金等の区分";
+            this.btrLabel6.Text = "権利金・更新料等";
+            this.btrLabel7.Text = "賃借料";
+            this.btrLabel9.Text = "左の賃借料のうち必要経費算入額";
+            LayOutInTable(this.btrGroupBox2, 145, new System.Windows.Forms.Control[][] {
+                new System.Windows.Forms.Control[] { this.btrTitleRent1, this.btrTitleRent2, this.btrTitleRent3, this.btrTitle4, this.btrLabel5, this.btrLabel6, this.btrLabel7, this.btrLabel9 },
+                new System.Windows.Forms.Control[] { this.btrTextRent1_Addr1, this.btrTextRent1_Addr2, this.btrTextRent1_Name, this.btrTextRent1_Rent, this.ItmSlctrRent1, this.btrAmountRent1_Val1, this.btrAmountRent1_Val2, this.btrAmountRent1_3 },
+                new System.Windows.Forms.Control[] { this.btrTextRent2_Addr1, this.btrTextRent2_Addr2, this.btrTextRent2_Name, this.btrTextRent2_Rent, this.ItmSlctrRent2, this.btrAmountRent2_Val1, this.btrAmountRent2_Val2, this.btrAmountRent2_3 }
             });
             this.btrGroupBox2.Location = new System.Drawing.Point(10, 10);
             this.btrGroupBox2.Text = "地代家賃の内訳";
@@ -209,12 +227,15 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.ultraTabControl1.Controls.Add(this.ultraTabPageControl4);
             this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
                 new Infragistics.Win.UltraWinTabControl.UltraTab() { TabPage = this.ultraTabPageControl4, Text = "地代家賃の内訳" } });
-            LayOutInColumn(this.btrGroupBox1, new System.Windows.Forms.Control[] {
-                this.btrAmountInterest2_3, this.btrAmountInterest2_2, this.btrAmountInterest2_1, this.btrAmountInterest1_3,
-                this.btrAmountInterest1_2, this.btrAmountInterest1_1, this.btrLabel17, this.btrLabel18,
-                this.btrLabel19, this.btrTextInterest2_Name, this.btrLabel20, this.btrTextInterest2_Addr,
-                this.btrLabel21, this.btrTextInterest1_Name, this.btrLabel22, this.btrTextInterest1_Addr,
-                this.btrTitle14, this.btrTitleInterest3, this.btrTitleInterest1, this.btrTitleInterest2
+            this.btrTitle14.Text = "支払先の住所";
+            this.btrTitleInterest1.Text = "支払先の氏名";
+            this.btrTitleInterest2.Text = "期末現在の借入金等の金額";
+            this.btrTitleInterest3.Text = "本年中の利子割引料";
+            this.btrLabel17.Text = "左のうち必要経費算入額";
+            LayOutInTable(this.btrGroupBox1, 220, new System.Windows.Forms.Control[][] {
+                new System.Windows.Forms.Control[] { this.btrTitle14, this.btrTitleInterest1, this.btrTitleInterest2, this.btrTitleInterest3, this.btrLabel17 },
+                new System.Windows.Forms.Control[] { this.btrTextInterest1_Addr, this.btrTextInterest1_Name, this.btrAmountInterest1_1, this.btrAmountInterest1_2, this.btrAmountInterest1_3 },
+                new System.Windows.Forms.Control[] { this.btrTextInterest2_Addr, this.btrTextInterest2_Name, this.btrAmountInterest2_1, this.btrAmountInterest2_2, this.btrAmountInterest2_3 }
             });
             this.btrGroupBox1.Location = new System.Drawing.Point(10, 10);
             this.btrGroupBox1.Text = "利子割引料の内訳";
@@ -258,6 +279,34 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.Text = "WhiteClosingItemSettingPage2";
             this.ultraTabControl1.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Puts each row's controls into the container side by side, in columns of the given width, and the rows one
+        /// under the other. A row with fewer controls than the widest row gives its first control the spare columns.
+        /// </summary>
+        private static void LayOutInTable(System.Windows.Forms.Control container, int columnWidth, System.Windows.Forms.Control[][] rows)
+        {
+            int columns = 0;
+            foreach (System.Windows.Forms.Control[] row in rows)
+            {
+                columns = System.Math.Max(columns, row.Length);
+            }
+            int top = 20;
+            foreach (System.Windows.Forms.Control[] row in rows)
+            {
+                int column = 0;
+                for (int i = 0; i < row.Length; i++)
+                {
+                    int span = i == 0 ? columns - row.Length + 1 : 1;
+                    row[i].Location = new System.Drawing.Point(10 + column * columnWidth, top);
+                    row[i].Size = new System.Drawing.Size(span * columnWidth, 21);
+                    container.Controls.Add(row[i]);
+                    column += span;
+                }
+                top += 25;
+            }
+            container.Size = new System.Drawing.Size(columns * columnWidth + 20, top + 10);
         }
 
         /// <summary>

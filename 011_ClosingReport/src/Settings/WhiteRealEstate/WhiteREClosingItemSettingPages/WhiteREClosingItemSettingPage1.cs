@@ -202,7 +202,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
         /// コンストラクタ
         /// </summary>
         public WhiteREClosingItemSettingPage1()
-            : base(null)
+            : base(new BTRAmount.ForClosing.White.WhiteClosingRSUtil())
         {
             this.InitializeComponent();
         }

@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BTRAmount.ForClosing.White;
+using CommonUICtrl.BTRControls;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// The white statements' item settings (収支内訳書 一般 / 不動産) on the issue's journals, on the screens the main window
+	/// opens (001 Closing White/WhiteRealEstate), picking the page's tile as the user does. Needs a display (xvfb-run).
+	/// </summary>
+	public class WhiteClosingTests
+	{
+		/// <summary>The cash sale 55,000 and the credit sale 110,000 (tax included, as the statements take the year's sales).</summary>
+		private const double Sales = 55000 + 110000;
+
+		private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (Control below in All(child)) yield return below;
+			}
+		}
+
+		/// <summary>Shows the screen and picks the tile of the page (the screen creates the page and shows it).</summary>
+		private static Form OpenPage(Form screen, int page)
+		{
+			screen.Show();
+			var inner = All(screen).OfType<ClosingReport.Settings.ClosingBase>().First();
+			typeof(ClosingReport.Settings.ClosingBase).GetMethod("SelectPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { page });
+			Application.DoEvents();
+			return inner.PageForms[page];
+		}
+
+		/// <summary>The control by its name, or (the white 2ページ's plain layout names none) by the page's field.</summary>
+		private static Control Find(Control page, string name)
+		{
+			Control[] found = page.Controls.Find(name, true);
+			return found.Length > 0 ? found[0] : (Control)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+		}
+
+		private static double Amount(Control page, string name)
+		{
+			return ((BTRAmountEditor)Find(page, name)).Value;
+		}
+
+		/// <summary>The user clicks into the box and types the keys (Tab leaves it).</summary>
+		private static void TypeInto(Form screen, Control page, string name, string keys)
+		{
+			Find(page, name).Focus();
+			Application.DoEvents();
+			UserKeys.Type(screen, keys);
+		}
+
+		/// <summary>
+		/// 2ページ of the white statement: its first tab shows its labels, the profit-and-loss sales of the journals as
+		/// 決算額, and the sum of what is typed as 計; 適用 saves the detail, the reopened page shows it and the
+		/// statement's amounts (WhiteClosingUtil, read by print and e-Tax) carry it.
+		/// </summary>
+		[Fact]
+		public void WhitePage2ShowsItsLabelsAndTheSales_AndTypedDetailSavesAndReopens()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				using (var screen = new BlueTaxReturn.Closing.White.WhiteClosingItemSetting())
+				{
+					Form page = OpenPage(screen, 2);
+					Assert.Equal("売上先名", Find(page, "btrTitle15").Text);
+					Assert.Equal("上記以外の売上先の計", Find(page, "btrLabel1").Text);
+					Assert.Equal(Sales, Amount(page, "btrAmountSales_PL"));
+					TypeInto(screen, page, "btrTextSalesName_1", "Kita\t");
+					TypeInto(screen, page, "btrAmountSales_1", "105000\t");
+					TypeInto(screen, page, "btrAmountSales_Others", "60000\t");
+					Assert.Equal(Sales, Amount(page, "btrAmountSales_Total"));
+					((IButtonControl)Find(screen, "btrBtnApply")).PerformClick();
+				}
+				using (var screen = new BlueTaxReturn.Closing.White.WhiteClosingItemSetting())
+				{
+					Form page = OpenPage(screen, 2);
+					Assert.Equal("Kita", Find(page, "btrTextSalesName_1").Text);
+					Assert.Equal(105000, Amount(page, "btrAmountSales_1"));
+					Assert.Equal(Sales, Amount(page, "btrAmountSales_Total"));
+				}
+				var util = new WhiteClosingUtil();
+				util.InitializePage2Amount();
+				Assert.Equal("Kita", util.Page2Amount.Area1[0].Torihikisaki1);
+				Assert.Equal(105000, util.Page2Amount.Area1[0].Kingaku1);
+				Assert.Equal(Sales, util.Page2Amount.Area1[5].Kingaku1);
+			});
+		}
+
+		/// <summary>
+		/// 1ページ of the white statement: every expense row's label is the statement line whose amount stands beside it,
+		/// 雑費 included (its line comes after the template's free lines, whose ids are higher).
+		/// </summary>
+		[Fact]
+		public void WhitePage1ExpenseRowsPairEachLabelWithItsLinesAmount()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				var util = new WhiteClosingUtil();
+				util.InitializePage1Amount();
+				string[] lines = { "11", "12", "13", "14", "15", "16", "イ", "ロ", "ハ", "ニ", "ホ", "ヘ", "ト", "チ", "リ", "ヌ", "ル", "ヲ", "ワ", "カ", "ヨ", "タ", "レ" };
+				using (var screen = new BlueTaxReturn.Closing.White.WhiteClosingItemSetting())
+				{
+					Form page = OpenPage(screen, 1);
+					for (int i = 0; i < lines.Length; i++)
+						Assert.Equal(util.Page1Amount.Area1[lines[i]].AccName ?? "", Find(page, "uTextExpenseAcc_" + (i + 1)).Text);
+					Assert.Equal("雑費", Find(page, "uTextExpenseAcc_23").Text);
+					Assert.Equal(66000, Amount(page, "uCurrencyExpense_5"));
+				}
+			});
+		}
+
+		/// <summary>
+		/// 1ページ of the white real-estate statement: the lines show their names and the journals' figures (賃貸料 120,000,
+		/// no expenses, so 収入金額計 and 差引金額 120,000 too).
+		/// </summary>
+		[Fact]
+		public void WhiteRealEstatePage1ShowsTheRentOfTheJournals()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				using (var screen = new BlueTaxReturn.Closing.WhiteRealEstate.WhiteREClosingItemSetting())
+				{
+					Form page = OpenPage(screen, 1);
+					Assert.Equal("賃貸料", Find(page, "uTextExpenseAcc_1").Text);
+					Assert.Equal(120000, Amount(page, "uCurrencyExpense_1"));
+					Assert.Equal(120000, Amount(page, "uCurrencyExpense_5"));
+					Assert.Equal(120000 - Amount(page, "uCurrencyExpense_12"), Amount(page, "uCurrencyExpense_13"));
+					Assert.Equal(120000, Amount(page, "uCurrencyExpense_13"));
+				}
+			});
+		}
+	}
+}
