@@ -96,7 +96,7 @@ namespace BlueTaxReturn.Tests
 
 		/// <summary>
 		/// 1ページ of the white statement: every expense row's label is the statement line whose amount stands beside it,
-		/// 雑費 included (its line comes after the template's free lines, whose ids are higher).
+		/// 雑費 included (its line comes after the template's free lines, whose ids are higher), and 適用 saves the page.
 		/// </summary>
 		[Fact]
 		public void WhitePage1ExpenseRowsPairEachLabelWithItsLinesAmount()
@@ -114,7 +114,10 @@ namespace BlueTaxReturn.Tests
 						Assert.Equal(util.Page1Amount.Area1[lines[i]].AccName ?? "", Find(page, "uTextExpenseAcc_" + (i + 1)).Text);
 					Assert.Equal("雑費", Find(page, "uTextExpenseAcc_23").Text);
 					Assert.Equal(66000, Amount(page, "uCurrencyExpense_5"));
+					((IButtonControl)Find(screen, "btrBtnApply")).PerformClick();
 				}
+				using (var screen = new BlueTaxReturn.Closing.White.WhiteClosingItemSetting())
+					Assert.Equal("雑費", Find(OpenPage(screen, 1), "uTextExpenseAcc_23").Text);
 			});
 		}
 

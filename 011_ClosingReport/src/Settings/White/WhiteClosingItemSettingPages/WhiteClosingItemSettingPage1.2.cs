@@ -201,8 +201,8 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             //設定したデータテーブルから経費のカラム名を取得しておく
             m_col_name_soa_acc = m_dtGenTableExpense.SOA_ACC_IDColumn.ColumnName;
             // The sort on ID (the statement's line order, in which WhiteClosingUtil reads the
-            // amounts) fixes the order of the rows. SetTextEditCtrl and SetTextEditCtrlToTable
-            // pair labels with rows by position.
+            // amounts) fixes the order of the rows. SetTextEditCtrl pairs labels with rows by
+            // position; the save sorts on SOA_ACC_ID again to find each label's row.
             m_col_name_can_edit= m_dtGenTableExpense.CAN_EDITColumn.ColumnName;
             //表示用バインドソースに対しソートを行う
             this.m_bsExpense.Sort = m_dtGenTableExpense.IDColumn.ColumnName;
@@ -577,6 +577,9 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
                 CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(dbAccess =>
                     {
                         bool result = true;
+                        // SetTextEditCtrlToTable finds each label's row by its SOA_ACC_ID (the
+                        // editor's Tag) through the view's sort key.
+                        this.m_bsExpense.Sort = m_col_name_soa_acc;
                         SetTextEditCtrlToTable(this.m_bsExpense,
                             m_dtGenTableExpense.SOA_ACC_LABELColumn.ColumnName,
                             m_expenseItemNum,
