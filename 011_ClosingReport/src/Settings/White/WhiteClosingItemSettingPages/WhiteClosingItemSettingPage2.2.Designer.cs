@@ -211,7 +211,7 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.btrLabel6.Text = "権利金・更新料等";
             this.btrLabel7.Text = "賃借料";
             this.btrLabel9.Text = "左の賃借料のうち必要経費算入額";
-            LayOutInTable(this.btrGroupBox2, 145, new System.Windows.Forms.Control[][] {
+            LayOutInTable(this.btrGroupBox2, 130, new System.Windows.Forms.Control[][] {
                 new System.Windows.Forms.Control[] { this.btrTitleRent1, this.btrTitleRent2, this.btrTitleRent3, this.btrTitle4, this.btrLabel5, this.btrLabel6, this.btrLabel7, this.btrLabel9 },
                 new System.Windows.Forms.Control[] { this.btrTextRent1_Addr1, this.btrTextRent1_Addr2, this.btrTextRent1_Name, this.btrTextRent1_Rent, this.ItmSlctrRent1, this.btrAmountRent1_Val1, this.btrAmountRent1_Val2, this.btrAmountRent1_3 },
                 new System.Windows.Forms.Control[] { this.btrTextRent2_Addr1, this.btrTextRent2_Addr2, this.btrTextRent2_Name, this.btrTextRent2_Rent, this.ItmSlctrRent2, this.btrAmountRent2_Val1, this.btrAmountRent2_Val2, this.btrAmountRent2_3 }
