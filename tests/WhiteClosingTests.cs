@@ -142,5 +142,59 @@ namespace BlueTaxReturn.Tests
 				}
 			});
 		}
+
+		/// <summary>
+		/// Job 50 in white mode from the screen (001 ETaxSetting): with the issue's journals, 麹町税務署 chosen and the white
+		/// statement ticked, the e-Tax button writes the income-tax file, whose white statement (KOA110) carries the sales
+		/// of the journals and whose tax office is 麹町's code.
+		/// </summary>
+		[Fact]
+		public void WhiteStatementETaxFileIsWrittenFromTheScreenWithTheJournalsFigures()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				// the year's return is white (as the first setup's 申告区分 sets it)
+				CommonUICtrl.Util.CommonBaseData.CommonData.ReportSettingsRow.REPORT_TYPE = (byte)QuabeVo.BTRConst.ReportType.White;
+				string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
+				System.IO.Directory.CreateDirectory(dir);
+				try
+				{
+					using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
+					using (var answer = new Timer { Interval = 100 })
+					{
+						screen.Show();
+						// the user answers Yes to "create the e-Tax data?" and OK to what follows
+						answer.Tick += (sender, e) =>
+						{
+							foreach (Form open in Application.OpenForms)
+								if (open.Modal)
+									foreach (var button in All(open).OfType<Button>())
+										if (button.Text.Replace("&", "") == "Yes" || button.Text.Replace("&", "") == "OK") { button.PerformClick(); return; }
+						};
+						answer.Start();
+						((CommonUICtrl.Selector.ItemSelector.ItemSelector)Find(screen, "ItmSlctrPrefecture")).SelectedValue = 13;
+						((CommonUICtrl.Selector.ItemSelector.ItemSelector)Find(screen, "ItmSlctrTaxOffice")).SelectedValue = 13;   // 麹町税務署
+						foreach (var field in new[] { "btrTEName=白色太郎", "btrTEFurigana=シロイロタロウ", "btrTEUserID=1234567890123456", "btrTel1=03", "btrTel2=1234",
+							"btrTel3=5678", "btrTEAddress=東京都千代田区", "UTxtSaveDir=" + dir, "UTxtFileName=w2019" })
+							Find(screen, field.Split('=')[0]).Text = field.Substring(field.IndexOf('=') + 1);
+						Assert.True(((BTRCheckEditor)Find(screen, "UChkWhiteIppan")).Checked);
+						((IButtonControl)Find(screen, "btrBtnOutputEtax")).PerformClick();
+						answer.Stop();
+					}
+					var xml = new System.Xml.XmlDocument();
+					xml.Load(System.IO.Path.Combine(dir, "w2019_所得税申告.xtx"));
+					var ns = new System.Xml.XmlNamespaceManager(xml.NameTable);
+					ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+					ns.AddNamespace("gen", "http://xml.e-tax.nta.go.jp/XSD/general");
+					Assert.Equal("01101", xml.SelectSingleNode("//s:IT/s:ZEIMUSHO/gen:zeimusho_CD", ns).InnerText);
+					Assert.Equal(Sales.ToString(), xml.SelectSingleNode("//s:KOA110//s:AIG00030", ns).InnerText);   // 売上（収入）金額
+				}
+				finally
+				{
+					System.IO.Directory.Delete(dir, true);
+				}
+			});
+		}
 	}
 }
