@@ -990,7 +990,8 @@ namespace CommonUICtrl.Util
             { 
                 // The new window is started from a finally block, so it opens even when killing
                 // the old process throws, and that exception still propagates afterwards.
-                m_helpProcess = System.Diagnostics.Process.Start("hh.exe", helpFilePath);
+                // hh.exe is Windows' help viewer; elsewhere (Mono) the page goes to the desktop's opener, as the support links do.
+                m_helpProcess = System.Diagnostics.Process.Start(Type.GetType("Mono.Runtime") == null ? "hh.exe" : "xdg-open", helpFilePath);
             }            
         }
 
