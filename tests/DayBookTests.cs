@@ -342,6 +342,20 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void DayBook_SavedJournalsDate_IsShownInTheBooksMonthDayForm()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			AddJournal(dt, new DateTime(2026, month, 5), 1000, "saved sale");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+			CommonChild host = OpenDayBook();
+			var view = FindControls<DataGridView>(FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single()).Single();
+			// the text the grid shows in the date cell: month/day as the books show it, no year or time
+			Assert.Equal(string.Format("{0:00}/05", month), view.Rows[0].Cells["JOURNAL_DATE"].FormattedValue);
+			Close(host);
+		}
+
+		[Fact]
 		public void DayBook_ColumnWidthDraggedByTheUser_StaysAfterAnEdit()
 		{
 			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;

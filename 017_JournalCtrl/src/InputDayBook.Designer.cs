@@ -167,6 +167,7 @@ namespace JournalCtrl
                 column.Header.VisiblePosition = i;
                 column.Hidden = false;
             }
+            _BTR_JOURNAL.Columns["JOURNAL_DATE"].MaskInput = "mm/dd";
             // the tab order of the columns typed into (Tab/Enter move along it, Enter on the last one ends the row)
             string[] tabOrder = {
                 "JOURNAL_DATE", "DEBIT_ACC_ID", "DISP_DEBIT_SUB_ACC_ID", "DISP_DEBIT_TAX_DIV", "DISP_DEBIT_TAX_CALC_DIV", "DISP_DEBIT_AMOUNT",
