@@ -44,6 +44,33 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// 2ページ, tab 給料賃金・専従者給与の内訳: beside the typed breakdowns the page shows the statement's profit-and-loss
+		/// 給料賃金⑪ and 専従者給与⑳ from the year's journals (wages 30,000 and family wages 40,000 paid in cash).
+		/// </summary>
+		[Fact]
+		public void Page2ShowsTheStatementsWagesAndFamilyWages()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookIssueYear();
+				ClosingPrintTests.AddJournal(5121001, 1110001, 30000);    // 給料賃金（不動産）
+				ClosingPrintTests.AddJournal(5300001, 1110001, 40000);    // 専従者給与（不動産）
+				using (var answer = new Timer { Interval = 100 })
+				{
+					answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray()) open.DialogResult = DialogResult.Yes; };
+					answer.Start();
+					using (CommonChild host = MasterTests.OpenScreen("BlueREClosingItemSetting"))
+					{
+						Form page = OpenPage(host, 2);
+						Assert.Equal(30000, ((BTRAmountEditor)Find(page, "uCurrencySalaryTotalPL")).Value);
+						Assert.Equal(40000, ((BTRAmountEditor)Find(page, "uCurrencySenTotalPL")).Value);
+						Assert.Equal("損益計算書の給料賃金（⑪）", Find(page, "btrLabel8").Text);
+					}
+				}
+			});
+		}
+
+		/// <summary>
 		/// 3ページ: the rent line, an interest line and a tax accountant's fee typed through the keys are saved by
 		/// 保存して閉じる, show again on reopening and are what the statement's page 3 amounts (print, e-Tax) read.
 		/// </summary>

@@ -391,7 +391,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             this.btrLabel8.Location = new System.Drawing.Point(10, 130);
             this.btrLabel8.Name = "btrLabel8";
             this.btrLabel8.Size = new System.Drawing.Size(200, 22);
-            this.btrLabel8.Text = "";
+            this.btrLabel8.Text = "損益計算書の給料賃金（⑪）";
             // 
             // btrLabel9
             // 
@@ -404,7 +404,9 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             // 
             this.uCurrencySalaryTotalPL.Location = new System.Drawing.Point(550, 130);
             this.uCurrencySalaryTotalPL.Name = "uCurrencySalaryTotalPL";
+            this.uCurrencySalaryTotalPL.ReadOnly = true;
             this.uCurrencySalaryTotalPL.Size = new System.Drawing.Size(130, 22);
+            this.uCurrencySalaryTotalPL.TabStop = false;
             // 
             // btrLabel10
             // 
@@ -557,13 +559,15 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             this.btrTitle22.Location = new System.Drawing.Point(10, 80);
             this.btrTitle22.Name = "btrTitle22";
             this.btrTitle22.Size = new System.Drawing.Size(600, 22);
-            this.btrTitle22.Text = "";
+            this.btrTitle22.Text = "損益計算書の専従者給与（⑳）";
             // 
             // uCurrencySenTotalPL
             // 
             this.uCurrencySenTotalPL.Location = new System.Drawing.Point(610, 80);
             this.uCurrencySenTotalPL.Name = "uCurrencySenTotalPL";
+            this.uCurrencySenTotalPL.ReadOnly = true;
             this.uCurrencySenTotalPL.Size = new System.Drawing.Size(120, 22);
+            this.uCurrencySenTotalPL.TabStop = false;
             // 
             // btrLabel13
             // 

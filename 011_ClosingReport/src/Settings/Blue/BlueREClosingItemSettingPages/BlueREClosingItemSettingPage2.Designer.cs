@@ -154,6 +154,8 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         private const int TOTAL_ROW_INDEX = 2;
         private const int PL_ROW_INDEX = 3;
         private const int SENJU_PL_ROW_INDEX = 2;
+        private const int PL_LINE_SALARY = 11;     // 損益計算書の給料賃金⑪
+        private const int PL_LINE_SENJU = 20;      // 損益計算書の専従者給与⑳
         private CommonUICtrl.BTRControls.BTRTextEditor[] m_objSalaryName;
         private CommonUICtrl.BTRControls.BTRNumericEditor[] m_objSalaryAge;
         private CommonUICtrl.BTRControls.BTRNumericEditor[] m_objSalaryMonths;

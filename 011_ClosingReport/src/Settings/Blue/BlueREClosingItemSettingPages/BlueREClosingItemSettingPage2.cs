@@ -21,7 +21,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         /// コンストラクタ
         /// </summary>
         public BlueREClosingItemSettingPage2()
-            : base(null)
+            : base(new BlueClosingRSUtil())
         {
             this.InitializeComponent();
             this.Icon = BTRResource.Icon.AppIcon.aoiro;
@@ -65,6 +65,12 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             }
 
             DispSalary();
+
+            // 損益計算書（１ページ）の給料賃金⑪・専従者給与⑳
+            BlueClosingRSUtil closingUtil = (BlueClosingRSUtil)m_closingUtil;
+            closingUtil.InitializePage1Amount();
+            uCurrencySalaryTotalPL.Value = closingUtil.Page1Amount.Area1[PL_LINE_SALARY].Amount;
+            uCurrencySenTotalPL.Value = closingUtil.Page1Amount.Area1[PL_LINE_SENJU].Amount;
         }
 
         private static string GetString(DataRow row, BlueClosingRSUtil.Page2.SALARY_SENJU_ROW column)
