@@ -577,6 +577,55 @@ namespace ClosingReport.Base
         }
 
         /// <summary>
+        /// 項目行（無ければ表へ追加する）に保存データを入れる
+        /// </summary>
+        protected BlueTaxReturnDataSet.BTR_SOA_ITEMRow SetSoaItemRow(BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable table, BlueTaxReturnDataSet.BTR_SOA_ITEMRow row, byte itemId, byte[] bytes)
+        {
+            if (row == null)
+            {
+                row = table.NewBTR_SOA_ITEMRow();
+                table.Rows.Add(row);
+                row.ITEM_ID = itemId;
+            }
+            row.DATA = bytes;
+            row.DATASIZE = bytes.Length;
+            row.PERIOD_ID = CommonData.PeriodRow.ID;
+            return row;
+        }
+
+        /// <summary>
+        /// 項目の表をデータベースへ書き込む（追加した行の ID を戻し、次の保存で同じ行を更新する）
+        /// </summary>
+        protected bool UpdateSoaItems(BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable table)
+        {
+            bool ret = false;
+            DBAccess.DBAccessor.DBResult dbResult = new DBAccess.DBAccessor.DBResult();
+            CommonData.DBDataProcess(delegate (DBAccess.DBAccessor.DBDataAccess dbAccess)
+            {
+                ret = dbAccess.UpdateSoaItemDataTable(table, dbResult);
+                return ret;
+            });
+            dbResult.ReplaceIDAndValue(table);
+            table.AcceptChanges();
+            return ret;
+        }
+
+        /// <summary>
+        /// 列名と型の表ひとつを持つデータセットを作る
+        /// </summary>
+        protected static DataSet NewDataSet(string dataSetName, string tableName, string[] columns, Type[] types, out DataTable table)
+        {
+            DataSet ds = new DataSet(dataSetName);
+            table = new DataTable(tableName);
+            for (int i = 0; i < columns.Length; i++)
+            {
+                table.Columns.Add(columns[i], types[i]);
+            }
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        /// <summary>
         /// 決算書別表事業者情報マスターの取得
         /// </summary>
         /// <returns></returns>

@@ -454,18 +454,7 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
         {
             DataSet ds = new DataSet(dataSetName);
             ds.Tables.Add(dt);
-            byte[] bytes = GetSerializedBytes(ds);
-
-            if (itemRow == null)
-            {
-                itemRow = m_dtSoaItem.NewBTR_SOA_ITEMRow();
-                m_dtSoaItem.Rows.Add(itemRow);
-                itemRow.ITEM_ID = (byte)itemId;
-            }
-            itemRow.DATA = bytes;
-            itemRow.DATASIZE = bytes.Length;
-            itemRow.PERIOD_ID = CommonData.PeriodRow.ID;
-            return itemRow;
+            return SetSoaItemRow(m_dtSoaItem, itemRow, (byte)itemId, GetSerializedBytes(ds));
         }
 
         /// <summary>
@@ -473,19 +462,7 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
         /// </summary>
         protected override bool WriteToDB()
         {
-            bool ret = false;
-            DBResult dbResult = new DBResult();
-            CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)
-            {
-                ret = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-                return ret;
-            });
-
-            // 追加した行の ID を戻し、次の保存で同じ行を更新する
-            dbResult.ReplaceIDAndValue(m_dtSoaItem);
-            m_dtSoaItem.AcceptChanges();
-
-            return ret;
+            return UpdateSoaItems(m_dtSoaItem);
         }
         #endregion
     }

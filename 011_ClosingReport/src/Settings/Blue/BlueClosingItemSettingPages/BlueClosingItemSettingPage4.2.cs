@@ -343,18 +343,7 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
 				row.PERIOD_ID = CommonData.PeriodRow.ID;
 			}
 
-			DBResult dbResult = new DBResult();
-			CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
-			{
-				dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-				return true;
-			});
-			if (dbResult != null)
-			{
-				dbResult.ReplaceIDAndValue(m_dtSoaItem);
-				m_dtSoaItem.AcceptChanges();
-			}
-
+			UpdateSoaItems(m_dtSoaItem);
 			return true;
 		}
 

@@ -205,29 +205,8 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
         /// </summary>
         protected override bool WriteToDB()
         {
-            if (m_SoaItem_Salary_SenjuRow == null)
-            {
-                m_SoaItem_Salary_SenjuRow = m_dtSoaItem.NewBTR_SOA_ITEMRow();
-                m_dtSoaItem.Rows.Add(m_SoaItem_Salary_SenjuRow);
-                m_SoaItem_Salary_SenjuRow.ITEM_ID = (byte)BlueWhiteUtilBase.SOA_ITEM_ID.Senjusha_Kyuyo;
-            }
-            m_SoaItem_Salary_SenjuRow.DATA = m_bytesSalary_Senju;
-            m_SoaItem_Salary_SenjuRow.DATASIZE = m_bytesSalary_Senju.Length;
-            m_SoaItem_Salary_SenjuRow.PERIOD_ID = CommonData.PeriodRow.ID;
-
-            bool ret = false;
-            DBResult dbResult = new DBResult();
-            CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)
-            {
-                ret = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-                return ret;
-            });
-
-            // New IDs from the insert are copied back, so the next save updates the same row.
-            dbResult.ReplaceIDAndValue(m_dtSoaItem);
-            m_dtSoaItem.AcceptChanges();
-
-            return ret;
+            m_SoaItem_Salary_SenjuRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_Salary_SenjuRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.Senjusha_Kyuyo, m_bytesSalary_Senju);
+            return UpdateSoaItems(m_dtSoaItem);
         }
 
         #endregion

@@ -192,44 +192,16 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             return ds;
         }
 
-        /// <summary>
-        /// 項目行（無ければ追加）に保存データを入れる
-        /// </summary>
-        private BTR_SOA_ITEMRow SetItemRow(BTR_SOA_ITEMRow row, BlueWhiteUtilBase.SOA_ITEM_ID itemId, byte[] bytes)
-        {
-            if (row == null)
-            {
-                row = m_dtSoaItem.NewBTR_SOA_ITEMRow();
-                m_dtSoaItem.Rows.Add(row);
-                row.ITEM_ID = (byte)itemId;
-            }
-            row.DATA = bytes;
-            row.DATASIZE = bytes.Length;
-            row.PERIOD_ID = CommonData.PeriodRow.ID;
-            return row;
-        }
 
         /// <summary>
         /// 2つの項目をデータベースへ書き込む
         /// </summary>
         protected override bool WriteToDB()
         {
-            m_SoaItem_RentRow = SetItemRow(m_SoaItem_RentRow, BlueWhiteUtilBase.SOA_ITEM_ID.Rent_Rete, m_bytesRent);
-            m_SoaItem_INTEREST_TARow = SetItemRow(m_SoaItem_INTEREST_TARow, BlueWhiteUtilBase.SOA_ITEM_ID.Interst_TA, m_bytesInterest_TA);
+            m_SoaItem_RentRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_RentRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.Rent_Rete, m_bytesRent);
+            m_SoaItem_INTEREST_TARow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_INTEREST_TARow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.Interst_TA, m_bytesInterest_TA);
 
-            bool ret = false;
-            DBResult dbResult = new DBResult();
-            CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)
-            {
-                ret = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-                return ret;
-            });
-
-            // New IDs from the insert are copied back, so the next save updates the same rows.
-            dbResult.ReplaceIDAndValue(m_dtSoaItem);
-            m_dtSoaItem.AcceptChanges();
-
-            return ret;
+            return UpdateSoaItems(m_dtSoaItem);
         }
 
         #endregion

@@ -234,56 +234,17 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             return WriteToDB();
         }
 
-        private static System.Data.DataSet NewDataSet(string dataSetName, string tableName, string[] columns, Type[] types, out System.Data.DataTable table)
-        {
-            System.Data.DataSet ds = new System.Data.DataSet(dataSetName);
-            table = new System.Data.DataTable(tableName);
-            for (int i = 0; i < columns.Length; i++)
-            {
-                table.Columns.Add(columns[i], types[i]);
-            }
-            ds.Tables.Add(table);
-            return ds;
-        }
 
-        /// <summary>
-        /// 項目行（無ければ追加）に保存データを入れる
-        /// </summary>
-        private BTR_SOA_ITEMRow SetItemRow(BTR_SOA_ITEMRow row, BlueWhiteUtilBase.SOA_ITEM_ID itemId, byte[] bytes)
-        {
-            if (row == null)
-            {
-                row = m_dtSoaItem.NewBTR_SOA_ITEMRow();
-                m_dtSoaItem.Rows.Add(row);
-                row.ITEM_ID = (byte)itemId;
-            }
-            row.DATA = bytes;
-            row.DATASIZE = bytes.Length;
-            row.PERIOD_ID = CommonData.PeriodRow.ID;
-            return row;
-        }
 
         /// <summary>
         /// 2つの項目をデータベースへ書き込む
         /// </summary>
         protected override bool WriteToDB()
         {
-            m_SoaItem_Sales_CostRow = SetItemRow(m_SoaItem_Sales_CostRow, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_SALES_COST, m_bytesSales_Cost);
-            m_SoaItem_Rent_InterestRow = SetItemRow(m_SoaItem_Rent_InterestRow, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RENT_INTEREST, m_bytesRent_Interest);
+            m_SoaItem_Sales_CostRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_Sales_CostRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_SALES_COST, m_bytesSales_Cost);
+            m_SoaItem_Rent_InterestRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_Rent_InterestRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RENT_INTEREST, m_bytesRent_Interest);
 
-            bool ret = false;
-            DBResult dbResult = new DBResult();
-            CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)
-            {
-                ret = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-                return ret;
-            });
-
-            // New IDs from the insert are copied back, so the next save updates the same rows.
-            dbResult.ReplaceIDAndValue(m_dtSoaItem);
-            m_dtSoaItem.AcceptChanges();
-
-            return ret;
+            return UpdateSoaItems(m_dtSoaItem);
         }
 
         #endregion

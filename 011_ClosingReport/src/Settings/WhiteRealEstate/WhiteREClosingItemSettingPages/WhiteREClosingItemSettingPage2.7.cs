@@ -258,57 +258,18 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             return WriteToDB();
         }
 
-        private static DataSet NewDataSet(string dataSetName, string tableName, string[] columns, Type[] types, out DataTable table)
-        {
-            DataSet ds = new DataSet(dataSetName);
-            table = new DataTable(tableName);
-            for (int i = 0; i < columns.Length; i++)
-            {
-                table.Columns.Add(columns[i], types[i]);
-            }
-            ds.Tables.Add(table);
-            return ds;
-        }
 
-        /// <summary>
-        /// 項目行（無ければ追加）に保存データを入れる
-        /// </summary>
-        private BTR_SOA_ITEMRow SetItemRow(BTR_SOA_ITEMRow row, BlueWhiteUtilBase.SOA_ITEM_ID itemId, byte[] bytes)
-        {
-            if (row == null)
-            {
-                row = m_dtSoaItem.NewBTR_SOA_ITEMRow();
-                m_dtSoaItem.Rows.Add(row);
-                row.ITEM_ID = (byte)itemId;
-            }
-            row.DATA = bytes;
-            row.DATASIZE = bytes.Length;
-            row.PERIOD_ID = CommonData.PeriodRow.ID;
-            return row;
-        }
 
         /// <summary>
         /// 3つの項目をデータベースへ書き込む
         /// </summary>
         protected override bool WriteToDB()
         {
-            m_SoaItem_Interest_RentRow = SetItemRow(m_SoaItem_Interest_RentRow, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_INTEREST_RENT, m_bytesInterest_Rent);
-            m_SoaItem_Repair_TARow = SetItemRow(m_SoaItem_Repair_TARow, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_REPAIR_TA, m_bytesRepair_TA);
-            m_SoaItem_RealEstate_SpecialRow = SetItemRow(m_SoaItem_RealEstate_SpecialRow, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_REALESTATE_SPECIAL, m_bytesRealEstate_Special);
+            m_SoaItem_Interest_RentRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_Interest_RentRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_INTEREST_RENT, m_bytesInterest_Rent);
+            m_SoaItem_Repair_TARow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_Repair_TARow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_REPAIR_TA, m_bytesRepair_TA);
+            m_SoaItem_RealEstate_SpecialRow = SetSoaItemRow(m_dtSoaItem, m_SoaItem_RealEstate_SpecialRow, (byte)BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_REALESTATE_SPECIAL, m_bytesRealEstate_Special);
 
-            bool ret = false;
-            DBResult dbResult = new DBResult();
-            CommonData.DBDataProcess(delegate (DBDataAccess dbAccess)
-            {
-                ret = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
-                return ret;
-            });
-
-            // New IDs from the insert are copied back, so the next save updates the same rows.
-            dbResult.ReplaceIDAndValue(m_dtSoaItem);
-            m_dtSoaItem.AcceptChanges();
-
-            return ret;
+            return UpdateSoaItems(m_dtSoaItem);
         }
 
         #endregion
