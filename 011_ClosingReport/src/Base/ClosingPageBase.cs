@@ -611,6 +611,33 @@ namespace ClosingReport.Base
         }
 
         /// <summary>
+        /// 項目行の DATA を展開し、最初のテーブルを返す（行・データ・テーブルが無ければ null）
+        /// </summary>
+        protected static DataTable ReadTable(BlueTaxReturnDataSet.BTR_SOA_ITEMRow row, out byte[] bytes, out DataSet ds)
+        {
+            bytes = null;
+            ds = null;
+            if (row == null || DBAccess.Util.DataTableUtil.IsNull(row["DATA"]))
+                return null;
+
+            bytes = row.DATA;
+            ds = ExpandSerializedBytes(bytes);
+            return (ds == null || ds.Tables.Count == 0) ? null : ds.Tables[0];
+        }
+
+        /// <summary>表の値（空なら ""）</summary>
+        protected static string GetString(DataRow row, int column)
+        {
+            return DBAccess.Util.DataTableUtil.IsNull(row[column]) ? "" : row[column].ToString();
+        }
+
+        /// <summary>表の値（空なら 0）</summary>
+        protected static double GetNumber(DataRow row, int column)
+        {
+            return DBAccess.Util.DataTableUtil.IsNull(row[column]) ? 0 : Convert.ToDouble(row[column]);
+        }
+
+        /// <summary>
         /// 列名と型の表ひとつを持つデータセットを作る
         /// </summary>
         protected static DataSet NewDataSet(string dataSetName, string tableName, string[] columns, Type[] types, out DataTable table)

@@ -113,20 +113,6 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             return i == 0 ? new[] { btrAmountTA1_Val1, btrAmountTA1_Val2, btrAmountTA1_Val3 } : new[] { btrAmountTA2_Val1, btrAmountTA2_Val2, btrAmountTA2_Val3 };
         }
 
-        /// <summary>
-        /// 項目行の DATA を展開し、最初のテーブルを返す（行・データ・テーブルが無ければ null）
-        /// </summary>
-        private DataTable ReadTable(BTR_SOA_ITEMRow row, out byte[] bytes, out DataSet ds)
-        {
-            bytes = null;
-            ds = null;
-            if (row == null || DataTableUtil.IsNull(row[m_dtSoaItem.DATAColumn.ColumnName]))
-                return null;
-
-            bytes = row.DATA;
-            ds = BTRConst.ExpandSerializedBytes(bytes);
-            return (ds == null || ds.Tables.Count == 0) ? null : ds.Tables[0];
-        }
 
         private static string GetString(DataRow row, object column)
         {

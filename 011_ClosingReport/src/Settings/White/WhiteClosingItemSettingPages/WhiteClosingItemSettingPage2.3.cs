@@ -92,30 +92,8 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             }
         }
 
-        /// <summary>
-        /// 項目行の DATA を展開し、最初のテーブルを返す（行・データ・テーブルが無ければ null）
-        /// </summary>
-        private System.Data.DataTable ReadTable(BTR_SOA_ITEMRow row, out byte[] bytes, out System.Data.DataSet ds)
-        {
-            bytes = null;
-            ds = null;
-            if (row == null || DataTableUtil.IsNull(row[m_dtSoaItem.DATAColumn.ColumnName]))
-                return null;
 
-            bytes = row.DATA;
-            ds = BTRConst.ExpandSerializedBytes(bytes);
-            return (ds == null || ds.Tables.Count == 0) ? null : ds.Tables[0];
-        }
 
-        private static string GetString(DataRow row, int column)
-        {
-            return DataTableUtil.IsNull(row[column]) ? "" : row[column].ToString();
-        }
-
-        private static double GetNumber(DataRow row, int column)
-        {
-            return DataTableUtil.IsNull(row[column]) ? 0 : Convert.ToDouble(row[column]);
-        }
 
         /// <summary>
         /// 売上先・仕入先の明細（4件と上記以外の計）と、損益計算書の売上（収入）金額・仕入金額を表示する

@@ -103,30 +103,8 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             m_objTAVal3 = new BTRAmountEditor[] { btrAmountTA1_3, btrAmountTA2_3 };
         }
 
-        /// <summary>
-        /// 項目行の DATA を展開し、最初のテーブルを返す（行・データ・テーブルが無ければ null）
-        /// </summary>
-        private DataTable ReadTable(BTR_SOA_ITEMRow row, out byte[] bytes, out DataSet ds)
-        {
-            bytes = null;
-            ds = null;
-            if (row == null || DataTableUtil.IsNull(row[m_dtSoaItem.DATAColumn.ColumnName]))
-                return null;
 
-            bytes = row.DATA;
-            ds = BTRConst.ExpandSerializedBytes(bytes);
-            return (ds == null || ds.Tables.Count == 0) ? null : ds.Tables[0];
-        }
 
-        private static string GetString(DataRow row, int column)
-        {
-            return DataTableUtil.IsNull(row[column]) ? "" : row[column].ToString();
-        }
-
-        private static double GetNumber(DataRow row, int column)
-        {
-            return DataTableUtil.IsNull(row[column]) ? 0 : Convert.ToDouble(row[column]);
-        }
 
         private void DispInterestRent()
         {
