@@ -792,7 +792,7 @@ namespace BlueTaxReturn.Standard
             this.uBtnClosing.Size = StdTopButton.ClosingSize;
             this.uBtnFixedAssets.Location = StdTopButton.FixedAssetsLocation;
             this.uBtnFixedAssets.Size = StdTopButton.FixedAssetsSize;
-            this.uChangeModeButton.Location = StdTopButton.ChangeModeLocation;
+            this.uChangeModeButton.Location = new System.Drawing.Point(this.uPanelCommandMainRight.Right, StdTopButton.ChangeModeLocation.Y);
             this.uChangeModeButton.Size = StdTopButton.ChangeModeSize;
 
             this.uTree_Standard.MouseMove += new MouseEventHandler(uTree_Standard_MouseMove);
