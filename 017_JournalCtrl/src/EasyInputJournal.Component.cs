@@ -70,13 +70,13 @@ namespace JournalCtrl
             // 
             this.UGrpBxProc1.Location = new System.Drawing.Point(3, 3);
             this.UGrpBxProc1.Name = "UGrpBxProc1";
-            this.UGrpBxProc1.Size = new System.Drawing.Size(300, 590);
+            this.UGrpBxProc1.Size = new System.Drawing.Size(165, 485);
             // 
             // UGrpBxProc2
             // 
-            this.UGrpBxProc2.Location = new System.Drawing.Point(330, 3);
+            this.UGrpBxProc2.Location = new System.Drawing.Point(194, 3);
             this.UGrpBxProc2.Name = "UGrpBxProc2";
-            this.UGrpBxProc2.Size = new System.Drawing.Size(300, 590);
+            this.UGrpBxProc2.Size = new System.Drawing.Size(165, 485);
             // 
             // UTxtEdtrSummary
             // 
@@ -101,9 +101,9 @@ namespace JournalCtrl
             // 
             // UGrpBxProc3
             // 
-            this.UGrpBxProc3.Location = new System.Drawing.Point(656, 3);
+            this.UGrpBxProc3.Location = new System.Drawing.Point(388, 3);
             this.UGrpBxProc3.Name = "UGrpBxProc3";
-            this.UGrpBxProc3.Size = new System.Drawing.Size(340, 590);
+            this.UGrpBxProc3.Size = new System.Drawing.Size(336, 485);
             // 
             // Cancel
             // 
@@ -117,18 +117,18 @@ namespace JournalCtrl
             this.UGridDealingsDiv.DataSource = this.m_bsDealingsDiv;
             this.UGridDealingsDiv.Location = new System.Drawing.Point(5, 301);
             this.UGridDealingsDiv.Name = "UGridDealingsDiv";
-            this.UGridDealingsDiv.Size = new System.Drawing.Size(290, 280);
+            this.UGridDealingsDiv.Size = new System.Drawing.Size(155, 178);
             this.UGridDealingsDiv.TabIndex = 10;
             // 
             // pictureBox2
             // 
-            this.pictureBox2.Location = new System.Drawing.Point(633, 280);
+            this.pictureBox2.Location = new System.Drawing.Point(363, 280);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new System.Drawing.Size(20, 30);
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Location = new System.Drawing.Point(306, 280);
+            this.pictureBox1.Location = new System.Drawing.Point(170, 280);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(20, 30);
             // 
@@ -165,7 +165,7 @@ namespace JournalCtrl
             // 
             this.btrTitle1.Location = new System.Drawing.Point(5, 20);
             this.btrTitle1.Name = "btrTitle1";
-            this.btrTitle1.Size = new System.Drawing.Size(290, 21);
+            this.btrTitle1.Size = new System.Drawing.Size(155, 21);
             this.btrTitle1.TabIndex = 17;
             this.btrTitle1.Text = "取引の種類";
             // 
@@ -173,7 +173,7 @@ namespace JournalCtrl
             // 
             this.btrTitle3.Location = new System.Drawing.Point(5, 20);
             this.btrTitle3.Name = "btrTitle3";
-            this.btrTitle3.Size = new System.Drawing.Size(290, 21);
+            this.btrTitle3.Size = new System.Drawing.Size(155, 21);
             this.btrTitle3.TabIndex = 18;
             this.btrTitle3.Text = "仕訳辞書";
             // 
@@ -181,7 +181,7 @@ namespace JournalCtrl
             // 
             this.btrTitle2.Location = new System.Drawing.Point(5, 280);
             this.btrTitle2.Name = "btrTitle2";
-            this.btrTitle2.Size = new System.Drawing.Size(290, 21);
+            this.btrTitle2.Size = new System.Drawing.Size(155, 21);
             this.btrTitle2.TabIndex = 19;
             this.btrTitle2.Text = "取引の区分";
             // 
@@ -190,7 +190,7 @@ namespace JournalCtrl
             this.UGridDictionary.DataSource = this.m_bsDictionary;
             this.UGridDictionary.Location = new System.Drawing.Point(5, 41);
             this.UGridDictionary.Name = "UGridDictionary";
-            this.UGridDictionary.Size = new System.Drawing.Size(290, 540);
+            this.UGridDictionary.Size = new System.Drawing.Size(155, 438);
             this.UGridDictionary.TabIndex = 20;
             // 
             // UGridDealingsType
@@ -198,7 +198,7 @@ namespace JournalCtrl
             this.UGridDealingsType.DataSource = this.m_bsDealingsType;
             this.UGridDealingsType.Location = new System.Drawing.Point(5, 41);
             this.UGridDealingsType.Name = "UGridDealingsType";
-            this.UGridDealingsType.Size = new System.Drawing.Size(290, 230);
+            this.UGridDealingsType.Size = new System.Drawing.Size(155, 230);
             this.UGridDealingsType.TabIndex = 21;
             // 
             // btrAEAmount
@@ -352,6 +352,7 @@ namespace JournalCtrl
             // 
             // btrBtnConfirm
             // 
+            this.btrBtnConfirm.ButtonType = CommonUICtrl.BTRControls.BTRButton.BTRButtonType.Image;
             this.btrBtnConfirm.Location = new System.Drawing.Point(5, 335);
             this.btrBtnConfirm.Name = "btrBtnConfirm";
             this.btrBtnConfirm.Size = new System.Drawing.Size(150, 30);
@@ -410,7 +411,7 @@ namespace JournalCtrl
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.UGrpBxProc3);
             this.Name = "EasyInputJournal";
-            this.Size = new System.Drawing.Size(1000, 600);
+            this.Size = new System.Drawing.Size(728, 491);
             ((System.ComponentModel.ISupportInitialize)(this.UGridDealingsDiv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UGridDictionary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UGridDealingsType)).EndInit();
