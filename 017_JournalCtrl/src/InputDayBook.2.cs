@@ -222,6 +222,8 @@ namespace JournalCtrl
                 InitializeDisplayValue(w_row);
                 w_row.Update();
             }
+            // Mono's layout does not move a hidden anchored button: 検索終了 takes the place the search button moved to
+            this.UBtrEndSearch.Location = this.UBtnJnlSearch.Location;
             this.UBtrEndSearch.Visible = true;
             this.UBtnJnlSearch.Visible = false;
         }
