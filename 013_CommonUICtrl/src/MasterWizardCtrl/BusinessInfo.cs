@@ -26,6 +26,15 @@ namespace CommonUICtrl.MasterWizardCtrl
             }
         }
 
+        /// <summary>
+        /// Mono scales the fields but keeps the size the host's designer gives this control (事業所設定's 392x171 box), which cut the
+        /// fields on the right and the ホームページURL row; there the fields stay where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
         public BusinessInfo()
         {
             // Must run first: the editors subscribed to and restricted below are created here, and
