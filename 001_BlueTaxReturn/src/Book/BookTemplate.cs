@@ -20,6 +20,8 @@ namespace BlueTaxReturn.Book
         public BookTemplate()
         {
             InitializeComponent();
+            // the title box spans the caption: the help button lies over its right end
+            this.UBtnPrint.BringToFront();
 
             this.UBtnPrint.Appearance.ImageBackground = BTRResource.Image.CtrlParts.btnHelp;
             this.UBtnPrint.HotTrackAppearance.ImageBackground = BTRResource.Image.CtrlParts.btnHelp_over;

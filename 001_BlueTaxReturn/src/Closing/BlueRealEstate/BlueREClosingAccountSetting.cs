@@ -10,11 +10,6 @@ namespace BlueTaxReturn.Closing.BlueRealEstate
     /// </summary>
     public class BlueREClosingAccountSetting : BlueREClosingAccountSettingBase
     {
-        /// <summary>
-        /// Help button in the caption area, anchored bottom-right so it follows the window edge.
-        /// </summary>
-        protected BTRButton btrBtnHelp;
-
         private IContainer components;
 
         /// <summary> 
@@ -36,7 +31,6 @@ namespace BlueTaxReturn.Closing.BlueRealEstate
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BlueREClosingAccountSetting));
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
-            this.btrBtnHelp = new CommonUICtrl.BTRControls.BTRButton();
             ((System.ComponentModel.ISupportInitialize)(this.UGBoxFunctionaTitle)).BeginInit();
             this.UGBoxFunctionaTitle.SuspendLayout();
             this.UPnlCaptionArea.ClientArea.SuspendLayout();
@@ -51,7 +45,6 @@ namespace BlueTaxReturn.Closing.BlueRealEstate
             // 
             // UPnlCaptionArea.ClientArea
             // 
-            this.UPnlCaptionArea.ClientArea.Controls.Add(this.btrBtnHelp);
             this.UPnlCaptionArea.Size = new System.Drawing.Size(1001, 35);
             // 
             // UPnlDispFunctionArea
