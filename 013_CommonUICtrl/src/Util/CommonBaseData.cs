@@ -951,7 +951,9 @@ namespace CommonUICtrl.Util
                 System.IO.FileInfo fi = new System.IO.FileInfo(System.Windows.Forms.Application.ExecutablePath);
                 helpFilePath = fi.Directory.FullName;
 
-                Help.ShowHelp(parentForm, helpFilePath + "\\BTRHelp.chm");
+                // Mono's help viewer (chmsee) is not there: the file goes to the desktop's opener, as the screens' help pages do
+                if (Type.GetType("Mono.Runtime") == null) Help.ShowHelp(parentForm, System.IO.Path.Combine(helpFilePath, "BTRHelp.chm"));
+                else System.Diagnostics.Process.Start("xdg-open", System.IO.Path.Combine(helpFilePath, "BTRHelp.chm"));
             }
             catch (Exception e)
             {
@@ -966,7 +968,7 @@ namespace CommonUICtrl.Util
             System.IO.FileInfo fi = new System.IO.FileInfo(System.Windows.Forms.Application.ExecutablePath);
             helpFilePath = fi.Directory.FullName;  
             // Builds a path into the CHM help file that hh.exe can open directly at htmlFileName.
-            helpFilePath = "mk:@MSITStore:" + helpFilePath + "\\BTRHelp.chm::/_RESOURCE/" + htmlFileName;
+            helpFilePath = "mk:@MSITStore:" + System.IO.Path.Combine(helpFilePath, "BTRHelp.chm") + "::/_RESOURCE/" + htmlFileName;
 
 
             try
