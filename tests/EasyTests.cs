@@ -85,7 +85,7 @@ namespace BlueTaxReturn.Tests
 		/// Answers the modal dialogs that open: a message box is noted and closed with its default button, any other
 		/// dialog goes to <paramref name="answer"/>. The answer runs once per dialog (a dialog it opens is answered too).
 		/// </summary>
-		private System.Windows.Forms.Timer AnswerDialogs(Action<Form> answer)
+		internal System.Windows.Forms.Timer AnswerDialogs(Action<Form> answer)
 		{
 			var answered = new HashSet<Form>();
 			var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -116,7 +116,7 @@ namespace BlueTaxReturn.Tests
 		/// Runs the main window on the test's data file as Program.Main does (Application.Run(new MainForm())); once the
 		/// easy mode window shows, <paramref name="use"/> works in it, then it is closed as the user closes it.
 		/// </summary>
-		private void RunEasyMode(Action<EasyMain> use)
+		internal void RunEasyMode(Action<EasyMain> use)
 		{
 			SetRegistry("UserDBFilePath", m_path);
 			Exception failure = null;
@@ -229,7 +229,7 @@ namespace BlueTaxReturn.Tests
 		/// A left click at the middle of <paramref name="button"/> as the windowing system delivers it: to the control that lies
 		/// under that point of its window (none when the button lies outside its panel or window), button down, then up.
 		/// </summary>
-		private static void ClickOnScreen(Control button)
+		internal static void ClickOnScreen(Control button)
 		{
 			Point screen = button.PointToScreen(new Point(button.Width / 2, button.Height / 2));
 			Control hit = button.TopLevelControl;
