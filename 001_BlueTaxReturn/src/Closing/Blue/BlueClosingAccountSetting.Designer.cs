@@ -42,8 +42,6 @@ namespace BlueTaxReturn.Closing.Blue
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
 
-            this.btrBtnHelp = new BTRButton();
-
             ((System.ComponentModel.ISupportInitialize)(this.UGBoxFunctionaTitle)).BeginInit();
             this.UGBoxFunctionaTitle.SuspendLayout();
             this.UPnlCaptionArea.ClientArea.SuspendLayout();
@@ -58,7 +56,6 @@ namespace BlueTaxReturn.Closing.Blue
             // 
             // UPnlCaptionArea.ClientArea
             // 
-            this.UPnlCaptionArea.ClientArea.Controls.Add(this.btrBtnHelp);
             this.UPnlCaptionArea.Size = new System.Drawing.Size(1001, 35);
             // 
             // UPnlDispFunctionArea
@@ -117,8 +114,6 @@ namespace BlueTaxReturn.Closing.Blue
         }
 
         #region コントローラ
-
-        protected BTRButton btrBtnHelp;
 
         #endregion
     }
