@@ -169,7 +169,7 @@ namespace CommonUICtrl.BTRControls
             Editor = Style01,
             FIX = ReadOnly3,
             GenarelLto = Style01,
-            GrayStyle1 = ReadOnly3,
+            GrayStyle1 = Style01,
             Gridview = Style01,
             High = Style01,
             INPUT = Style01,
