@@ -192,8 +192,8 @@ namespace CommonUICtrl.BroughtForward
                     break;
 
                 case PageIndex.Third:
-                    // The backup is always made from the live data file.
-                    this.m_userInputInfo.thirdPage.srcFilePath = CommonData.UserDBFilePath;
+                    // The backup is made from the work copy, which holds the session's journals (as the backup dialog does).
+                    this.m_userInputInfo.thirdPage.srcFilePath = CommonData.TempDBFilePath;
                     this.m_userInputInfo.thirdPage.destFilePath = this.dataBackUp1.GetBackUpFileFullPath();
 
                     // Same pattern as the split page: the backup overwrite answer is stored and

@@ -37,6 +37,25 @@ namespace DBAccess.DBAccessor
                 // The summary is filled for this instance's current period, not srcPeriodID;
                 // srcPeriodID is not read anywhere in this method.
                 uAdpt.FillTrialBalanceYearSubAccBS(dt, this.m_periodID, bIsIncludeTax);
+                // 補助科目のない科目（現金、消費税の科目など）の残高は科目の集計から、消費税の行も含めて取る
+                UserDataSet.TRIAL_BALANCE_YEAR_ACCDataTable dtAcc = new UserDataSet.TRIAL_BALANCE_YEAR_ACCDataTable();
+                using (BTR_USER_DEFINEAdapter accAdpt = new BTR_USER_DEFINEAdapter(dtAcc, m_connection, m_transaction))
+                {
+                    accAdpt.FillTrialBalanceYearAccBS(dtAcc, this.m_periodID, bIsIncludeTax, false);
+                    accAdpt.FillTrialBalanceYearAccBS(dtAcc, this.m_periodID, bIsIncludeTax, true);
+                }
+                HashSet<int> subAccAccIds = new HashSet<int>();
+                foreach (UserDataSet.TRIAL_BALANCE_YEAR_SUB_ACCRow row in dt)
+                {
+                    subAccAccIds.Add(row.ACC_ID);
+                }
+                foreach (UserDataSet.TRIAL_BALANCE_YEAR_ACCRow row in dtAcc)
+                {
+                    if (!subAccAccIds.Contains(row.ACC_ID))
+                    {
+                        dt.ImportRow(row);
+                    }
+                }
                 int nNegativeId = -1;
 
                 double dblSurplus = 0.0d;
