@@ -56,7 +56,9 @@ namespace BlueTaxReturn.Master
 			AddTab(TAB_NO.MASTER_CONSUMPTION_TAX, names, new MasterSalesTaxSettings());
 			AddTab(TAB_NO.MASTER_ACCOUNT_BS, names, new MasterAccountSettingsBS());
 			AddTab(TAB_NO.MASTER_ACCOUNT_PL, names, new MasterAccountSettingsPL());
-			AddTab(TAB_NO.MASTER_ACCOUNT_REAL_ESTATE, names, new MasterRealEstateSettings());
+			MasterAccountSettings realEstate = new MasterAccountSettings(QuabeVo.BTRConst.AccType.AMAccs);
+			realEstate.ULblFunctionName.Text = "不動産科目設定";
+			AddTab(TAB_NO.MASTER_ACCOUNT_REAL_ESTATE, names, realEstate);
 			AddTab(TAB_NO.MASTER_BEGINNING_BALANCE, names, new MasterBeginningBalanceSettings());
 			AddTab(TAB_NO.MASTER_PROFIT_PLAN, names, new MasterPlanPLSettings());
 			AddTab(TAB_NO.MASTER_KAJI_ANBUN, names, new MasterKajiAnbunSettings());
