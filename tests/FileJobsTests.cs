@@ -28,7 +28,7 @@ namespace BlueTaxReturn.Tests
 	/// </summary>
 	public class FileJobsTests
 	{
-		private static T Field<T>(object owner, string name)
+		internal static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)
 			{
@@ -53,7 +53,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Presses a button as the user does: it must show in its window.</summary>
-		private static void Press(UltraButton button)
+		internal static void Press(UltraButton button)
 		{
 			Assert.True(Shows(button), button.Name + " does not show in its window");
 			button.PerformClick();
@@ -63,7 +63,7 @@ namespace BlueTaxReturn.Tests
 		private static Exception s_answerFailure;
 
 		/// <summary>Works every dialog of type T once it shows in its modal loop (once per dialog).</summary>
-		private static System.Windows.Forms.Timer Answer<T>(Action<T> answer) where T : Form
+		internal static System.Windows.Forms.Timer Answer<T>(Action<T> answer) where T : Form
 		{
 			var done = new HashSet<Form>();
 			var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -92,7 +92,7 @@ namespace BlueTaxReturn.Tests
 		/// its own for data files); message boxes are noted and answered by <paramref name="reply"/> (OK when null);
 		/// an error that reaches Application.ThreadException fails the test.
 		/// </summary>
-		private static void InProgram(Action<string, List<string>> job, Func<string, DialogResult> reply = null)
+		internal static void InProgram(Action<string, List<string>> job, Func<string, DialogResult> reply = null)
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
 			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
@@ -179,7 +179,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A user data file as the first setup leaves it (the template's copy with a business name), in the folder; returns its path.</summary>
-		private static string NewUserFile(string folder, string name, string businessName, Action<string> prepare = null)
+		internal static string NewUserFile(string folder, string name, string businessName, Action<string> prepare = null)
 		{
 			string plain = TemplateFile.NewDataFile();
 			// what the first setup writes besides the template: the business profile and the period's remark and file
@@ -192,7 +192,7 @@ namespace BlueTaxReturn.Tests
 			return path;
 		}
 
-		private static object Execute(string plainFile, string sql, params object[] values)
+		internal static object Execute(string plainFile, string sql, params object[] values)
 		{
 			using (var connection = new OleDbConnection())
 			{
@@ -207,7 +207,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the data file as the program does at start and makes a main window the active one.</summary>
-		private static BaseForm.BTRMainBaseForm OpenInMainWindow(string userFile)
+		internal static BaseForm.BTRMainBaseForm OpenInMainWindow(string userFile)
 		{
 			Assert.True(CommonBaseData.SetDBFileForDBString(userFile));
 			var main = new BaseForm.BTRMainBaseForm();

@@ -51,7 +51,7 @@ namespace BlueTaxReturn.Tests
 			throw new MissingFieldException(name);
 		}
 
-		private static IEnumerable<UltraTreeNode> AllNodes(TreeNodesCollection nodes)
+		internal static IEnumerable<UltraTreeNode> AllNodes(TreeNodesCollection nodes)
 		{
 			foreach (UltraTreeNode node in nodes)
 			{
@@ -64,7 +64,7 @@ namespace BlueTaxReturn.Tests
 		/// Answers the dialogs the screen opens modally (inside their ShowDialog loop): a T gets the answer, any other
 		/// modal window (an error box) is closed and its type and caption are kept in <paramref name="unexpected"/>.
 		/// </summary>
-		private static Timer Answer<T>(Action<T> answer, List<string> unexpected) where T : Form
+		internal static Timer Answer<T>(Action<T> answer, List<string> unexpected) where T : Form
 		{
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
@@ -290,7 +290,7 @@ namespace BlueTaxReturn.Tests
 		/// The master settings screen (menu entry マスタ設定) on a data file that has been through the first setup wizard,
 		/// which writes the office details (FirstSetup: every text "", the name typed).
 		/// </summary>
-		private static CommonChild OpenMasterWindow()
+		internal static CommonChild OpenMasterWindow()
 		{
 			WriteOfficeProfile();
 			return OpenScreen("MasterSettings");
@@ -312,7 +312,7 @@ namespace BlueTaxReturn.Tests
 		/// The master window on one of its tabs, as the main window's explorer item MASTER_TAB_ID_* opens it
 		/// (StandardMain.OpenMasterTab: the master settings screen, then SelectTab).
 		/// </summary>
-		private static T OpenMasterTab<T>(CommonChild host, string tabId) where T : Master.MasterBase
+		internal static T OpenMasterTab<T>(CommonChild host, string tabId) where T : Master.MasterBase
 		{
 			var settings = Assert.IsType<Master.MasterSettings>(host.ChildForm);
 			settings.SelectTab(tabId, false);
@@ -321,7 +321,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>The master window's 適用 button, clicked (the focus moves to it first): saves the tab shown.</summary>
-		private static void Apply(CommonChild host)
+		internal static void Apply(CommonChild host)
 		{
 			var apply = Field<CommonUICtrl.BTRControls.BTRButton>(host.ChildForm, "m_btnApply");
 			apply.Focus();

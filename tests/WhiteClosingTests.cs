@@ -27,7 +27,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Shows the screen and picks the tile of the page (the screen creates the page and shows it).</summary>
-		private static Form OpenPage(Form screen, int page)
+		internal static Form OpenPage(Form screen, int page)
 		{
 			screen.Show();
 			var inner = All(screen).OfType<ClosingReport.Settings.ClosingBase>().First();
@@ -37,7 +37,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>The control by its name, or (the white 2ページ's plain layout names none) by the page's field.</summary>
-		private static Control Find(Control page, string name)
+		internal static Control Find(Control page, string name)
 		{
 			Control[] found = page.Controls.Find(name, true);
 			return found.Length > 0 ? found[0] : (Control)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
@@ -49,7 +49,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>The user clicks into the box and types the keys (Tab leaves it).</summary>
-		private static void TypeInto(Form screen, Control page, string name, string keys)
+		internal static void TypeInto(Form screen, Control page, string name, string keys)
 		{
 			Find(page, name).Focus();
 			Application.DoEvents();
