@@ -514,7 +514,7 @@ namespace ClosingReport.Settings.Blue
             this.embeddableItemSelector1.TabIndex = 2;
             this.embeddableItemSelector1.TabStop = false;
             this.embeddableItemSelector1.UseCodeFilter = false;
-            this.embeddableItemSelector1.UseListMode = CommonUICtrl.Selector.ItemSelector.ItemSelector.SelectListControl.Tree;
+            this.embeddableItemSelector1.UseListMode = CommonUICtrl.Selector.ItemSelector.ItemSelector.SelectListControl.Grid;
             this.embeddableItemSelector1.ValueColumn = "SOA_ACC_ID";
             this.embeddableItemSelector1.Visible = false;
             this.embeddableItemSelector1.Visible_CodeBox = false;
