@@ -140,7 +140,7 @@ namespace BTRAmount.ForClosing.Base
             Senjusha_Kyuyo = RE_SALARY_SENJU,
             Rent_Rete = RE_RENT,
             Interst_TA = RE_INTERESET_TA,
-            SOA_ITEM_PT2_INTEREST = RE_INTERESET_TA,
+            SOA_ITEM_PT2_INTEREST = RE_PL,
             WHITE_TA_SENJU = WHITE_TAX_ACCOUNTANT,
             WHITE_SALARY_SENJU = WHITE_RE_SALARY_SENJU,
             WHITE_INTEREST_RENT = WHITE_RE_INTEREST_RENT,
