@@ -19,7 +19,7 @@ namespace BlueTaxReturn.Tests
 	public class BlueClosingPage4Tests
 	{
 		/// <summary>The statement window (its menu entry, through the main window's child host) with its 4ページ tile chosen; returns the page.</summary>
-		private static Form OpenPage4(out Form window)
+		internal static Form OpenPage4(out Form window)
 		{
 			// the template's period (2026) is not the program's year: the menu asks whether to open the screen anyway (はい)
 			using (var answer = new Timer { Interval = 100 })
@@ -53,7 +53,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The issue's journals with 現金 mapped to the statement's 現金 line: the page shows inside the statement window with
+		/// The issue's journals (現金 on the statement's 現金 line, as the template maps it): the page shows inside the statement window with
 		/// 現金 0 at the start and 33,000 (55,000 in, 22,000 out) at the end, and the business and real-estate income before the
 		/// deduction (tax included as the statement takes it: 165,000 - 66,000 - 22,000 + 120,000) on the capital side; a 期首原材料棚卸高 and a free asset line's name typed
 		/// through the keys give the cost subtotals, are saved by 保存して閉じる, come back on reopening and reach page 4's print data.
@@ -64,17 +64,6 @@ namespace BlueTaxReturn.Tests
 			ClosingPrintTests.WithDataFile(delegate
 			{
 				ClosingTests.BookIssueYear();
-				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
-				{
-					BlueTaxReturnDataSet.BTR_SOA_ACC_SETTINGS_GENERALDataTable settings = db.GetSoaAccSetGenDataTable(BTRConst.ReportType.Blue);
-					BlueTaxReturnDataSet.BTR_SOA_ACC_SETTINGS_GENERALRow row = settings.NewBTR_SOA_ACC_SETTINGS_GENERALRow();
-					row.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
-					row.REPORT_TYPE = (byte)BTRConst.ReportType.Blue;
-					row.ACC_ID = 1110001;   // 現金
-					row.SOA_ACC_ID = 101;   // 貸借対照表 現金
-					settings.AddBTR_SOA_ACC_SETTINGS_GENERALRow(row);
-					return db.UpdateSoaAccSettingGenDataTable(settings);
-				});
 
 				Form window;
 				Form page = OpenPage4(out window);
@@ -83,7 +72,7 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("現金", Find<Control>(page, "uTextAssetsAcc_1").Text);
 				Assert.Equal(0, Find<BTRAmountEditor>(page, "uCurrencyAssetsBeginning_1").Value);
 				Assert.Equal(33000, Find<BTRAmountEditor>(page, "uCurrencyAssetsPeriod_1").Value);
-				Assert.Equal(33000, Find<BTRAmountEditor>(page, "btrAmountEditor4").Value);        // 資産 合計
+				Assert.Equal(33000 + 54000 + 110000, Find<BTRAmountEditor>(page, "btrAmountEditor4").Value);        // 資産 合計 (現金, 普通預金, 売掛金)
 				Assert.Equal(197000, Find<BTRAmountEditor>(page, "btrAmountEditor10").Value);      // 青色申告特別控除前の所得金額
 
 				var name = Find<BTRTextEditor>(page, "uTextAssetsAcc_17");
