@@ -15,7 +15,7 @@ namespace BlueTaxReturn.Tests
 	public class BlueREClosingTests
 	{
 		/// <summary>The statement screen of the menu entry, on the page whose tile the user picks.</summary>
-		private static Form OpenPage(CommonChild host, int page)
+		internal static Form OpenPage(CommonChild host, int page)
 		{
 			var screen = host.ChildForm.Controls.Find("blueREClosingItemSetting1", true).OfType<ClosingReport.Settings.ClosingBase>().Single();
 			ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
@@ -26,13 +26,13 @@ namespace BlueTaxReturn.Tests
 			return screen.PageForms[page];
 		}
 
-		private static Control Find(Control page, string name)
+		internal static Control Find(Control page, string name)
 		{
 			return page.Controls.Find(name, true).Single();
 		}
 
 		/// <summary>The user picks the tab that holds the box, clicks into it and types the keys (Tab leaves it).</summary>
-		private static void TypeInto(CommonChild host, Form page, string name, string keys)
+		internal static void TypeInto(CommonChild host, Form page, string name, string keys)
 		{
 			Control box = Find(page, name);
 			var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Find(page, "ultraTabControl1");
