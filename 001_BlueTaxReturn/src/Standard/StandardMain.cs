@@ -1879,9 +1879,9 @@ namespace BlueTaxReturn.Standard
                     }
                     else
                     {
-                        // An open child is matched by display name, so each function has at most
-                        // one child here, and the first match wins.
-                        var dispInfo = this.GetDisplayedInfo(funcElement.DispName);
+                        // An open child is matched by form name (two menus may give their screens
+                        // the same display name), so each function has at most one child here.
+                        var dispInfo = this.m_dispList.Find(info => info.FormName.Equals(funcElement.FormName));
                         if (dispInfo != null)
                         {
                             if (sender != null && e != null)

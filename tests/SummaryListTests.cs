@@ -1,0 +1,89 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.Selector.ItemSelector;
+using CommonUICtrl.Util;
+using Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// Issue 34 items 4-7: the screens of the 集計 menu and the day book's search, opened as the main window opens them, on a
+	/// copy of the template data file (period 1 = 2026). Needs a display (xvfb-run).
+	/// </summary>
+	public class SummaryListTests : IDisposable
+	{
+		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010, OrdinaryDeposit = 1112002;
+		private readonly string m_path = TemplateFile.NewDataFile();
+
+		public SummaryListTests()
+		{
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+		}
+
+		public void Dispose()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			File.Delete(m_path);
+		}
+
+		private static T Field<T>(object owner, string name)
+		{
+			for (Type t = owner.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (f != null) return (T)f.GetValue(owner);
+			}
+			throw new MissingFieldException(name);
+		}
+
+		/// <summary>A click on the check box of a check editor.</summary>
+		private static void ClickCheck(UltraCheckEditor editor)
+		{
+			CheckBox box = editor.Controls.OfType<CheckBox>().Single();
+			UserKeys.Click(box, box.ClientRectangle);
+		}
+
+		/// <summary>Item 4: 集計 > 合計残高試算表 > 年間, then 補助科目合計残高試算表 > 年間 (both named 年間) open side by side.</summary>
+		[Fact]
+		public void BothTrialBalancesNamedYearOpenSideBySide()
+		{
+			var main = new Standard.StandardMain();
+			try
+			{
+				// as MainForm starts the standard mode
+				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
+				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
+				context.GetType().GetMethod("Initialize").Invoke(context, null);
+				main.Initialize();
+				CommonBaseData.CommonData.SetActiveMainForm(main);
+				main.Show();
+				Application.DoEvents();
+				Func<string, ToolStripMenuItem> item = formName => Field<MenuStrip>(main, "menu_standard").Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+					.SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Tag is FunctionElement && ((FunctionElement)m.Tag).FormName == formName);
+				Assert.Equal(item("YearTrialBalance").Text, item("YearSubAccTrialBalance").Text);
+
+				item("YearTrialBalance").PerformClick();
+				Application.DoEvents();
+				item("YearSubAccTrialBalance").PerformClick();
+				Application.DoEvents();
+				Assert.Equal(new[] { typeof(Summary.YearTrialBalance), typeof(Summary.YearSubAccTrialBalance) }, main.MdiChildren.OfType<CommonChild>().Select(c => c.ChildForm.GetType()));
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
+		}
+	}
+}
