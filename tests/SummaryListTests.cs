@@ -85,5 +85,27 @@ namespace BlueTaxReturn.Tests
 				main.Dispose();
 			}
 		}
+
+		/// <summary>
+		/// Item 5: 補助科目合計残高試算表 > 期間累計 on 普通預金 (BankA 50,000 brought forward, BankB none): 繰越金額 shows in its
+		/// mask (50,000); after a click that unticks 残高0は表示しない, each row is labelled with its own sub-account.
+		/// </summary>
+		[Fact]
+		public void SubAccountPeriodBalanceShowsTheAmountBroughtForwardAndTheNamesOfTheRowsAddedByUnticking()
+		{
+			SummaryTests.AddOpeningBalances();
+			using (CommonChild host = MasterTests.OpenScreen("TotalSubAccTrialBalance"))
+			{
+				Application.DoEvents();
+				var grid = Field<UltraGrid>(host.ChildForm, "BTRTreeGridTotalBalance");
+				Func<string[]> lines = () => Enumerable.Range(0, grid.Rows.VisibleRowCount).Select(i => grid.Rows.GetRowAtVisibleIndex(i))
+					.Select(r => r.Cells["__TreeLabel"].Text + " " + r.Cells["BALANCE_PREV"].Text).ToArray();
+				Assert.Equal(OrdinaryDeposit, Field<ItemSelector>(host.ChildForm, "ItmSlctrSelectAcc").SelectedValue);
+				Assert.Equal(new[] { "BankA 50,000", "合計[普通預金] 50,000" }, lines());
+
+				ClickCheck(Field<UltraCheckEditor>(host.ChildForm, "UChkNoDispZero"));
+				Assert.Equal(new[] { "BankA 50,000", "BankB 0", "指定なし 0", "合計[普通預金] 50,000" }, lines());
+			}
+		}
 	}
 }

@@ -41,7 +41,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Journals of (date, debit account, credit account, amount, debit sub-account) through the program's journal update.</summary>
-		private static void AddJournals(params object[] jnl)
+		internal static void AddJournals(params object[] jnl)
 		{
 			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
 			for (int i = 0; i < jnl.Length; i += 5)
@@ -82,7 +82,7 @@ namespace BlueTaxReturn.Tests
 		/// (普通預金 BankA 50,000, BankB none) and customer (売掛金 CustA 30,000), every balance on the debit side, and their
 		/// ACC_DRCR-signed sum on 元入金.
 		/// </summary>
-		private static void AddOpeningBalances()
+		internal static void AddOpeningBalances()
 		{
 			foreach (object[] sub in new[] { new object[] { OrdinaryDeposit, 21, "BankA", 50000.0 }, new object[] { OrdinaryDeposit, 22, "BankB", 0.0 }, new object[] { Receivable, 31, "CustA", 30000.0 } })
 			{
@@ -94,7 +94,7 @@ namespace BlueTaxReturn.Tests
 			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Receivable);
 		}
 
-		private static void Execute(string sql, params object[] values)
+		internal static void Execute(string sql, params object[] values)
 		{
 			using (var command = new OleDbCommand())
 			{

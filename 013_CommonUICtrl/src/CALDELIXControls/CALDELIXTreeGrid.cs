@@ -129,8 +129,8 @@ namespace CommonUICtrl.CALDELIXControls
 				case ListChangedType.ItemChanged:
 
 					SetItemOrders();
-					// The grid has made its rows for a new list before this handler runs: the rows it initialized
-					// before the tree was built get it now (not again for a change a row's own initialization makes).
+					// The grid has made its rows for a new list before this handler runs, from the tree of the old list:
+					// every row gets the new tree now (not again for a change a row's own initialization makes).
 					if (e.ListChangedType == ListChangedType.Reset && !m_settingOrder)
 					{
 						m_settingOrder = true;
@@ -139,10 +139,7 @@ namespace CommonUICtrl.CALDELIXControls
 						{
 							foreach (UltraGridRow row in this.Rows.GetAllNonGroupByRows())
 							{
-								if (DataTableUtil.IsNull(row.Cells[TreeOrder].Value))
-								{
-									SetOrderToGridRow(m_dicRowInfo, row);
-								}
+								SetOrderToGridRow(m_dicRowInfo, row);
 							}
 						}
 						finally

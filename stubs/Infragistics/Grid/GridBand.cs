@@ -344,7 +344,7 @@ namespace Infragistics.Win.UltraWinGrid
             return w + 8;
         }
 
-        /// <summary>The text a value shows in this column: the value list's text, or the value formatted with Format (a date with its date mask).</summary>
+        /// <summary>The text a value shows in this column: the value list's text, or the value formatted with Format (a date or a number with its mask).</summary>
         internal string FormatValue(object value)
         {
             if (value == null || value == DBNull.Value)
@@ -376,6 +376,9 @@ namespace Infragistics.Win.UltraWinGrid
             IFormattable f = value as IFormattable;
             if (f != null && !string.IsNullOrEmpty(Format))
                 return f.ToString(Format, FormatInfo ?? CultureInfo.CurrentCulture);
+            // a number shows in its column's number mask with the mask's literals (group separators, decimal places)
+            if (IsNumeric(value.GetType()) && MaskInput != null && MaskInput.Contains(",") && (MaskDisplayMode == MaskMode.IncludeLiterals || MaskDisplayMode == MaskMode.IncludeBoth || MaskDisplayMode == MaskMode.IncludeLiteralsWithPadding))
+                return Convert.ToDecimal(value).ToString("#,0" + (MaskInput.Contains(".") ? "." + new string('0', MaskInput.Length - MaskInput.IndexOf('.') - 1) : ""), FormatInfo ?? CultureInfo.CurrentCulture);
             if (value is DateTime && !string.IsNullOrEmpty(MaskInput))
                 return ((DateTime)value).ToString(MaskInput.Replace("{LOC}", "").Replace("mm", "MM"), FormatInfo ?? CultureInfo.CurrentCulture);
             return Convert.ToString(value, FormatInfo ?? CultureInfo.CurrentCulture);
