@@ -65,14 +65,14 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the drop-down button of a selector's list box.</summary>
-		private static void ClickListButton(ItemSelector selector)
+		internal static void ClickListButton(ItemSelector selector)
 		{
 			ComboBox combo = Field<UltraComboEditor>(selector, "UCmbItemSelector").Controls.OfType<ComboBox>().Single();
 			ClickAt(combo, new Point(combo.Width - 6, combo.Height / 2));
 		}
 
 		/// <summary>The selector's list window, when it is open on the screen (shown, and its window not moved under Mono's hidden parent).</summary>
-		private static Form OpenList(ItemSelector selector)
+		internal static Form OpenList(ItemSelector selector)
 		{
 			Form list = (Form)Field<IItemSelectorDlg>(selector, "m_selectorDlg")?.SelectorDlgForm;
 			if (list == null || !list.Visible) return null;
@@ -84,7 +84,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the list's row <paramref name="index"/>; returns the value of the row clicked.</summary>
-		private static object ClickListRow(ItemSelector selector, Form list, int index)
+		internal static object ClickListRow(ItemSelector selector, Form list, int index)
 		{
 			UltraGrid grid = list.Controls.OfType<UltraGrid>().Single();
 			UltraGridRow row = grid.Rows[index];

@@ -107,5 +107,32 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { "BankA 50,000", "BankB 0", "指定なし 0", "合計[普通預金] 50,000" }, lines());
 			}
 		}
+
+		/// <summary>
+		/// Item 6: 消費税区分集計表 opens on all categories (which leave out 対象外); 対象外 chosen in the category list and 集計
+		/// list only the accounts of journals without tax (the cash of a taxed sale, supplies paid without tax).
+		/// </summary>
+		[Fact]
+		public void TaxCategorySummaryListsOnlyTheCategoryChosen()
+		{
+			SummaryTests.AddJournals(new DateTime(2026, 1, 15), Cash, Sales, 11000.0, 0, new DateTime(2026, 3, 20), Supplies, Cash, 300.0, 0);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = 1000, [CREDIT_AMOUNT] = 10000 WHERE [CREDIT_ACC_ID] = ?", Sales);
+			using (CommonChild host = MasterTests.OpenScreen("ConsumptionTaxDivTrialBalance"))
+			{
+				Application.DoEvents();
+				var grid = Field<UltraGrid>(host.ChildForm, "BtrGridAccTax");
+				var sum = Field<Control>(host.ChildForm, "BtrDoSum");
+				Func<int[]> accounts = () => { ((IButtonControl)sum).PerformClick(); Application.DoEvents(); return grid.Rows.Cast<UltraGridRow>().Select(r => (int)((DataRowView)r.ListObject)["ACC_ID"]).ToArray(); };
+				Assert.Equal(new[] { Sales }, accounts());
+
+				var category = Field<ItemSelector>(host.ChildForm, "ItmSlctrTaxDiv");
+				SelectorTests.ClickListButton(category);
+				Form list = SelectorTests.OpenList(category);
+				Assert.NotNull(list);
+				UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
+				SelectorTests.ClickListRow(category, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["TAX_LABEL"] == "対象外").Index);
+				Assert.Equal(new[] { Cash, Supplies }, accounts());
+			}
+		}
 	}
 }

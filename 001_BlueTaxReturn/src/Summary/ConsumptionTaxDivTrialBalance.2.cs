@@ -131,7 +131,7 @@ namespace BlueTaxReturn.Summary
             // 必ず消費税区分がなくてはいけない
             UserDataSet.TAX_DIV_SELECTRow row = dtTaxSel.NewTAX_DIV_SELECTRow();
 
-            row.ID = 0;
+            row.ID = -1;
             row.TAX_DIV = 0;
             row.TAX_RATE_DIV = 0;
             row.TAX_BIZ_DIV = 0;
@@ -305,9 +305,9 @@ namespace BlueTaxReturn.Summary
             byte taxdiv;
             byte taxbizdiv;
 
-            // A null selection or the TAX_DIV 0 row added in OnLoad means every tax category. The
+            // A null selection or the ID -1 row added in OnLoad means every tax category. The
             // query then gets 255 for both the category and the business division.
-            if (null == row || row.TAX_DIV == 0)
+            if (null == row || row.ID == -1)
             {
                 // すべて
                 taxdiv = 255;
@@ -612,7 +612,7 @@ namespace BlueTaxReturn.Summary
             prtFmt.DateEnd = this.UCCJnlEndDate.DateTime;
             prtFmt.IsClosing = this.BtrChckEdtrClosing.Checked;
             // The cast assumes the selected value maps onto TaxDiv. For the catch-all row this is
-            // 0, not the 255 used in the query.
+            // -1, not the 255 used in the query.
             prtFmt.TaxDiv = (BTRConst.TaxDiv)ItmSlctrTaxDiv.SelectedValue;
             prtFmt.AmountKind = (BTRConst.AmountKind)ItmSlctrAmt.SelectedValue;
             #endregion
