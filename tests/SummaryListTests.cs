@@ -134,5 +134,53 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { Cash, Supplies }, accounts());
 			}
 		}
+
+		/// <summary>
+		/// Item 7: 仕訳入力 > 検索, 勘定科目 ticked and its list opened: the list shows no column keys as headers, the code typed in
+		/// its filter box keeps the account with that code, and a click on it and OK put its name in the field.
+		/// </summary>
+		[Fact]
+		public void TheSearchsAccountListFiltersByCodeAndTheFieldShowsTheAccountChosen()
+		{
+			// a code given to 消耗品費 in the account settings
+			SummaryTests.Execute("UPDATE [BTR_ACCOUNT] SET [CODE1] = '501' WHERE [ACC_ID] = ?", Supplies);
+			using (CommonChild host = MasterTests.OpenScreen("InputDayBook"))
+			{
+				Application.DoEvents();
+				string shown = null;
+				string[] headers = null, listed = null;
+				var timer = new System.Windows.Forms.Timer { Interval = 100 };
+				timer.Tick += delegate
+				{
+					Form search = Application.OpenForms.OfType<CommonDialog.SearchDialog.JnlSearchBase>().FirstOrDefault(f => f.Visible);
+					if (search == null) return;
+					timer.Stop();
+					ClickCheck(Field<UltraCheckEditor>(search, "btrCheckAcc"));
+					var selector = Field<MultipleItemSelector>(search, "mItmSlctrAcc1");
+					Button open = selector.Controls.OfType<Button>().Single();
+					UserKeys.Click(open, open.ClientRectangle);
+					MultipleItemSelectorDlg list = selector.Dialog;
+					DataGridView view = list.Controls.OfType<UltraGrid>().Single().Controls.OfType<DataGridView>().Single();
+					headers = view.ColumnHeadersVisible ? view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray() : new string[0];
+					TextBox filter = list.Controls.OfType<TextBox>().Single();
+					filter.Focus();
+					UserKeys.Type(list, "50");
+					listed = view.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue.ToString()).ToArray();
+					UserKeys.Click(view, view.GetCellDisplayRectangle(0, 0, false));
+					list.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+					Application.DoEvents();
+					shown = selector.Controls.OfType<TextBox>().Single().Text;
+					search.Close();
+				};
+				timer.Start();
+				var button = Field<Infragistics.Win.Misc.UltraButton>(Field<Control>(host.ChildForm, "JnlCtrl"), "UBtnJnlSearch");
+				button.PerformClick();
+				timer.Dispose();
+
+				Assert.Empty(headers.Where(h => h == "ACC_LABEL" || h.StartsWith("CODE")));
+				Assert.Equal(new[] { "消耗品費" }, listed);
+				Assert.Equal("消耗品費", shown);
+			}
+		}
 	}
 }

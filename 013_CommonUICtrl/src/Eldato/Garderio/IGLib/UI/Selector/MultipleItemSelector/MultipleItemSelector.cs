@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
@@ -72,7 +73,7 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
         public string[] DisplayColumns { get; set; }
         /// <summary>値の列</summary>
         public string[] ValueColumns { get; set; }
-        /// <summary>一覧の先頭の列(コード)で絞り込む欄を出すか</summary>
+        /// <summary>一覧のコードの列(先頭の列の後の列)で絞り込む欄を出すか</summary>
         public bool UseCodeFilter { get; set; }
 
         /// <summary>選択の一覧</summary>
@@ -141,11 +142,11 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
             Dialog.Activate();
         }
 
-        /// <summary>選ばれた行の表示列を「、」でつないで表示欄に出します。</summary>
+        /// <summary>選ばれた行の表示列(先頭の列)を「、」でつないで表示欄に出します。</summary>
         private void RefreshText()
         {
             List<string> labels = new List<string>();
-            string column = DisplayColumns.Length > 1 ? DisplayColumns[1] : DisplayColumns.Length > 0 ? DisplayColumns[0] : null;
+            string column = DisplayColumns.Length > 0 ? DisplayColumns[0] : null;
             foreach (DataRow row in Dialog.SelectedItemList)
             {
                 if (column != null && row.RowState != DataRowState.Deleted && row.Table.Columns.Contains(column))
@@ -173,7 +174,6 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
         private readonly MultipleItemSelector m_owner;
         private readonly UltraGrid m_grid;
         private readonly TextBox m_txtFilter;
-        private readonly BindingSource m_bs = new BindingSource();
 
         internal MultipleItemSelectorDlg(MultipleItemSelector owner)
         {
@@ -210,8 +210,8 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
 
         internal void SetDataSource(object dataSource)
         {
-            m_bs.DataSource = dataSource;
-            m_grid.DataSource = m_bs;
+            // bound to the owner's list itself, so its filter stays as the owner set it
+            m_grid.DataSource = dataSource;
         }
 
         protected override void OnVisibleChanged(EventArgs e)
@@ -248,15 +248,18 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
             if (m_grid.DisplayLayout.Bands.Count == 0)
                 return;
             List<string> shown = new List<string>(m_owner.DisplayColumns);
+            // the list shows its items without column headers (the keys of the columns)
+            m_grid.DisplayLayout.Bands[0].ColHeadersVisible = false;
             foreach (UltraGridColumn column in m_grid.DisplayLayout.Bands[0].Columns)
                 column.Hidden = shown.Count > 0 && !shown.Contains(column.Key);
         }
 
         private void ApplyFilter()
         {
-            string text = m_txtFilter.Text.Replace("'", "''");
-            string column = m_owner.DisplayColumns.Length > 0 ? m_owner.DisplayColumns[0] : null;
-            m_bs.Filter = string.IsNullOrEmpty(text) || column == null ? null : string.Format("CONVERT([{0}], 'System.String') LIKE '{1}%'", column, text);
+            // the rows one of whose codes starts with the text typed stay listed
+            string text = m_txtFilter.Text;
+            foreach (UltraGridRow row in m_grid.Rows)
+                row.Hidden = text.Length > 0 && !m_owner.DisplayColumns.Skip(1).Any(c => row.Cells[c].Text.StartsWith(text, StringComparison.CurrentCultureIgnoreCase));
         }
 
         private void Commit()
