@@ -611,9 +611,9 @@ namespace BlueTaxReturn.Summary
             prtFmt.DateStart = this.UCCJnlStartDate.DateTime;
             prtFmt.DateEnd = this.UCCJnlEndDate.DateTime;
             prtFmt.IsClosing = this.BtrChckEdtrClosing.Checked;
-            // The cast assumes the selected value maps onto TaxDiv. For the catch-all row this is
-            // -1, not the 255 used in the query.
-            prtFmt.TaxDiv = (BTRConst.TaxDiv)ItmSlctrTaxDiv.SelectedValue;
+            // The cast assumes the selected value maps onto TaxDiv. The catch-all row (ID -1) prints as None, the
+            // subtitle of every category.
+            prtFmt.TaxDiv = (BTRConst.TaxDiv)Math.Max(0, Convert.ToInt32(ItmSlctrTaxDiv.SelectedValue));
             prtFmt.AmountKind = (BTRConst.AmountKind)ItmSlctrAmt.SelectedValue;
             #endregion
 
