@@ -41,7 +41,7 @@ namespace BlueTaxReturn.Tests
 			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
 		}
 
-		private static T Field<T>(object owner, string name)
+		internal static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)
 			{
@@ -64,7 +64,7 @@ namespace BlueTaxReturn.Tests
 		/// Answers the dialogs the screen opens modally (inside their ShowDialog loop): a T gets the answer, any other
 		/// modal window (an error box) is closed and its type and caption are kept in <paramref name="unexpected"/>.
 		/// </summary>
-		private static Timer Answer<T>(Action<T> answer, List<string> unexpected) where T : Form
+		internal static Timer Answer<T>(Action<T> answer, List<string> unexpected) where T : Form
 		{
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
@@ -80,7 +80,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>No screen opens this: with it, <see cref="Answer"/> closes and records every modal window.</summary>
-		private class NoDialog : Form { }
+		internal class NoDialog : Form { }
 
 		[Fact]
 		public void AccountSettings_SubAccountAddedFromTheTreeMenu_IsSavedUnderItsAccount_AndAClickKeepsTheTree()
@@ -290,7 +290,7 @@ namespace BlueTaxReturn.Tests
 		/// The master settings screen (menu entry マスタ設定) on a data file that has been through the first setup wizard,
 		/// which writes the office details (FirstSetup: every text "", the name typed).
 		/// </summary>
-		private static CommonChild OpenMasterWindow()
+		internal static CommonChild OpenMasterWindow()
 		{
 			WriteOfficeProfile();
 			return OpenScreen("MasterSettings");
@@ -312,7 +312,7 @@ namespace BlueTaxReturn.Tests
 		/// The master window on one of its tabs, as the main window's explorer item MASTER_TAB_ID_* opens it
 		/// (StandardMain.OpenMasterTab: the master settings screen, then SelectTab).
 		/// </summary>
-		private static T OpenMasterTab<T>(CommonChild host, string tabId) where T : Master.MasterBase
+		internal static T OpenMasterTab<T>(CommonChild host, string tabId) where T : Master.MasterBase
 		{
 			var settings = Assert.IsType<Master.MasterSettings>(host.ChildForm);
 			settings.SelectTab(tabId, false);

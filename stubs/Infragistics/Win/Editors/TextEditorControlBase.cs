@@ -48,7 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
         private object reportedValue;
         private Appearance appearance;
         private UIElementBorderStyle borderStyle;
-        private bool readOnly, backColorSet, focusFromSelf, settingValue;
+        private bool readOnly, backColorSet, focusFromSelf, settingValue, selectOnMouseDown;
 
         protected TextEditorControlBase()
         {
@@ -80,7 +80,7 @@ namespace Infragistics.Win.UltraWinEditors
             tb.KeyDown += (s, e) => OnKeyDown(e);
             tb.KeyUp += (s, e) => OnKeyUp(e);
             tb.KeyPress += TextBox_KeyPress;
-            tb.MouseDown += (s, e) => OnMouseDown(e);
+            tb.MouseDown += (s, e) => { if (selectOnMouseDown) tb.SelectAll(); OnMouseDown(e); };
             tb.MouseUp += (s, e) => OnMouseUp(e);
             tb.Click += (s, e) => OnClick(e);
             tb.DoubleClick += (s, e) => OnDoubleClick(e);
@@ -286,6 +286,10 @@ namespace Infragistics.Win.UltraWinEditors
                 editor.ShowText(editor.GetText(element));
                 editor.TextBox.ReadOnly = readOnly;
                 editor.TextBox.SelectAll();
+                // a click that gives the focus places the caret after this (the text box's own mouse down): the text stays selected
+                selectOnMouseDown = true;
+                if (IsHandleCreated)
+                    BeginInvoke((MethodInvoker)delegate { selectOnMouseDown = false; });
             }
         }
 
