@@ -94,7 +94,7 @@ namespace BlueTaxReturn.Tests
 			Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Receivable);
 		}
 
-		private static void Execute(string sql, params object[] values)
+		internal static void Execute(string sql, params object[] values)
 		{
 			using (var command = new OleDbCommand())
 			{

@@ -27,7 +27,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Shows the screen and picks the tile of the page (the screen creates the page and shows it).</summary>
-		private static Form OpenPage(Form screen, int page)
+		internal static Form OpenPage(Form screen, int page)
 		{
 			screen.Show();
 			var inner = All(screen).OfType<ClosingReport.Settings.ClosingBase>().First();

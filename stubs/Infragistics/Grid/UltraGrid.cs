@@ -1134,11 +1134,15 @@ namespace Infragistics.Win.UltraWinGrid
                 owner.OnViewCheckDirty();
             }
 
-            protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
+            /// <summary>
+            /// The user's move off a row asks the row first (Mono's view raises no RowValidating): a refused row stays current.
+            /// The summary row takes no current cell.
+            /// </summary>
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                base.OnRowValidating(e);
-                if (!owner.OnViewRowLeaving(e.RowIndex))
-                    e.Cancel = true;
+                if (UserInput > 0 && (owner.IsSummaryRow(rowIndex) || rowIndex >= 0 && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && !owner.OnViewRowLeaving(CurrentCellAddress.Y)))
+                    return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
 
             protected override void OnCurrentCellChanged(EventArgs e)

@@ -526,6 +526,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             // 
             // btrGroupBox1
             // 
+            this.btrGroupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.btrGroupBox1.Controls.Add(this.realEstateIncomeGrid1);
             this.btrGroupBox1.Location = new System.Drawing.Point(410, 10);
             this.btrGroupBox1.Name = "btrGroupBox1";
