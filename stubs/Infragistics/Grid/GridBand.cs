@@ -110,7 +110,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<UltraGridColumn> OrderedVisibleColumns()
         {
             List<UltraGridColumn> visible = Columns.Where(c => !c.Hidden).ToList();
-            // In a row layout the cells are placed by their origin: the stand-in shows them side by side, left to right, top to bottom.
+            // In a row layout the cells are placed by their origin: left to right, top to bottom (the grid stacks a place's lines, UltraGrid.StackLines).
             if (RowLayoutStyle != RowLayoutStyle.None && visible.Count > 0 && visible.All(c => c.RowLayoutColumnInfo.OriginX >= 0))
                 return visible.OrderBy(c => c.RowLayoutColumnInfo.OriginX).ThenBy(c => c.RowLayoutColumnInfo.OriginY)
                     .ThenBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
@@ -488,7 +488,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>Where a column sits in a row layout (kept; the stand-in shows columns side by side).</summary>
+    /// <summary>Where a column sits in a row layout (the grid stacks the lines of a place, UltraGrid.StackLines).</summary>
     public class RowLayoutColumnInfo
     {
         public RowLayoutSizing AllowCellSizing { get; set; }

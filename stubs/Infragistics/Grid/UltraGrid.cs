@@ -106,7 +106,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 UltraGridBand band = Band0;
-                List<UltraGridColumn> cols = band.OrderedVisibleColumns();
+                List<UltraGridColumn> cols = StackLines(band.OrderedVisibleColumns());
                 string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : c.ValueList != null ? ":v" : "")));
                 if (rebuildColumns && (!cols.SequenceEqual(displayColumns) || kinds != columnKinds) || view.Columns.Count != cols.Count)
                 {
@@ -147,9 +147,14 @@ namespace Infragistics.Win.UltraWinGrid
                 view.BorderStyle = DisplayLayout.BorderStyle == UIElementBorderStyle.None ? BorderStyle.None : BorderStyle.FixedSingle;
                 Scrollbars sb = DisplayLayout.Scrollbars;
                 view.ScrollBars = sb == Scrollbars.None ? ScrollBars.None : sb == Scrollbars.Horizontal ? ScrollBars.Horizontal : sb == Scrollbars.Vertical ? ScrollBars.Vertical : ScrollBars.Both;
-                int rowHeight = DisplayLayout.Override.DefaultRowHeight;
+                int rowHeight = stackedHeight > 0 ? stackedHeight : DisplayLayout.Override.DefaultRowHeight;
                 if (rowHeight > 0 && view.RowTemplate.Height != rowHeight)
+                {
                     view.RowTemplate.Height = rowHeight;
+                    // rows shown before keep the height they were made with
+                    if (stackedHeight > 0)
+                        view.RowCount = 0;
+                }
 
                 int count = displayRows.Count + (summaryRow ? 1 : 0);
                 if (view.RowCount != count)
@@ -166,6 +171,61 @@ namespace Infragistics.Win.UltraWinGrid
                 syncing--;
             }
             view.Invalidate();
+        }
+
+        /// <summary>The cells of a row layout's lower lines, by the shown column above them (the column included, top line first).</summary>
+        private readonly Dictionary<UltraGridColumn, List<UltraGridColumn>> stackedLines = new Dictionary<UltraGridColumn, List<UltraGridColumn>>();
+        private int stackedHeight, stackedTop, stackedUnits;
+
+        /// <summary>
+        /// A row layout of several lines (cells at several OriginY under the same OriginX) shows each cell under the one above,
+        /// the row as tall as its lines: the view keeps one column per place, whose cell draws the lines (PaintStackedCell).
+        /// Lower lines that take typing stay side by side (the view edits one cell per column).
+        /// </summary>
+        private List<UltraGridColumn> StackLines(List<UltraGridColumn> cols)
+        {
+            stackedLines.Clear();
+            stackedHeight = 0;
+            if (Band0.RowLayoutStyle == RowLayoutStyle.None || cols.Count == 0 || cols.Any(c => c.RowLayoutColumnInfo.OriginX < 0 || c.RowLayoutColumnInfo.OriginY < 0))
+                return cols;
+            List<List<UltraGridColumn>> places = cols.GroupBy(c => c.RowLayoutColumnInfo.OriginX).Select(g => g.OrderBy(c => c.RowLayoutColumnInfo.OriginY).ToList()).ToList();
+            if (places.All(p => p.Count == 1) || places.Any(p => p.Skip(1).Any(c => c.CellActivation == Activation.AllowEdit)))
+                return cols;
+            stackedTop = cols.Min(c => c.RowLayoutColumnInfo.OriginY);
+            stackedUnits = cols.Max(c => c.RowLayoutColumnInfo.OriginY + Math.Max(1, c.RowLayoutColumnInfo.SpanY)) - stackedTop;
+            foreach (var line in cols.GroupBy(c => c.RowLayoutColumnInfo.OriginY))
+                stackedHeight += line.Max(c => c.RowLayoutColumnInfo.PreferredCellSize.Height > 0 ? c.RowLayoutColumnInfo.PreferredCellSize.Height : Math.Max(DisplayLayout.Override.DefaultRowHeight, 20));
+            foreach (List<UltraGridColumn> place in places)
+                stackedLines[place[0]] = place;
+            return places.Select(p => p[0]).ToList();
+        }
+
+        /// <summary>Draws the lines of a stacked cell, each value in its part of the cell with its column's alignment.</summary>
+        internal void PaintStackedCell(DataGridViewCellPaintingEventArgs e)
+        {
+            List<UltraGridColumn> lines;
+            UltraGridRow row = RowAt(e.RowIndex);
+            UltraGridColumn col = ColumnAt(e.ColumnIndex);
+            if (row == null || col == null || !stackedLines.TryGetValue(col, out lines))
+                return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+            Rectangle cell = e.CellBounds;
+            Color fore = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            foreach (UltraGridColumn line in lines)
+            {
+                RowLayoutColumnInfo info = line.RowLayoutColumnInfo;
+                int top = cell.Top + cell.Height * (info.OriginY - stackedTop) / stackedUnits;
+                int bottom = cell.Top + cell.Height * (info.OriginY + Math.Max(1, info.SpanY) - stackedTop) / stackedUnits;
+                Rectangle part = new Rectangle(cell.Left + 2, top, cell.Width - 5, bottom - top);
+                HAlign h = line.HasCellAppearance ? line.CellAppearance.TextHAlign : HAlign.Default;
+                TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
+                    | (h == HAlign.Right ? TextFormatFlags.Right : h == HAlign.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+                TextRenderer.DrawText(e.Graphics, line.FormatValue(row.Cells[line].Value), e.CellStyle.Font, part, fore, flags);
+                if (bottom < cell.Bottom - 1)
+                    using (Pen pen = new Pen(view.GridColor))
+                        e.Graphics.DrawLine(pen, cell.Left, bottom - 1, cell.Right - 1, bottom - 1);
+            }
+            e.Handled = true;
         }
 
         private bool ShowsFilterRow(UltraGridBand band)
@@ -1195,6 +1255,13 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnCellFormatting(e);
                 owner.OnViewCellFormatting(e);
+            }
+
+            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+            {
+                base.OnCellPainting(e);
+                if (!e.Handled && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                    owner.PaintStackedCell(e);
             }
 
             protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
