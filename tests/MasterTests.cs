@@ -41,7 +41,7 @@ namespace BlueTaxReturn.Tests
 			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
 		}
 
-		private static T Field<T>(object owner, string name)
+		internal static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)
 			{
@@ -80,7 +80,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>No screen opens this: with it, <see cref="Answer"/> closes and records every modal window.</summary>
-		private class NoDialog : Form { }
+		internal class NoDialog : Form { }
 
 		[Fact]
 		public void AccountSettings_SubAccountAddedFromTheTreeMenu_IsSavedUnderItsAccount_AndAClickKeepsTheTree()
