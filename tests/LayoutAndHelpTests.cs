@@ -128,15 +128,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Items 8 and 9: the help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用), clicked where they show, hand their
-		/// page inside the help file to the opener with the file's path intact.
+		/// Items 8 and 9: the help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用, blue and white), clicked where they
+		/// show, hand their page inside the help file to the opener with the file's path intact.
 		/// </summary>
 		[Fact]
 		public void TheScreensHelpButtonsTakeTheirClickAndHandTheirPageIntact()
 		{
-			string[] opened = HandedToTheOpener(3, () =>
+			string[] opened = HandedToTheOpener(5, () =>
 			{
-				foreach (string screen in new[] { "InputDayBook", "BlueREClosingAccountSetting", "BlueClosingAccountSetting" })
+				foreach (string screen in new[] { "InputDayBook", "BlueREClosingAccountSetting", "BlueClosingAccountSetting", "WhiteREClosingAccountSetting", "WhiteClosingAccountSetting" })
 				{
 					using (CommonChild host = MasterTests.OpenScreen(screen))
 					{
@@ -145,7 +145,7 @@ namespace BlueTaxReturn.Tests
 					}
 				}
 			});
-			Assert.Equal(new[] { "02.02JournalDayBook.htm", "04.03.01BlueREAccMapping.htm", "04.02.01BlueAccMapping.htm" }.Select(page => "mk:@MSITStore:" + HelpFile() + "::/_RESOURCE/" + page), opened);
+			Assert.Equal(new[] { "02.02JournalDayBook.htm", "04.03.01BlueREAccMapping.htm", "04.02.01BlueAccMapping.htm", "04.05.01WhiteREAccMapping.htm", "04.04.01WhiteAccMapping.htm" }.Select(page => "mk:@MSITStore:" + HelpFile() + "::/_RESOURCE/" + page), opened);
 		}
 
 		/// <summary>

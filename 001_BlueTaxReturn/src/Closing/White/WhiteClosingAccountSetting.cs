@@ -25,8 +25,6 @@ namespace BlueTaxReturn.Closing.White
 
 		#region Windows Form Designer generated code
 
-		protected CommonUICtrl.BTRControls.BTRButton btrBtnHelp;
-
 		/// <summary>
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.
@@ -37,7 +35,6 @@ namespace BlueTaxReturn.Closing.White
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WhiteClosingAccountSetting));
 			Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
-			this.btrBtnHelp = new CommonUICtrl.BTRControls.BTRButton();
 			((System.ComponentModel.ISupportInitialize)(this.UGBoxFunctionaTitle)).BeginInit();
 			this.UGBoxFunctionaTitle.SuspendLayout();
 			this.UPnlCaptionArea.ClientArea.SuspendLayout();
@@ -52,7 +49,6 @@ namespace BlueTaxReturn.Closing.White
 			// 
 			// UPnlCaptionArea.ClientArea 
 			// 
-			this.UPnlCaptionArea.ClientArea.Controls.Add(this.btrBtnHelp);
 			this.UPnlCaptionArea.Size = new System.Drawing.Size(1001, 35);
 			// 
 			// UPnlDispFunctionArea

@@ -66,7 +66,7 @@ namespace BlueTaxReturn.Closing.WhiteRealEstate
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            this.btrBtnHelp = new CommonUICtrl.BTRControls.BTRButton();
+            this.btrBtnHelp = this.cb;
             ((System.ComponentModel.ISupportInitialize)this.UGBoxFunctionaTitle).BeginInit();
             this.UGBoxFunctionaTitle.SuspendLayout();
             this.UPnlCaptionArea.ClientArea.SuspendLayout();
@@ -81,7 +81,6 @@ namespace BlueTaxReturn.Closing.WhiteRealEstate
             // 
             // UPnlCaptionArea.ClientArea
             // 
-            this.UPnlCaptionArea.ClientArea.Controls.Add(this.btrBtnHelp);
             this.UPnlCaptionArea.Size = new System.Drawing.Size(1001, 35);
             // 
             // UPnlDispFunctionArea
@@ -132,8 +131,8 @@ namespace BlueTaxReturn.Closing.WhiteRealEstate
         #endregion  // end of メソッド(デザイナ)
 
         /// <summary>
-        /// The help button is protected so derived screens can reach it. The designer places it in
-        /// the caption area, anchored bottom-right.
+        /// The help button is protected so derived screens can reach it: the base's caption button (cb), which
+        /// opens this screen's help page.
         /// </summary>
         protected CommonUICtrl.BTRControls.BTRButton btrBtnHelp;
 
