@@ -165,13 +165,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 6: 仕訳入力 in search mode: 検索終了, clicked where it shows, ends the search (the search button comes back).
+		/// Item 6: in search mode 検索終了 of 仕訳入力, of the books (現金出納帳) and of the slips (振替伝票), clicked where it shows,
+		/// ends the search (the search button comes back).
 		/// </summary>
 		[Fact]
-		public void TheDayBooksEndSearchButtonTakesItsClickInSearchMode()
+		public void TheEndSearchButtonTakesItsClickInSearchMode()
 		{
+			foreach (string screen in new[] { "InputDayBook", "CashBook", "TransferSlip" })
 			using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
-			using (CommonChild host = MasterTests.OpenScreen("InputDayBook"))
+			using (CommonChild host = MasterTests.OpenScreen(screen))
 			{
 				answer.Tick += delegate
 				{
@@ -183,9 +185,9 @@ namespace BlueTaxReturn.Tests
 				Application.DoEvents();
 				Control book = Field<Control>(host.ChildForm, "JnlCtrl");
 				Field<UltraButton>(book, "UBtnJnlSearch").PerformClick();
-				Assert.True(Field<Control>(book, "UBtrEndSearch").Visible, "no search mode");
+				Assert.True(Field<Control>(book, "UBtrEndSearch").Visible, screen + ": no search mode");
 				EasyTests.ClickOnScreen(Field<Control>(book, "UBtrEndSearch"));
-				Assert.True(Field<Control>(book, "UBtnJnlSearch").Visible, "the search did not end");
+				Assert.True(Field<Control>(book, "UBtnJnlSearch").Visible, screen + ": the search did not end");
 			}
 		}
 	}

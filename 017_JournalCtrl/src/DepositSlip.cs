@@ -347,6 +347,8 @@ namespace JournalCtrl
             // ends with a new-slip entry, even when the search returned no rows.
             m_listSlip.Add(int.MaxValue);
             // 検索はキャンセルボタン表示、検索ボタン非表示
+            // Mono's layout does not move a hidden anchored button: 検索終了 takes the place the search button moved to
+            UBtrEndSearch.Location = UBtnJnlSearch.Location;
             UBtrEndSearch.Visible = true;
             UBtnJnlSearch.Visible = false;
             // 伝票件数表示の背景色変更

@@ -307,6 +307,8 @@ namespace JournalCtrl {
 
 			// In search mode the end-search button replaces the search button. Both selectors are
 			// locked so the account cannot change under the result.
+			// Mono's layout does not move a hidden anchored button: 検索終了 takes the place the search button moved to
+			UBtrEndSearch.Location = UBtnJnlSearch.Location;
 			UBtrEndSearch.Visible = true;
 			UBtnJnlSearch.Visible = false;
 

@@ -579,6 +579,8 @@ namespace JournalCtrl
             m_listSlip.Add(int.MaxValue);
             // In search mode the search button is swapped for the end-search button. Print reads
             // that swap to know whether results are being browsed.
+            // Mono's layout does not move a hidden anchored button: 検索終了 takes the place the search button moved to
+            this.UBtrEndSearch.Location = this.UBtnJnlSearch.Location;
             this.UBtrEndSearch.Visible = true;
             this.UBtnJnlSearch.Visible = false;
             btrTESlipCount.Appearance.BackColor = System.Drawing.Color.CornflowerBlue;

@@ -856,6 +856,8 @@ namespace JournalCtrl
             m_listSlip.Add(Int32.MaxValue);
 
             //検索終了ボタンの表示
+            // Mono's layout does not move a hidden anchored button: 検索終了 takes the place the search button moved to
+            UBtrEndSearch.Location = UBtnJnlSearch.Location;
             UBtrEndSearch.Visible = true;
 
             // While a search is active the search button is hidden and the end-search button
