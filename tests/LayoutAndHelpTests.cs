@@ -128,15 +128,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Items 8 and 9: the help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用), clicked where they show, hand their
-		/// page inside the help file to the opener with the file's path intact.
+		/// Items 8 and 9: the help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用, blue and white), clicked where they
+		/// show, hand their page inside the help file to the opener with the file's path intact.
 		/// </summary>
 		[Fact]
 		public void TheScreensHelpButtonsTakeTheirClickAndHandTheirPageIntact()
 		{
-			string[] opened = HandedToTheOpener(3, () =>
+			string[] opened = HandedToTheOpener(5, () =>
 			{
-				foreach (string screen in new[] { "InputDayBook", "BlueREClosingAccountSetting", "BlueClosingAccountSetting" })
+				foreach (string screen in new[] { "InputDayBook", "BlueREClosingAccountSetting", "BlueClosingAccountSetting", "WhiteREClosingAccountSetting", "WhiteClosingAccountSetting" })
 				{
 					using (CommonChild host = MasterTests.OpenScreen(screen))
 					{
@@ -145,7 +145,7 @@ namespace BlueTaxReturn.Tests
 					}
 				}
 			});
-			Assert.Equal(new[] { "02.02JournalDayBook.htm", "04.03.01BlueREAccMapping.htm", "04.02.01BlueAccMapping.htm" }.Select(page => "mk:@MSITStore:" + HelpFile() + "::/_RESOURCE/" + page), opened);
+			Assert.Equal(new[] { "02.02JournalDayBook.htm", "04.03.01BlueREAccMapping.htm", "04.02.01BlueAccMapping.htm", "04.05.01WhiteREAccMapping.htm", "04.04.01WhiteAccMapping.htm" }.Select(page => "mk:@MSITStore:" + HelpFile() + "::/_RESOURCE/" + page), opened);
 		}
 
 		/// <summary>
@@ -165,13 +165,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 6: 仕訳入力 in search mode: 検索終了, clicked where it shows, ends the search (the search button comes back).
+		/// Item 6: in search mode 検索終了 of 仕訳入力, of the books (現金出納帳) and of the slips (振替伝票), clicked where it shows,
+		/// ends the search (the search button comes back).
 		/// </summary>
 		[Fact]
-		public void TheDayBooksEndSearchButtonTakesItsClickInSearchMode()
+		public void TheEndSearchButtonTakesItsClickInSearchMode()
 		{
+			foreach (string screen in new[] { "InputDayBook", "CashBook", "TransferSlip" })
 			using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
-			using (CommonChild host = MasterTests.OpenScreen("InputDayBook"))
+			using (CommonChild host = MasterTests.OpenScreen(screen))
 			{
 				answer.Tick += delegate
 				{
@@ -183,9 +185,9 @@ namespace BlueTaxReturn.Tests
 				Application.DoEvents();
 				Control book = Field<Control>(host.ChildForm, "JnlCtrl");
 				Field<UltraButton>(book, "UBtnJnlSearch").PerformClick();
-				Assert.True(Field<Control>(book, "UBtrEndSearch").Visible, "no search mode");
+				Assert.True(Field<Control>(book, "UBtrEndSearch").Visible, screen + ": no search mode");
 				EasyTests.ClickOnScreen(Field<Control>(book, "UBtrEndSearch"));
-				Assert.True(Field<Control>(book, "UBtnJnlSearch").Visible, "the search did not end");
+				Assert.True(Field<Control>(book, "UBtnJnlSearch").Visible, screen + ": the search did not end");
 			}
 		}
 	}
