@@ -841,7 +841,7 @@ namespace BlueTaxReturn.Book
             SetTaxRateDiv(dtTax, addRow, dt.CREDIT_TAX_DIVColumn.ColumnName, dt.CREDIT_TAX_BIZ_DIVColumn.ColumnName, dt.CREDIT_TAX_RATE_DIVColumn.ColumnName);
 
             // 税抜き金額
-            if (!DataTableUtil.IsNull(addRow["DEBIT_TAX_CALC_DIV"]) && addRow.DEBIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExclusive)
+            if (!DataTableUtil.IsNull(addRow["DEBIT_TAX_CALC_DIV"]) && addRow.DEBIT_TAX_CALC_DIV != (byte)TaxCalcDiv.None)
             {
                 if ((byte)addRow["DEBIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxIncluded)
                 {
@@ -872,7 +872,7 @@ namespace BlueTaxReturn.Book
                 addRow.DEBIT_TAX_AMOUNT = (double)taxAmount;
             }
 
-            if (!DataTableUtil.IsNull(addRow["CREDIT_TAX_CALC_DIV"]) && addRow.CREDIT_TAX_CALC_DIV != (byte)TaxCalcDiv.TaxExclusive)
+            if (!DataTableUtil.IsNull(addRow["CREDIT_TAX_CALC_DIV"]) && addRow.CREDIT_TAX_CALC_DIV != (byte)TaxCalcDiv.None)
             {
                 if ((byte)addRow["CREDIT_TAX_CALC_DIV"] == (byte)TaxCalcDiv.TaxIncluded)
                 {
