@@ -79,6 +79,8 @@ namespace BlueTaxReturn.Book
             switch (args.NotifyId)
             {
                 case NotifyId.SET_BOOK_PARAMETERS_FOR_DRILL_DOWN:
+                case NotifyId.DrillDownJournal:   // 減価償却仕訳作成の転送後
+                case NotifyId.DrillDownSlip:      // 家事按分の作成・転送後
                     // Param1 is unboxed straight to Int32 with no null check, so this notification
                     // must always carry a serial ID.
                     SetParams((Int32)args.Param1);
