@@ -4456,11 +4456,11 @@ namespace CommonUICtrl.Grid
             if (CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING ||
                 taxAccMethod == (int)SalesConstDefinition.AccountMethod.NON_TAXATION)
             {
-                // Non-paying businesses and the NON_TAXATION method treat every division except
-                // NON_TAXATION_INCLUSIVE as INCLUSIVE.
+                // Non-paying businesses keep the whole amount untaxed (NON_TAXATION_INCLUSIVE); the
+                // NON_TAXATION method treats every division except NON_TAXATION_INCLUSIVE as INCLUSIVE.
                 if (calcDiv != (int)TaxCalcDiv.None)
                 {
-                    calcDiv = (int)TaxCalcDiv.TaxIncluded;
+                    calcDiv = CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING ? (byte)TaxCalcDiv.None : (byte)TaxCalcDiv.TaxIncluded;
                 }
             }
 
