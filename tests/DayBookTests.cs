@@ -35,7 +35,7 @@ namespace BlueTaxReturn.Tests
 			File.Delete(m_path);
 		}
 
-		private static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
+		internal static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
 			foreach (DataColumn column in dt.Columns)
@@ -50,7 +50,7 @@ namespace BlueTaxReturn.Tests
 			dt.AddBTR_JOURNALRow(row);
 		}
 
-		private static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
+		internal static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
 		{
 			foreach (Control child in parent.Controls)
 			{
@@ -60,7 +60,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
-		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
+		internal static void Type(UltraGrid grid, UltraGridCell cell, string text)
 		{
 			cell.Activate();
 			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
@@ -119,7 +119,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the day book as the main window does from its menu entry (StandardMain.OpenFormForm -> CommonChild.LoadChildForm).</summary>
-		private static CommonChild OpenDayBook()
+		internal static CommonChild OpenDayBook()
 		{
 			FunctionDefine define = new FunctionDefine();
 			Assert.True(define.Initialize());
@@ -130,7 +130,7 @@ namespace BlueTaxReturn.Tests
 			return host;
 		}
 
-		private static void Close(CommonChild host)
+		internal static void Close(CommonChild host)
 		{
 			var close = new QuabeVo.CommandButton.CommandButtonClickEventArgs(QuabeVo.CommandButton.Command.COMMAND_STATUS_CLOSE);
 			host.CommandButtonClick(host, close);
@@ -143,6 +143,7 @@ namespace BlueTaxReturn.Tests
 		{
 			const int Purchase = 3112201, TaxReceived = 2119009, TaxPaid = 1190009;   // 仕入高, 仮受消費税等, 仮払消費税等
 			const double SaleAmount = 11000, PurchaseAmount = 3300;   // tax included, as typed
+			JournalPeriodTaxTests.SetUpAsTaxPayer();   // 課税事業者: the tax is split out
 			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			var boxes = new System.Collections.Generic.List<string>();
 			using (var guard = new Timer { Interval = 200 })

@@ -229,7 +229,7 @@ namespace BlueTaxReturn.Tests
 		/// A left click at the middle of <paramref name="button"/> as the windowing system delivers it: to the control that lies
 		/// under that point of its window (none when the button lies outside its panel or window), button down, then up.
 		/// </summary>
-		private static void ClickOnScreen(Control button)
+		internal static void ClickOnScreen(Control button)
 		{
 			Point screen = button.PointToScreen(new Point(button.Width / 2, button.Height / 2));
 			Control hit = button.TopLevelControl;

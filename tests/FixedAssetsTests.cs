@@ -46,7 +46,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Answers every message box the screen opens ("はい", else "OK") and keeps its message.</summary>
-		private static Timer AnswerYes(List<string> texts)
+		internal static Timer AnswerYes(List<string> texts)
 		{
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
@@ -78,7 +78,7 @@ namespace BlueTaxReturn.Tests
 		/// An asset as the register dialog saves it (FixedAssetsEditDlg.GetFormInputData): the amounts calculated by the
 		/// dialog, the 償却額 option on 自動 (0): 300,000 straight-line over 4 years from April, 56,250 this year.
 		/// </summary>
-		private static void AddAsset()
+		internal static void AddAsset()
 		{
 			var assets = new BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable();
 			var asset = assets.NewBTR_FIXED_ASSETSRow();

@@ -59,7 +59,7 @@ namespace BlueTaxReturn.Tests
 			return path;
 		}
 
-		private static T Field<T>(object owner, string name)
+		internal static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)
 			{
@@ -83,7 +83,7 @@ namespace BlueTaxReturn.Tests
 		/// run button clicked, a matching dialog gets <paramref name="match"/>, a message box is noted and closed; a dialog still
 		/// open after its answer is cancelled.
 		/// </summary>
-		private static System.Windows.Forms.Timer Answer(string fileName, Action<UserMatchingListDlg> match, List<string> shown)
+		internal static System.Windows.Forms.Timer Answer(string fileName, Action<UserMatchingListDlg> match, List<string> shown)
 		{
 			var timer = new System.Windows.Forms.Timer { Interval = 100 };
 			var answered = new HashSet<Form>();
@@ -133,7 +133,7 @@ namespace BlueTaxReturn.Tests
 			dt.AddBTR_JOURNALRow(row);
 		}
 
-		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		internal static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });

@@ -317,6 +317,7 @@ namespace BlueTaxReturn.Tests
 		public void DayBook_JournalsTypedIntoItsGrid_ReachTheJournalTableOnRowChangeAndOnClose()
 		{
 			const int Owner = 2130001;   // 事業主借
+			JournalPeriodTaxTests.SetUpAsTaxPayer();   // 課税事業者: the sale is taxed
 			var boxes = new System.Collections.Generic.List<string>();
 			using (var form = new System.Windows.Forms.Form { Width = 1100, Height = 500 })
 			using (var guard = new System.Windows.Forms.Timer { Interval = 200 })
