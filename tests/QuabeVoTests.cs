@@ -114,7 +114,7 @@ namespace BlueTaxReturn.Tests
 			DSConst2.KEY_NAME_PAIRDataTable table = BTRConst.EnumToDataTable(typeof(BTRConst.DrCr));
 			Assert.Equal(3, table.Rows.Count);
 			Assert.Equal("借方", BTRConst.GetName(typeof(BTRConst.DrCr), ((int)BTRConst.DrCr.Debit).ToString(), false));
-			Assert.Equal("決算", BTRConst.GetName(typeof(BTRConst.ClosingDiv), ((int)BTRConst.ClosingDiv.ClosingJnl).ToString(), true));
+			Assert.Equal("[決]", BTRConst.GetName(typeof(BTRConst.ClosingDiv), ((int)BTRConst.ClosingDiv.ClosingJnl).ToString(), true));   // as the day book shows it and its export turns it into 本決
 			Assert.Equal("按分", QuabeVo.Resources.JournalGeneOrign_S.Anbun);
 		}
 
