@@ -141,15 +141,24 @@ namespace BlueTaxReturn.Tests
 				new object[] { saved.DEBIT_ACC_ID, saved.DEBIT_TAX_DIV, saved.DEBIT_TAX_RATE_DIV, saved.DEBIT_TAX_CALC_DIV, saved.DEBIT_AMOUNT, saved.DEBIT_TAX_AMOUNT });
 		}
 
-		/// <summary>A taxed purchase typed in the day book, written by its export button, comes back through its import button with the same tax.</summary>
+		/// <summary>
+		/// A taxed purchase typed in the day book and a closing journal, written by its export button over 全, come back through
+		/// its import button with the same tax and closing division.
+		/// </summary>
 		[Fact]
-		public void DayBookExport_ImportedAgain_KeepsTheJournalsTax()
+		public void DayBookExport_ImportedAgain_KeepsTheJournalsTaxAndClosingDivision()
 		{
 			SetUpAsTaxPayer();
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			DayBookTests.AddJournal(dt, new DateTime(2026, 12, 31), 500, "closing entry");
+			dt[0].CLOSING_DIV = (byte)QuabeVo.BTRConst.ClosingDiv.ClosingJnl;
+			dt[0].SLIP_NO = 1;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, db.GetSlipDataRow(), new DBResult(), true); return true; });
 			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			string exported = NewFile(".csv");
 			var shown = new List<string>();
 			CommonChild host = DayBookTests.OpenDayBook();
+			host.Size = new System.Drawing.Size(1100, 800);
 			var book = DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single();
 			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(book).Single();
 			DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/12", month));
@@ -159,9 +168,10 @@ namespace BlueTaxReturn.Tests
 			typed.Cells["CREDIT_ACC_ID"].Value = Cash;
 			Type(grid, typed, "DISP_DEBIT_AMOUNT", "3,300");
 			grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"].Activate();
-			BlueTaxReturnDataSet.BTR_JOURNALRow first = ImportExportTests.Saved().Single();
+			BlueTaxReturnDataSet.BTR_JOURNALRow first = ImportExportTests.Saved().Single(r => r.SUMMARY == "typed purchase");
 			Assert.Equal(new object[] { (byte)17, 3000.0, 300.0 }, new object[] { first.DEBIT_TAX_DIV, first.DEBIT_AMOUNT, first.DEBIT_TAX_AMOUNT });
 
+			EasyTests.ClickOnScreen(Period(book, "ULabelPeriodAll"));
 			using (ImportExportTests.Answer(exported, null, shown))
 				ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrExport").PerformClick();
 			Assert.Contains(File.ReadAllLines(exported, Encoding.GetEncoding("Shift_JIS")), l => l.Contains("\"課対仕入\""));
@@ -169,9 +179,11 @@ namespace BlueTaxReturn.Tests
 			DayBookTests.Close(host);
 
 			Assert.Equal(new[] { "ExportFileDlg", "エクスポートが終了しました。", "ImportFileDlg", "インポートが完了しました。" }, shown);
-			BlueTaxReturnDataSet.BTR_JOURNALRow again = ImportExportTests.Saved().Single(r => r.ID != first.ID);
-			Assert.Equal(new object[] { first.DEBIT_ACC_ID, first.CREDIT_ACC_ID, first.DEBIT_TAX_DIV, first.DEBIT_TAX_RATE_DIV, first.DEBIT_AMOUNT, first.DEBIT_TAX_AMOUNT, first.SUMMARY },
-				new object[] { again.DEBIT_ACC_ID, again.CREDIT_ACC_ID, again.DEBIT_TAX_DIV, again.DEBIT_TAX_RATE_DIV, again.DEBIT_AMOUNT, again.DEBIT_TAX_AMOUNT, again.SUMMARY });
+			BlueTaxReturnDataSet.BTR_JOURNALRow[] all = ImportExportTests.Saved();
+			BlueTaxReturnDataSet.BTR_JOURNALRow again = all.Single(r => r.SUMMARY == "typed purchase" && r.ID != first.ID);
+			Assert.Equal(new object[] { first.DEBIT_ACC_ID, first.CREDIT_ACC_ID, first.DEBIT_TAX_DIV, first.DEBIT_TAX_RATE_DIV, first.DEBIT_AMOUNT, first.DEBIT_TAX_AMOUNT },
+				new object[] { again.DEBIT_ACC_ID, again.CREDIT_ACC_ID, again.DEBIT_TAX_DIV, again.DEBIT_TAX_RATE_DIV, again.DEBIT_AMOUNT, again.DEBIT_TAX_AMOUNT });
+			Assert.Equal(new byte[] { 1, 1 }, all.Where(r => r.SUMMARY == "closing entry").Select(r => r.CLOSING_DIV).ToArray());
 		}
 
 		private static void Type(UltraGrid grid, UltraGridRow row, string column, string text)
