@@ -35,7 +35,7 @@ namespace BlueTaxReturn.Tests
 			File.Delete(m_path);
 		}
 
-		private static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
+		internal static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
 			foreach (DataColumn column in dt.Columns)
@@ -50,7 +50,7 @@ namespace BlueTaxReturn.Tests
 			dt.AddBTR_JOURNALRow(row);
 		}
 
-		private static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
+		internal static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
 		{
 			foreach (Control child in parent.Controls)
 			{
@@ -119,7 +119,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the day book as the main window does from its menu entry (StandardMain.OpenFormForm -> CommonChild.LoadChildForm).</summary>
-		private static CommonChild OpenDayBook()
+		internal static CommonChild OpenDayBook()
 		{
 			FunctionDefine define = new FunctionDefine();
 			Assert.True(define.Initialize());
@@ -130,7 +130,7 @@ namespace BlueTaxReturn.Tests
 			return host;
 		}
 
-		private static void Close(CommonChild host)
+		internal static void Close(CommonChild host)
 		{
 			var close = new QuabeVo.CommandButton.CommandButtonClickEventArgs(QuabeVo.CommandButton.Command.COMMAND_STATUS_CLOSE);
 			host.CommandButtonClick(host, close);
@@ -197,7 +197,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { SaleAmount, PurchaseAmount }, new[] { acc(Cash).DEBIT_AMOUNT, acc(Cash).CREDIT_AMOUNT });
 		}
 		/// <summary>A key pressed in the focused control, as the message loop hands it on (PreProcessMessage, then the control's window procedure).</summary>
-		private static void Press(Control focused, Keys key)
+		internal static void Press(Control focused, Keys key)
 		{
 			Message m = Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
 			if (!focused.PreProcessMessage(ref m))

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// The books and the day book (仕訳入力) opened from their menu entries on a copy of the template database (period 1 = 2026),
+	/// typed into and clicked as a user does: Return along a book's row, a single amount, Delete on a chosen journal.
+	/// </summary>
+	public class BookInputTests : IDisposable
+	{
+		private const int Cash = 1110001;   // 現金
+
+		private readonly string m_path = Path.GetTempFileName();
+
+		/// <summary>The culture the launcher starts the program in (the books show era dates).</summary>
+		private readonly System.Globalization.CultureInfo m_culture = System.Threading.Thread.CurrentThread.CurrentCulture, m_uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+
+		public BookInputTests()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
+			File.Copy(TemplateFile.Template, m_path, true);
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+		}
+
+		public void Dispose()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			File.Delete(m_path);
+			System.Threading.Thread.CurrentThread.CurrentCulture = m_culture;
+			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
+		}
+
+		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		{
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().ToArray();
+		}
+
+		/// <summary>Answers each question box with the button of that text (its text noted); other boxes are noted and closed.</summary>
+		private static Timer Answer(DialogResult button, List<string> boxes)
+		{
+			var guard = new Timer { Interval = 100 };
+			guard.Tick += (s, e) =>
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+				{
+					boxes.Add(box.Text);
+					Button b = box.Controls.OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "") == button.ToString());
+					if (b != null) b.PerformClick(); else box.Close();
+				}
+			};
+			guard.Start();
+			return guard;
+		}
+
+		private static System.Drawing.Rectangle CellRect(DataGridView view, string key, int row)
+		{
+			return view.GetCellDisplayRectangle(key == null ? -1 : view.Columns[key].Index, row, false);
+		}
+
+		[Fact]
+		public void BankBook_ReturnOnTheLastEntryColumn_EndsTheJournalAndStartsTheNextRow()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var boxes = new List<string>();
+			using (Answer(DialogResult.OK, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("BankBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				// the date typed into the add row, Tab, the counter account, then 支出金額 (the row's last entry column) and Return
+				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				view.EditingControl.Text = string.Format("2026/{0:00}/20", month);
+				UserKeys.Type(host, "\t");
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded account selector writes
+				UserKeys.Click(view, CellRect(view, "DISP_CREDIT_AMOUNT", view.CurrentCell.RowIndex));
+				UserKeys.Type(host, "5000\r");
+				// the journal is saved (paid from the book's bank account into cash) and the input goes back to the date
+				Assert.Equal("JOURNAL_DATE", grid.ActiveCell.Column.Key);
+				var saved = Saved().Single();
+				Assert.Equal(Cash, saved.DEBIT_ACC_ID);
+				Assert.Equal(new[] { 5000.0, 5000.0 }, new[] { saved.DEBIT_AMOUNT, saved.CREDIT_AMOUNT });
+				DayBookTests.Close(host);
+			}
+			Assert.Empty(boxes);
+		}
+
+	}
+}
