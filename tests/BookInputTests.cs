@@ -98,5 +98,34 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(boxes);
 		}
 
+		[Fact]
+		public void ExpenseBook_AmountTypedIntoItsSingleAmountColumn_IsShownAndSavedAsTyped()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var boxes = new List<string>();
+			using (Answer(DialogResult.OK, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("ExpenseBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				view.EditingControl.Text = string.Format("2026/{0:00}/08", month);
+				UserKeys.Type(host, "\t");
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded account selector writes
+				int r = view.CurrentCell.RowIndex;
+				// 2200 typed into 経費金額 and Return (the row's last entry column)
+				UserKeys.Click(view, CellRect(view, "DISP_AMOUNT", r));
+				UserKeys.Type(host, "2200\r");
+				Assert.Equal("2,200", view.Rows[r].Cells["DISP_AMOUNT"].FormattedValue);
+				Assert.Equal(2200.0, typed.Cells["BALANCE_AMOUNT"].Value);
+				var saved = Saved().Single();
+				Assert.Equal(Cash, saved.CREDIT_ACC_ID);
+				Assert.Equal(new[] { 2200.0, 2200.0 }, new[] { saved.DEBIT_AMOUNT, saved.CREDIT_AMOUNT });
+				DayBookTests.Close(host);
+			}
+			Assert.Empty(boxes);
+		}
 	}
 }

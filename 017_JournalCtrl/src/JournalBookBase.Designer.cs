@@ -310,6 +310,7 @@ namespace JournalCtrl
             {
                 Infragistics.Win.UltraWinGrid.UltraGridColumn column = band.Columns.Add(key);
                 column.Format = "#,0";
+                column.DataType = typeof(double);
             }
             foreach (string key in new string[] { DispAmountColumn.TEMP_DEBIT_AMOUNT, DispAmountColumn.TEMP_DEBIT_TAX_AMOUNT, DispAmountColumn.TEMP_CREDIT_AMOUNT, DispAmountColumn.TEMP_CREDIT_TAX_AMOUNT })
             {
