@@ -47,7 +47,7 @@ namespace BlueTaxReturn.Tests
 			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().ToArray();
 		}
 
-		/// <summary>Answers each question box with the button of that text (its text noted); other boxes are noted and closed.</summary>
+		/// <summary>Answers each message box with the button of that text (its message noted; a box without the button is closed).</summary>
 		private static Timer Answer(DialogResult button, List<string> boxes)
 		{
 			var guard = new Timer { Interval = 100 };
@@ -55,7 +55,7 @@ namespace BlueTaxReturn.Tests
 			{
 				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
 				{
-					boxes.Add(box.Text);
+					boxes.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) ?? box.Text);
 					Button b = box.Controls.OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "") == button.ToString());
 					if (b != null) b.PerformClick(); else box.Close();
 				}
@@ -126,6 +126,69 @@ namespace BlueTaxReturn.Tests
 				DayBookTests.Close(host);
 			}
 			Assert.Empty(boxes);
+		}
+
+		/// <summary>Two journals of this month saved before the screen opens ("A" on the 5th, "B" on the 9th).</summary>
+		private static void SaveTwoJournals()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			DayBookTests.AddJournal(dt, new DateTime(2026, month, 5), 1000, "A");
+			DayBookTests.AddJournal(dt, new DateTime(2026, month, 9), 2500, "B");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+		}
+
+		/// <summary>The summaries of the journals in the data file not flagged deleted.</summary>
+		private static string[] Kept()
+		{
+			return Saved().Where(j => j.STATUS_FLG != (byte)QuabeVo.BTRConst.StatusFlg.Deleted).Select(j => j.SUMMARY).ToArray();
+		}
+
+		private static string[] Shown(UltraGrid grid, string summary)
+		{
+			return grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow && !r.Hidden).Select(r => r.Cells[summary].Value as string).ToArray();
+		}
+
+		[Fact]
+		public void DayBook_JournalChosenByItsRowHeader_IsDeletedByDeleteAndYes_AndStaysDeleted()
+		{
+			SaveTwoJournals();
+			var boxes = new List<string>();
+			using (Answer(DialogResult.Yes, boxes))
+			{
+				CommonChild host = DayBookTests.OpenDayBook();
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, CellRect(view, null, 0));
+				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
+				Assert.Equal(new[] { "B" }, Shown(grid, "SUMMARY"));
+				DayBookTests.Close(host);
+				host = DayBookTests.OpenDayBook();
+				Assert.Equal(new[] { "B" }, Shown(DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single(), "SUMMARY"));
+				DayBookTests.Close(host);
+			}
+			Assert.Equal(new[] { "選択されている仕訳を削除します。よろしいですか？" }, boxes);
+			Assert.Equal(new[] { "B" }, Kept());
+		}
+
+		[Fact]
+		public void CashBook_CellOfOneRowThenTheRowHeaderOfAnother_DeleteAndYesDeletesOnlyThatOther()
+		{
+			SaveTwoJournals();
+			var boxes = new List<string>();
+			using (Answer(DialogResult.Yes, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("CashBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, CellRect(view, "DISP_SUMMARY", 0));
+				UserKeys.Click(view, CellRect(view, null, 1));
+				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
+				Assert.Equal(new[] { "A" }, Shown(grid, "DISP_SUMMARY"));
+				DayBookTests.Close(host);
+			}
+			Assert.Equal(new[] { "選択されている仕訳を削除します。よろしいですか？" }, boxes);
+			Assert.Equal(new[] { "A" }, Kept());
 		}
 	}
 }

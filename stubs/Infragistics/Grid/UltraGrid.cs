@@ -795,6 +795,14 @@ namespace Infragistics.Win.UltraWinGrid
                 EnterEditMode();
         }
 
+        /// <summary>A row selector pressed: its row becomes the active row and, without Ctrl or Shift, the only one selected (Mono's view moves neither).</summary>
+        internal void OnViewRowHeaderMouseDown(int rowIndex)
+        {
+            UltraGridRow row = RowAt(rowIndex);
+            if (row != null && SetActive(row, null) && ModifierKeys == Keys.None)
+                view.ClearSelection();
+        }
+
         internal void OnViewCellDoubleClick(int rowIndex, int colIndex)
         {
             UltraGridRow row = RowAt(rowIndex);
@@ -1294,7 +1302,14 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UserInput++;
                 InMouseDown++;
-                try { base.OnMouseDown(e); } finally { UserInput--; InMouseDown--; }
+                try
+                {
+                    HitTestInfo hit = HitTest(e.X, e.Y);
+                    if (hit.Type == DataGridViewHitTestType.RowHeader && e.Button == MouseButtons.Left)
+                        owner.OnViewRowHeaderMouseDown(hit.RowIndex);
+                    base.OnMouseDown(e);
+                }
+                finally { UserInput--; InMouseDown--; }
                 owner.OnViewMouseDownEnded();
                 owner.ForwardMouseDown(e);
             }
