@@ -172,6 +172,28 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void DayBook_JournalChosenByAClickOnItsCell_IsDeletedByEscDeleteAndYes()
+		{
+			SaveTwoJournals();
+			var boxes = new List<string>();
+			using (Answer(DialogResult.Yes, boxes))
+			{
+				CommonChild host = DayBookTests.OpenDayBook();
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				// the click puts A's date into edit mode (Delete there edits the date), Esc leaves the edit, Delete deletes the journal
+				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", 0));
+				Assert.True(grid.ActiveCell.IsInEditMode);
+				DayBookTests.Press(UserKeys.Focused(host), Keys.Escape);
+				DayBookTests.Press(UserKeys.Focused(host) ?? host, Keys.Delete);
+				Assert.Equal(new[] { "B" }, Shown(grid, "SUMMARY"));
+				DayBookTests.Close(host);
+			}
+			Assert.Equal(new[] { "選択されている仕訳を削除します。よろしいですか？" }, boxes);
+			Assert.Equal(new[] { "B" }, Kept());
+		}
+
+		[Fact]
 		public void CashBook_CellOfOneRowThenTheRowHeaderOfAnother_DeleteAndYesDeletesOnlyThatOther()
 		{
 			SaveTwoJournals();

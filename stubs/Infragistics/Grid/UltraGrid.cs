@@ -544,6 +544,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (!view.IsCurrentCellInEditMode)
                 return true;
+            bool focused = view.EditingControl != null && view.EditingControl.ContainsFocus;
             if (cancel)
             {
                 hasPendingValue = false;
@@ -553,6 +554,9 @@ namespace Infragistics.Win.UltraWinGrid
             // a cancelled edit ends without the view's CellEndEdit
             if (ok && !view.IsCurrentCellInEditMode && editingCell != null)
                 OnViewCellEndEdit();
+            // the grid keeps the focus its cell editor had (Mono's view drops it when a cancelled edit ends)
+            if (focused && !view.ContainsFocus)
+                view.Focus();
             return ok && !view.IsCurrentCellInEditMode;
         }
 
