@@ -198,7 +198,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { SaleAmount, PurchaseAmount }, new[] { acc(Cash).DEBIT_AMOUNT, acc(Cash).CREDIT_AMOUNT });
 		}
 		/// <summary>A key pressed in the focused control, as the message loop hands it on (PreProcessMessage, then the control's window procedure).</summary>
-		private static void Press(Control focused, Keys key)
+		internal static void Press(Control focused, Keys key)
 		{
 			Message m = Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
 			if (!focused.PreProcessMessage(ref m))

@@ -604,6 +604,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (!view.IsCurrentCellInEditMode)
                 return true;
+            bool focused = view.EditingControl != null && view.EditingControl.ContainsFocus;
             if (cancel)
             {
                 hasPendingValue = false;
@@ -613,6 +614,9 @@ namespace Infragistics.Win.UltraWinGrid
             // a cancelled edit ends without the view's CellEndEdit
             if (ok && !view.IsCurrentCellInEditMode && editingCell != null)
                 OnViewCellEndEdit();
+            // the grid keeps the focus its cell editor had (Mono's view drops it when a cancelled edit ends)
+            if (focused && !view.ContainsFocus)
+                view.Focus();
             return ok && !view.IsCurrentCellInEditMode;
         }
 
@@ -853,6 +857,14 @@ namespace Infragistics.Win.UltraWinGrid
                 BeginInvoke((MethodInvoker)delegate { SetSelectedRows(new[] { cell.Row }); SyncViewSelection(); });
             if ((a == CellClickAction.Edit || a == CellClickAction.EditAndSelectText || a == CellClickAction.Default) && ActiveCell == cell && !view.IsCurrentCellInEditMode)
                 EnterEditMode();
+        }
+
+        /// <summary>A row selector pressed: its row becomes the active row and, without Ctrl or Shift, the only one selected (Mono's view moves neither).</summary>
+        internal void OnViewRowHeaderMouseDown(int rowIndex)
+        {
+            UltraGridRow row = RowAt(rowIndex);
+            if (row != null && SetActive(row, null) && ModifierKeys == Keys.None)
+                view.ClearSelection();
         }
 
         internal void OnViewCellDoubleClick(int rowIndex, int colIndex)
@@ -1365,7 +1377,14 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UserInput++;
                 InMouseDown++;
-                try { base.OnMouseDown(e); } finally { UserInput--; InMouseDown--; }
+                try
+                {
+                    HitTestInfo hit = HitTest(e.X, e.Y);
+                    if (hit.Type == DataGridViewHitTestType.RowHeader && e.Button == MouseButtons.Left)
+                        owner.OnViewRowHeaderMouseDown(hit.RowIndex);
+                    base.OnMouseDown(e);
+                }
+                finally { UserInput--; InMouseDown--; }
                 owner.OnViewMouseDownEnded();
                 owner.ForwardMouseDown(e);
             }
