@@ -98,14 +98,16 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(boxes);
 		}
 
-		[Fact]
-		public void ExpenseBook_AmountTypedIntoItsSingleAmountColumn_IsShownAndSavedAsTyped()
+		[Theory]
+		[InlineData("ExpenseBook", "2200", 2200.0, false)]              // 経費帳: the expense on the debit side, paid from cash
+		[InlineData("RealEstateExpenseBook", "100000", 100000.0, true)] // 不動産賃貸収入帳 (賃貸料): the income on the credit side, into cash
+		public void ExpenseBook_AmountTypedIntoItsSingleAmountColumn_IsShownAndSavedAsTyped(string book, string keys, double amount, bool income)
 		{
 			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			var boxes = new List<string>();
 			using (Answer(DialogResult.OK, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen("ExpenseBook");
+				CommonChild host = MasterTests.OpenScreen(book);
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
 				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
@@ -115,14 +117,14 @@ namespace BlueTaxReturn.Tests
 				UltraGridRow typed = grid.ActiveRow;
 				typed.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded account selector writes
 				int r = view.CurrentCell.RowIndex;
-				// 2200 typed into 経費金額 and Return (the row's last entry column)
+				// the amount typed into the single amount column and Return (the row's last entry column)
 				UserKeys.Click(view, CellRect(view, "DISP_AMOUNT", r));
-				UserKeys.Type(host, "2200\r");
-				Assert.Equal("2,200", view.Rows[r].Cells["DISP_AMOUNT"].FormattedValue);
-				Assert.Equal(2200.0, typed.Cells["BALANCE_AMOUNT"].Value);
+				UserKeys.Type(host, keys + "\r");
+				Assert.Equal(amount.ToString("#,0"), view.Rows[r].Cells["DISP_AMOUNT"].FormattedValue);
+				Assert.Equal(amount, typed.Cells["BALANCE_AMOUNT"].Value);
 				var saved = Saved().Single();
-				Assert.Equal(Cash, saved.CREDIT_ACC_ID);
-				Assert.Equal(new[] { 2200.0, 2200.0 }, new[] { saved.DEBIT_AMOUNT, saved.CREDIT_AMOUNT });
+				Assert.Equal(Cash, income ? saved.DEBIT_ACC_ID : saved.CREDIT_ACC_ID);
+				Assert.Equal(new[] { amount, amount }, new[] { saved.DEBIT_AMOUNT, saved.CREDIT_AMOUNT });
 				DayBookTests.Close(host);
 			}
 			Assert.Empty(boxes);

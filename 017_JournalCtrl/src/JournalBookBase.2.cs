@@ -561,21 +561,24 @@ namespace JournalCtrl
             Byte taxRateDiv = 0;    // 消費税区分
 
             int iReturnValue = CheckAccIsDrCr(gridRow);
+            int iAccDrCr = GetSelectAccDrCr();  // 科目の貸借側を正で表示
             // When CheckAccIsDrCr returns any other value, the amount and tax stay null and the
             // tax rate division stays 0.
             if (1 == iReturnValue || 2 == iReturnValue)
             {
-                dispAmountVal = gridRow.Cells["DISP_DEBIT_AMOUNT"].Value;
-                dispTaxAmountVal = gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value;
+                dispAmountVal = DataTableUtil.IsNull(gridRow.Cells["DISP_DEBIT_AMOUNT"].Value) ?
+                    gridRow.Cells["DISP_DEBIT_AMOUNT"].Value : (double)gridRow.Cells["DISP_DEBIT_AMOUNT"].Value * iAccDrCr;
+                dispTaxAmountVal = DataTableUtil.IsNull(gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value) ?
+                    gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value : (double)gridRow.Cells["DISP_DEBIT_TAX_AMOUNT"].Value * iAccDrCr;
                 taxRateDiv = DataTableUtil.IsNull(gridRow.Cells[UGridJnlEdit.m_dtJournal.DEBIT_TAX_RATE_DIVColumn.ColumnName].Value)
                              ? (byte)0 : (byte)gridRow.Cells[UGridJnlEdit.m_dtJournal.DEBIT_TAX_RATE_DIVColumn.ColumnName].Value;
             }
             else if (-1 == iReturnValue || -2 == iReturnValue)
             {
                 dispAmountVal = DataTableUtil.IsNull(gridRow.Cells["DISP_CREDIT_AMOUNT"].Value) ?
-                    gridRow.Cells["DISP_CREDIT_AMOUNT"].Value : (double)gridRow.Cells["DISP_CREDIT_AMOUNT"].Value * -1;
+                    gridRow.Cells["DISP_CREDIT_AMOUNT"].Value : (double)gridRow.Cells["DISP_CREDIT_AMOUNT"].Value * -iAccDrCr;
                 dispTaxAmountVal = DataTableUtil.IsNull(gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value) ?
-                    gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value : (double)gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value * -1;
+                    gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value : (double)gridRow.Cells["DISP_CREDIT_TAX_AMOUNT"].Value * -iAccDrCr;
                 taxRateDiv = DataTableUtil.IsNull(gridRow.Cells[UGridJnlEdit.m_dtJournal.CREDIT_TAX_RATE_DIVColumn.ColumnName].Value)
                              ? (byte)0 : (byte)gridRow.Cells[UGridJnlEdit.m_dtJournal.CREDIT_TAX_RATE_DIVColumn.ColumnName].Value;
             }

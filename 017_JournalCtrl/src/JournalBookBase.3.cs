@@ -66,6 +66,16 @@ namespace JournalCtrl
         }
 
         /// <summary>
+        /// 選択中の勘定科目の貸借（単一の金額欄は科目の貸借側の金額を正とする）
+        /// </summary>
+        /// <returns>1：借方, -1：貸方</returns>
+        private int GetSelectAccDrCr()
+        {
+            BlueTaxReturnDataSet.BTR_ACCOUNTRow row = (BlueTaxReturnDataSet.BTR_ACCOUNTRow)this.ItmSlctrSelectAcc.GetSelectedDataRow();
+            return (row == null || row.IsACC_DRCRNull() || row.ACC_DRCR == 0) ? (int)QuabeVo.BTRConst.DrCr.Debit : row.ACC_DRCR;
+        }
+
+        /// <summary>
         /// 勘定科目で補助科目を絞り込む
         /// </summary>
         protected void FilterSubAccSelecter()

@@ -68,9 +68,10 @@ namespace JournalCtrl
 				}
 			}
 
-			// DISP_AMOUNT is a signed single-column amount: zero or positive goes to the debit
-			// display column, negative goes to the credit display column as its absolute value,
-			// for example -1500 becomes 1500 on the credit side.
+			// DISP_AMOUNT is a signed single-column amount on the selected account's own side
+			// (its ACC_DRCR): zero or positive goes to that side, negative to the other side as its
+			// absolute value; for an expense account -1500 becomes 1500 on the credit side, for an
+			// income account 1500 goes to the credit side.
 			if (e.Cell.Column.Key == "DISP_AMOUNT")
 			{
 				if (DataTableUtil.IsNull(e.Cell.Value))
@@ -80,7 +81,7 @@ namespace JournalCtrl
 				}
 				else
 				{
-					double dAmount = (double)e.Cell.Value;
+					double dAmount = (double)e.Cell.Value * GetSelectAccDrCr();
 					if (dAmount >= 0)
 					{
 						// Events are suppressed while the target cell is first cleared, so the
