@@ -50,7 +50,7 @@ namespace BlueTaxReturn.Tests
 			dt.AddBTR_JOURNALRow(row);
 		}
 
-		private static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
+		internal static System.Collections.Generic.IEnumerable<T> FindControls<T>(Control parent) where T : Control
 		{
 			foreach (Control child in parent.Controls)
 			{
@@ -60,7 +60,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
-		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
+		internal static void Type(UltraGrid grid, UltraGridCell cell, string text)
 		{
 			cell.Activate();
 			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
@@ -119,7 +119,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the day book as the main window does from its menu entry (StandardMain.OpenFormForm -> CommonChild.LoadChildForm).</summary>
-		private static CommonChild OpenDayBook()
+		internal static CommonChild OpenDayBook()
 		{
 			FunctionDefine define = new FunctionDefine();
 			Assert.True(define.Initialize());
@@ -130,7 +130,7 @@ namespace BlueTaxReturn.Tests
 			return host;
 		}
 
-		private static void Close(CommonChild host)
+		internal static void Close(CommonChild host)
 		{
 			var close = new QuabeVo.CommandButton.CommandButtonClickEventArgs(QuabeVo.CommandButton.Command.COMMAND_STATUS_CLOSE);
 			host.CommandButtonClick(host, close);

@@ -743,7 +743,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (view.UserInput == 0)
             {
                 // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays.
-                if (IsHandleCreated)
+                if (IsHandleCreated && !Disposing)
                     BeginInvoke((MethodInvoker)SyncViewActive);
                 return;
             }
@@ -766,7 +766,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void OnViewSelectionChanged()
         {
-            if (syncing > 0)
+            if (syncing > 0 || Disposing)
                 return;
             List<UltraGridRow> sel = new List<UltraGridRow>();
             foreach (DataGridViewRow vr in view.SelectedRows)
