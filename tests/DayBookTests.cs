@@ -35,7 +35,7 @@ namespace BlueTaxReturn.Tests
 			File.Delete(m_path);
 		}
 
-		private static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
+		internal static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary)
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALRow row = dt.NewBTR_JOURNALRow();
 			foreach (DataColumn column in dt.Columns)

@@ -33,6 +33,49 @@ namespace BlueTaxReturn.Tests
 			File.Delete(m_path);
 		}
 
+		[Theory]
+		[InlineData("\t\r")]   // いいえ (No): Tab to its button, Enter
+		[InlineData("\r")]     // はい (Yes), the default button: Enter
+		public void DayBook_SameAccountsQuestionAnsweredByEnter_AfterEnterOnTheSummary_LeavesTheProgramRunning(string answer)
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var saved = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			DayBookTests.AddJournal(saved, new DateTime(2026, month, 5), 1000, "saved before");
+			DayBookTests.AddJournal(saved, new DateTime(2026, month, 6), 2000, "saved before 2");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(saved, null, new DBResult(), true); return true; });
+			var boxes = new System.Collections.Generic.List<string>();
+			using (var guard = new Timer { Interval = 100 })
+			{
+				guard.Tick += (s, e) =>
+				{
+					foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+					{
+						boxes.Add(box.Text);
+						box.Activate();   // the box takes the focus as it opens on a desktop (Xvfb has no window manager to give it)
+						Application.DoEvents();
+						UserKeys.Type(box, answer);
+					}
+				};
+				guard.Start();
+				CommonChild host = DayBookTests.OpenDayBook();
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/20", month));
+				UltraGridRow typed = grid.ActiveRow;
+				typed.Cells["DEBIT_ACC_ID"].Value = Cash;   // what the embedded account selectors write
+				typed.Cells["CREDIT_ACC_ID"].Value = Cash;
+				DayBookTests.Type(grid, typed.Cells["DISP_DEBIT_AMOUNT"], "5,000");
+				DayBookTests.Type(grid, typed.Cells["SUMMARY"], "same accounts");
+				// Enter in 摘要, the row's last cell, ends the journal and asks about the same accounts
+				UserKeys.Type(host, "\r");
+				Application.DoEvents();
+				DayBookTests.Close(host);
+			}
+			Assert.Single(boxes);
+			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
+			Assert.Equal(answer == "\r" ? 3 : 2, all.Count);
+		}
+
 		[Fact]
 		public void DayBook_ClosedAfterAClickOnAJournalsRowHeader_ClosesWithoutAnError()
 		{
