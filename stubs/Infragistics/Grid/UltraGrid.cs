@@ -742,8 +742,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             if (view.UserInput == 0)
             {
-                // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays.
-                if (IsHandleCreated && !Disposing)
+                // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays. Off the grid's
+                // thread (Mono's Form.Dispose on the finalizer thread lets go of an owned list form, whose view re-binds) nothing is queued.
+                if (IsHandleCreated && !InvokeRequired)
                     BeginInvoke((MethodInvoker)SyncViewActive);
                 return;
             }
