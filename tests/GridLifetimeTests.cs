@@ -34,15 +34,17 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Theory]
-		[InlineData("\t\r")]   // いいえ (No): Tab to its button, Enter
-		[InlineData("\r")]     // はい (Yes), the default button: Enter
-		public void DayBook_SameAccountsQuestionAnsweredByEnter_AfterEnterOnTheSummary_LeavesTheProgramRunning(string answer)
+		[InlineData("\t\r", false)]   // いいえ (No): Tab to its button, Enter
+		[InlineData("\r", true)]       // はい (Yes), the default button: Enter
+		[InlineData("No", false)]      // a click on the button
+		[InlineData("Yes", true)]
+		public void DayBook_SameAccountsQuestionAnsweredByKeysOrMouse_AfterEnterOnTheSummary_LeavesTheProgramRunning(string answer, bool saved)
 		{
 			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
-			var saved = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
-			DayBookTests.AddJournal(saved, new DateTime(2026, month, 5), 1000, "saved before");
-			DayBookTests.AddJournal(saved, new DateTime(2026, month, 6), 2000, "saved before 2");
-			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(saved, null, new DBResult(), true); return true; });
+			var before = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+			DayBookTests.AddJournal(before, new DateTime(2026, month, 25), 1000, "saved before");
+			DayBookTests.AddJournal(before, new DateTime(2026, month, 26), 2000, "saved before 2");
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(before, null, new DBResult(), true); return true; });
 			var boxes = new System.Collections.Generic.List<string>();
 			using (var guard = new Timer { Interval = 100 })
 			{
@@ -53,7 +55,11 @@ namespace BlueTaxReturn.Tests
 						boxes.Add(box.Text);
 						box.Activate();   // the box takes the focus as it opens on a desktop (Xvfb has no window manager to give it)
 						Application.DoEvents();
-						UserKeys.Type(box, answer);
+						Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+						if (button != null)
+							UserKeys.Click(button, button.ClientRectangle);
+						else
+							UserKeys.Type(box, answer);
 					}
 				};
 				guard.Start();
@@ -73,7 +79,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Single(boxes);
 			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
-			Assert.Equal(answer == "\r" ? 3 : 2, all.Count);
+			Assert.Equal(saved ? 3 : 2, all.Count);
 		}
 
 		[Fact]
