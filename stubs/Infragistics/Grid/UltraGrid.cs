@@ -767,6 +767,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void OnViewSelectionChanged()
         {
+            // the view clearing its rows' selection as the grid is disposed is no selection of the user (no AfterSelectChange)
             if (syncing > 0 || Disposing)
                 return;
             List<UltraGridRow> sel = new List<UltraGridRow>();
