@@ -806,8 +806,9 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             if (view.UserInput == 0)
             {
-                // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays.
-                if (IsHandleCreated)
+                // The view moved its current cell by itself (shown, focused, rows changed): the grid's activation stays. Off the grid's
+                // thread (Mono's Form.Dispose on the finalizer thread lets go of an owned list form, whose view re-binds) nothing is queued.
+                if (IsHandleCreated && !InvokeRequired)
                     BeginInvoke((MethodInvoker)SyncViewActive);
                 return;
             }
@@ -830,7 +831,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void OnViewSelectionChanged()
         {
-            if (syncing > 0)
+            // the view clearing its rows' selection as the grid is disposed is no selection of the user (no AfterSelectChange)
+            if (syncing > 0 || Disposing)
                 return;
             List<UltraGridRow> sel = new List<UltraGridRow>();
             foreach (DataGridViewRow vr in view.SelectedRows)
