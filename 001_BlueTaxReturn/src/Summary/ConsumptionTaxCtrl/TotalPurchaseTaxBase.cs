@@ -25,6 +25,15 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
         #endregion End - constructor 
         #endregion End - コントロール初期化
 
+        /// <summary>
+        /// Mono scales the grids and titles but keeps the size the screen's designer gives the purchase controls (710 px), which
+        /// cut the 合計 column; under Mono they stay where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return System.Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
 
         /// <summary>
         /// Empty by default; derived screens override it to reset their own fields.

@@ -18,6 +18,15 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// Mono scales the grids and titles but keeps the size the screen's designer gives this control (663 px), which cut the
+		/// 合計 column; under Mono they stay where the designer put them.
+		/// </summary>
+		protected override bool ScaleChildren
+		{
+			get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+		}
+
 		/// <summary> 
 		/// 必要なデザイナ変数です。
 		/// </summary>
