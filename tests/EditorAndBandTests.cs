@@ -18,7 +18,7 @@ namespace BlueTaxReturn.Tests
 	{
 		/// <summary>
 		/// マスタ設定 > 利益計画設定: a click in the blank left part of a box showing 0 gives it the focus with its text selected,
-		/// so 50000 typed reads 50,000 (not 500000).
+		/// so 50000 typed reads 50,000 (not 500000); once the focus leaves it, the box shows 50,000.
 		/// </summary>
 		[Fact]
 		public void AmountBoxClickedLeftOfItsZero_TakesTheTypedAmount()
@@ -36,6 +36,7 @@ namespace BlueTaxReturn.Tests
 					UserKeys.Click(text, new Rectangle(0, 0, 4, text.Height));
 					UserKeys.Type(host, "50000\t");
 					Assert.Equal(50000, box.Value);
+					Assert.Equal("50,000", text.Text);
 				}
 				Assert.Empty(unexpected);
 			});

@@ -67,7 +67,8 @@ namespace Infragistics.Win.UltraWinEditors
             editor.BeforeEnterEditMode += (s, e) => OnBeforeEnterEditMode(e);
             editor.AfterEnterEditMode += (s, e) => OnAfterEnterEditMode(EventArgs.Empty);
             editor.BeforeExitEditMode += (s, e) => OnBeforeExitEditMode(e);
-            editor.AfterExitEditMode += (s, e) => OnAfterExitEditMode(EventArgs.Empty);
+            // the control shows its value's display text whoever ends the edit (BTRTextEditor.OnValidated ends it itself)
+            editor.AfterExitEditMode += (s, e) => { OnAfterExitEditMode(EventArgs.Empty); editor.TextBox.ReadOnly = true; RefreshDisplay(); };
             editor.ValueChanged += Editor_ValueChanged;
             editor.TextChanged += (s, e) => OnTextChanged(EventArgs.Empty);
             editor.EditorButtonClick += (s, e) => OnEditorButtonClick(e);
@@ -307,8 +308,6 @@ namespace Infragistics.Win.UltraWinEditors
         private void EndEdit()
         {
             editor.ExitEditMode(true, true);
-            editor.TextBox.ReadOnly = true;
-            RefreshDisplay();
         }
 
         protected override void OnValidated(EventArgs e)
