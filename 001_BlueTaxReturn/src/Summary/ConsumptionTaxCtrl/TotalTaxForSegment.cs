@@ -23,6 +23,15 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Mono scales the grid and titles but keeps the size the screen's designer gives this control (680 px), which cut the
+        /// 課税売上計 column; under Mono they stay where the designer put them.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; }
+        }
+
         #endregion Public Constructors
 
         #region Public Properties
