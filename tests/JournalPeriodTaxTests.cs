@@ -121,7 +121,7 @@ namespace BlueTaxReturn.Tests
 				ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
 		}
 
-		/// <summary>A 課対仕入 row of 3,300 goes in split as the day book splits it: 3,000 and tax 300 (内税).</summary>
+		/// <summary>A 課対仕入 row of 3,300 goes in split as the day book splits it: 3,000 and tax 300 (内税) on 仮払消費税等.</summary>
 		[Fact]
 		public void DayBookImport_TaxedPurchaseRow_IsStoredNetWithItsTax()
 		{
@@ -137,8 +137,9 @@ namespace BlueTaxReturn.Tests
 
 			Assert.Equal(new[] { "ImportFileDlg", "インポートが完了しました。" }, shown);
 			BlueTaxReturnDataSet.BTR_JOURNALRow saved = ImportExportTests.Saved().Single();
-			Assert.Equal(new object[] { Purchase, (byte)17, (byte)2, (byte)QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded, 3000.0, 300.0 },
-				new object[] { saved.DEBIT_ACC_ID, saved.DEBIT_TAX_DIV, saved.DEBIT_TAX_RATE_DIV, saved.DEBIT_TAX_CALC_DIV, saved.DEBIT_AMOUNT, saved.DEBIT_TAX_AMOUNT });
+			// the tax goes to 仮払消費税等 (1190009), as the typed journal's does (the ledgers post tax by the tax account)
+			Assert.Equal(new object[] { Purchase, (byte)17, (byte)2, (byte)QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded, 3000.0, 300.0, 1190009 },
+				new object[] { saved.DEBIT_ACC_ID, saved.DEBIT_TAX_DIV, saved.DEBIT_TAX_RATE_DIV, saved.DEBIT_TAX_CALC_DIV, saved.DEBIT_AMOUNT, saved.DEBIT_TAX_AMOUNT, saved.DEBIT_TAX_ACC_ID });
 		}
 
 		/// <summary>

@@ -901,6 +901,9 @@ namespace BlueTaxReturn.Book
                 addRow.CREDIT_TAX_AMOUNT = (double)taxAmount;
             }
 
+            // 消費税科目は仕訳欄からの登録と同じく消費税区分から決める（集計は消費税科目で消費税額を計上する）
+            addRow.DEBIT_TAX_ACC_ID = JournalGrid.GetTaxAccIDFromTaxDiv((BTRConst.TaxDiv)(DataTableUtil.IsNull(addRow["DEBIT_TAX_DIV"]) ? (byte)0 : addRow.DEBIT_TAX_DIV));
+            addRow.CREDIT_TAX_ACC_ID = JournalGrid.GetTaxAccIDFromTaxDiv((BTRConst.TaxDiv)(DataTableUtil.IsNull(addRow["CREDIT_TAX_DIV"]) ? (byte)0 : addRow.CREDIT_TAX_DIV));
 
             // This runs last so the counterpart columns copy the final values.
             SetConInfo(dt, addRow);
