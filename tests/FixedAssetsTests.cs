@@ -17,23 +17,9 @@ namespace BlueTaxReturn.Tests
 	/// 001 FixedAssets: the depreciation journals of a registered asset, the list's delete and the account settings list, on a
 	/// copy of the template database (period 1 = 2026). Needs a display (xvfb-run).
 	/// </summary>
-	public class FixedAssetsTests : IDisposable
+	public class FixedAssetsTests : TemplateDataTest
 	{
 		private const int Equipment = 1210006, Depreciation = 3122011;
-		private readonly string m_path = Path.GetTempFileName();
-
-		public FixedAssetsTests()
-		{
-			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-		}
 
 		private static T Field<T>(object owner, string name)
 		{

@@ -15,23 +15,9 @@ namespace BlueTaxReturn.Tests
 	/// The grid's rows, selection and list forms from a user's keys and clicks to the screen's close: no exception on the way
 	/// (仕訳入力 = 001 Book/InputDayBook, opened from its menu entry, on a copy of the template database, period 1 = 2026).
 	/// </summary>
-	public class GridLifetimeTests : IDisposable
+	public class GridLifetimeTests : TemplateDataTest
 	{
 		private const int Cash = 1110001;
-
-		private readonly string m_path = Path.GetTempFileName();
-
-		public GridLifetimeTests()
-		{
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-		}
 
 		[Theory]
 		[InlineData("\t\r", false)]   // いいえ (No): Tab to its button, Enter

@@ -21,28 +21,16 @@ namespace BlueTaxReturn.Tests
 	/// copy of the template database (period 1 = 2026; its consumption-tax settings are those the first setup writes for
 	/// 免税事業者), in the program's culture.
 	/// </summary>
-	public class JournalPeriodTaxTests : IDisposable
+	public class JournalPeriodTaxTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111005, Purchase = 3112201, Depreciation = 3122011;
 
-		private readonly string m_path = Path.GetTempFileName();
 		private readonly List<string> m_files = new List<string>();
-		private readonly CultureInfo m_culture = Thread.CurrentThread.CurrentCulture, m_uiCulture = Thread.CurrentThread.CurrentUICulture;
 
-		public JournalPeriodTaxTests()
+		public override void Dispose()
 		{
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
+			base.Dispose();
 			foreach (string file in m_files) File.Delete(file);
-			Thread.CurrentThread.CurrentCulture = m_culture;
-			Thread.CurrentThread.CurrentUICulture = m_uiCulture;
 		}
 
 		/// <summary>The data file as the first setup leaves it for 課税事業者 (消費税の設定: SALES_TAX_TYPE 1), read again.</summary>

@@ -17,23 +17,8 @@ namespace BlueTaxReturn.Tests
 	/// 検索終了 and the screens' help buttons take the clicks where they show; every help entry hands the help file's intact
 	/// path to the desktop's opener. Needs a display (xvfb-run).
 	/// </summary>
-	public class LayoutAndHelpTests : IDisposable
+	public class LayoutAndHelpTests : TemplateDataTest
 	{
-		private readonly string m_path = Path.GetTempFileName();
-
-		public LayoutAndHelpTests()
-		{
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-		}
-
 		private static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)

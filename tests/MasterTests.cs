@@ -17,29 +17,10 @@ namespace BlueTaxReturn.Tests
 	/// <summary>
 	/// The master jobs of 001 (account settings, fixed assets, dictionary) on a copy of the template database (period 1 = 2026).
 	/// </summary>
-	public class MasterTests : IDisposable
+	public class MasterTests : TemplateDataTest
 	{
 		private const int OrdinaryDeposit = 1112002;
 
-		private readonly string m_path = Path.GetTempFileName();
-
-		/// <summary>The culture the launcher starts the program in (era years of the business tab need it).</summary>
-		private readonly System.Globalization.CultureInfo m_culture = System.Threading.Thread.CurrentThread.CurrentCulture, m_uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
-
-		public MasterTests()
-		{
-			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-			System.Threading.Thread.CurrentThread.CurrentCulture = m_culture;
-			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
-		}
 
 		internal static T Field<T>(object owner, string name)
 		{

@@ -24,24 +24,8 @@ namespace BlueTaxReturn.Tests
 	/// The item lists of 013 Selector/ItemSelector as a mouse uses them on the screens (a click on a list's button, a click on
 	/// a row), on a copy of the template database. Needs a display (xvfb-run).
 	/// </summary>
-	public class SelectorTests : IDisposable
+	public class SelectorTests : TemplateDataTest
 	{
-		private readonly string m_path = Path.GetTempFileName();
-
-		public SelectorTests()
-		{
-			// the program runs in ja-JP (era dates in the books)
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-		}
-
 		private static T Field<T>(object owner, string name)
 		{
 			for (Type t = owner.GetType(); t != null; t = t.BaseType)

@@ -20,27 +20,9 @@ namespace BlueTaxReturn.Tests
 	/// 001 Book/TransferSlip, DepositSlip and PaymentSlip (振替・入金・出金伝票), opened as the main window opens them from their menu
 	/// entries, on a copy of the template database (period 1 = 2026).
 	/// </summary>
-	public class SlipTests : IDisposable
+	public class SlipTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;
-
-		private readonly string m_path = Path.GetTempFileName();
-		private readonly CultureInfo m_culture = Thread.CurrentThread.CurrentCulture, m_uiCulture = Thread.CurrentThread.CurrentUICulture;
-
-		public SlipTests()
-		{
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-			Thread.CurrentThread.CurrentCulture = m_culture;
-			Thread.CurrentThread.CurrentUICulture = m_uiCulture;
-		}
 
 		private static T Field<T>(object owner, string name)
 		{

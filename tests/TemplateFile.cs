@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
+using CommonUICtrl.Util;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
@@ -26,6 +29,32 @@ namespace BlueTaxReturn.Tests
 			string path = Path.GetTempFileName();
 			Assert.True(QuabeVo.AppSystem.File.CopyAndDecryptFiles(Template, path, true), "the build did not make " + Template);
 			return path;
+		}
+	}
+
+	/// <summary>
+	/// A test on its own copy of the template data file, opened as the program opens its data file, in the ja-JP culture the
+	/// launcher starts the program in (era dates); closed, deleted and the culture given back at the end.
+	/// </summary>
+	public abstract class TemplateDataTest : IDisposable
+	{
+		protected readonly string m_path = Path.GetTempFileName();
+
+		private readonly CultureInfo m_culture = Thread.CurrentThread.CurrentCulture, m_uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+		protected TemplateDataTest()
+		{
+			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
+			File.Copy(TemplateFile.Template, m_path, true);
+			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
+		}
+
+		public virtual void Dispose()
+		{
+			CommonBaseData.DBCloseProcess(null, false);
+			File.Delete(m_path);
+			Thread.CurrentThread.CurrentCulture = m_culture;
+			Thread.CurrentThread.CurrentUICulture = m_uiCulture;
 		}
 	}
 }
