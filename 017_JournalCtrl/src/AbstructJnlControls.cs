@@ -41,6 +41,18 @@ namespace JournalCtrl
             if (Type.GetType("Mono.Runtime") == null) base.ScaleControl(factor, specified);
         }
 
+        /// <summary>
+        /// Gives the columns typed into their tab order, in the order given from 1 (Tab/Enter move along it, Enter on the last
+        /// one ends the row).
+        /// </summary>
+        protected static void SetTabOrder(Infragistics.Win.UltraWinGrid.UltraGridBand band, params string[] keys)
+        {
+            for (int i = 0; i < keys.Length; i++)
+            {
+                band.Columns[keys[i]].TabIndex = i + 1;
+            }
+        }
+
         #region 抽象メソッド
         /// <summary>
         /// 検索条件でデータベースから検索を行い、グリッドコントロールにデータを表示する

@@ -852,15 +852,7 @@ namespace JournalCtrl
             _NewGroup1});
             _BTR_JOURNAL.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
             this.AddDispAmountColumns(_BTR_JOURNAL);
-            // the tab order of the columns typed into, as they stand left to right (Tab/Enter move along it, Enter on the last one ends the row)
-            string[] tabOrder = {
-                "JOURNAL_DATE", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_SUMMARY", "DISP_SUB_ACC_ID",
-                "DISP_TAX_DIV", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV",
-                "DISP_DEBIT_AMOUNT", "DISP_DEBIT_TAX_AMOUNT", "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT" };
-            for (int i = 0; i < tabOrder.Length; i++)
-            {
-                _BTR_JOURNAL.Columns[tabOrder[i]].TabIndex = i + 1;
-            }
+            SetTabOrder(_BTR_JOURNAL, BookTabOrder);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(_BTR_JOURNAL);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;

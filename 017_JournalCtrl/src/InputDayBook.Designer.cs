@@ -168,15 +168,10 @@ namespace JournalCtrl
                 column.Hidden = false;
             }
             _BTR_JOURNAL.Columns["JOURNAL_DATE"].MaskInput = "mm/dd";
-            // the tab order of the columns typed into (Tab/Enter move along it, Enter on the last one ends the row)
-            string[] tabOrder = {
+            SetTabOrder(_BTR_JOURNAL,
                 "JOURNAL_DATE", "DEBIT_ACC_ID", "DISP_DEBIT_SUB_ACC_ID", "DISP_DEBIT_TAX_DIV", "DISP_DEBIT_TAX_CALC_DIV", "DISP_DEBIT_AMOUNT",
                 "DISP_DEBIT_TAX_AMOUNT", "CREDIT_ACC_ID", "DISP_CREDIT_SUB_ACC_ID", "DISP_CREDIT_TAX_DIV", "DISP_CREDIT_TAX_CALC_DIV",
-                "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT", "SUMMARY" };
-            for (int i = 0; i < tabOrder.Length; i++)
-            {
-                _BTR_JOURNAL.Columns[tabOrder[i]].TabIndex = i + 1;
-            }
+                "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT", "SUMMARY");
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(_BTR_JOURNAL);
             this.m_bsJnlDataSet.DataSource = this.UGridJnlEdit.m_dtJournal;
             this.UGridJnlEdit.DataSource = this.m_bsJnlDataSet;

@@ -21,6 +21,18 @@ using BTRResource;
 
 namespace JournalCtrl {
 	public partial class JournalBookBase : AbstructJnlControls {
+		/// <summary>The tab order of a book with debit and credit amount columns, as they stand left to right.</summary>
+		protected static readonly string[] BookTabOrder = {
+			"JOURNAL_DATE", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_SUMMARY", "DISP_SUB_ACC_ID",
+			"DISP_TAX_DIV", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV",
+			"DISP_DEBIT_AMOUNT", "DISP_DEBIT_TAX_AMOUNT", "DISP_CREDIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT" };
+
+		/// <summary>The tab order of a book with the single amount column (the amount on the chosen account's side).</summary>
+		protected static readonly string[] SingleAmountTabOrder = {
+			"JOURNAL_DATE", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_SUMMARY", "DISP_SUB_ACC_ID",
+			"DISP_TAX_DIV", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV",
+			"DISP_AMOUNT", "DISP_TAX_AMOUNT" };
+
 		protected int m_AccId = -1;
 		protected int m_subAccId = -1;
 		protected int m_startMonthIndex = -1;

@@ -849,15 +849,7 @@ namespace JournalCtrl.Controls
             ultraGridGroup2});
             ultraGridBand1.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
             this.AddDispAmountColumns(ultraGridBand1);
-            // the tab order of the columns typed into, as they stand left to right (Tab/Enter move along it, Enter on the last one ends the row)
-            string[] tabOrder = {
-                "JOURNAL_DATE", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_SUMMARY", "DISP_SUB_ACC_ID",
-                "DISP_TAX_DIV", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV",
-                "DISP_AMOUNT", "DISP_TAX_AMOUNT" };
-            for (int i = 0; i < tabOrder.Length; i++)
-            {
-                ultraGridBand1.Columns[tabOrder[i]].TabIndex = i + 1;
-            }
+            SetTabOrder(ultraGridBand1, SingleAmountTabOrder);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
