@@ -98,6 +98,33 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(boxes);
 		}
 
+		[Fact]
+		public void ExpenseBook_Return_MovesAlongTheRow()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			var boxes = new List<string>();
+			using (Answer(DialogResult.OK, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("ExpenseBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+				view.EditingControl.Text = string.Format("2026/{0:00}/08", month);
+				// Return from the date: the account (its embedded selector), the summary, the amount, all in the typed row
+				int r = view.CurrentCell.RowIndex;
+				var seen = new List<string>();
+				for (int i = 0; i < 3; i++)
+				{
+					UserKeys.Type(host, "\r");
+					seen.Add(grid.ActiveCell.Column.Key + ":" + view.CurrentCell.RowIndex);
+				}
+				Assert.Equal(new[] { "DISP_CON_ACC_ID:" + r, "DISP_SUMMARY:" + r, "DISP_AMOUNT:" + r }, seen);
+				DayBookTests.Close(host);
+			}
+			Assert.Empty(boxes);
+		}
+
 		[Theory]
 		[InlineData("ExpenseBook", "2200", 2200.0, false)]              // 経費帳: the expense on the debit side, paid from cash
 		[InlineData("RealEstateExpenseBook", "100000", 100000.0, true)] // 不動産賃貸収入帳 (賃貸料): the income on the credit side, into cash
@@ -174,7 +201,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void DayBook_JournalChosenByAClickOnItsCell_IsDeletedByEscDeleteAndYes()
+		public void DayBook_JournalChosenByAClickOnItsNumberCell_IsDeletedByDeleteAndYes()
 		{
 			SaveTwoJournals();
 			var boxes = new List<string>();
@@ -183,10 +210,8 @@ namespace BlueTaxReturn.Tests
 				CommonChild host = DayBookTests.OpenDayBook();
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				// the click puts A's date into edit mode (Delete there edits the date), Esc leaves the edit, Delete deletes the journal
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", 0));
-				Assert.True(grid.ActiveCell.IsInEditMode);
-				DayBookTests.Press(UserKeys.Focused(host), Keys.Escape);
+				// a click on A's 仕訳番号 chooses the journal without editing the number, and Delete deletes the journal
+				UserKeys.Click(view, CellRect(view, "JOURNAL_NO", 0));
 				DayBookTests.Press(UserKeys.Focused(host) ?? host, Keys.Delete);
 				Assert.Equal(new[] { "B" }, Shown(grid, "SUMMARY"));
 				DayBookTests.Close(host);

@@ -168,6 +168,9 @@ namespace JournalCtrl
                 column.Hidden = false;
             }
             _BTR_JOURNAL.Columns["JOURNAL_DATE"].MaskInput = "mm/dd";
+            // the numbers and work dates the program gives take a click as a choice of the journal (Delete then deletes it), as the books' display columns do
+            _BTR_JOURNAL.Columns["JOURNAL_NO"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            _BTR_JOURNAL.Columns["UPDATE_DATE_TIME"].CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
             SetTabOrder(_BTR_JOURNAL,
                 "JOURNAL_DATE", "DEBIT_ACC_ID", "DISP_DEBIT_SUB_ACC_ID", "DISP_DEBIT_TAX_DIV", "DISP_DEBIT_TAX_CALC_DIV", "DISP_DEBIT_AMOUNT",
                 "DISP_DEBIT_TAX_AMOUNT", "CREDIT_ACC_ID", "DISP_CREDIT_SUB_ACC_ID", "DISP_CREDIT_TAX_DIV", "DISP_CREDIT_TAX_CALC_DIV",

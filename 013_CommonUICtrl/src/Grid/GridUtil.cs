@@ -63,6 +63,9 @@ namespace CommonUICtrl.Grid {
             // A TabIndex of -1 means the column takes no part in tab order, so no move is made but
             // true is still returned.
             int index = grid.ActiveCell.Column.TabIndex;
+            // the keys' callers (Return, Left, Right) ask for the move by tab order, which this scan is
+            if (act == UltraGridAction.NextCellByTab) act = UltraGridAction.NextCell;
+            if (act == UltraGridAction.PrevCellByTab) act = UltraGridAction.PrevCell;
             if (index != -1)
             {
                 if (act == UltraGridAction.NextCell || act == UltraGridAction.PrevCell)

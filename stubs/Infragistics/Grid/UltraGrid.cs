@@ -1351,7 +1351,8 @@ namespace Infragistics.Win.UltraWinGrid
                     KeyEventArgs e = new KeyEventArgs(keyData);
                     forwarded = e;
                     owner.ForwardKeyDown(e);
-                    if (e.Handled)
+                    // the grid has no move of its own for Enter: one the owner leaves is not the view's move to the next row
+                    if (e.Handled || code == Keys.Enter)
                         return true;
                 }
                 UserInput++;
