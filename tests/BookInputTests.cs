@@ -125,6 +125,26 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(boxes);
 		}
 
+		[Fact]
+		public void CashBook_ReturnFromASavedJournalsDate_OpensItsAccountInTheSameRow()
+		{
+			SaveTwoJournals();
+			var boxes = new List<string>();
+			using (Answer(DialogResult.OK, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("CashBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				// the account's selector takes the Return's move; the row does not change under it (nor is A saved again)
+				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", 0));
+				UserKeys.Type(host, "\r");
+				Assert.Equal("DISP_CON_ACC_ID", grid.ActiveCell.Column.Key);
+				Assert.Equal(0, view.CurrentCell.RowIndex);
+				DayBookTests.Close(host);
+			}
+			Assert.Empty(boxes);
+		}
+
 		[Theory]
 		[InlineData("ExpenseBook", "2200", 2200.0, false)]              // 経費帳: the expense on the debit side, paid from cash
 		[InlineData("RealEstateExpenseBook", "100000", 100000.0, true)] // 不動産賃貸収入帳 (賃貸料): the income on the credit side, into cash

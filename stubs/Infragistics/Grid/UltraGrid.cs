@@ -1337,7 +1337,8 @@ namespace Infragistics.Win.UltraWinGrid
                     forwarded = e;
                     owner.ForwardKeyDown(e);
                 }
-                if (e.Handled)
+                // an Enter the owner leaves runs no move of the view's own here either (see ProcessDialogKey below)
+                if (e.Handled || e.KeyCode == Keys.Enter)
                     return true;
                 UserInput++;
                 try { return base.ProcessDataGridViewKey(e); } finally { UserInput--; }
