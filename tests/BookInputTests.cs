@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
@@ -16,29 +15,9 @@ namespace BlueTaxReturn.Tests
 	/// The books and the day book (仕訳入力) opened from their menu entries on a copy of the template database (period 1 = 2026),
 	/// typed into and clicked as a user does: Return along a book's row, a single amount, Delete on a chosen journal.
 	/// </summary>
-	public class BookInputTests : IDisposable
+	public class BookInputTests : TemplateDataTest
 	{
 		private const int Cash = 1110001;   // 現金
-
-		private readonly string m_path = Path.GetTempFileName();
-
-		/// <summary>The culture the launcher starts the program in (the books show era dates).</summary>
-		private readonly System.Globalization.CultureInfo m_culture = System.Threading.Thread.CurrentThread.CurrentCulture, m_uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
-
-		public BookInputTests()
-		{
-			System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
-			File.Copy(TemplateFile.Template, m_path, true);
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-			System.Threading.Thread.CurrentThread.CurrentCulture = m_culture;
-			System.Threading.Thread.CurrentThread.CurrentUICulture = m_uiCulture;
-		}
 
 		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
 		{
@@ -69,20 +48,34 @@ namespace BlueTaxReturn.Tests
 			return view.GetCellDisplayRectangle(key == null ? -1 : view.Columns[key].Index, row, false);
 		}
 
+		/// <summary>Opens a book from its menu entry; its journal grid and the grid's view come out.</summary>
+		private static CommonChild OpenBook(string book, out CommonUICtrl.Grid.JournalGrid grid, out DataGridView view)
+		{
+			CommonChild host = MasterTests.OpenScreen(book);
+			grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			view = DayBookTests.FindControls<DataGridView>(grid).Single();
+			return host;
+		}
+
+		/// <summary>A click on the add row's date and a date of this month typed into its editor.</summary>
+		private static void TypeDateIntoAddRow(CommonUICtrl.Grid.JournalGrid grid, DataGridView view, int day)
+		{
+			UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+			Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+			view.EditingControl.Text = string.Format("2026/{0:00}/{1:00}", QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month, day);
+		}
+
 		[Fact]
 		public void BankBook_ReturnOnTheLastEntryColumn_EndsTheJournalAndStartsTheNextRow()
 		{
-			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			var boxes = new List<string>();
 			using (Answer(DialogResult.OK, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen("BankBook");
-				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				CommonUICtrl.Grid.JournalGrid grid;
+				DataGridView view;
+				CommonChild host = OpenBook("BankBook", out grid, out view);
 				// the date typed into the add row, Tab, the counter account, then 支出金額 (the row's last entry column) and Return
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
-				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
-				view.EditingControl.Text = string.Format("2026/{0:00}/20", month);
+				TypeDateIntoAddRow(grid, view, 20);
 				UserKeys.Type(host, "\t");
 				UltraGridRow typed = grid.ActiveRow;
 				typed.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded account selector writes
@@ -101,16 +94,13 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void ExpenseBook_Return_MovesAlongTheRow()
 		{
-			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			var boxes = new List<string>();
 			using (Answer(DialogResult.OK, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen("ExpenseBook");
-				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
-				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
-				view.EditingControl.Text = string.Format("2026/{0:00}/08", month);
+				CommonUICtrl.Grid.JournalGrid grid;
+				DataGridView view;
+				CommonChild host = OpenBook("ExpenseBook", out grid, out view);
+				TypeDateIntoAddRow(grid, view, 8);
 				// Return from the date: the account (its embedded selector), the summary, the amount, all in the typed row
 				int r = view.CurrentCell.RowIndex;
 				var seen = new List<string>();
@@ -132,9 +122,9 @@ namespace BlueTaxReturn.Tests
 			var boxes = new List<string>();
 			using (Answer(DialogResult.OK, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen("CashBook");
-				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				CommonUICtrl.Grid.JournalGrid grid;
+				DataGridView view;
+				CommonChild host = OpenBook("CashBook", out grid, out view);
 				// the account's selector takes the Return's move; the row does not change under it (nor is A saved again)
 				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", 0));
 				UserKeys.Type(host, "\r");
@@ -150,16 +140,13 @@ namespace BlueTaxReturn.Tests
 		[InlineData("RealEstateExpenseBook", "100000", 100000.0, true)] // 不動産賃貸収入帳 (賃貸料): the income on the credit side, into cash
 		public void ExpenseBook_AmountTypedIntoItsSingleAmountColumn_IsShownAndSavedAsTyped(string book, string keys, double amount, bool income)
 		{
-			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 			var boxes = new List<string>();
 			using (Answer(DialogResult.OK, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen(book);
-				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
-				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
-				view.EditingControl.Text = string.Format("2026/{0:00}/08", month);
+				CommonUICtrl.Grid.JournalGrid grid;
+				DataGridView view;
+				CommonChild host = OpenBook(book, out grid, out view);
+				TypeDateIntoAddRow(grid, view, 8);
 				UserKeys.Type(host, "\t");
 				UltraGridRow typed = grid.ActiveRow;
 				typed.Cells["DISP_CON_ACC_ID"].Value = Cash;   // what the embedded account selector writes
@@ -247,9 +234,9 @@ namespace BlueTaxReturn.Tests
 			var boxes = new List<string>();
 			using (Answer(DialogResult.Yes, boxes))
 			{
-				CommonChild host = MasterTests.OpenScreen("CashBook");
-				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				CommonUICtrl.Grid.JournalGrid grid;
+				DataGridView view;
+				CommonChild host = OpenBook("CashBook", out grid, out view);
 				UserKeys.Click(view, CellRect(view, "DISP_SUMMARY", 0));
 				UserKeys.Click(view, CellRect(view, null, 1));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);

@@ -471,13 +471,7 @@ namespace BlueTaxReturn.Tests
 			using (AnswerDialogs(dialog => dialog.Close()))
 			try
 			{
-				// as MainForm starts the standard mode
-				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
-				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
-				context.GetType().GetMethod("Initialize").Invoke(context, null);
-				main.Initialize();
-				CommonBaseData.CommonData.SetActiveMainForm(main);
-				main.Show();
+				MasterTests.StartStandardMode(main);
 				// the menu entry 取引 > かんたん入力, as a click on it opens it (StandardMain.OpenForm)
 				var define = new Common.FunctionDefine();
 				define.Initialize();

@@ -192,13 +192,7 @@ namespace BlueTaxReturn.Tests
 			var main = new Standard.StandardMain();
 			try
 			{
-				// as MainForm starts the standard mode
-				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
-				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
-				context.GetType().GetMethod("Initialize").Invoke(context, null);
-				main.Initialize();
-				CommonBaseData.CommonData.SetActiveMainForm(main);
-				main.Show();
+				MasterTests.StartStandardMode(main);
 				// the menu entry 固定資産 > 減価償却仕訳作成, as a click on it opens it (StandardMain.OpenForm)
 				var define = new FunctionDefine();
 				define.Initialize();

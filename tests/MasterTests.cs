@@ -252,6 +252,17 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(CommonBaseData.CommonData.PeriodRow.END_DATE, entry.JOURNAL_DATE);
 		}
 
+		/// <summary>Starts the main window's standard mode as MainForm does, and shows it.</summary>
+		internal static void StartStandardMode(Standard.StandardMain main)
+		{
+			Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
+			object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
+			context.GetType().GetMethod("Initialize").Invoke(context, null);
+			main.Initialize();
+			CommonBaseData.CommonData.SetActiveMainForm(main);
+			main.Show();
+		}
+
 		/// <summary>
 		/// Opens the screen of a menu entry in the host the main window docks its screens in
 		/// (StandardMain.OpenForm -> CommonChild.LoadChildForm); the caller disposes the host.
@@ -341,13 +352,7 @@ namespace BlueTaxReturn.Tests
 			var main = new Standard.StandardMain();
 			try
 			{
-				// as MainForm starts the standard mode
-				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
-				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
-				context.GetType().GetMethod("Initialize").Invoke(context, null);
-				main.Initialize();
-				CommonBaseData.CommonData.SetActiveMainForm(main);
-				main.Show();
+				MasterTests.StartStandardMode(main);
 				Application.DoEvents();
 				Assert.Single(System.Text.RegularExpressions.Regex.Matches(main.Text, "テスト商店"));
 

@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using System.Globalization;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using CommonUICtrl.Selector.ItemSelector;
@@ -20,22 +17,9 @@ namespace BlueTaxReturn.Tests
 	/// Issue 34 items 4-7: the screens of the 集計 menu and the day book's search, opened as the main window opens them, on a
 	/// copy of the template data file (period 1 = 2026). Needs a display (xvfb-run).
 	/// </summary>
-	public class SummaryListTests : IDisposable
+	public class SummaryListTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010, OrdinaryDeposit = 1112002;
-		private readonly string m_path = TemplateFile.NewDataFile();
-
-		public SummaryListTests()
-		{
-			Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("ja-JP");
-			Assert.True(CommonBaseData.SetDBFileForDBString(m_path));
-		}
-
-		public void Dispose()
-		{
-			CommonBaseData.DBCloseProcess(null, false);
-			File.Delete(m_path);
-		}
 
 		private static T Field<T>(object owner, string name)
 		{
@@ -61,13 +45,7 @@ namespace BlueTaxReturn.Tests
 			var main = new Standard.StandardMain();
 			try
 			{
-				// as MainForm starts the standard mode
-				Master.MasterBusinessSettings.InitializeBtrSettings(null, null, null);
-				object context = typeof(MainForm).Assembly.GetType("BlueTaxReturn.BtrContext").GetMethod("GetBrContext").Invoke(null, null);
-				context.GetType().GetMethod("Initialize").Invoke(context, null);
-				main.Initialize();
-				CommonBaseData.CommonData.SetActiveMainForm(main);
-				main.Show();
+				MasterTests.StartStandardMode(main);
 				Application.DoEvents();
 				Func<string, ToolStripMenuItem> item = formName => Field<MenuStrip>(main, "menu_standard").Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
 					.SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Tag is FunctionElement && ((FunctionElement)m.Tag).FormName == formName);
