@@ -54,6 +54,8 @@ namespace DBAccess.DBAccessor
                     if (!subAccAccIds.Contains(row.ACC_ID))
                     {
                         dt.ImportRow(row);
+                        // 初期設定ウィザードや開始残高設定と同じく、補助科目のない科目の残高は補助科目 0 に持つ
+                        dt[dt.Count - 1].SUB_ACC_ID = 0;
                     }
                 }
                 int nNegativeId = -1;

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// Issue 39: the carried balances in 開始残高設定, and the dictionary screen's memo column and detail list after an import,
+	/// each through the screens as the program opens them. Needs a display (xvfb-run).
+	/// </summary>
+	public class CarriedBalanceAndDictionaryTests
+	{
+		/// <summary>
+		/// ファイル > 次年度へ繰越 after a year with cash journals (現金 33,000 at the year's end, no sub-accounts): the new year's
+		/// マスタ設定 > 開始残高設定 shows the carried 33,000, and 40,000 typed there and applied replaces it (the trial balance
+		/// opens the account with 40,000, not with both).
+		/// </summary>
+		[Fact]
+		public void BroughtForward_TheCarriedCashBalanceIsShownInTheOpeningBalanceTab_AndAFigureTypedThereReplacesIt()
+		{
+			const int Cash = 1110001;
+			FileJobsTests.InProgram((folder, messages) =>
+			{
+				// the office details as the first setup writes them (every text "", the name typed)
+				FileJobsTests.OpenInMainWindow(FileJobsTests.NewUserFile(folder, "carried", "繰越商店", plain =>
+				{
+					foreach (System.Data.DataColumn c in new DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable().Columns)
+						if (c.DataType == typeof(string) && c.ColumnName != "BUSINESS_NAME") FileJobsTests.Execute(plain, "UPDATE [BTR_BUSINESS_PROFILE] SET [" + c.ColumnName + "] = ''");
+				}));
+				ClosingTests.BookIssueYear();
+				using (FileJobsTests.Answer<BroughtForward.BroughtForward>(dialog =>
+				{
+					var wizard = FileJobsTests.Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
+					for (int i = 0; i < 3; i++) FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrNext"));
+					FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrRun"));
+				}))
+				{
+					new BroughtForward.BroughtForward().ShowDialog();
+				}
+				Assert.Equal(new[] { "繰越処理が終了しました。" }, messages);
+				using (CommonChild host = MasterTests.OpenScreen("MasterSettings"))
+				{
+					var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+					UltraGridRow cash = grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Cash);
+					Assert.Equal("33,000", cash.Cells["AMOUNT"].Text);
+					DayBookTests.Type(grid, cash.Cells["AMOUNT"], "40000");
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+					MasterTests.Apply(host);
+				}
+				using (CommonChild host = MasterTests.OpenScreen("YearTrialBalance"))
+				{
+					var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
+					var row = grid.Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject).Single(r => (int)r["ACC_ID"] == Cash);
+					Assert.Equal(40000.0, Convert.ToDouble(row["START_BALANCE"]));
+				}
+			});
+		}
+	}
+}
