@@ -595,7 +595,7 @@ namespace BlueTaxReturn.Tests
 					Environment.SetEnvironmentVariable("PATH", path);
 				}
 				string[] urls = System.IO.File.ReadAllLines(noted);
-				Assert.Equal(new[] { LocalSetting.ONLINE_SUPPORT_URL, LocalSetting.ONLINE_USER_REGIST_URL }, urls);
+				Assert.Equal(new[] { BTRResource.Values.SupportURL, BTRResource.Values.OnlineUserRegistURL }, urls);
 				Assert.Empty(messages);
 			});
 		}

@@ -854,13 +854,13 @@ namespace BlueTaxReturn.Easy
         private void ToolStripMenuItem_OnlineSupport_Click(object sender, EventArgs e)
         {
             // スタート
-            System.Diagnostics.Process.Start("xdg-open", LocalSetting.ONLINE_SUPPORT_URL);
+            System.Diagnostics.Process.Start("xdg-open", BTRResource.Values.SupportURL);
         }
 
         private void ToolStripMenuItem_OnlineUserRegist_Click(object sender, EventArgs e)
         {
             // スタート
-            System.Diagnostics.Process.Start("xdg-open", LocalSetting.ONLINE_USER_REGIST_URL);
+            System.Diagnostics.Process.Start("xdg-open", BTRResource.Values.OnlineUserRegistURL);
         }
         #endregion
     }
