@@ -60,5 +60,35 @@ namespace BlueTaxReturn.Tests
 				}
 			});
 		}
+
+		/// <summary>
+		/// 辞書登録 > 編集 on the first entry: a memo typed into its line's memo box (the メモ cell clicked, 登録) and OK saved;
+		/// the screen's line shows the memo icon (the first memo of a new data file).
+		/// </summary>
+		[Fact]
+		public void DictionaryRegist_AMemoTypedForAnEntry_IsShownInItsLinesMemoColumn()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				using (var screen = new Dictionary.DictionaryRegist())
+				{
+					screen.Show();
+					Application.DoEvents();
+					using (FileJobsTests.Answer<Dictionary.DictionarySetting>(dialog =>
+					{
+						var lines = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(dialog, "btrGridDictionaryDetail");
+						lines.Rows[0].Cells["DISP_MEMO"].Activate();
+						lines.PerformAction(UltraGridAction.EnterEditMode);
+						var memo = MasterTests.Field<CommonUICtrl.BTRControls.BTRMemoInput>(dialog, "m_BtrMmInpt");
+						UserKeys.Type(memo, "receipt");
+						MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(memo, "BTRBtnRegist").PerformClick();
+						MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrOKButton").PerformClick();
+					}))
+						MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnEdit").PerformClick();
+					UltraGridRow line = MasterTests.Field<UltraGrid>(screen, "uGridDetail").Rows.Cast<UltraGridRow>().Single(r => !r.Hidden);
+					Assert.NotNull(line.Cells["DISP_MEMO"].Appearance.ImageBackground);
+				}
+			});
+		}
 	}
 }

@@ -1022,6 +1022,10 @@ INSERT INTO `BTR_USERS` (`ID`, `STATUS_ID`, `USER_NAME`, `USER_ID`, `USER_PASSWO
 -- The template period; the first setup wizard sets its dates and file path (FirstSetup.SetPeriodInfo).
 INSERT INTO `BTR_PERIOD` (`ID`, `START_DATE`, `END_DATE`, `IS_ACTIVE`, `ALREADY_SET`, `CREATE_DATE_TIME`, `FILE_PATH`, `REMARK`, `IS_IN_THIS_FILE`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
   (1, '2026-01-01 00:00:00', '2026-12-31 00:00:00', 1, 0, '2026-01-01 00:00:00', NULL, NULL, 1, 1, '2026-01-01 00:00:00');
+-- Memo 1 is the blank memo: MEMO_ID 1 means "no memo" (a new journal's default, a cleared memo; the books and the dictionary
+-- screens show no memo icon for it), so the memos users type start at 2.
+INSERT INTO `BTR_JNL_MEMO` (`ID`, `PERIOD_ID`, `MEMO`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
+  (1, 1, '', 1, '2026-01-01 00:00:00');
 -- Month index of the period: 0 = opening balance, 1-6 = Jan-Jun, 7 = the mid-year slot (no month), 8-13 = Jul-Dec, 14 = closing (BTRConst.GetMonthIndexFromMonth).
 WITH v(`MONTH_INDEX`, `MONTH_`) AS (VALUES
   (0, 0),
