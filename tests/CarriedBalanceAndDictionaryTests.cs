@@ -90,5 +90,49 @@ namespace BlueTaxReturn.Tests
 				}
 			});
 		}
+
+		/// <summary>
+		/// 辞書登録 > インポート of a dictionary file: after the note that it is done, with no row clicked, the list has an entry
+		/// chosen and the lines below are that entry's alone.
+		/// </summary>
+		[Fact]
+		public void DictionaryRegist_AfterAnImport_TheLinesBelowAreTheChosenEntrysOnly()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllLines(file, new[] {
+				"[表題行],取引名,サーチキー１,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行],電話代の支払,ﾃﾞﾝﾜ,通信費,,現金,,電話代" }, System.Text.Encoding.GetEncoding("Shift_JIS"));
+			var boxes = new List<string>();
+			try
+			{
+				ClosingPrintTests.WithDataFile(delegate
+				{
+					using (var screen = new Dictionary.DictionaryRegist())
+					{
+						screen.Show();
+						Application.DoEvents();
+						using (MasterTests.Answer<Form>(dialog =>
+						{
+							if (dialog is ImportExport.ImportDicFileDlg)
+							{
+								MasterTests.Field<Control>(dialog, "btrTextFileName").Text = file;
+								MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnExport").PerformClick();
+							}
+							else { boxes.Add(dialog.Text); dialog.DialogResult = DialogResult.OK; }
+						}, boxes))
+							MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick();
+						UltraGridRow chosen = MasterTests.Field<UltraGrid>(screen, "uGridList").ActiveRow;
+						Assert.NotNull(chosen);
+						var lines = MasterTests.Field<UltraGrid>(screen, "uGridDetail").Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).ToArray();
+						Assert.NotEmpty(lines);
+						Assert.All(lines, r => Assert.Equal(chosen.Cells["DICTIONARY_ID"].Value, r.Cells["DICTIONARY_ID"].Value));
+					}
+				});
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
 	}
 }

@@ -828,10 +828,10 @@ namespace BlueTaxReturn.Dictionary
                 m_dtSet = dbAccess.GetDictionary();
                 return true;
             });
-            ChangeDispType();
             m_bsDetail.Filter = FILTER_BASE;
             m_bsList.DataSource = m_dtSet;
             m_bsDetail.DataSource = m_dtSet;
+            ChangeDispType();
         }
 
         /// <summary>
