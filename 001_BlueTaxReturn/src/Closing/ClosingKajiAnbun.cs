@@ -1017,6 +1017,9 @@ namespace BlueTaxReturn.Closing
       dtRow.DEBIT_TAX_AMOUNT = (double)drTaxAmount;
       dtRow.CREDIT_AMOUNT = (double)crAmt;
       dtRow.CREDIT_TAX_AMOUNT = (double)crTaxAmount;
+      // 消費税科目は仕訳欄からの登録と同じく消費税区分から決める（集計は消費税科目で消費税額を計上する）
+      dtRow.DEBIT_TAX_ACC_ID = JournalGrid.GetTaxAccIDFromTaxDiv((QuabeVo.BTRConst.TaxDiv)dtRow.DEBIT_TAX_DIV);
+      dtRow.CREDIT_TAX_ACC_ID = JournalGrid.GetTaxAccIDFromTaxDiv((QuabeVo.BTRConst.TaxDiv)dtRow.CREDIT_TAX_DIV);
 
       dtRow.CLOSING_DIV = (IsClosingJnl) ? ((byte)1) : ((byte)0);
       // 一連番号＋１を持ち出す
