@@ -86,7 +86,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
         }
 
         /// <summary>
-        /// 指定した消費税区分の行を並べる（無い区分は0の行）。金額は借方・貸方とも正の値で届く。
+        /// 指定した消費税区分の行を並べる（無い区分は0の行）。金額は区分の側（逆側は差し引き）の正の値で届く。
         /// </summary>
         private TRIAL_BALANCE_SALES_TAXDataTable GetSalesSummaryDataTable(TRIAL_BALANCE_SALES_TAXDataTable dt, params BTRConst.TaxDiv[] taxDivs)
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Linq;
 using DBAccess.DBAccessor;
 using DBAccess.SQL;
 
@@ -620,7 +621,8 @@ namespace DBAccess.DBAccessor.UserDataAdapter
             using (OleDbCommand cmd = new OleDbCommand())
             {
                 cmd.Connection = Connection;
-                cmd.CommandText = DBAccessSQL.TRIAL_BALANCE_SALES_TAX;
+                // 区分ごとの金額はその区分の側（BTRConst.TaxDivDrcr）から逆側を差し引く：貸方側の区分を {0} に並べる
+                cmd.CommandText = string.Format(DBAccessSQL.TRIAL_BALANCE_SALES_TAX, string.Join(", ", BTRConst.TaxDivDrcr.Where(d => d.Value < 0).Select(d => d.Key)));
                 cmd.CommandType = CommandType.Text;
                 cmd.Transaction = Transaction;
                 cmd.Parameters.Add(new OleDbParameter("PERIOD_ID", OleDbType.Integer));

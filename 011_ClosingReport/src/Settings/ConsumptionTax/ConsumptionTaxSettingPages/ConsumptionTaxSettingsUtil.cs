@@ -58,7 +58,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // not depend on dtStart and dtEnd.
             m_rPeriodRow = dbAccess.GetSalesTaxSummaryForBasePeriod(true);
             dtSaleTax = dbAccess.TrialBalanceSalesTax(dtStart, dtEnd, true);
-            // The summary adds debit and credit amounts up (positive); the figures below read the credit-side divisions
+            // The summary gives each division's amount on its own side (positive); the figures below read the credit-side divisions
             // (sales, returns of purchases) as credit balances, negative.
             foreach (DataRow row in dtSaleTax.Select(String.Format("{0} IN ({1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})", dtSaleTax.TAX_DIVColumn.ColumnName,
                 (int)BTR.TaxDiv.SalesTax, (int)BTR.TaxDiv.BadDebtRecoverySalesTax, (int)BTR.TaxDiv.ExportSales, (int)BTR.TaxDiv.NonAssetSalesDivision,
