@@ -54,7 +54,7 @@ namespace JournalCtrl
                 return true;
             });
             m_listSlip.Clear();
-            foreach (BTR_JOURNALRow row in dt.Select(string.Format("JOURNAL_TYPE = {0}", (byte)m_journalType), "SLIP_NO ASC"))
+            foreach (BTR_JOURNALRow row in dt.Select(string.Format("JOURNAL_TYPE = {0} AND STATUS_FLG <> {1}", (byte)m_journalType, (byte)StatusFlg.Deleted), "SLIP_NO ASC"))
             {
                 if (!m_listSlip.Contains(row.SERIAL_ID))
                 {
@@ -83,7 +83,7 @@ namespace JournalCtrl
                     dt = dbAccess.GetJournalDataTable();
                     return true;
                 });
-                foreach (DataRow row in dt.Select(string.Format("SERIAL_ID = {0}", m_serialID), "ORDER_IN_SLIP ASC"))
+                foreach (DataRow row in dt.Select(string.Format("SERIAL_ID = {0} AND STATUS_FLG <> {1}", m_serialID, (byte)StatusFlg.Deleted), "ORDER_IN_SLIP ASC"))
                 {
                     slip.ImportRow(row);
                 }
@@ -203,9 +203,10 @@ namespace JournalCtrl
                 return;
             }
             int deleted = m_serialID;
-            foreach (DataRow row in UGridJnlEdit.m_dtJournal.Select())
+            // as the books' delete does: saved rows are flagged deleted (STATUS_FLG 0) and written as an update, rows not yet saved are dropped
+            foreach (BTR_JOURNALRow row in UGridJnlEdit.m_dtJournal.Select())
             {
-                row.Delete();
+                if (row.RowState == DataRowState.Added) row.Delete(); else row.STATUS_FLG = (byte)StatusFlg.Deleted;
             }
             if (!JournalGrid.UpdateJournalGridData(UGridJnlEdit.m_dtJournal, UGridJnlEdit.MemoDataTable, UGridJnlEdit.m_slipRow, false))
             {
