@@ -78,5 +78,33 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { "この伝票を削除しますか？" }, texts);
 			Assert.Empty(Stored().Where(r => r.STATUS_FLG != 0));
 		}
+
+		/// <summary>
+		/// The day book screen's import button takes a CSV of two journals numbered 1 and 2 in its 仕訳番号 column into data
+		/// holding a two-line slip and a journal (serial ids 1 and 2): each imported journal gets a serial id of its own after
+		/// the stored ones, which keep theirs.
+		/// </summary>
+		[Fact]
+		public void DayBookImport_JournalsTakeSerialIdsOfTheirOwn()
+		{
+			Store(QuabeVo.BTRConst.JournalType.TransferSlip, 1, 1000, 500);
+			Store(QuabeVo.BTRConst.JournalType.DepositSlip, 2, 700);
+			var stored = Stored().ToDictionary(r => r.ID, r => r.SERIAL_ID);
+			Assert.Equal(new[] { 1, 1, 2 }, stored.Values.ToArray());
+			string file = System.IO.Path.GetTempFileName() + ".csv";
+			System.IO.File.WriteAllLines(file, new[] {
+				"[表題行],日付,伝票No.,タイプ,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要,仕訳番号",
+				"[明細行],2026/03/11,1,,現金,800,売上（収入）金額,800,imported one,1",
+				"[明細行],2026/03/12,2,,現金,900,売上（収入）金額,900,imported two,2" }, System.Text.Encoding.GetEncoding("Shift_JIS"));
+			var shown = new List<string>();
+			using (CommonChild host = DayBookTests.OpenDayBook())
+			using (ImportExportTests.Answer(file, null, shown))
+				FileJobsTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrImport").PerformClick();
+			System.IO.File.Delete(file);
+			Assert.Equal(new[] { "ImportFileDlg", "インポートが完了しました。" }, shown);
+			var all = Stored();
+			Assert.All(all.Where(r => stored.ContainsKey(r.ID)), r => Assert.Equal(stored[r.ID], r.SERIAL_ID));
+			Assert.Equal(new[] { 3, 4 }, all.Where(r => !stored.ContainsKey(r.ID)).OrderBy(r => r.JOURNAL_DATE).Select(r => r.SERIAL_ID).ToArray());
+		}
 	}
 }

@@ -55,7 +55,7 @@ namespace BlueTaxReturn.ImportExport
             // Work date and input date both use position 60, so both map to the same file column.
             AddData(60, "作業日付", typeof(DateTime), typeof(DateTime));
 
-            AddData(4, "仕訳番号", typeof(int), typeof(int));
+            AddData(-1, "仕訳番号", typeof(int), typeof(int));
             AddData(60, "入力日付", typeof(DateTime), typeof(DateTime));
 
             return true;
