@@ -419,10 +419,9 @@ namespace BlueTaxReturn.Standard
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool3);
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool2);
             this.uPanelCommandTool.ClientArea.Controls.Add(this.uBtnCommandTool1);
-            this.uPanelCommandTool.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.uPanelCommandTool.Location = new System.Drawing.Point(474, 0);
+            this.uPanelCommandTool.Location = new System.Drawing.Point(0, 62);
             this.uPanelCommandTool.Name = "uPanelCommandTool";
-            this.uPanelCommandTool.Size = new System.Drawing.Size(201, 93);
+            this.uPanelCommandTool.Size = new System.Drawing.Size(550, 31);
             this.uPanelCommandTool.TabIndex = 58;
             // 
             // uBtnCommandTool6
@@ -766,12 +765,15 @@ namespace BlueTaxReturn.Standard
             this.m_commandButtons[4] = uBtnCommandTool5;
             this.m_commandButtons[5] = uBtnCommandTool6;
             // Slot order matches the command list: command i goes to button i.
+            // The buttons stand in one row under the top art buttons, none of which covers them.
             for (int i = 0; i < 6; i++)
             {
+                this.m_commandButtons[i].Location = new System.Drawing.Point(11 + i * 91, 4);
                 this.m_commandButtons[i].Click += new EventHandler(uBtnCommandTool_Click);
             }
             // Print shares the tool-button handler, so the Tag it carries decides the command it
             // sends.
+            this.uBtnPrint.Tag = Command.PRINT;
             this.uBtnPrint.Click += new EventHandler(uBtnCommandTool_Click);
 
             // The Tag holds the work-area ID that uButtonCommand_Click selects. A button with a
