@@ -246,6 +246,9 @@ namespace CommonUICtrl.BTRControls.BTRAmountEditors
                 // entry.
                 m_inputAmountDlg.SetAmountToDisplay((double)this.Value , true);
                 m_inputAmountDlg.Show();
+                // Mono's Show focuses the dialog's display box, and no WM_ACTIVATE gives the focus
+                // back (CALDELIXAmountEditorDlg.WndProc): the keys typed stay with this editor.
+                this.Focus();
             }
         }
 

@@ -158,40 +158,7 @@ namespace CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors
                         // A click on empty panel space finds no child and does nothing.
                         if(ctrl != null)
                         {
-                            object sender = ctrl;
-                            if (sender.Equals(this.UBtnClearAll))
-                            {
-                                this.UBtnClearProc();       // クリアボタン
-                            }
-                            else if (sender.Equals(this.UBtnMinus))
-                            {
-                                this.UBtnMinusProc();       // マイナスボタン
-                            }
-                            else if (sender.Equals(this.UBtnBackspace))
-                            {
-                                this.UBtnDeleteProc();      // 一文字戻しボタン
-                            }
-                            else if (sender.Equals(this.UBtnTaxOn))
-                            {
-                                this.UBtnTaxOnProc();       // 税込ボタン
-                            }
-                            else if (sender.Equals(this.UBtnTaxOff))
-                            {
-                                this.UBtnTaxOffProc();      // 税抜ボタン
-                            }
-                            else if (sender.Equals(this.uBtnOK))
-                            {
-                                this.UBtnOKButtonProc();    // OK確定ボタン
-                            }
-                            else if (sender.Equals(this.uBtnCancel))
-                            {
-                                this.UBtnCancelButtonProc();    // キャンセルボタン
-                            }
-                            else
-                            {
-                                // -- 数値ボタン処理 --
-                                UBtnCalcButtonProc(sender);
-                            }
+                            this.ChildButtonProc(ctrl);
                         }
                     }
                     break;
@@ -202,10 +169,56 @@ namespace CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors
             base.WndProc(ref m);
         }
 
+        /// <summary>キー入力フォーム上のボタンが押された時の処理を行います</summary>
+        /// <param name="sender">押されたコントロール</param>
+        private void ChildButtonProc(object sender)
+        {
+            if (sender.Equals(this.UBtnClearAll))
+            {
+                this.UBtnClearProc();       // クリアボタン
+            }
+            else if (sender.Equals(this.UBtnMinus))
+            {
+                this.UBtnMinusProc();       // マイナスボタン
+            }
+            else if (sender.Equals(this.UBtnBackspace))
+            {
+                this.UBtnDeleteProc();      // 一文字戻しボタン
+            }
+            else if (sender.Equals(this.UBtnTaxOn))
+            {
+                this.UBtnTaxOnProc();       // 税込ボタン
+            }
+            else if (sender.Equals(this.UBtnTaxOff))
+            {
+                this.UBtnTaxOffProc();      // 税抜ボタン
+            }
+            else if (sender.Equals(this.uBtnOK))
+            {
+                this.UBtnOKButtonProc();    // OK確定ボタン
+            }
+            else if (sender.Equals(this.uBtnCancel))
+            {
+                this.UBtnCancelButtonProc();    // キャンセルボタン
+            }
+            else
+            {
+                // -- 数値ボタン処理 --
+                UBtnCalcButtonProc(sender);
+            }
+        }
+
         /// <summary>初期化処理を行います</summary>
         public CALDELIXAmountEditorDlg(EmbeddableCaldelixEditorWithText parentCtrl)
         {
             InitializeComponent();
+
+            // Mono's WinForms sends no WM_PARENTNOTIFY for a click on a child window: there the
+            // children's own left-button MouseDown runs the same handling.
+            foreach (Control child in this.CALDELIXPnlUnderNumber.ClientArea.Controls)
+            {
+                child.MouseDown += (sender, e) => { if (e.Button == MouseButtons.Left) this.ChildButtonProc(sender); };
+            }
 
             #region ボタンイメージ
 
