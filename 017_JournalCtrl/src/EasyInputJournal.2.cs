@@ -344,24 +344,27 @@ namespace JournalCtrl
                 // データ設定
                 UGridDictionary.DataSource = m_dtDispDic;                
 
-                // 一覧には名前の列だけを出す（見出しは各一覧の上のタイトル）
+                // 一覧には名前の列だけを出す（見出しは各一覧の上のタイトル、辞書は辞書登録の一覧と同じ）
                 ShowLabelColumnsOnly(UGridDealingsType, "NAME");
                 ShowLabelColumnsOnly(UGridDealingsDiv, CommonData.DealingsDivTable.DEALINGS_DIV_LABELColumn.ColumnName);
                 ShowLabelColumnsOnly(UGridDictionary, m_dtDispDic.DICTIONARY_LABELColumn.ColumnName, m_dtDispDic.GENERATION_TYPEColumn.ColumnName);
+                UGridDealingsType.DisplayLayout.Bands[0].Columns["NAME"].Header.Caption = btrTitle1.Text;
+                UGridDealingsDiv.DisplayLayout.Bands[0].Columns[CommonData.DealingsDivTable.DEALINGS_DIV_LABELColumn.ColumnName].Header.Caption = btrTitle2.Text;
+                UGridDictionary.DisplayLayout.Bands[0].Columns[m_dtDispDic.DICTIONARY_LABELColumn.ColumnName].Header.Caption = "取引の名称";
+                UGridDictionary.DisplayLayout.Bands[0].Columns[m_dtDispDic.GENERATION_TYPEColumn.ColumnName].Header.Caption = "生成元";
             }
 
             // Base OnLoad runs after the data is loaded and bound.
             base.OnLoad(e);
         }
 
-        /// <summary>一覧の列のうち指定の列だけを見せ、列見出しを隠す</summary>
+        /// <summary>一覧の列のうち指定の列だけを見せる</summary>
         private static void ShowLabelColumnsOnly(UltraGrid grid, params string[] shownColumns)
         {
             foreach (UltraGridColumn column in grid.DisplayLayout.Bands[0].Columns)
             {
                 column.Hidden = Array.IndexOf(shownColumns, column.Key) < 0;
             }
-            grid.DisplayLayout.Bands[0].ColHeadersVisible = false;
         }
 
         public override void OnActiveForm()
