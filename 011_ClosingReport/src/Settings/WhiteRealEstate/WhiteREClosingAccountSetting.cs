@@ -386,6 +386,10 @@ namespace ClosingReport.Settings.WhiteRealEstate
                                                                              out m_dtSoaAcc,
                                                                              out m_dtAcc);
 
+                // Assigned only after the tables and dictionary are loaded, since the tree built
+                // from this source reads them in its initialize events.
+                m_bsAccount.DataSource = accTable;
+
                 // ACC_DIV 100 is excluded for both types. Any other AccType leaves the account
                 // filter unset.
                 switch (m_accType)
@@ -408,9 +412,8 @@ namespace ClosingReport.Settings.WhiteRealEstate
                         break;
                 }
 
-                // Assigned only after the tables and dictionary are loaded, since the tree built
-                // from this source reads them in its initialize events.
-                m_bsAccount.DataSource = accTable;
+                // the tree is built again with the filter
+                CTrViwAccList.RefreshTree();
             }
         }
 
