@@ -2463,6 +2463,8 @@ namespace BlueTaxReturn.Standard
                     if (disp != null)
                     {
                         (disp.Form as BTRBaseForm).ExecuteNotify(sender, e);
+                        // the child comes to the front, as a newly opened one does
+                        disp.Form.Activate();
                         return;
                     }
                     else
