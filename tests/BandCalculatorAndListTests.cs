@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.BTRControls;
+using CommonUICtrl.Util;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.Win32;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>Issue 40 items 7-10: the standard band's print, the amount calculator, the white real-estate 科目設定, かんたん入力's lists.</summary>
+	public class BandCalculatorAndListTests : TemplateDataTest
+	{
+		private const string Refusal = "体験版では印刷機能は使用できません。";
+
+		private static T Field<T>(object owner, string name)
+		{
+			return MasterTests.Field<T>(owner, name);
+		}
+
+		/// <summary>Opens a menu entry's screen in the standard main window, as a click on the entry does (StandardMain.OpenForm).</summary>
+		private static CommonChild Open(Standard.StandardMain main, string formName)
+		{
+			var define = new FunctionDefine();
+			define.Initialize();
+			main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null)
+				.Invoke(main, new object[] { define.FunctionList.OfType<FunctionElement>().Single(f => f.FormName == formName), null, null });
+			Application.DoEvents();
+			return main.MdiChildren.OfType<CommonChild>().Single(c => c.ChildForm.GetType().Name == formName);
+		}
+
+		/// <summary>Runs the job in the standard main window, under the trial, its message boxes answered OK and kept.</summary>
+		private static void InStandardMode(Action<Standard.StandardMain> job, List<string> messages)
+		{
+			var main = new Standard.StandardMain();
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\BlueTaxReturn"))
+			using (FixedAssetsTests.AnswerYes(messages))
+			{
+				object saved = key.GetValue("ActivationType");
+				key.SetValue("ActivationType", (int)QuabeVo.BTRConst.BTRActivationType.Trial);
+				try
+				{
+					MasterTests.StartStandardMode(main);
+					job(main);
+				}
+				finally
+				{
+					if (saved == null) key.DeleteValue("ActivationType", false); else key.SetValue("ActivationType", saved);
+					CommonBaseData.CommonData.SetActiveMainForm(null);
+					main.Dispose();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Item 7: with 仕訳入力 open, the band's 印刷 beside ヘルプ and the day book's own 印刷 in the band, clicked where
+		/// they show (no top art button lies over them), print the day book: under the trial, its refusal.
+		/// </summary>
+		[Fact]
+		public void TheBandsPrintButtonsClickedWhereTheyShowPrintTheDayBook()
+		{
+			var messages = new List<string>();
+			InStandardMode(main =>
+			{
+				Open(main, "InputDayBook");
+				EasyTests.ClickOnScreen(Field<UltraButton>(main, "uBtnPrint"));
+				var bandPrint = Field<UltraButton>(main, "uBtnCommandTool1");
+				Assert.Equal("印刷", bandPrint.Text);
+				EasyTests.ClickOnScreen(bandPrint);
+			}, messages);
+			Assert.Equal(new[] { Refusal, Refusal }, messages);
+		}
+
+		/// <summary>
+		/// Item 8: かんたん入力's 金額 box, its ▼ clicked: a key typed then, a click on the calculator's 2 and on OK put 12
+		/// into the box.
+		/// </summary>
+		[Fact]
+		public void TheAmountCalculatorTakesTypedKeysAndClicksAndPutsItsResultInTheBox()
+		{
+			var messages = new List<string>();
+			InStandardMode(main =>
+			{
+				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				var easy = Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
+				Field<BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
+				Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
+				var amount = Field<BTRAmountEditor>(easy, "btrAEAmount");
+				amount.Focus();
+				Application.DoEvents();
+				EasyTests.ClickOnScreen(DayBookTests.FindControls<Button>(amount).Single(b => b.Visible));
+				var calculator = (Form)((CommonUICtrl.BTRControls.BTRAmountEditors.EmbeddableBtrEditorWithText)amount.Editor).SubWindowObject;
+				Assert.True(calculator.Visible);
+				Form focused = Application.OpenForms.Cast<Form>().First(f => UserKeys.Focused(f) != null);
+				UserKeys.Type(focused, "1");
+				EasyTests.ClickOnScreen(Field<Control>(calculator, "UBtnTwo"));
+				EasyTests.ClickOnScreen(Field<Control>(calculator, "uBtnOK"));
+				Assert.False(calculator.Visible);
+				Assert.Equal(12L, amount.GetAmount());
+			}, messages);
+			Assert.Empty(messages);
+		}
+
+		/// <summary>Item 9: 収支内訳書(不動産所得用) > 科目設定 lists the real-estate accounts alone (FIRST_DIV 8), no subtotal rows.</summary>
+		[Fact]
+		public void TheWhiteRealEstateAccountSettingListsOnlyRealEstateAccounts()
+		{
+			using (CommonChild host = MasterTests.OpenScreen("WhiteREClosingAccountSetting"))
+			{
+				var tree = DayBookTests.FindControls<Infragistics.Win.UltraWinTree.UltraTree>(host).Single(t => t.Visible);
+				var rows = MasterTests.AllNodes(tree.Nodes).Select(n => n.Tag).OfType<System.Data.DataRow>().ToList();
+				Assert.NotEmpty(rows);
+				Assert.All(rows, r => Assert.Equal(8, Convert.ToInt32(r["FIRST_DIV"])));
+				Assert.All(rows, r => Assert.NotEqual((int)QuabeVo.BTRConst.AccDiv.SumUp, Convert.ToInt32(r["ACC_DIV"])));
+			}
+		}
+
+		/// <summary>Item 10: かんたん入力's three lists show captions over their columns, not the column names.</summary>
+		[Fact]
+		public void TheEasyInputListsHeadersReadAsCaptions()
+		{
+			using (CommonChild host = MasterTests.OpenScreen("EasyInputHistory"))
+			{
+				var easy = Field<JournalCtrl.EasyInputJournal>(host.ChildForm, "JnlCtrl");
+				string[][] headers = new[] { "UGridDealingsType", "UGridDealingsDiv", "UGridDictionary" }
+					.Select(name => DayBookTests.FindControls<DataGridView>(Field<UltraGrid>(easy, name)).Single())
+					.Select(view => view.ColumnHeadersVisible ? view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray() : new string[0])
+					.ToArray();
+				Assert.Equal(new[] { new[] { "取引の種類" }, new[] { "取引の区分" }, new[] { "取引の名称", "生成元" } }, headers);
+			}
+		}
+
+		/// <summary>
+		/// Item 10: with 仕訳入力 open, an entry registered in かんたん入力 and its 確定内容照会 clicked bring 仕訳入力's tab to
+		/// the front, on that journal.
+		/// </summary>
+		[Fact]
+		public void EasyInputsConfirmBringsTheOpenDayBookToTheFront()
+		{
+			var messages = new List<string>();
+			InStandardMode(main =>
+			{
+				CommonChild dayBook = Open(main, "InputDayBook");
+				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				var easy = Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
+				Field<BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
+				Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
+				Field<UltraGrid>(easy, "UGridDictionary").Rows[0].Activate();
+				Field<BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
+				EasyTests.ClickOnScreen(Field<UltraButton>(easy, "SaveToDB"));
+				EasyTests.ClickOnScreen(Field<BTRButton>(easy, "btrBtnConfirm"));
+				var tabs = Field<Infragistics.Win.UltraWinTabbedMdi.UltraTabbedMdiManager>(main, "uTabbedMdiMgr_standard");
+				Assert.Same(dayBook, tabs.ActiveTab.Form);
+				var grid = Field<CommonUICtrl.Grid.JournalGrid>(Field<JournalCtrl.InputDayBook>(dayBook.ChildForm, "JnlCtrl"), "UGridJnlEdit");
+				Assert.Equal(2200.0, Convert.ToDouble(grid.ActiveRow.Cells["DEBIT_AMOUNT"].Value));
+			}, messages);
+			Assert.Equal(new[] { "登録に成功しました。" }, messages);
+		}
+	}
+}
