@@ -872,10 +872,7 @@ namespace JournalCtrl
             ultraGridGroup2});
             ultraGridBand1.RowLayoutStyle = Infragistics.Win.UltraWinGrid.RowLayoutStyle.GroupLayout;
             this.AddDispAmountColumns(ultraGridBand1);
-            SetTabOrder(ultraGridBand1,
-                "JOURNAL_DATE", "DISP_CON_ACC_ID", "DISP_CON_SUB_ACC_ID", "DISP_SUMMARY", "DISP_SUB_ACC_ID",
-                "DISP_TAX_DIV", "DISP_TAX_CALC_DIV", "DISP_CON_TAX_DIV", "DISP_CON_TAX_CALC_DIV",
-                "DISP_CREDIT_AMOUNT", "DISP_DEBIT_TAX_AMOUNT", "DISP_DEBIT_AMOUNT", "DISP_CREDIT_TAX_AMOUNT");
+            SetTabOrder(ultraGridBand1, BookTabOrder);
             this.UGridJnlEdit.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.UGridJnlEdit.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             this.UGridJnlEdit.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
