@@ -553,6 +553,13 @@ namespace CommonUICtrl.Selector.ItemSelector
             base.Dispose(disposing);
         }
 
+        protected override void OnLeave(EventArgs e)
+        {
+            // the list is a drop-down of this selector: it goes when the focus leaves the selector
+            CloseSelectorDlg();
+            base.OnLeave(e);
+        }
+
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
