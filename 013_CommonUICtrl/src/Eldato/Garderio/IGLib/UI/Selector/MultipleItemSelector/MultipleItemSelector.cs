@@ -191,6 +191,9 @@ namespace Eldato.Garderio.IGLib.UI.Selector.MultipleItemSelector
             m_grid.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
             m_grid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
             m_grid.InitializeRow += (s, e) => m_owner.OnInitializeGridRow(e.Row);
+            // a double-click or Enter on the list chooses as OK does
+            m_grid.DoubleClickRow += (s, e) => Commit();
+            m_grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Return) Commit(); };
             Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
             Button cancel = new Button { Text = "キャンセル", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
