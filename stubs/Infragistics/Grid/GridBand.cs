@@ -384,6 +384,18 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value, FormatInfo ?? CultureInfo.CurrentCulture);
         }
 
+        /// <summary>The date mask's text with its places filled by the digits typed, one digit a place ("1201" in "mm/dd" is
+        /// "12/01"), as the masked editor takes them; null when the text is not those digits (a number's mask places its
+        /// separators by the value).</summary>
+        internal string FillMaskPlaces(string text)
+        {
+            string mask = (MaskInput ?? string.Empty).Replace("{LOC}", "");
+            if ((System.Nullable.GetUnderlyingType(DataType) ?? DataType) != typeof(DateTime) || text.Length == mask.Length || text.Length != mask.Count(char.IsLetter) || !text.All(char.IsDigit))
+                return null;
+            int next = 0;
+            return new string(mask.Select(c => char.IsLetter(c) ? text[next++] : c).ToArray());
+        }
+
         /// <summary>Turns what the user typed into a value of the column's type (throws when it cannot); a date typed as
         /// month/day keeps the year of the cell's current value, as a date mask keeps the parts not typed over.</summary>
         internal object ParseText(string text, object current = null)

@@ -675,6 +675,14 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridCell cell = editingCell;
             if (cell == null || !view.IsCurrentCellInEditMode)
                 return;
+            string filled = cell.Column.FillMaskPlaces(editingControl.Text);
+            if (filled != null)
+            {
+                // a masked cell takes the digits typed into its mask's places; the text set comes back here
+                editingControl.Text = filled;
+                (editingControl as TextBoxBase)?.Select(filled.Length, 0);
+                return;
+            }
             if (cell.Row.IsTemplate)
             {
                 // The first keystroke in the template add-row adds the row; editing carries on in the new row's cell.
