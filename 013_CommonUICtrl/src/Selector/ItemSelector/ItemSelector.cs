@@ -553,11 +553,12 @@ namespace CommonUICtrl.Selector.ItemSelector
             base.Dispose(disposing);
         }
 
-        protected override void OnLeave(EventArgs e)
+        protected override void OnVisibleChanged(EventArgs e)
         {
-            // the list is a drop-down of this selector: it goes when the focus leaves the selector
-            CloseSelectorDlg();
-            base.OnLeave(e);
+            // the list is a drop-down of this selector: it goes with the selector (an embedded one hides when its cell is left)
+            if (!Visible)
+                CloseSelectorDlg();
+            base.OnVisibleChanged(e);
         }
 
         protected override void OnResize(EventArgs e)
