@@ -568,7 +568,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             for (int i = 0; i < 5; i++)
             {
                 DataRow[] segResult = tBalanceTaxSeg.Select(string.Format("{0} = {1}", tBalanceTaxSeg.TAX_BIZ_DIVColumn.ColumnName, i + 1));
-                // The summary has a row only for the business types that have journals.
+                // The summary has a row for each business type 1-5, and one (6) for sales without a type.
                 TRIAL_BALANCE_SALES_TAX_SEGRow rowSeg = (0 < segResult.Length) ? (TRIAL_BALANCE_SALES_TAX_SEGRow)segResult[0] : null;
                 // Sales are negated and then floored to whole thousands. For example, a SUM_AMOUNT
                 // of -1,234,567 gives 1,234,000. A business type without a row gives 0.

@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using CommonUICtrl.Util;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// Issue 40 items 4-6: 消費税集計表's 事業区分別 tab, 消費税区分集計表 and the day book's export read back by its import, on a copy
+	/// of the template data file (period 1 = 2026). Needs a display (xvfb-run).
+	/// </summary>
+	public class TaxSummaryAndExchangeTests : TemplateDataTest
+	{
+		private const int Cash = 1110001, OrdinaryDeposit = 1112002, Receivable = 1120003, Sales = 3111001, Rent = 3122014;
+
+		/// <summary>
+		/// Item 4: 簡易課税, 税込経理; a sale without a business class (made under 原則課税), a 第五種 sale and a taxable purchase:
+		/// 事業区分別 after 集計実行 shows a row for each class in the labels' order, the sales under their class, no purchase.
+		/// </summary>
+		[Fact]
+		public void SegmentTabShowsEachClassesSalesInItsRow()
+		{
+			CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_METHOD = 1;
+			CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD = 1;
+			SummaryTests.AddJournals(new DateTime(2026, 3, 10), Receivable, Sales, 110000.0, 0, new DateTime(2026, 4, 25), Rent, OrdinaryDeposit, 66000.0, 0,
+				new DateTime(2026, 8, 1), Cash, Sales, 33000.0, 0);
+			// the tax side as the journal grid stores it (net amount and tax, tax included at 10%)
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_BIZ_DIV] = iif([CREDIT_AMOUNT] = 33000, 5, 0), [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = [CREDIT_AMOUNT] / 11, [CREDIT_AMOUNT] = [CREDIT_AMOUNT] - [CREDIT_AMOUNT] / 11 WHERE [CREDIT_ACC_ID] = ?", Sales);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 6000, [DEBIT_AMOUNT] = 60000 WHERE [DEBIT_ACC_ID] = ?", Rent);
+			using (var form = new Summary.ConsumptionTaxTrialBalance())
+			{
+				form.Show();
+				((IButtonControl)form.Controls.Find("BtrBtnDoSummary", true).Single()).PerformClick();
+				Application.DoEvents();
+				var grid = (UltraGrid)form.Controls.Find("totalSegmentTax1", true).Single().Controls.Find("BtrGridSalesTax", true).Single();
+				Func<string, double[]> read = column => grid.Rows.Cast<UltraGridRow>().Select(r => Convert.ToDouble(r.Cells[column].Value)).ToArray();
+
+				// 第一種..第五種, 事業区分不明, 合計; 本体(税込) and 消費税 of the sales, and their totals
+				Assert.Equal(new[] { 1.0, 2, 3, 4, 5, 6, 7 }, read("TAX_BIZ_DIV"));
+				Assert.Equal(new[] { 0.0, 0, 0, 0, 33000, 110000, 143000 }, read("OUT_AMOUNT"));
+				Assert.Equal(new[] { 0.0, 0, 0, 0, 3000, 10000, 13000 }, read("SUM_TAX_AMOUNT"));
+			}
+		}
+	}
+}
