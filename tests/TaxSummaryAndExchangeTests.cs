@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -42,6 +43,33 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { 1.0, 2, 3, 4, 5, 6, 7 }, read("TAX_BIZ_DIV"));
 				Assert.Equal(new[] { 0.0, 0, 0, 0, 33000, 110000, 143000 }, read("OUT_AMOUNT"));
 				Assert.Equal(new[] { 0.0, 0, 0, 0, 3000, 10000, 13000 }, read("SUM_TAX_AMOUNT"));
+			}
+		}
+			/// <summary>
+		/// Item 5: 消費税区分集計表, 集計金額 税込金額 chosen in its list and 集計実行: the sub-account grid shows the sub-account and
+		/// its tax category under the titles 補助科目 and 税区分 (its amount columns have no place of their own in the layout).
+		/// </summary>
+		[Fact]
+		public void SubAccountGridShowsItsColumnsUnderTheirTitles()
+		{
+			CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD = 1;
+			SummaryTests.Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, 41, 2, 'ShopA', 1, 1)", Rent);
+			SummaryTests.Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", Rent);
+			SummaryTests.AddJournals(new DateTime(2026, 4, 25), Rent, OrdinaryDeposit, 66000.0, 41);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 6000, [DEBIT_AMOUNT] = 60000 WHERE [DEBIT_ACC_ID] = ?", Rent);
+			using (CommonChild host = MasterTests.OpenScreen("ConsumptionTaxDivTrialBalance"))
+			{
+				Application.DoEvents();
+				var amount = (CommonUICtrl.Selector.ItemSelector.ItemSelector)host.ChildForm.Controls.Find("ItmSlctrAmt", true).Single();
+				SelectorTests.ClickListButton(amount);
+				Form list = SelectorTests.OpenList(amount);
+				Assert.NotNull(list);
+				Assert.Equal((int)QuabeVo.BTRConst.AmountKind.InTaxAmount, Convert.ToInt32(SelectorTests.ClickListRow(amount, list, 1)));
+				((IButtonControl)host.ChildForm.Controls.Find("BtrDoSum", true).Single()).PerformClick();
+				Application.DoEvents();
+
+				var view = host.ChildForm.Controls.Find("BtrGridSubAccTax", true).Single().Controls.OfType<DataGridView>().Single();
+				Assert.Equal(new[] { "ShopA", "課税仕入", "66,000", "0", "66,000" }, view.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)));
 			}
 		}
 	}

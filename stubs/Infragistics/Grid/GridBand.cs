@@ -110,10 +110,17 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<UltraGridColumn> OrderedVisibleColumns()
         {
             List<UltraGridColumn> visible = Columns.Where(c => !c.Hidden).ToList();
-            // In a row layout the cells are placed by their origin: left to right, top to bottom (the grid stacks a place's lines, UltraGrid.StackLines).
-            if (RowLayoutStyle != RowLayoutStyle.None && visible.Count > 0 && visible.All(c => c.RowLayoutColumnInfo.OriginX >= 0))
-                return visible.OrderBy(c => c.RowLayoutColumnInfo.OriginX).ThenBy(c => c.RowLayoutColumnInfo.OriginY)
+            // In a row layout the cells are placed by their origin: left to right, top to bottom (the grid stacks a place's lines, UltraGrid.StackLines);
+            // a column without an origin (relative) stands right of the one before it in visible-position order.
+            if (RowLayoutStyle != RowLayoutStyle.None && visible.Any(c => c.RowLayoutColumnInfo.OriginX >= 0))
+            {
+                var x = new Dictionary<UltraGridColumn, int>();
+                int next = 0;
+                foreach (UltraGridColumn c in visible.OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index))
+                    next = (x[c] = c.RowLayoutColumnInfo.OriginX >= 0 ? c.RowLayoutColumnInfo.OriginX : next) + Math.Max(1, c.RowLayoutColumnInfo.SpanX);
+                return visible.OrderBy(c => x[c]).ThenBy(c => Math.Max(0, c.RowLayoutColumnInfo.OriginY))
                     .ThenBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
+            }
             return visible.OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
         }
     }
