@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
+using BlueTaxReturn.ImportExport;
 using CommonUICtrl.Util;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -70,6 +74,39 @@ namespace BlueTaxReturn.Tests
 
 				var view = host.ChildForm.Controls.Find("BtrGridSubAccTax", true).Single().Controls.OfType<DataGridView>().Single();
 				Assert.Equal(new[] { "ShopA", "課税仕入", "66,000", "0", "66,000" }, view.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)));
+			}
+		}
+			/// <summary>
+		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
+		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division.
+		/// </summary>
+		[Fact]
+		public void DayBookExportReadByItsImportGivesBackTheSlipsLinesTypeAndTaxDivision()
+		{
+			int month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+			CommonBaseData.CommonData.SalesTaxRow.SALES_TAX_TYPE = (byte)QuabeVo.BTRConst.SalesTaxType.Taxation;
+			SummaryTests.AddJournals(new DateTime(2026, month, 5), 3122010, Cash, 1100.0, 0, new DateTime(2026, month, 5), 3122005, Cash, 2200.0, 0,
+				new DateTime(2026, month, 6), 3122005, Cash, 3300.0, 0);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [JOURNAL_TYPE] = 4, [SLIP_NO] = 1 WHERE [DEBIT_AMOUNT] < 3000");
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [JOURNAL_TYPE] = 1, [SLIP_NO] = 2, [DEBIT_TAX_DIV] = 33 WHERE [DEBIT_AMOUNT] = 3300");
+			string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+			var shown = new List<string>();
+			try
+			{
+				using (CommonChild host = MasterTests.OpenScreen("InputDayBook"))
+				using (ImportExportTests.Answer(exported, null, shown))
+					ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrExport").PerformClick();
+				var import = new Import();
+				Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateImportInstance(QuabeVo.BTRConst.ImportType.Y, exported));
+				Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateInitMatchingList());
+				Assert.Equal(ImportBase.RESULT_CODE.SUCCESS, import.CreateImportData(exported, Encoding.GetEncoding("Shift_JIS"), ","));
+				var slips = (List<ImportDataSlip>)import.GetImportData();
+				Assert.Equal(new[] { "TransferSlip 2", "Book 1" }, slips.Select(x => x.JournalType + " " + x.ListJournal.Count));
+				Assert.Equal(33, slips[1].ListJournal[0].DicColumn[(int)QuabeVo.BTRConst.JOURNAL_COLUMN_TYPE.DEBIT_TAX_DIV].MatchingElement.MatchingId);
+			}
+			finally
+			{
+				File.Delete(exported);
 			}
 		}
 	}

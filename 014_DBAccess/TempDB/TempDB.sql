@@ -2019,11 +2019,11 @@ WITH v(`ID`, `DEALINGS_TYPE`, `DEALINGS_DIV_LABEL`) AS (VALUES
 INSERT INTO `BTR_DEALINGS_DIV` (`ID`, `STATUS_FLG`, `DEALINGS_TYPE`, `DEALINGS_DIV_LABEL`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT `ID`, 2, `DEALINGS_TYPE`, `DEALINGS_DIV_LABEL`, 1, '2026-01-01 00:00:00' FROM v;
 
--- Consumption-tax codes: one row per BTRConst.TaxDiv (labels as QuabeVo's TaxDiv resources, short labels as the journal import reads them); TAX_RATE_DIV 2 = taxed at the
+-- Consumption-tax codes: one row per BTRConst.TaxDiv (labels as QuabeVo's TaxDiv resources, short labels as the journal import reads and the day book's export writes them: 1 対象外, 33 非課仕入, 34 対外仕入); TAX_RATE_DIV 2 = taxed at the
 -- period's rate, 1 = no tax amount, 0 = outside the tax (as the code's blank account); taxable sales also per simplified-tax business class 1-5 (TAX_BIZ_DIV).
 WITH v(`TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `ORDER`, `TAX_SHORT_LABEL`, `BIZ_SHORT_LABEL`, `TAX_LABEL`, `BIZ_LABEL`, `CODE1`) AS (VALUES
   (0, 0, 0, 1, '対象外', NULL, '対象外', NULL, '00'),
-  (1, 1, 0, 2, '不課税', NULL, '不課税', NULL, '01'),
+  (1, 1, 0, 2, '対象外', NULL, '対象外', NULL, '01'),
   (2, 2, 0, 3, '課税売上', NULL, '課税売上', NULL, '02'),
   (2, 2, 1, 3, '簡売一', '第一種', '課税売上（第一種）', '第一種事業', '021'),
   (2, 2, 2, 3, '簡売二', '第二種', '課税売上（第二種）', '第二種事業', '022'),
@@ -2072,8 +2072,8 @@ WITH v(`TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `ORDER`, `TAX_SHORT_LABEL`, `BI
   (30, 2, 0, 28, '輸非税', NULL, '輸入仕入（非課税売上対応・消費税）', NULL, '30'),
   (31, 2, 0, 29, '輸共税', NULL, '輸入仕入（共通・消費税）', NULL, '31'),
   (32, 2, 0, 30, '地消貨割', NULL, '輸入仕入（地方消費税）', NULL, '32'),
-  (33, 1, 0, 31, '免仕', NULL, '免税仕入', NULL, '33'),
-  (34, 1, 0, 32, '非仕', NULL, '非課税仕入', NULL, '34'),
+  (33, 1, 0, 31, '非課仕入', NULL, '非課税仕入', NULL, '33'),
+  (34, 1, 0, 32, '対外仕入', NULL, '免税仕入', NULL, '34'),
   (35, 1, 0, 33, '不明', NULL, '不明', NULL, '35'))
 INSERT INTO `BTR_TAX` (`TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `ORDER`, `DISP_DIV`, `IS_BASE_ITEM`, `TAX_SHORT_LABEL`, `BIZ_SHORT_LABEL`, `TAX_LABEL`, `BIZ_LABEL`, `CODE1`, `CODE2`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
   SELECT `TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `ORDER`, 0, 0, `TAX_SHORT_LABEL`, `BIZ_SHORT_LABEL`, `TAX_LABEL`, `BIZ_LABEL`, `CODE1`, NULL, 1, 1, '2026-01-01 00:00:00' FROM v;
