@@ -79,14 +79,14 @@ namespace BlueTaxReturn.Book
             switch (args.NotifyId)
             {
                 case NotifyId.SET_BOOK_PARAMETERS_FOR_DRILL_DOWN:
-                case NotifyId.DrillDownJournal:   // 減価償却仕訳作成の転送後
-                case NotifyId.DrillDownSlip:      // 家事按分の作成・転送後
                     // Param1 is unboxed straight to Int32 with no null check, so this notification
                     // must always carry a serial ID.
                     SetParams((Int32)args.Param1);
                     break;
 
                 case NotifyId.CREATE_BOOK:
+                case NotifyId.DrillDownJournal:   // 減価償却仕訳作成の転送後
+                case NotifyId.DrillDownSlip:      // 家事按分の作成・転送後
                     {
                         // The slip number is updated before the slip is reloaded.
                         if (((BTRBaseForm)ParentForm).IsSlipNoForNewChanged())

@@ -2461,6 +2461,7 @@ namespace BlueTaxReturn.Standard
                     if (disp != null)
                     {
                         (disp.Form as BTRBaseForm).ExecuteNotify(sender, e);
+                        disp.Form.Activate();
                         return;
                     }
                     else
