@@ -1379,6 +1379,10 @@ namespace Infragistics.Win.UltraWinGrid
 
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                // a click gives the grid the focus, as the real grid takes it (Mono's view only becomes its form's active
+                // control, which leaves the keys elsewhere after a message box or a selector's list has had the focus)
+                if (e.Button == MouseButtons.Left && !ContainsFocus)
+                    Focus();
                 UserInput++;
                 InMouseDown++;
                 try
