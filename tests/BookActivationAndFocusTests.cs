@@ -107,6 +107,36 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// Item 3: an entry registered in かんたん入力 moves the slip number on for the open day book too: a date typed into the
+		/// day book's add row when its tab is brought forward opens the next slip.
+		/// </summary>
+		[Fact]
+		public void AnEntryRegisteredInEasyInput_TheOpenDayBooksNextJournalTakesTheNextSlipNumber()
+		{
+			var texts = new List<string>();
+			using (FixedAssetsTests.AnswerYes(texts))
+			RunMain(main =>
+			{
+				CommonChild dayBook = Open(main, "InputDayBook");
+				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
+				MasterTests.Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
+				MasterTests.Field<UltraGrid>(easy, "UGridDictionary").Rows[0].Activate();
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRDateTimeEditor>(easy, "UDtTmEdtrDate").Value = new DateTime(2026, Month, 10);
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
+				EasyTests.ClickOnScreen(MasterTests.Field<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB"));
+				BlueTaxReturnDataSet.BTR_JOURNALRow saved = ImportExportTests.Saved().Single();
+
+				ClickTab(main, dayBook);
+				var grid = Grid(dayBook);
+				DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/11", Month));
+				Assert.Equal(saved.SLIP_NO + 1, grid.ActiveRow.Cells["SLIP_NO"].Value);
+			});
+			Assert.Equal(new[] { "登録に成功しました。" }, texts);
+		}
+
+		/// <summary>
 		/// Item 4: with 振替伝票 open, 減価償却仕訳作成's 仕訳作成・転送実行 brings the 振替伝票 forward showing the journal just
 		/// posted.
 		/// </summary>

@@ -487,6 +487,8 @@ namespace JournalCtrl
 
                         //ステータスバーの更新
                         CommonData.SetLastUpdateTimeNow(row.Table.TableName);
+                        // 伝票番号が進んだので、開いている帳簿のグリッドに伝票設定を読み直させる
+                        CommonData.SetLastUpdateTimeNow(new BaseDataSet.BTR_SLIPDataTable().TableName);
                     }
                     return true;
                 }
