@@ -1133,6 +1133,7 @@ namespace Infragistics.Win.UltraWinGrid
                 AutoGenerateColumns = false;
                 RowHeadersWidth = 24;
                 BorderStyle = BorderStyle.None;
+                HorizontalScrollBar.Scroll += (sender, e) => ScrollLastColumnIn(e.NewValue);
                 BackgroundColor = SystemColors.Window;
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                 StandardTab = false;
@@ -1301,6 +1302,36 @@ namespace Infragistics.Win.UltraWinGrid
                     owner.RaiseAfterColRegionScroll();
                 else
                     owner.RaiseAfterRowRegionScroll();
+            }
+
+            private bool fittingLastColumn;
+
+            /// <summary>
+            /// Mono's view starts at the column under the scroll bar's value, so at the bar's end the last column can stay cut at
+            /// the right edge; the real grid (ScrollToFill) ends with it in full: start at the first column from which the rest fit.
+            /// </summary>
+            private void ScrollLastColumnIn(int value)
+            {
+                ScrollBar bar = HorizontalScrollBar;
+                if (fittingLastColumn || value < bar.Maximum - bar.LargeChange + 1)
+                    return;
+                int room = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0) - (RowHeadersVisible ? RowHeadersWidth : 0);
+                int first = ColumnCount, rest = 0, left = 0;
+                while (first > 0 && rest + Columns[first - 1].Width <= room)
+                    rest += Columns[--first].Width;
+                for (int i = 0; i < first; i++)
+                    left += Columns[i].Width;
+                if (left <= value || left > bar.Maximum)
+                    return;
+                fittingLastColumn = true;
+                try
+                {
+                    // Mono moves its columns only from the bar's value on a resize (or a scroll of the bar itself)
+                    bar.Value = left;
+                    OnResize(EventArgs.Empty);
+                    bar.Value = value;
+                }
+                finally { fittingLastColumn = false; }
             }
 
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
