@@ -1124,7 +1124,7 @@ namespace JournalCtrl
             ultraGridColumn60.RowLayoutColumnInfo.SpanX = 2;
             ultraGridColumn60.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn60.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
-            ultraGridColumn60.TabIndex = 10;
+            ultraGridColumn60.TabIndex = 8;
             appearance99.TextHAlignAsString = "Left";
             appearance99.TextVAlignAsString = "Middle";
             ultraGridColumn61.CellAppearance = appearance99;
@@ -1144,7 +1144,7 @@ namespace JournalCtrl
             ultraGridColumn61.RowLayoutColumnInfo.SpanX = 2;
             ultraGridColumn61.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn61.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
-            ultraGridColumn61.TabIndex = 12;
+            ultraGridColumn61.TabIndex = 10;
             appearance101.TextHAlignAsString = "Left";
             appearance101.TextVAlignAsString = "Middle";
             ultraGridColumn62.CellAppearance = appearance101;
@@ -1164,7 +1164,7 @@ namespace JournalCtrl
             ultraGridColumn62.RowLayoutColumnInfo.SpanX = 1;
             ultraGridColumn62.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn62.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
-            ultraGridColumn62.TabIndex = 11;
+            ultraGridColumn62.TabIndex = 9;
             appearance103.TextHAlignAsString = "Left";
             appearance103.TextVAlignAsString = "Middle";
             ultraGridColumn63.CellAppearance = appearance103;
@@ -1184,7 +1184,7 @@ namespace JournalCtrl
             ultraGridColumn63.RowLayoutColumnInfo.SpanX = 1;
             ultraGridColumn63.RowLayoutColumnInfo.SpanY = 2;
             ultraGridColumn63.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
-            ultraGridColumn63.TabIndex = 13;
+            ultraGridColumn63.TabIndex = 11;
             appearance105.TextHAlignAsString = "Left";
             appearance105.TextVAlignAsString = "Middle";
             ultraGridColumn64.CellAppearance = appearance105;
