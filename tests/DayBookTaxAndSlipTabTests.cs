@@ -12,6 +12,29 @@ namespace BlueTaxReturn.Tests
 		private const int Cash = 1110001, Sales = 3111005, Supplies = 3122010;
 
 		/// <summary>
+		/// A 課税事業者 as the first setup leaves one (the template's other tax settings): 消耗品費 3,300 paid in cash typed into
+		/// 仕訳入力 is kept as 3,000 and its tax 300; opened again, the row shows its 税計算区分 (税込入力) and its 税額.
+		/// </summary>
+		[Fact]
+		public void DayBook_TaxedRow_ShowsItsTaxCalculationAndTax()
+		{
+			JournalPeriodTaxTests.SetUpAsTaxPayer();
+			CommonChild host = DayBookTests.OpenDayBook();
+			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/12", QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month));
+			UltraGridRow typed = grid.ActiveRow;
+			typed.Cells["DEBIT_ACC_ID"].Value = Supplies;   // what the embedded account selectors write
+			typed.Cells["CREDIT_ACC_ID"].Value = Cash;
+			DayBookTests.Type(grid, typed.Cells["DISP_DEBIT_AMOUNT"], "3,300");
+			DayBookTests.Close(host);
+			host = DayBookTests.OpenDayBook();
+			UltraGridRow row = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single().Rows.Cast<UltraGridRow>().Single(r => !r.IsTemplateAddRow);
+			Assert.Equal(new object[] { 3000.0, 300.0 }, new[] { row.Cells["DEBIT_AMOUNT"].Value, row.Cells["DEBIT_TAX_AMOUNT"].Value });
+			Assert.Equal(new object[] { (byte)QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded, 300.0 }, new[] { row.Cells["DISP_DEBIT_TAX_CALC_DIV"].Value, row.Cells["DISP_DEBIT_TAX_AMOUNT"].Value });
+			DayBookTests.Close(host);
+		}
+
+		/// <summary>
 		/// A 課税事業者's slip: a row's account, amount and 摘要 typed; Tab from that 摘要 goes on in the row to its 税区分
 		/// instead of wrapping to the row's first account, whose list opened.
 		/// </summary>

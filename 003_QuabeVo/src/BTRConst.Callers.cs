@@ -93,10 +93,10 @@ namespace QuabeVo
             NONE = 0,
         }
 
-        /// <summary>経理方式：税抜（TaxAccMethod.Net と同じ値）</summary>
+        /// <summary>経理方式（ACCOUNT_METHOD）：税込経理（消費税設定の「税込み」1、試算表の税込表示が既定になる値）</summary>
         public enum ExclusiveInput
         {
-            Exclusive = 0,
+            Exclusive = 1,
         }
 
         /// <summary>

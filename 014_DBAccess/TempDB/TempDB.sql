@@ -1049,7 +1049,8 @@ INSERT INTO `BTR_MONTH_INDEX` (`PERIOD_ID`, `MONTH_INDEX`, `MONTH_`, `UPDATE_USE
 -- Chart of accounts of a sole proprietor's blue return. Groups: ACC_DIV 10/5, details 1, totals 100 (XXXX099) with
 -- SUMMARY_METHOD_DIV 1 = sum of the details below the group, 3 = LogicHelperUtil's composite totals.
 -- FIRST_DIV 1 assets, 2 liabilities, 3 capital, 4 business income, 8 real-estate income; SECOND/THIRD/FOURTH_DIV = digits 2-4 x 10
--- of the group (the account itself for groups, its parent for details and totals).
+-- of the group (the account itself for groups, its parent for details and totals). Taxed accounts (TAX_DIV 2 課税売上, 17 課税仕入)
+-- compute their tax, typed tax-inclusive (TAX_CALC_DIV 1, JournalGrid.GetTaxCalcDiv); the others compute none (0).
 WITH v(`ACC_ID`, `ACC_DIV`, `ACC_LABEL`, `ACC_DRCR`, `TAX_DIV`, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`) AS (VALUES
   (1000000, 10, '資産の部', 1, 0, 0, 0, 1, 0, 0),
   (1100000, 5, '流動資産', 1, 0, 1000000, 1, 1, 0, 0),
@@ -1345,7 +1346,7 @@ WITH v(`ACC_ID`, `ACC_DIV`, `ACC_LABEL`, `ACC_DRCR`, `TAX_DIV`, `PARENT_ACC_ID`,
   (5300099, 100, '専従者給与（不動産）計', 1, 0, 5300000, 2, 99, 1, 1),
   (5000099, 100, '所得金額（不動産所得）', -1, 0, 5000000, 1, 99, 3, 1))
 INSERT INTO `BTR_ACCOUNT` (`PERIOD_ID`, `ACC_ID`, `STATUS_FLG`, `BIZ_TYPE`, `ACC_DIV`, `FIRST_DIV`, `SECOND_DIV`, `THIRD_DIV`, `FOURTH_DIV`, `SUM_ACC_DIV`, `ACC_LABEL`, `CODE1`, `CODE2`, `ACC_DRCR`, `TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `TAX_CALC_DIV`, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, `SUB_ACC_COUNT`, `IS_NEED_SUB_ACC`, `ROUND_DIV`, `ADD_DIV`, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
-  SELECT 1, `ACC_ID`, 2, 0, `ACC_DIV`, CASE `ACC_ID` / 1000000 WHEN 1 THEN 1 WHEN 2 THEN (CASE `ACC_ID` / 100000 WHEN 22 THEN 3 ELSE 2 END) WHEN 3 THEN 4 ELSE 8 END, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 100000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 10000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 1000 % 10 * 10, 0, `ACC_LABEL`, NULL, NULL, `ACC_DRCR`, `TAX_DIV`, CASE WHEN `TAX_DIV` IN (2, 17) THEN 2 WHEN `TAX_DIV` = 0 THEN 0 ELSE 1 END, 0, 0, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, 1, 1, '2026-01-01 00:00:00' FROM v;
+  SELECT 1, `ACC_ID`, 2, 0, `ACC_DIV`, CASE `ACC_ID` / 1000000 WHEN 1 THEN 1 WHEN 2 THEN (CASE `ACC_ID` / 100000 WHEN 22 THEN 3 ELSE 2 END) WHEN 3 THEN 4 ELSE 8 END, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 100000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 10000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 1000 % 10 * 10, 0, `ACC_LABEL`, NULL, NULL, `ACC_DRCR`, `TAX_DIV`, CASE WHEN `TAX_DIV` IN (2, 17) THEN 2 WHEN `TAX_DIV` = 0 THEN 0 ELSE 1 END, 0, iif(`TAX_DIV` IN (2, 17), 1, 0), `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, 1, 1, '2026-01-01 00:00:00' FROM v;
 
 -- Default department (DEP_ID 1) and the slip numbering and slip kinds (deposit, payment, transfer).
 INSERT INTO `BTR_DEPARTMENT` (`PERIOD_ID`, `DEP_ID`, `STATUS_FLG`, `PARENT_DEP_ID`, `COMMON_ID`, `IS_COMMON`, `NUM_OF_CHILD_DEP`, `DEP_LABEL`, `CODE1`, `CODE2`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
@@ -1360,12 +1361,13 @@ INSERT INTO `BTR_SLIP_SETTINGS` (`PERIOD_ID`, `JOURNAL_TYPE`, `JOURNAL_TYPE_LABE
   SELECT 1, `JOURNAL_TYPE`, `JOURNAL_TYPE_LABEL`, `JOURNAL_DISP_LABEL`, `DEBIT_ACC_ID`, 0, `CREDIT_ACC_ID`, 0, 1, '2026-01-01 00:00:00' FROM v;
 
 -- Report kind (blue return, no real estate, no consumption tax, no fixed-asset register) and consumption tax:
--- tax-exempt business, tax-inclusive bookkeeping, standard rate 10 % (TAX_RATE is a fraction, JournalGrid); the method (2 本則課税) and the
+-- tax-exempt business, tax-exclusive bookkeeping (ACCOUNT_METHOD 0 税抜き, as DBDataAccess's default row; 1 税込み shows no tax
+-- in the journal grids), standard rate 10 % (TAX_RATE is a fraction, JournalGrid); the method (2 本則課税) and the
 -- simplified-tax business class (1) hold choices the master window's consumption-tax tab offers.
 INSERT INTO `BTR_REPORT_SETTINGS` (`PERIOD_ID`, `REPORT_TYPE`, `IS_REAL_ESTATE_ACC`, `IS_SALES_TAX`, `IS_MANAGE_FIX_ASETTS`, `IS_SAVE_EBOOK`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
   (1, 1, 0, 0, 0, 0, 1, '2026-01-01 00:00:00');
 INSERT INTO `BTR_SALES_TAX_SETTINGS` (`PERIOD_ID`, `SALES_TAX_TYPE`, `SALES_TAX_METHOD`, `PURCHASE_TAX_CREDIT`, `TAX_BIZ_DIV`, `ACCOUNT_METHOD`, `TAX_CALC_DIV`, `AM_INVENTORY`, `TCD_INVENTORY`, `AM_EXPENSES`, `TCD_EXPENSES`, `AM_FIXED_ASSETS`, `TCD_FIXED_ASSETS`, `AM_OTHER`, `TCD_OTHER`, `AM_SALES`, `TCD_SALES`, `ROUND_DIV`, `TAX_RATE`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
-  (1, 0, 2, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0.1, 1, '2026-01-01 00:00:00');
+  (1, 0, 2, 0, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0.1, 1, '2026-01-01 00:00:00');
 
 -- System dictionaries (transaction templates) of the day book and easy input (DICTIONARY_DIV 1 = book, GENERATION_TYPE 1 = system);
 -- 1101-1104 are the credit-card ones the wizard hides when the user pays no expenses by card (FirstSetup.CheckIsObjectAccIdQ4).
@@ -2001,14 +2003,14 @@ WITH v(`BUSINESS_TYPE_ID`, `ACC_ID`, `ACC_LABEL`, `ORDER_IN_SIBLINGS`) AS (VALUE
   (9, 3122037, '肥料費', 29),
   (10, 3122038, '事業雑費', 28))
 INSERT INTO `BTR_ACCOUNT_SET` (`BUSINESS_TYPE_ID`, `ACC_ID`, `STATUS_FLG`, `BIZ_TYPE`, `ACC_DIV`, `FIRST_DIV`, `SECOND_DIV`, `THIRD_DIV`, `FOURTH_DIV`, `SUM_ACC_DIV`, `ACC_LABEL`, `CODE1`, `CODE2`, `ACC_DRCR`, `TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `TAX_CALC_DIV`, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, `SUB_ACC_COUNT`, `IS_NEED_SUB_ACC`, `ROUND_DIV`, `ADD_DIV`, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
-  SELECT `BUSINESS_TYPE_ID`, `ACC_ID`, 2, 0, 1, 4, 10, 20, 20, 0, `ACC_LABEL`, NULL, NULL, 1, 17, 2, 0, 0, 3122000, 4, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, 0, 0, 1, 1, '2026-01-01 00:00:00' FROM v;
+  SELECT `BUSINESS_TYPE_ID`, `ACC_ID`, 2, 0, 1, 4, 10, 20, 20, 0, `ACC_LABEL`, NULL, NULL, 1, 17, 2, 0, 1, 3122000, 4, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, 0, 0, 1, 1, '2026-01-01 00:00:00' FROM v;
 WITH v(`BUSINESS_TYPE_ID`, `SUB_ACC_ID`, `ORDER`, `ACC_ID`, `SUB_ACC_LABEL`) AS (VALUES
   (3, 1, 1, 3111005, '店内飲食'),
   (3, 2, 2, 3111005, 'テイクアウト'),
   (8, 3, 1, 5110001, '居住用'),
   (8, 4, 2, 5110001, '事業用'))
 INSERT INTO `BTR_SUB_ACCOUNT_SET` (`BUSINESS_TYPE_ID`, `SUB_ACC_ID`, `STATUS_FLG`, `ORDER`, `IS_NOTHING_SUB_ACC`, `ACC_ID`, `SUB_ACC_LABEL`, `CODE1`, `CODE2`, `TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `TAX_CALC_DIV`, `ROUND_DIV`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
-  SELECT `BUSINESS_TYPE_ID`, `SUB_ACC_ID`, 2, `ORDER`, 0, `ACC_ID`, `SUB_ACC_LABEL`, NULL, NULL, 2, 2, 0, 0, 0, 1, 1, '2026-01-01 00:00:00' FROM v;
+  SELECT `BUSINESS_TYPE_ID`, `SUB_ACC_ID`, 2, `ORDER`, 0, `ACC_ID`, `SUB_ACC_LABEL`, NULL, NULL, 2, 2, 0, 1, 0, 1, 1, '2026-01-01 00:00:00' FROM v;
 
 -- Dealings divisions of easy input (DEALINGS_TYPE = BTRConst.DealingsType).
 WITH v(`ID`, `DEALINGS_TYPE`, `DEALINGS_DIV_LABEL`) AS (VALUES
