@@ -77,6 +77,25 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// Item 7: the band's 印刷 does what the open screen's own 印刷 does: with 現金出納帳, 振替伝票 and 合計残高試算表
+		/// open in turn, a click on it under the trial gives each screen's refusal.
+		/// </summary>
+		[Fact]
+		public void TheBandsPrintPrintsTheOpenBookSlipAndTrialBalance()
+		{
+			var messages = new List<string>();
+			InStandardMode(main =>
+			{
+				foreach (string screen in new[] { "CashBook", "TransferSlip", "TotalTrialBalance" })
+				{
+					Open(main, screen);
+					EasyTests.ClickOnScreen(Field<UltraButton>(main, "uBtnPrint"));
+				}
+			}, messages);
+			Assert.Equal(new[] { Refusal, Refusal, Refusal }, messages);
+		}
+
+		/// <summary>
 		/// Item 8: かんたん入力's 金額 box, its ▼ clicked: a key typed then, a click on the calculator's 2 and on OK put 12
 		/// into the box.
 		/// </summary>

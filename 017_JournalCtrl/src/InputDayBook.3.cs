@@ -764,17 +764,6 @@ namespace JournalCtrl
         }
 
         /// <summary>
-        /// ボタンバーのボタンが押下された時の処理を行う（印刷は印刷ボタンと同じ）
-        /// </summary>
-        public override void OnFunctionButtonClick(QuabeVo.CommandButton.Command command)
-        {
-            if (command == QuabeVo.CommandButton.Command.PRINT)
-            {
-                UBtnPrint_Click(this, EventArgs.Empty);
-            }
-        }
-
-        /// <summary>
         /// 印刷ボタン押下
         /// </summary>
         /// <param name="sender"></param>

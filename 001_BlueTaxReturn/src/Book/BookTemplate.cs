@@ -112,7 +112,7 @@ namespace BlueTaxReturn.Book
             this.UBtnPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.UBtnPrint.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.UBtnPrint.Location = new System.Drawing.Point(907, 7);
-            this.UBtnPrint.Name = "UBtnPrint";
+            this.UBtnPrint.Name = "UBtnHelp";
             this.UBtnPrint.Size = new System.Drawing.Size(75, 25);
             this.UBtnPrint.TabIndex = 0;
             this.UBtnPrint.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;

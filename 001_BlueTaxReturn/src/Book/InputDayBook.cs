@@ -220,12 +220,6 @@ namespace BlueTaxReturn.Book
         {
             CommandButton.Command command = args.ButtonCommand;
 
-            // The main window's 印刷 prints as the screen's own print button does.
-            if (command == CommandButton.Command.PRINT)
-            {
-                JnlCtrl.OnFunctionButtonClick(command);
-            }
-
             // Only the close command is handled. Any other command leaves args unchanged.
             if (command != CommandButton.Command.COMMAND_STATUS_CLOSE)
             {

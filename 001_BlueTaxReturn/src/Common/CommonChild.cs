@@ -261,13 +261,28 @@ namespace BlueTaxReturn.Common
         }
 
 		/// <summary>
-		/// Command buttons reach the loaded screen only after a load has succeeded.
+		/// Command buttons reach the loaded screen only after a load has succeeded. 印刷 clicks the screen's own
+		/// shown print button (UBtnPrint, or btrBtnPrint on the closing screens), whose handler checks the trial and prints.
 		/// </summary>
 		public override void CommandButtonClick(object send, CommandButtonClickEventArgs args)
 		{
 			if (m_childForm != null)
 			{
 				((BTRBaseForm)m_childForm).CommandButtonClick(this, args);
+				if (args.ButtonCommand == Command.PRINT)
+				{
+					foreach (string name in new string[] { "UBtnPrint", "btrBtnPrint" })
+					{
+						foreach (Control button in m_childForm.Controls.Find(name, true))
+						{
+							if (button.Visible && button.Enabled)
+							{
+								((IButtonControl)button).PerformClick();
+								return;
+							}
+						}
+					}
+				}
 			}
 		}
 
