@@ -117,8 +117,8 @@ namespace Infragistics.Win.UltraWinGrid
                 var x = new Dictionary<UltraGridColumn, int>();
                 int next = 0;
                 foreach (UltraGridColumn c in visible.OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index))
-                    next = (x[c] = c.RowLayoutColumnInfo.OriginX >= 0 ? c.RowLayoutColumnInfo.OriginX : next) + Math.Max(1, c.RowLayoutColumnInfo.SpanX);
-                return visible.OrderBy(c => x[c]).ThenBy(c => Math.Max(0, c.RowLayoutColumnInfo.OriginY))
+                    next = (x[c] = c.RowLayoutColumnInfo.OriginX >= 0 ? c.LayoutOrigin.X : next) + Math.Max(1, c.RowLayoutColumnInfo.SpanX);
+                return visible.OrderBy(c => x[c]).ThenBy(c => Math.Max(0, c.LayoutOrigin.Y))
                     .ThenBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
             }
             return visible.OrderBy(c => c.Header.VisiblePosition).ThenBy(c => c.Index).ToList();
@@ -257,6 +257,21 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get; private set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; private set; }
+
+        /// <summary>Where the column sits in the band's row layout: a grouped column's origin counts from its group's origin.</summary>
+        internal Point LayoutOrigin
+        {
+            get
+            {
+                RowLayoutColumnInfo info = RowLayoutColumnInfo;
+                GroupsCollection groups = Band?.Groups;
+                UltraGridGroup group = groups == null ? null : info.ParentGroupKey != null ? groups.FirstOrDefault(g => g.Key == info.ParentGroupKey)
+                    : info.ParentGroupIndex >= 0 && info.ParentGroupIndex < groups.Count ? groups[info.ParentGroupIndex] : null;
+                if (group == null || info.OriginX < 0)
+                    return new Point(info.OriginX, info.OriginY);
+                return new Point(Math.Max(0, group.RowLayoutGroupInfo.OriginX) + info.OriginX, Math.Max(0, group.RowLayoutGroupInfo.OriginY) + Math.Max(0, info.OriginY));
+            }
+        }
 
         /// <summary>The property of the bound list this column shows (null for an unbound column).</summary>
         internal PropertyDescriptor Property { get; set; }

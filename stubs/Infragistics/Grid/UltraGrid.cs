@@ -178,22 +178,23 @@ namespace Infragistics.Win.UltraWinGrid
         private int stackedHeight, stackedTop, stackedUnits;
 
         /// <summary>
-        /// A row layout of several lines (cells at several OriginY under the same OriginX) shows each cell under the one above,
-        /// the row as tall as its lines: the view keeps one column per place, whose cell draws the lines (PaintStackedCell).
-        /// Lower lines that take typing stay side by side (the view edits one cell per column).
+        /// A row layout of several lines (cells at several OriginY under the same OriginX, a grouped cell's counted from its group's)
+        /// shows each cell under the one above, the row as tall as its lines: the view keeps one column per place, whose cell draws
+        /// the lines (PaintStackedCell). Lower lines that take typing (AllowEdit in a band that allows updates) stay side by side
+        /// (the view edits one cell per column).
         /// </summary>
         private List<UltraGridColumn> StackLines(List<UltraGridColumn> cols)
         {
             stackedLines.Clear();
             stackedHeight = 0;
-            if (Band0.RowLayoutStyle == RowLayoutStyle.None || cols.Count == 0 || cols.Any(c => c.RowLayoutColumnInfo.OriginX < 0 || c.RowLayoutColumnInfo.OriginY < 0))
+            if (Band0.RowLayoutStyle == RowLayoutStyle.None || cols.Count == 0 || cols.Any(c => c.LayoutOrigin.X < 0 || c.LayoutOrigin.Y < 0))
                 return cols;
-            List<List<UltraGridColumn>> places = cols.GroupBy(c => c.RowLayoutColumnInfo.OriginX).Select(g => g.OrderBy(c => c.RowLayoutColumnInfo.OriginY).ToList()).ToList();
-            if (places.All(p => p.Count == 1) || places.Any(p => p.Skip(1).Any(c => c.CellActivation == Activation.AllowEdit)))
+            List<List<UltraGridColumn>> places = cols.GroupBy(c => c.LayoutOrigin.X).Select(g => g.OrderBy(c => c.LayoutOrigin.Y).ToList()).ToList();
+            if (places.All(p => p.Count == 1) || Band0.AllowUpdateResolved && places.Any(p => p.Skip(1).Any(c => c.CellActivation == Activation.AllowEdit)))
                 return cols;
-            stackedTop = cols.Min(c => c.RowLayoutColumnInfo.OriginY);
-            stackedUnits = cols.Max(c => c.RowLayoutColumnInfo.OriginY + Math.Max(1, c.RowLayoutColumnInfo.SpanY)) - stackedTop;
-            foreach (var line in cols.GroupBy(c => c.RowLayoutColumnInfo.OriginY))
+            stackedTop = cols.Min(c => c.LayoutOrigin.Y);
+            stackedUnits = cols.Max(c => c.LayoutOrigin.Y + Math.Max(1, c.RowLayoutColumnInfo.SpanY)) - stackedTop;
+            foreach (var line in cols.GroupBy(c => c.LayoutOrigin.Y))
                 stackedHeight += line.Max(c => c.RowLayoutColumnInfo.PreferredCellSize.Height > 0 ? c.RowLayoutColumnInfo.PreferredCellSize.Height : Math.Max(DisplayLayout.Override.DefaultRowHeight, 20));
             foreach (List<UltraGridColumn> place in places)
                 stackedLines[place[0]] = place;
@@ -214,8 +215,8 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn line in lines)
             {
                 RowLayoutColumnInfo info = line.RowLayoutColumnInfo;
-                int top = cell.Top + cell.Height * (info.OriginY - stackedTop) / stackedUnits;
-                int bottom = cell.Top + cell.Height * (info.OriginY + Math.Max(1, info.SpanY) - stackedTop) / stackedUnits;
+                int top = cell.Top + cell.Height * (line.LayoutOrigin.Y - stackedTop) / stackedUnits;
+                int bottom = cell.Top + cell.Height * (line.LayoutOrigin.Y + Math.Max(1, info.SpanY) - stackedTop) / stackedUnits;
                 Rectangle part = new Rectangle(cell.Left + 2, top, cell.Width - 5, bottom - top);
                 HAlign h = line.HasCellAppearance ? line.CellAppearance.TextHAlign : HAlign.Default;
                 TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
