@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using CommonUICtrl.BTRControls;
@@ -21,17 +20,6 @@ namespace BlueTaxReturn.Tests
 		private static T Field<T>(object owner, string name)
 		{
 			return MasterTests.Field<T>(owner, name);
-		}
-
-		/// <summary>Opens a menu entry's screen in the standard main window, as a click on the entry does (StandardMain.OpenForm).</summary>
-		private static CommonChild Open(Standard.StandardMain main, string formName)
-		{
-			var define = new FunctionDefine();
-			define.Initialize();
-			main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null)
-				.Invoke(main, new object[] { define.FunctionList.OfType<FunctionElement>().Single(f => f.FormName == formName), null, null });
-			Application.DoEvents();
-			return main.MdiChildren.OfType<CommonChild>().Single(c => c.ChildForm.GetType().Name == formName);
 		}
 
 		/// <summary>Runs the job in the standard main window, under the trial, its message boxes answered OK and kept.</summary>
@@ -67,7 +55,7 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			InStandardMode(main =>
 			{
-				Open(main, "InputDayBook");
+				MasterTests.OpenInMain(main, "InputDayBook");
 				EasyTests.ClickOnScreen(Field<UltraButton>(main, "uBtnPrint"));
 				var bandPrint = Field<UltraButton>(main, "uBtnCommandTool1");
 				Assert.Equal("印刷", bandPrint.Text);
@@ -88,7 +76,7 @@ namespace BlueTaxReturn.Tests
 			{
 				foreach (string screen in new[] { "CashBook", "TransferSlip", "TotalTrialBalance" })
 				{
-					Open(main, screen);
+					MasterTests.OpenInMain(main, screen);
 					EasyTests.ClickOnScreen(Field<UltraButton>(main, "uBtnPrint"));
 				}
 			}, messages);
@@ -105,7 +93,7 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			InStandardMode(main =>
 			{
-				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
 				var easy = Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
 				Field<BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
 				Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
@@ -164,8 +152,8 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			InStandardMode(main =>
 			{
-				CommonChild dayBook = Open(main, "InputDayBook");
-				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
+				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
 				var easy = Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
 				Field<BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
 				Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();

@@ -22,17 +22,6 @@ namespace BlueTaxReturn.Tests
 		private const int Sales = 3111005;   // 売上高
 		private static readonly int Month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 
-		/// <summary>Opens the screen of a menu entry as a click on it does (StandardMain.OpenForm); its host comes out.</summary>
-		private static CommonChild Open(Standard.StandardMain main, string formName)
-		{
-			var define = new FunctionDefine();
-			define.Initialize();
-			main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null)
-				.Invoke(main, new object[] { define.FunctionList.Cast<FunctionElement>().Single(f => f.FormName == formName), null, null });
-			Application.DoEvents();
-			return main.MdiChildren.OfType<CommonChild>().Single(c => c.ChildForm.GetType().Name == formName);
-		}
-
 		/// <summary>A click on the header of the host's tab in the main window's tab strip.</summary>
 		private static void ClickTab(Standard.StandardMain main, CommonChild host)
 		{
@@ -79,8 +68,8 @@ namespace BlueTaxReturn.Tests
 			using (FixedAssetsTests.AnswerYes(texts))
 			RunMain(main =>
 			{
-				CommonChild cashBook = Open(main, "CashBook");
-				CommonChild dayBook = Open(main, "InputDayBook");
+				CommonChild cashBook = MasterTests.OpenInMain(main, "CashBook");
+				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
 				Assert.Empty(Grid(dayBook).Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow));
 
 				// the cash book's tab, a journal typed into its add row: date, Tab, the account, the amount and Return
@@ -117,8 +106,8 @@ namespace BlueTaxReturn.Tests
 			using (FixedAssetsTests.AnswerYes(texts))
 			RunMain(main =>
 			{
-				CommonChild dayBook = Open(main, "InputDayBook");
-				Form screen = Open(main, "EasyInputHistory").ChildForm;
+				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
+				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
 				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
 				MasterTests.Field<CommonUICtrl.BTRControls.BTRCheckEditor>(screen, "btrCheckModify").Checked = true;
 				MasterTests.Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
@@ -147,8 +136,8 @@ namespace BlueTaxReturn.Tests
 			var texts = new List<string>();
 			RunMain(main =>
 			{
-				CommonChild slip = Open(main, "TransferSlip");
-				Form screen = Open(main, "FAJnlSettings").ChildForm;
+				CommonChild slip = MasterTests.OpenInMain(main, "TransferSlip");
+				Form screen = MasterTests.OpenInMain(main, "FAJnlSettings").ChildForm;
 				ImportExportTests.Field<CommonUICtrl.BTRControls.BTRCheckEditor>(screen, "btrChkDepJnl").Checked = true;
 				ImportExportTests.Field<CommonUICtrl.BTRControls.BTROptionSet>(screen, "btrOptSetClOrMo").Value = (int)QuabeVo.BTRConst.DepTransferType.Closing;
 				using (FixedAssetsTests.AnswerYes(texts))

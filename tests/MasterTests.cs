@@ -263,6 +263,17 @@ namespace BlueTaxReturn.Tests
 			main.Show();
 		}
 
+		/// <summary>Opens a menu entry's screen in the standard main window, as a click on the entry does (StandardMain.OpenForm).</summary>
+		internal static CommonChild OpenInMain(Standard.StandardMain main, string formName)
+		{
+			var define = new FunctionDefine();
+			define.Initialize();
+			main.GetType().GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(FunctionElement), typeof(object), typeof(QuabeVo.Notify.NotifyEventArgs) }, null)
+				.Invoke(main, new object[] { define.FunctionList.OfType<FunctionElement>().Single(f => f.FormName == formName), null, null });
+			Application.DoEvents();
+			return main.MdiChildren.OfType<CommonChild>().Single(c => c.ChildForm.GetType().Name == formName);
+		}
+
 		/// <summary>
 		/// Opens the screen of a menu entry in the host the main window docks its screens in
 		/// (StandardMain.OpenForm -> CommonChild.LoadChildForm); the caller disposes the host.
