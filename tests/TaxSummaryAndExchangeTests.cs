@@ -78,7 +78,8 @@ namespace BlueTaxReturn.Tests
 		}
 			/// <summary>
 		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
-		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division.
+		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division; imported through the day book's import
+		/// button into the data without those journals, they are saved so: one slip of two lines, and a journal of its own.
 		/// </summary>
 		[Fact]
 		public void DayBookExportReadByItsImportGivesBackTheSlipsLinesTypeAndTaxDivision()
@@ -103,6 +104,15 @@ namespace BlueTaxReturn.Tests
 				var slips = (List<ImportDataSlip>)import.GetImportData();
 				Assert.Equal(new[] { "TransferSlip 2", "Book 1" }, slips.Select(x => x.JournalType + " " + x.ListJournal.Count));
 				Assert.Equal(33, slips[1].ListJournal[0].DicColumn[(int)QuabeVo.BTRConst.JOURNAL_COLUMN_TYPE.DEBIT_TAX_DIV].MatchingElement.MatchingId);
+
+				// the file through the day book's import button into the data without its journals
+				SummaryTests.Execute("DELETE FROM [BTR_JOURNAL]");
+				using (CommonChild host = DayBookTests.OpenDayBook())
+				using (ImportExportTests.Answer(exported, null, shown))
+					ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrImport").PerformClick();
+				Assert.Equal("インポートが完了しました。", shown.Last());
+				var saved = ImportExportTests.Saved();
+				Assert.Equal(new[] { "4 1 1100 0", "4 1 2200 0", "1 2 3300 33" }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV));
 			}
 			finally
 			{

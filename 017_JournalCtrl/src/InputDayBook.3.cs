@@ -448,6 +448,8 @@ namespace JournalCtrl
                     }
 
                     // 重複削除した仕訳データを既存の仕訳データに追加する
+                    // (the copies go into a table of their own: dtJournal still holds the rows they copy, IDs and all)
+                    BTR_JOURNALDataTable dtAdd = new BTR_JOURNALDataTable();
                     for (int i = 0; i < distinctRows.Count; i++)
                     {
                         // 現在の伝票の末尾行か判定する
@@ -552,8 +554,8 @@ namespace JournalCtrl
                         // in the Added state and is written by UpdateJournal. The period, journal
                         // number and resource fields are then overwritten on top of the copied
                         // values.
-                        addRow = dtJournal.NewBTR_JOURNALRow();
-                        dtJournal.Rows.Add(addRow);
+                        addRow = dtAdd.NewBTR_JOURNALRow();
+                        dtAdd.Rows.Add(addRow);
                         addRow.ItemArray = distinctRows[i].ItemArray;
                         addRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
                         // (PERIOD_MONTH/YEAR: BTR_JOURNAL keeps only PERIOD_ID)
@@ -588,7 +590,7 @@ namespace JournalCtrl
                     // A single UpdateJournal call runs after the whole loop, so every added row is
                     // saved together, and the slip setting moves on past the imported slip numbers.
                     // Any exception in the delegate makes the method return false.
-                    dbAccess.UpdateBtrJournalDataTable(dtJournal, dbAccess.GetSlipData(), result, true);
+                    dbAccess.UpdateBtrJournalDataTable(dtAdd, dbAccess.GetSlipData(), result, true);
 
 
                     return true;

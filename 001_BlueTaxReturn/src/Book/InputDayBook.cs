@@ -681,16 +681,12 @@ namespace BlueTaxReturn.Book
                         }
 
                         // ORDER_IN_SLIP starts at 1 and follows the order of the lines in the
-                        // file.
-                        addRow.ORDER_IN_SLIP = (++orderInSlip);
-                        // listCalc gets one entry per row, true when the row has a memo. listMemo
-                        // gets only the memos that are present, so the two lists differ in length
-                        // whenever a row has none.
+                        // file; JOURNAL_NO with it (ApplyImportedSlip reads 1 as the slip's first line).
+                        addRow.JOURNAL_NO = addRow.ORDER_IN_SLIP = (++orderInSlip);
+                        // listCalc and listMemo get one entry per row (ApplyImportedSlip reads both
+                        // by the row's index): true and the memo when the row has one.
                         listCalc.Add(!string.IsNullOrEmpty(memo));
-                        if (!string.IsNullOrEmpty(memo))
-                        {
-                            listMemo.Add(memo);
-                        }
+                        listMemo.Add(memo);
                     }
                     // Tax divisions across the whole slip are adjusted after every row is built
                     // and before the slip is applied.
