@@ -79,7 +79,7 @@ namespace BlueTaxReturn.Tests
 			/// <summary>
 		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
 		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division; imported through the day book's import
-		/// button into the data without those journals, they are saved so: one slip of two lines, and a journal of its own.
+		/// button into the data without those journals, they are saved so: one slip of two lines (the second keeping its own 摘要), and a journal of its own.
 		/// </summary>
 		[Fact]
 		public void DayBookExportReadByItsImportGivesBackTheSlipsLinesTypeAndTaxDivision()
@@ -90,6 +90,7 @@ namespace BlueTaxReturn.Tests
 				new DateTime(2026, month, 6), 3122005, Cash, 3300.0, 0);
 			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [JOURNAL_TYPE] = 4, [SLIP_NO] = 1 WHERE [DEBIT_AMOUNT] < 3000");
 			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [JOURNAL_TYPE] = 1, [SLIP_NO] = 2, [DEBIT_TAX_DIV] = 33 WHERE [DEBIT_AMOUNT] = 3300");
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [SUMMARY] = 'two' WHERE [DEBIT_AMOUNT] = 2200");
 			string exported = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
 			var shown = new List<string>();
 			try
@@ -112,7 +113,7 @@ namespace BlueTaxReturn.Tests
 					ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrImport").PerformClick();
 				Assert.Equal("インポートが完了しました。", shown.Last());
 				var saved = ImportExportTests.Saved();
-				Assert.Equal(new[] { "4 1 1100 0", "4 1 2200 0", "1 2 3300 33" }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV));
+				Assert.Equal(new[] { "4 1 1100 0 ", "4 1 2200 0 two", "1 2 3300 33 " }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV + " " + r.SUMMARY));
 			}
 			finally
 			{

@@ -504,11 +504,12 @@ namespace JournalCtrl
                         }
 
                         // 伝票内で前の行が存在する場合は、摘要とメモを設定する
-                        bool summaryNotSeted = false;
-                        // The summary is copied from the nearest earlier imported row of the same
-                        // slip that has one. The flag name reads as the opposite of its meaning:
-                        // true means a summary was set.
-                        if (isBeforeRow)
+                        // (a line with a summary of its own keeps it)
+                        bool summaryNotSeted = !string.IsNullOrEmpty(distinctRows[i]["SUMMARY"] as string);
+                        // The summary of a line without one is copied from the nearest earlier imported
+                        // row of the same slip that has one. The flag name reads as the opposite of its
+                        // meaning: true means a summary was set.
+                        if (isBeforeRow && !summaryNotSeted)
                         {
                             for (int row = i - 1; row >= 0; --row)
                             {
