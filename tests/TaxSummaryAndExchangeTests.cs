@@ -79,7 +79,8 @@ namespace BlueTaxReturn.Tests
 			/// <summary>
 		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
 		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division; imported through the day book's import
-		/// button into the data without those journals, they are saved so: one slip of two lines (the second keeping its own 摘要), and a journal of its own.
+		/// button into the data without those journals, they are saved so: one slip of two lines (numbered 1 and 2, the second
+		/// keeping its own 摘要), and a journal of its own.
 		/// </summary>
 		[Fact]
 		public void DayBookExportReadByItsImportGivesBackTheSlipsLinesTypeAndTaxDivision()
@@ -113,7 +114,7 @@ namespace BlueTaxReturn.Tests
 					ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrImport").PerformClick();
 				Assert.Equal("インポートが完了しました。", shown.Last());
 				var saved = ImportExportTests.Saved();
-				Assert.Equal(new[] { "4 1 1100 0 ", "4 1 2200 0 two", "1 2 3300 33 " }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV + " " + r.SUMMARY));
+				Assert.Equal(new[] { "4 1 1 1100 0 ", "4 1 2 2200 0 two", "1 2 3 3300 33 " }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.JOURNAL_NO + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV + " " + r.SUMMARY));
 			}
 			finally
 			{

@@ -472,10 +472,9 @@ namespace JournalCtrl
                         // リソース
                         // (no resource table here: BTR_JOURNAL has no RESOURCE_ID)
 
-                        // The numbering starts at the highest JOURNAL_NO already stored for this
-                        // slip, or 0 if the slip has none. It is re-read from the database for
-                        // every imported row, so it only reflects rows written before the
-                        // UpdateJournal call below.
+                        // The highest JOURNAL_NO already stored for this slip number, or 0 if it has
+                        // none (re-read for every imported row; the line's own number is given by
+                        // UpdateBtrJournalDataTable, see JOURNAL_NO below).
                         int maxJournalNo = 0;
                         // データベースに格納された伝票に対する仕訳No.の最大値を求める
                         using (BlueTaxReturnDataSet.BTR_JOURNALDataTable tmp =
@@ -560,9 +559,10 @@ namespace JournalCtrl
                         addRow.ItemArray = distinctRows[i].ItemArray;
                         addRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
                         // (PERIOD_MONTH/YEAR: BTR_JOURNAL keeps only PERIOD_ID)
-                        // For example, if the slip already stores lines 1 and 2, this row becomes
-                        // line 3.
-                        addRow.JOURNAL_NO = maxJournalNo + 1;
+                        // 0: UpdateBtrJournalDataTable numbers each line after the period's highest
+                        // JOURNAL_NO, as a typed slip's lines are (maxJournalNo + 1 gave every line of
+                        // the slip one number, the day book's print counts one amount per number).
+                        addRow.JOURNAL_NO = 0;
                         // 決算の列がないファイルの仕訳は通常仕訳
                         if (addRow.IsCLOSING_DIVNull())
                         {
