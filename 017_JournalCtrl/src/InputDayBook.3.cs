@@ -448,6 +448,8 @@ namespace JournalCtrl
                     }
 
                     // 重複削除した仕訳データを既存の仕訳データに追加する
+                    // (the copies go into a table of their own: dtJournal still holds the rows they copy, IDs and all)
+                    BTR_JOURNALDataTable dtAdd = new BTR_JOURNALDataTable();
                     for (int i = 0; i < distinctRows.Count; i++)
                     {
                         // 現在の伝票の末尾行か判定する
@@ -470,10 +472,9 @@ namespace JournalCtrl
                         // リソース
                         // (no resource table here: BTR_JOURNAL has no RESOURCE_ID)
 
-                        // The numbering starts at the highest JOURNAL_NO already stored for this
-                        // slip, or 0 if the slip has none. It is re-read from the database for
-                        // every imported row, so it only reflects rows written before the
-                        // UpdateJournal call below.
+                        // The highest JOURNAL_NO already stored for this slip number, or 0 if it has
+                        // none (re-read for every imported row; the line's own number is given by
+                        // UpdateBtrJournalDataTable, see JOURNAL_NO below).
                         int maxJournalNo = 0;
                         // データベースに格納された伝票に対する仕訳No.の最大値を求める
                         using (BlueTaxReturnDataSet.BTR_JOURNALDataTable tmp =
@@ -502,11 +503,12 @@ namespace JournalCtrl
                         }
 
                         // 伝票内で前の行が存在する場合は、摘要とメモを設定する
-                        bool summaryNotSeted = false;
-                        // The summary is copied from the nearest earlier imported row of the same
-                        // slip that has one. The flag name reads as the opposite of its meaning:
-                        // true means a summary was set.
-                        if (isBeforeRow)
+                        // (a line with a summary of its own keeps it)
+                        bool summaryNotSeted = !string.IsNullOrEmpty(distinctRows[i]["SUMMARY"] as string);
+                        // The summary of a line without one is copied from the nearest earlier imported
+                        // row of the same slip that has one. The flag name reads as the opposite of its
+                        // meaning: true means a summary was set.
+                        if (isBeforeRow && !summaryNotSeted)
                         {
                             for (int row = i - 1; row >= 0; --row)
                             {
@@ -552,14 +554,15 @@ namespace JournalCtrl
                         // in the Added state and is written by UpdateJournal. The period, journal
                         // number and resource fields are then overwritten on top of the copied
                         // values.
-                        addRow = dtJournal.NewBTR_JOURNALRow();
-                        dtJournal.Rows.Add(addRow);
+                        addRow = dtAdd.NewBTR_JOURNALRow();
+                        dtAdd.Rows.Add(addRow);
                         addRow.ItemArray = distinctRows[i].ItemArray;
                         addRow.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
                         // (PERIOD_MONTH/YEAR: BTR_JOURNAL keeps only PERIOD_ID)
-                        // For example, if the slip already stores lines 1 and 2, this row becomes
-                        // line 3.
-                        addRow.JOURNAL_NO = maxJournalNo + 1;
+                        // 0: UpdateBtrJournalDataTable numbers each line after the period's highest
+                        // JOURNAL_NO, as a typed slip's lines are (maxJournalNo + 1 gave every line of
+                        // the slip one number, the day book's print counts one amount per number).
+                        addRow.JOURNAL_NO = 0;
                         // 決算の列がないファイルの仕訳は通常仕訳
                         if (addRow.IsCLOSING_DIVNull())
                         {
@@ -588,7 +591,7 @@ namespace JournalCtrl
                     // A single UpdateJournal call runs after the whole loop, so every added row is
                     // saved together, and the slip setting moves on past the imported slip numbers.
                     // Any exception in the delegate makes the method return false.
-                    dbAccess.UpdateBtrJournalDataTable(dtJournal, dbAccess.GetSlipData(), result, true);
+                    dbAccess.UpdateBtrJournalDataTable(dtAdd, dbAccess.GetSlipData(), result, true);
 
 
                     return true;
