@@ -50,6 +50,43 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 			/// <summary>
+		/// Item 5: 税込経理, a taxable sale and purchase, 集計実行: the account grid's first row paints its 勘定科目 as the
+		/// second row does (the amount kind hides columns one by one; rows kept a passing two-line height and Mono drew no label).
+		/// </summary>
+		[Fact]
+		public void AccountGridsFirstRowShowsItsLabel()
+		{
+			CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD = 1;
+			SummaryTests.AddJournals(new DateTime(2026, 3, 10), Receivable, Sales, 110000.0, 0, new DateTime(2026, 4, 25), Rent, OrdinaryDeposit, 66000.0, 0);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [CREDIT_TAX_DIV] = 2, [CREDIT_TAX_CALC_DIV] = 1, [CREDIT_TAX_AMOUNT] = 10000, [CREDIT_AMOUNT] = 100000 WHERE [CREDIT_ACC_ID] = ?", Sales);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [DEBIT_TAX_DIV] = 17, [DEBIT_TAX_CALC_DIV] = 1, [DEBIT_TAX_AMOUNT] = 6000, [DEBIT_AMOUNT] = 60000 WHERE [DEBIT_ACC_ID] = ?", Rent);
+			using (CommonChild host = MasterTests.OpenScreen("ConsumptionTaxDivTrialBalance"))
+			{
+				Application.DoEvents();
+				((IButtonControl)host.ChildForm.Controls.Find("BtrDoSum", true).Single()).PerformClick();
+				Application.DoEvents();
+				var view = host.ChildForm.Controls.Find("BtrGridAccTax", true).Single().Controls.OfType<DataGridView>().Single();
+				int label = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Index;
+				using (var shot = new System.Drawing.Bitmap(view.Width, view.Height))
+				{
+					view.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, view.Width, view.Height));
+					Func<int, int> inked = row =>
+					{
+						System.Drawing.Rectangle r = view.GetCellDisplayRectangle(label, row, true);
+						System.Drawing.Color back = shot.GetPixel(r.Right - 3, r.Bottom - 3);
+						int n = 0;
+						for (int x = r.Left + 2; x < r.Right - 2; x++)
+							for (int y = r.Top + 2; y < r.Bottom - 2; y++)
+								if (shot.GetPixel(x, y) != back) n++;
+						return n;
+					};
+					Assert.True(inked(1) > 0, "second row's label not drawn");
+					Assert.True(inked(0) > 0, "first row's 勘定科目 not drawn");
+				}
+			}
+		}
+
+		/// <summary>
 		/// Item 5: 消費税区分集計表, 集計金額 税込金額 chosen in its list and 集計実行: the sub-account grid shows the sub-account and
 		/// its tax category under the titles 補助科目 and 税区分 (its amount columns have no place of their own in the layout).
 		/// </summary>

@@ -147,13 +147,13 @@ namespace Infragistics.Win.UltraWinGrid
                 view.BorderStyle = DisplayLayout.BorderStyle == UIElementBorderStyle.None ? BorderStyle.None : BorderStyle.FixedSingle;
                 Scrollbars sb = DisplayLayout.Scrollbars;
                 view.ScrollBars = sb == Scrollbars.None ? ScrollBars.None : sb == Scrollbars.Horizontal ? ScrollBars.Horizontal : sb == Scrollbars.Vertical ? ScrollBars.Vertical : ScrollBars.Both;
-                int rowHeight = stackedHeight > 0 ? stackedHeight : DisplayLayout.Override.DefaultRowHeight;
-                if (rowHeight > 0 && view.RowTemplate.Height != rowHeight)
+                // a layout that stops stacking (columns hidden one by one) gives the rows back the view's own height
+                int rowHeight = stackedHeight > 0 ? stackedHeight : DisplayLayout.Override.DefaultRowHeight > 0 ? DisplayLayout.Override.DefaultRowHeight : plainRowHeight;
+                if (view.RowTemplate.Height != rowHeight)
                 {
                     view.RowTemplate.Height = rowHeight;
                     // rows shown before keep the height they were made with
-                    if (stackedHeight > 0)
-                        view.RowCount = 0;
+                    view.RowCount = 0;
                 }
 
                 int count = displayRows.Count + (summaryRow ? 1 : 0);
@@ -176,6 +176,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The cells of a row layout's lower lines, by the shown column above them (the column included, top line first).</summary>
         private readonly Dictionary<UltraGridColumn, List<UltraGridColumn>> stackedLines = new Dictionary<UltraGridColumn, List<UltraGridColumn>>();
         private int stackedHeight, stackedTop, stackedUnits;
+        private readonly int plainRowHeight = new DataGridViewRow().Height;
 
         /// <summary>
         /// A row layout of several lines (cells at several OriginY under the same OriginX, a grouped cell's counted from its group's)
