@@ -64,6 +64,33 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { Refusal, Refusal }, messages);
 		}
 
+		/// <summary>The band's エクスポート beside the day book's 印刷 does what the day book's own エクスポート does: its file.</summary>
+		[Fact]
+		public void TheBandsExportExportsTheDayBook()
+		{
+			SummaryTests.AddJournals(QuabeVo.BTRConst.GetDefaultSettingDateTime(2026), 1110001, 3111001, 1000.0, 0);
+			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [SLIP_NO] = 1, [SUMMARY] = 'band'");
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+			var shown = new List<string>();
+			var main = new Standard.StandardMain();
+			try
+			{
+				MasterTests.StartStandardMode(main);
+				MasterTests.OpenInMain(main, "InputDayBook");
+				var bandExport = Enumerable.Range(1, 6).Select(i => Field<UltraButton>(main, "uBtnCommandTool" + i)).Single(b => b.Visible && b.Text == "エクスポート");
+				using (ImportExportTests.Answer(file, null, shown))
+					EasyTests.ClickOnScreen(bandExport);
+				Assert.Equal(new[] { "ExportFileDlg", "エクスポートが終了しました。" }, shown);
+				Assert.Contains("\"band\"", System.IO.File.ReadAllText(file, System.Text.Encoding.GetEncoding("Shift_JIS")));
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+				System.IO.File.Delete(file);
+			}
+		}
+
 		/// <summary>
 		/// Item 7: the band's 印刷 does what the open screen's own 印刷 does: with 現金出納帳, 振替伝票 and 合計残高試算表
 		/// open in turn, a click on it under the trial gives each screen's refusal.

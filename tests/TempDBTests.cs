@@ -58,6 +58,9 @@ namespace BlueTaxReturn.Tests
 						db.GetAccountDataTableForSetting(accounts);
 						var accIds = accounts.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Select(r => r.ACC_ID).ToList();
 						Assert.Equal(new int[0], Enum.GetValues(typeof(BTRConst.AccID)).Cast<int>().Where(id => id != 0 && !accIds.Contains(id)));
+						// insurance and interest are non-taxable purchases (非課仕入 33), not purchases from exempt businesses (対外仕入 34)
+						Assert.Equal(new[] { (byte)BTRConst.TaxDiv.PurchaseTaxFree, (byte)BTRConst.TaxDiv.PurchaseTaxFree },
+							accounts.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Where(r => r.ACC_ID == 3122008 || r.ACC_ID == 3122013).Select(r => r.TAX_DIV));
 
 						// each business type of the wizard brings its account set, whose ids are new to the chart
 						var types = db.GetBusinessTypeDataTable().Cast<BlueTaxReturnDataSet.BTR_BUSINESS_TYPERow>().ToList();

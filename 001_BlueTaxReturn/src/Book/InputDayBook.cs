@@ -832,6 +832,10 @@ namespace BlueTaxReturn.Book
             // 操作タイプ
             addRow[dt.OPERATION_TYPEColumn.ColumnName] = OperationType.New;
 
+            // 税区分の欄が空の側（仕訳日記帳は対象外を空で表示し、そのままエクスポートする）
+            SetBlankTaxDiv(importJournal, ColumnDefineInfomation.DEBIT_TAX_DIV, addRow, dt.DEBIT_ACC_IDColumn, dt.DEBIT_TAX_DIVColumn);
+            SetBlankTaxDiv(importJournal, ColumnDefineInfomation.CREDIT_TAX_DIV, addRow, dt.CREDIT_ACC_IDColumn, dt.CREDIT_TAX_DIVColumn);
+
             // 税率
             SetTaxRateDiv(dtTax, addRow, dt.DEBIT_TAX_DIVColumn.ColumnName, dt.DEBIT_TAX_BIZ_DIVColumn.ColumnName, dt.DEBIT_TAX_RATE_DIVColumn.ColumnName);
             SetTaxRateDiv(dtTax, addRow, dt.CREDIT_TAX_DIVColumn.ColumnName, dt.CREDIT_TAX_BIZ_DIVColumn.ColumnName, dt.CREDIT_TAX_RATE_DIVColumn.ColumnName);
@@ -908,6 +912,27 @@ namespace BlueTaxReturn.Book
             return addRow;
         }
 
+
+        /// <summary>
+        /// 税区分のない側: 税区分のある科目は対象外（免税事業者は空で表示されるので科目の税区分）、ない科目は区分なし
+        /// </summary>
+        private static void SetBlankTaxDiv(ImportDataJournal importJournal, ColumnDefineInfomation taxDivColumn,
+            BlueTaxReturnDataSet.BTR_JOURNALRow addRow, DataColumn accCol, DataColumn taxDivCol)
+        {
+            if (importJournal.DicColumn.ContainsKey((int)taxDivColumn) || DataTableUtil.IsNull(addRow[accCol]))
+            {
+                return;
+            }
+            BlueTaxReturnDataSet.BTR_ACCOUNTRow accRow = null;
+            CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
+            {
+                accRow = dbAccess.GetAccRowByAccId((int)addRow[accCol]);
+                return true;
+            });
+            byte accTaxDiv = (accRow == null || accRow.IsTAX_DIVNull()) ? (byte)TaxDiv.None : accRow.TAX_DIV;
+            addRow[taxDivCol] = (accTaxDiv == (byte)TaxDiv.None || CommonData.SalesTaxRow.SALES_TAX_TYPE == (int)SalesConstDefinition.TaxSetType.TAX_NOT_PAYING)
+                ? accTaxDiv : (byte)TaxDiv.Excluded;
+        }
 
         private void SetSunDries(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt)
         {

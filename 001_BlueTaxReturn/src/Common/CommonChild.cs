@@ -269,9 +269,12 @@ namespace BlueTaxReturn.Common
 			if (m_childForm != null)
 			{
 				((BTRBaseForm)m_childForm).CommandButtonClick(this, args);
-				if (args.ButtonCommand == Command.PRINT)
+				// 帯の印刷・エクスポートは画面の同じボタンを押す
+				string[] names = args.ButtonCommand == Command.PRINT ? new string[] { "UBtnPrint", "btrBtnPrint" }
+					: args.ButtonCommand == Command.EXPORT_BTN ? new string[] { "UBtrExport" } : null;
+				if (names != null)
 				{
-					foreach (string name in new string[] { "UBtnPrint", "btrBtnPrint" })
+					foreach (string name in names)
 					{
 						foreach (Control button in m_childForm.Controls.Find(name, true))
 						{

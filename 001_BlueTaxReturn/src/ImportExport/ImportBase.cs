@@ -461,6 +461,16 @@ namespace BlueTaxReturn.ImportExport {
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("有価譲渡", 16, 0));
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("課対仕入", 17, 0));
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("課対仕返", 18, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("非対仕", 19, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("非対返", 20, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("共仕", 21, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("共仕返", 22, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸課本", 23, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸非本", 25, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸共本", 27, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸課税", 29, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸非税", 30, 0));
+            m_MatchingListTaxDiv.AddData(new MatchingElementTax("輸共税", 31, 0));
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("地消貨割", 32, 0));
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("非課仕入", 33, 0));
             m_MatchingListTaxDiv.AddData(new MatchingElementTax("対外仕入", 34, 0));
