@@ -423,7 +423,8 @@ namespace JournalCtrl
             CommonData.DBDataProcess(
                 delegate(DBDataAccess dbAccess)
                 {
-                    slipRow = dbAccess.GetSlipDataRow();
+                    // 他画面の登録で伝票番号が進んでいるので、画面を開いた時の伝票行も読み直す
+                    m_slipRow = slipRow = dbAccess.GetSlipDataRow();
                     return true;
                 }
             );

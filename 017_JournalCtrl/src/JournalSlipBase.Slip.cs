@@ -118,8 +118,10 @@ namespace JournalCtrl
         /// <summary>他画面で伝票が登録された後: 伝票設定を読み直し、新しい伝票を表示中ならその伝票番号を合わせる</summary>
         public void UpdateSlipNo()
         {
+            BTR_SLIPRow slipRow = UGridJnlEdit.m_slipRow;
             UGridJnlEdit.LoadData();
-            if (m_serialID == int.MaxValue)
+            // 伝票設定が読み直された時だけ（手で変えた伝票番号はそのまま）
+            if (m_serialID == int.MaxValue && UGridJnlEdit.m_slipRow != slipRow)
             {
                 UNmrcEdtSlipNo.Value = GetNextSlipNo();
             }

@@ -104,6 +104,11 @@ namespace BlueTaxReturn.Book
                     }
                     break;
 
+                case NotifyId.Change_SlipNoForNew:   // タブが前に出た時
+                    // 他画面で登録された仕訳の分、新しい伝票の伝票Noを進める
+                    JnlCtrl.UpdateSlipNo();
+                    break;
+
                 case NotifyId.ACTIVE_FORM:
                     JnlCtrl.OnActiveForm();
                     break;

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.Util;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// A journal typed in 仕訳入力 takes a slip number; the open 振替伝票 and かんたん入力 go on from the next one.
+	/// </summary>
+	public class SlipNumberRefreshTests : TemplateDataTest
+	{
+		private const int Cash = 1110001, Sales = 3111005;   // 現金, 売上高
+		private static readonly int Month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
+
+		/// <summary>A click on the header of the host's tab in the main window's tab strip.</summary>
+		private static void ClickTab(Standard.StandardMain main, CommonChild host)
+		{
+			object manager = MasterTests.Field<object>(main, "uTabbedMdiMgr_standard");
+			Control strip = MasterTests.Field<Control>(manager, "strip");
+			var rects = (List<KeyValuePair<Infragistics.Win.UltraWinTabbedMdi.MdiTab, System.Drawing.Rectangle>>)strip.GetType()
+				.GetMethod("TabRects", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, null);
+			UserKeys.Click(strip, rects.Single(p => p.Key.Form == host).Value);
+		}
+
+		private static void RunMain(Action<Standard.StandardMain> run)
+		{
+			var main = new Standard.StandardMain();
+			try
+			{
+				MasterTests.StartStandardMode(main);
+				run(main);
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
+		}
+
+		/// <summary>The day book's tab brought forward, a journal typed into its add row (date, accounts, the amount and Return).</summary>
+		private static int TypeInDayBook(Standard.StandardMain main, CommonChild dayBook)
+		{
+			ClickTab(main, dayBook);
+			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(dayBook.ChildForm).Single();
+			DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/05", Month));
+			grid.ActiveRow.Cells["DEBIT_ACC_ID"].Value = Cash;   // what the embedded account selectors write
+			grid.ActiveRow.Cells["CREDIT_ACC_ID"].Value = Sales;
+			var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["DISP_DEBIT_AMOUNT"].Index, view.CurrentCell.RowIndex, false));
+			UserKeys.Type(dayBook, "5000\r");
+			return ImportExportTests.Saved().Single().SLIP_NO;
+		}
+
+		[Fact]
+		public void TransferSlipBroughtForwardAfterADayBookJournal_ShowsTheNextSlipNumber()
+		{
+			var texts = new List<string>();
+			using (FixedAssetsTests.AnswerYes(texts))
+			RunMain(main =>
+			{
+				CommonChild slip = MasterTests.OpenInMain(main, "TransferSlip");
+				var number = MasterTests.Field<Control>(DayBookTests.FindControls<JournalCtrl.JournalSlipBase>(slip.ChildForm).Single(), "UNmrcEdtSlipNo");
+				int taken = TypeInDayBook(main, MasterTests.OpenInMain(main, "InputDayBook"));
+				Assert.Equal(taken.ToString(), number.Text.Trim());
+
+				ClickTab(main, slip);
+				Assert.Equal((taken + 1).ToString(), number.Text.Trim());
+			});
+			Assert.Empty(texts);
+		}
+
+		[Fact]
+		public void EasyInputAfterADayBookJournal_RegistersUnderTheNextSlipNumber()
+		{
+			var texts = new List<string>();
+			using (FixedAssetsTests.AnswerYes(texts))
+			RunMain(main =>
+			{
+				CommonChild easyHost = MasterTests.OpenInMain(main, "EasyInputHistory");
+				int taken = TypeInDayBook(main, MasterTests.OpenInMain(main, "InputDayBook"));
+
+				ClickTab(main, easyHost);
+				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(easyHost.ChildForm, "JnlCtrl");
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRCheckEditor>(easyHost.ChildForm, "btrCheckModify").Checked = true;
+				MasterTests.Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
+				MasterTests.Field<UltraGrid>(easy, "UGridDictionary").Rows[0].Activate();
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRDateTimeEditor>(easy, "UDtTmEdtrDate").Value = new DateTime(2026, Month, 10);
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(easy, "btrAEAmount").Value = 2200;
+				EasyTests.ClickOnScreen(MasterTests.Field<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB"));
+			});
+			Assert.Equal(new[] { "登録に成功しました。" }, texts);
+			var saved = ImportExportTests.Saved();
+			Assert.Equal(new[] { saved[0].SLIP_NO + 1 }, saved.Skip(1).Select(r => r.SLIP_NO).ToArray());
+		}
+	}
+}
