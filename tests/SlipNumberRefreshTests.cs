@@ -58,19 +58,22 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
-		public void TransferSlipBroughtForwardAfterADayBookJournal_ShowsTheNextSlipNumber()
+		public void SlipsBroughtForwardAfterADayBookJournal_ShowTheNextSlipNumber()
 		{
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
 			RunMain(main =>
 			{
-				CommonChild slip = MasterTests.OpenInMain(main, "TransferSlip");
-				var number = MasterTests.Field<Control>(DayBookTests.FindControls<JournalCtrl.JournalSlipBase>(slip.ChildForm).Single(), "UNmrcEdtSlipNo");
+				CommonChild[] slips = new[] { "TransferSlip", "DepositSlip", "PaymentSlip" }.Select(name => MasterTests.OpenInMain(main, name)).ToArray();
+				Control[] numbers = slips.Select(slip => MasterTests.Field<Control>(DayBookTests.FindControls<JournalCtrl.JournalSlipBase>(slip.ChildForm).Single(), "UNmrcEdtSlipNo")).ToArray();
 				int taken = TypeInDayBook(main, MasterTests.OpenInMain(main, "InputDayBook"));
-				Assert.Equal(taken.ToString(), number.Text.Trim());
+				Assert.Equal(taken.ToString(), numbers[0].Text.Trim());
 
-				ClickTab(main, slip);
-				Assert.Equal((taken + 1).ToString(), number.Text.Trim());
+				for (int i = 0; i < slips.Length; i++)
+				{
+					ClickTab(main, slips[i]);
+					Assert.Equal((taken + 1).ToString(), numbers[i].Text.Trim());
+				}
 			});
 			Assert.Empty(texts);
 		}

@@ -99,6 +99,9 @@ namespace BlueTaxReturn.Book
 				case NotifyId.dicFormClosed:
 					this.JnlCtrl.OnActiveForm();
 					break;
+				case NotifyId.Change_SlipNoForNew:	// タブが前に出た時: 他画面で登録された分、新しい伝票の伝票Noを進める
+					JnlCtrl.UpdateSlipNo();
+					break;
 			}
 
 			// The base handler runs for every notify ID, including those handled above, and its
