@@ -144,6 +144,8 @@ namespace JournalCtrl {
 			this.UGridJnlEdit.AfterRowInsert += UGridJnlEdit_AfterRowInsert;
 
 			this.UGridJnlEdit.InitializeDiplayValue = InitializeDisplayValue;
+			// 仕訳の削除後は残高を計算し直す
+			this.UGridJnlEdit.DeleteJournalRow = () => InitializeGridRow( false,true );
 			this.UGridJnlEdit.OpenDrillDownGromJnlGrid = OpenDrillDownJnlCtrl;
 
 			this.UGridJnlEdit.AfterRowActivate += new EventHandler( UGridJnlEdit_AfterRowActivate );

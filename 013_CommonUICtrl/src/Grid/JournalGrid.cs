@@ -3855,6 +3855,8 @@ namespace CommonUICtrl.Grid
                     
                     bool changeDBData = false;
                     int delCnt = 0;
+                    // 削除した仕訳だけを書く(入力途中の行は書かない)
+                    BTR_JOURNALDataTable dtDelete = new BTR_JOURNALDataTable();
 
                     if (0 < this.Selected.Rows.Count)
                     {
@@ -3885,6 +3887,7 @@ namespace CommonUICtrl.Grid
 
                                 dataRow[CommonColumn.STATUS_FLG] = (byte)(STATUS_FLG_DEFINE.DELETE);
                                 dataRow.EndEdit();
+                                dtDelete.ImportRow(dataRow);
 
                                 gridRow.Hidden = true;
 
@@ -3911,6 +3914,7 @@ namespace CommonUICtrl.Grid
 
                             dataRow[CommonColumn.STATUS_FLG] = (byte)(STATUS_FLG_DEFINE.DELETE);
                             dataRow.EndEdit();
+                            dtDelete.ImportRow(dataRow);
 
                             this.ActiveRow.Hidden = true;
                         }
@@ -3962,7 +3966,7 @@ namespace CommonUICtrl.Grid
                                             progress.AutoStep = true;
                                             progress.ProgressPoint = 20;
                                             progress.ProgressMessage = "データファイルを更新しています...";
-                                            if (UpdateJournalGridData(m_dtJournal, m_BtrMmInpt.JnlMemoDataTable, m_slipRow, true))
+                                            if (UpdateJournalGridData(dtDelete, null, m_slipRow, true))
                                             {
                                                 m_updateInfo.JOURNAL = System.DateTime.Now; // GridDeleteItem
                                                 m_updateInfo.JOURNAL_MEMO = System.DateTime.Now; // GridDeleteItem
@@ -3976,7 +3980,7 @@ namespace CommonUICtrl.Grid
                                 }
                                 else
                                 {
-                                    if (UpdateJournalGridData(m_dtJournal, m_BtrMmInpt.JnlMemoDataTable, m_slipRow, true))
+                                    if (UpdateJournalGridData(dtDelete, null, m_slipRow, true))
                                     {
                                         //データグリッドがデータベースへ接続したとき最後に確認した時刻を引継ぎ
                                         m_updateInfo.JOURNAL = System.DateTime.Now; // GridDeleteItem
