@@ -79,6 +79,8 @@ namespace BlueTaxReturn.Tests
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
 				Assert.True(grid.Rows[0].Hidden);
 				Assert.Equal(before - 1000, (double)b.Cells["BALANCE_AMOUNT"].Value);
+				// the written delete leaves nothing of the grid's table to save (no prompt to save on a period change or close)
+				Assert.Null(grid.m_dtJournal.GetChanges());
 				DayBookTests.Close(host);
 			}
 			Assert.Equal(new[] { "選択されている仕訳を削除します。よろしいですか？" }, boxes);

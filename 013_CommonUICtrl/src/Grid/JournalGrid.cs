@@ -3857,6 +3857,7 @@ namespace CommonUICtrl.Grid
                     int delCnt = 0;
                     // 削除した仕訳だけを書く(入力途中の行は書かない)
                     BTR_JOURNALDataTable dtDelete = new BTR_JOURNALDataTable();
+                    List<DataRow> deletedRows = new List<DataRow>();
 
                     if (0 < this.Selected.Rows.Count)
                     {
@@ -3888,6 +3889,7 @@ namespace CommonUICtrl.Grid
                                 dataRow[CommonColumn.STATUS_FLG] = (byte)(STATUS_FLG_DEFINE.DELETE);
                                 dataRow.EndEdit();
                                 dtDelete.ImportRow(dataRow);
+                                deletedRows.Add(dataRow);
 
                                 gridRow.Hidden = true;
 
@@ -3915,6 +3917,7 @@ namespace CommonUICtrl.Grid
                             dataRow[CommonColumn.STATUS_FLG] = (byte)(STATUS_FLG_DEFINE.DELETE);
                             dataRow.EndEdit();
                             dtDelete.ImportRow(dataRow);
+                            deletedRows.Add(dataRow);
 
                             this.ActiveRow.Hidden = true;
                         }
@@ -3968,6 +3971,7 @@ namespace CommonUICtrl.Grid
                                             progress.ProgressMessage = "データファイルを更新しています...";
                                             if (UpdateJournalGridData(dtDelete, null, m_slipRow, true))
                                             {
+                                                deletedRows.ForEach(r => r.AcceptChanges());   // 書いた行は保存済み
                                                 m_updateInfo.JOURNAL = System.DateTime.Now; // GridDeleteItem
                                                 m_updateInfo.JOURNAL_MEMO = System.DateTime.Now; // GridDeleteItem
                                                 m_updateInfo.SLIP_NO = System.DateTime.Now; // GridDeleteItem
@@ -3982,6 +3986,7 @@ namespace CommonUICtrl.Grid
                                 {
                                     if (UpdateJournalGridData(dtDelete, null, m_slipRow, true))
                                     {
+                                        deletedRows.ForEach(r => r.AcceptChanges());   // 書いた行は保存済み
                                         //データグリッドがデータベースへ接続したとき最後に確認した時刻を引継ぎ
                                         m_updateInfo.JOURNAL = System.DateTime.Now; // GridDeleteItem
                                         m_updateInfo.JOURNAL_MEMO = System.DateTime.Now; // GridDeleteItem
