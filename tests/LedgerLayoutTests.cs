@@ -51,6 +51,8 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("100,000", text);
 				Assert.True(view.GetCellDisplayRectangle(view.Columns[key].Index, 0, false).Width - 5 >= TextRenderer.MeasureText(text, view.Font).Width, key);
 			}
+			// 付箋 on the second line shows its list's blank sticky, not the stored 0
+			Assert.Equal(" ", grid.Rows[0].Cells["STICKY1_ID"].Text);
 			DayBookTests.Close(host);
 		}
 	}

@@ -178,6 +178,8 @@ namespace JournalCtrl {
 			}
 
 			this.UGridJnlEdit.InitializeJournalGrid();
+			// 付箋コンボの中身を作る（仕訳日記帳と同じ）
+			this.UGridJnlEdit.DisplayLayout.Bands[0].Columns["STICKY1_ID"].ValueList = CommonUICtrl.BTRControls.BTRStickySelector.BTRStickySelector.GetValueList();
 
 			m_bsClosingDiv.DataSource = BTRConst.EnumToDataTable(typeof(BTRConst.ClosingDiv),false);
 
