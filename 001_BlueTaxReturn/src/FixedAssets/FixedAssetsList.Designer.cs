@@ -62,13 +62,13 @@ namespace BlueTaxReturn.FixedAssets
             // UPnlCaptionArea
             // 
             this.UPnlCaptionArea.ClientArea.Controls.Add(this.UBtnHelp);
-            this.UPnlCaptionArea.Size = new System.Drawing.Size(792, 45);
+            this.UPnlCaptionArea.Size = new System.Drawing.Size(792, 75);
             // 
             // UPnlDispFunctionArea
             // 
             this.UPnlDispFunctionArea.ClientArea.Controls.Add(this.fixedAssetsList1);
-            this.UPnlDispFunctionArea.Location = new System.Drawing.Point(0, 45);
-            this.UPnlDispFunctionArea.Size = new System.Drawing.Size(792, 421);
+            this.UPnlDispFunctionArea.Location = new System.Drawing.Point(0, 75);
+            this.UPnlDispFunctionArea.Size = new System.Drawing.Size(792, 391);
             // 
             // ULblFunctionName
             // 
