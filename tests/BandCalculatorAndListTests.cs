@@ -23,9 +23,8 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Runs the job in the standard main window, under the trial, its message boxes answered OK and kept.</summary>
-		private static void InStandardMode(Action<Standard.StandardMain> job, List<string> messages)
+		internal static void InStandardMode(Action<Standard.StandardMain> job, List<string> messages)
 		{
-			var main = new Standard.StandardMain();
 			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\BlueTaxReturn"))
 			using (FixedAssetsTests.AnswerYes(messages))
 			{
@@ -33,14 +32,11 @@ namespace BlueTaxReturn.Tests
 				key.SetValue("ActivationType", (int)QuabeVo.BTRConst.BTRActivationType.Trial);
 				try
 				{
-					MasterTests.StartStandardMode(main);
-					job(main);
+					MasterTests.RunMain(job);
 				}
 				finally
 				{
 					if (saved == null) key.DeleteValue("ActivationType", false); else key.SetValue("ActivationType", saved);
-					CommonBaseData.CommonData.SetActiveMainForm(null);
-					main.Dispose();
 				}
 			}
 		}
@@ -72,21 +68,20 @@ namespace BlueTaxReturn.Tests
 			SummaryTests.Execute("UPDATE [BTR_JOURNAL] SET [SLIP_NO] = 1, [SUMMARY] = 'band'");
 			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
 			var shown = new List<string>();
-			var main = new Standard.StandardMain();
 			try
 			{
-				MasterTests.StartStandardMode(main);
-				MasterTests.OpenInMain(main, "InputDayBook");
-				var bandExport = Enumerable.Range(1, 6).Select(i => Field<UltraButton>(main, "uBtnCommandTool" + i)).Single(b => b.Visible && b.Text == "エクスポート");
-				using (ImportExportTests.Answer(file, null, shown))
-					EasyTests.ClickOnScreen(bandExport);
+				MasterTests.RunMain(main =>
+				{
+					MasterTests.OpenInMain(main, "InputDayBook");
+					var bandExport = Enumerable.Range(1, 6).Select(i => Field<UltraButton>(main, "uBtnCommandTool" + i)).Single(b => b.Visible && b.Text == "エクスポート");
+					using (ImportExportTests.Answer(file, null, shown))
+						EasyTests.ClickOnScreen(bandExport);
+				});
 				Assert.Equal(new[] { "ExportFileDlg", "エクスポートが終了しました。" }, shown);
 				Assert.Contains("\"band\"", System.IO.File.ReadAllText(file, System.Text.Encoding.GetEncoding("Shift_JIS")));
 			}
 			finally
 			{
-				CommonBaseData.CommonData.SetActiveMainForm(null);
-				main.Dispose();
 				System.IO.File.Delete(file);
 			}
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
@@ -22,39 +21,9 @@ namespace BlueTaxReturn.Tests
 		private const int Sales = 3111005;   // 売上高
 		private static readonly int Month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 
-		/// <summary>A click on the header of the host's tab in the main window's tab strip.</summary>
-		private static void ClickTab(Standard.StandardMain main, CommonChild host)
-		{
-			object manager = MasterTests.Field<object>(main, "uTabbedMdiMgr_standard");
-			Control strip = MasterTests.Field<Control>(manager, "strip");
-			var rects = (List<KeyValuePair<Infragistics.Win.UltraWinTabbedMdi.MdiTab, System.Drawing.Rectangle>>)strip.GetType()
-				.GetMethod("TabRects", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, null);
-			UserKeys.Click(strip, rects.Single(p => p.Key.Form == host).Value);
-		}
-
-		private static System.Drawing.Rectangle CellRect(DataGridView view, string key, int row)
-		{
-			return view.GetCellDisplayRectangle(key == null ? -1 : view.Columns[key].Index, row, false);
-		}
-
 		private static CommonUICtrl.Grid.JournalGrid Grid(CommonChild host)
 		{
 			return DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-		}
-
-		private static void RunMain(Action<Standard.StandardMain> run)
-		{
-			var main = new Standard.StandardMain();
-			try
-			{
-				MasterTests.StartStandardMode(main);
-				run(main);
-			}
-			finally
-			{
-				CommonBaseData.CommonData.SetActiveMainForm(null);
-				main.Dispose();
-			}
 		}
 
 		/// <summary>
@@ -66,27 +35,27 @@ namespace BlueTaxReturn.Tests
 		{
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
-			RunMain(main =>
+			MasterTests.RunMain(main =>
 			{
 				CommonChild cashBook = MasterTests.OpenInMain(main, "CashBook");
 				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
 				Assert.Empty(Grid(dayBook).Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow));
 
 				// the cash book's tab, a journal typed into its add row: date, Tab, the account, the amount and Return
-				ClickTab(main, cashBook);
+				MasterTests.ClickTab(main, cashBook);
 				var grid = Grid(cashBook);
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+				UserKeys.Click(view, BookInputTests.CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
 				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
 				view.EditingControl.Text = string.Format("2026/{0:00}/05", Month);
 				UserKeys.Type(cashBook, "\t");
 				grid.ActiveRow.Cells["DISP_CON_ACC_ID"].Value = Sales;   // what the embedded account selector writes
-				UserKeys.Click(view, CellRect(view, "DISP_CREDIT_AMOUNT", view.CurrentCell.RowIndex));
+				UserKeys.Click(view, BookInputTests.CellRect(view, "DISP_CREDIT_AMOUNT", view.CurrentCell.RowIndex));
 				UserKeys.Type(cashBook, "5000\r");
 				BlueTaxReturnDataSet.BTR_JOURNALRow saved = ImportExportTests.Saved().Single();
 
 				// the day book's tab: the journal is listed, and a date typed into its add row opens the next slip
-				ClickTab(main, dayBook);
+				MasterTests.ClickTab(main, dayBook);
 				grid = Grid(dayBook);
 				Assert.Equal(new object[] { saved.SERIAL_ID }, grid.Rows.Cast<UltraGridRow>().Where(r => !r.IsTemplateAddRow).Select(r => r.Cells["SERIAL_ID"].Value).ToArray());
 				DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/06", Month));
@@ -104,7 +73,7 @@ namespace BlueTaxReturn.Tests
 		{
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
-			RunMain(main =>
+			MasterTests.RunMain(main =>
 			{
 				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
 				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
@@ -117,7 +86,7 @@ namespace BlueTaxReturn.Tests
 				EasyTests.ClickOnScreen(MasterTests.Field<Infragistics.Win.Misc.UltraButton>(easy, "SaveToDB"));
 				BlueTaxReturnDataSet.BTR_JOURNALRow saved = ImportExportTests.Saved().Single();
 
-				ClickTab(main, dayBook);
+				MasterTests.ClickTab(main, dayBook);
 				var grid = Grid(dayBook);
 				DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/11", Month));
 				Assert.Equal(saved.SLIP_NO + 1, grid.ActiveRow.Cells["SLIP_NO"].Value);
@@ -134,7 +103,7 @@ namespace BlueTaxReturn.Tests
 		{
 			FixedAssetsTests.AddAsset();
 			var texts = new List<string>();
-			RunMain(main =>
+			MasterTests.RunMain(main =>
 			{
 				CommonChild slip = MasterTests.OpenInMain(main, "TransferSlip");
 				Form screen = MasterTests.OpenInMain(main, "FAJnlSettings").ChildForm;
@@ -169,11 +138,11 @@ namespace BlueTaxReturn.Tests
 				CommonChild host = MasterTests.OpenScreen("CashBook");
 				var grid = Grid(host);
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				UserKeys.Click(view, CellRect(view, null, 0));
+				UserKeys.Click(view, BookInputTests.CellRect(view, null, 0));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
 				Assert.Equal(1, view.RowCount);
 
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", 0));
+				UserKeys.Click(view, BookInputTests.CellRect(view, "JOURNAL_DATE", 0));
 				UserKeys.Type(host, "1");
 				Assert.True(view.IsCurrentCellInEditMode, "the key did not reach the grid: " + UserKeys.Focused(host));
 				Assert.StartsWith("1", view.EditingControl.Text);

@@ -17,35 +17,6 @@ namespace BlueTaxReturn.Tests
 	/// </summary>
 	public class BookDeleteTests : TemplateDataTest
 	{
-		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
-		{
-			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
-			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
-			return all.Cast<BlueTaxReturnDataSet.BTR_JOURNALRow>().ToArray();
-		}
-
-		/// <summary>Answers each message box with Yes (its message noted).</summary>
-		private static Timer AnswerYes(List<string> boxes)
-		{
-			var guard = new Timer { Interval = 100 };
-			guard.Tick += (s, e) =>
-			{
-				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-				{
-					boxes.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) ?? box.Text);
-					Button b = box.Controls.OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "") == "Yes");
-					if (b != null) b.PerformClick(); else box.Close();
-				}
-			};
-			guard.Start();
-			return guard;
-		}
-
-		private static System.Drawing.Rectangle CellRect(DataGridView view, string key, int row)
-		{
-			return view.GetCellDisplayRectangle(key == null ? -1 : view.Columns[key].Index, row, false);
-		}
-
 		/// <summary>Two journals of this month saved before the screen opens ("A" 1,000 on the 5th, "B" 2,500 on the 9th, into cash).</summary>
 		private static void SaveTwoJournals()
 		{
@@ -66,7 +37,7 @@ namespace BlueTaxReturn.Tests
 		{
 			SaveTwoJournals();
 			var boxes = new List<string>();
-			using (AnswerYes(boxes))
+			using (FixedAssetsTests.AnswerYes(boxes))
 			{
 				CommonChild host = Open("CashBook");
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
@@ -75,7 +46,7 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("B", b.Cells["DISP_SUMMARY"].Value);
 				double before = (double)b.Cells["BALANCE_AMOUNT"].Value;
 				// A chosen by its row header and deleted: B's 残高 loses A's 1,000
-				UserKeys.Click(view, CellRect(view, null, 0));
+				UserKeys.Click(view, BookInputTests.CellRect(view, null, 0));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
 				Assert.True(grid.Rows[0].Hidden);
 				Assert.Equal(before - 1000, (double)b.Cells["BALANCE_AMOUNT"].Value);
@@ -93,22 +64,22 @@ namespace BlueTaxReturn.Tests
 		{
 			SaveTwoJournals();
 			var boxes = new List<string>();
-			using (AnswerYes(boxes))
+			using (FixedAssetsTests.AnswerYes(boxes))
 			{
 				CommonChild host = Open(screen);
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
 				// a date typed into the new row and nothing else, then A chosen by its row header, Delete and Yes
-				UserKeys.Click(view, CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
+				UserKeys.Click(view, BookInputTests.CellRect(view, "JOURNAL_DATE", view.RowCount - 1));
 				Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
 				view.EditingControl.Text = string.Format("2026/{0:00}/20", QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month);
-				UserKeys.Click(view, CellRect(view, null, 0));
+				UserKeys.Click(view, BookInputTests.CellRect(view, null, 0));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
 				Assert.True(grid.Rows[0].Hidden);
 				Assert.Contains("選択されている仕訳を削除します。よろしいですか？", boxes);
 				// A flagged deleted, B kept, and no other journal in the data file
 				Assert.Equal(new[] { "A:" + (byte)QuabeVo.BTRConst.StatusFlg.Deleted, "B:" + (byte)QuabeVo.BTRConst.StatusFlg.Active },
-					Saved().Select(j => j.SUMMARY + ":" + j.STATUS_FLG).ToArray());
+					ImportExportTests.Saved().Select(j => j.SUMMARY + ":" + j.STATUS_FLG).ToArray());
 				host.Dispose();
 			}
 		}

@@ -43,7 +43,7 @@ namespace BlueTaxReturn.Tests
 			return guard;
 		}
 
-		private static System.Drawing.Rectangle CellRect(DataGridView view, string key, int row)
+		internal static System.Drawing.Rectangle CellRect(DataGridView view, string key, int row)
 		{
 			return view.GetCellDisplayRectangle(key == null ? -1 : view.Columns[key].Index, row, false);
 		}

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonUICtrl.Util;
 using Infragistics.Win.Misc;
-using Microsoft.Win32;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
@@ -20,31 +18,17 @@ namespace BlueTaxReturn.Tests
 		public void TheListsButtonsStandClearOfItsTitleAndListAndTakeAClick()
 		{
 			var messages = new List<string>();
-			var main = new Standard.StandardMain();
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\BlueTaxReturn"))
-			using (FixedAssetsTests.AnswerYes(messages))
+			BandCalculatorAndListTests.InStandardMode(main =>
 			{
-				object saved = key.GetValue("ActivationType");
-				key.SetValue("ActivationType", (int)QuabeVo.BTRConst.BTRActivationType.Trial);
-				try
+				Form screen = MasterTests.OpenInMain(main, "FixedAssetsList").ChildForm;
+				foreach (string name in new[] { "UBtnHelp", "UBtnPrint" })
 				{
-					MasterTests.StartStandardMode(main);
-					Form screen = MasterTests.OpenInMain(main, "FixedAssetsList").ChildForm;
-					foreach (string name in new[] { "UBtnHelp", "UBtnPrint" })
-					{
-						Rectangle button = OnScreen(MasterTests.Field<UltraButton>(screen, name));
-						Assert.False(button.IntersectsWith(OnScreen(MasterTests.Field<Control>(screen, "UGBoxFunctionaTitle"))), name + " lies over the title box");
-						Assert.False(button.IntersectsWith(OnScreen(MasterTests.Field<Control>(screen, "fixedAssetsList1"))), name + " lies over the list");
-					}
-					EasyTests.ClickOnScreen(MasterTests.Field<UltraButton>(screen, "UBtnPrint"));
+					Rectangle button = OnScreen(MasterTests.Field<UltraButton>(screen, name));
+					Assert.False(button.IntersectsWith(OnScreen(MasterTests.Field<Control>(screen, "UGBoxFunctionaTitle"))), name + " lies over the title box");
+					Assert.False(button.IntersectsWith(OnScreen(MasterTests.Field<Control>(screen, "fixedAssetsList1"))), name + " lies over the list");
 				}
-				finally
-				{
-					if (saved == null) key.DeleteValue("ActivationType", false); else key.SetValue("ActivationType", saved);
-					CommonBaseData.CommonData.SetActiveMainForm(null);
-					main.Dispose();
-				}
-			}
+				EasyTests.ClickOnScreen(MasterTests.Field<UltraButton>(screen, "UBtnPrint"));
+			}, messages);
 			Assert.Equal(new[] { "体験版では印刷機能は使用できません。" }, messages);
 		}
 

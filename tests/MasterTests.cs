@@ -263,6 +263,32 @@ namespace BlueTaxReturn.Tests
 			main.Show();
 		}
 
+		/// <summary>A click on the header of the host's tab in the main window's tab strip.</summary>
+		internal static void ClickTab(Standard.StandardMain main, CommonChild host)
+		{
+			object manager = MasterTests.Field<object>(main, "uTabbedMdiMgr_standard");
+			Control strip = MasterTests.Field<Control>(manager, "strip");
+			var rects = (List<KeyValuePair<Infragistics.Win.UltraWinTabbedMdi.MdiTab, System.Drawing.Rectangle>>)strip.GetType()
+				.GetMethod("TabRects", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, null);
+			UserKeys.Click(strip, rects.Single(p => p.Key.Form == host).Value);
+		}
+
+		/// <summary>Runs the job in the standard main window, closed after it.</summary>
+		internal static void RunMain(Action<Standard.StandardMain> run)
+		{
+			var main = new Standard.StandardMain();
+			try
+			{
+				MasterTests.StartStandardMode(main);
+				run(main);
+			}
+			finally
+			{
+				CommonBaseData.CommonData.SetActiveMainForm(null);
+				main.Dispose();
+			}
+		}
+
 		/// <summary>Opens a menu entry's screen in the standard main window, as a click on the entry does (StandardMain.OpenForm).</summary>
 		internal static CommonChild OpenInMain(Standard.StandardMain main, string formName)
 		{

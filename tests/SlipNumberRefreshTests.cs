@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
-using CommonUICtrl.Util;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -18,35 +16,10 @@ namespace BlueTaxReturn.Tests
 		private const int Cash = 1110001, Sales = 3111005;   // 現金, 売上高
 		private static readonly int Month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 
-		/// <summary>A click on the header of the host's tab in the main window's tab strip.</summary>
-		private static void ClickTab(Standard.StandardMain main, CommonChild host)
-		{
-			object manager = MasterTests.Field<object>(main, "uTabbedMdiMgr_standard");
-			Control strip = MasterTests.Field<Control>(manager, "strip");
-			var rects = (List<KeyValuePair<Infragistics.Win.UltraWinTabbedMdi.MdiTab, System.Drawing.Rectangle>>)strip.GetType()
-				.GetMethod("TabRects", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, null);
-			UserKeys.Click(strip, rects.Single(p => p.Key.Form == host).Value);
-		}
-
-		private static void RunMain(Action<Standard.StandardMain> run)
-		{
-			var main = new Standard.StandardMain();
-			try
-			{
-				MasterTests.StartStandardMode(main);
-				run(main);
-			}
-			finally
-			{
-				CommonBaseData.CommonData.SetActiveMainForm(null);
-				main.Dispose();
-			}
-		}
-
 		/// <summary>The day book's tab brought forward, a journal typed into its add row (date, accounts, the amount and Return).</summary>
 		private static int TypeInDayBook(Standard.StandardMain main, CommonChild dayBook)
 		{
-			ClickTab(main, dayBook);
+			MasterTests.ClickTab(main, dayBook);
 			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(dayBook.ChildForm).Single();
 			DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/05", Month));
 			grid.ActiveRow.Cells["DEBIT_ACC_ID"].Value = Cash;   // what the embedded account selectors write
@@ -62,7 +35,7 @@ namespace BlueTaxReturn.Tests
 		{
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
-			RunMain(main =>
+			MasterTests.RunMain(main =>
 			{
 				CommonChild[] slips = new[] { "TransferSlip", "DepositSlip", "PaymentSlip" }.Select(name => MasterTests.OpenInMain(main, name)).ToArray();
 				Control[] numbers = slips.Select(slip => MasterTests.Field<Control>(DayBookTests.FindControls<JournalCtrl.JournalSlipBase>(slip.ChildForm).Single(), "UNmrcEdtSlipNo")).ToArray();
@@ -71,7 +44,7 @@ namespace BlueTaxReturn.Tests
 
 				for (int i = 0; i < slips.Length; i++)
 				{
-					ClickTab(main, slips[i]);
+					MasterTests.ClickTab(main, slips[i]);
 					Assert.Equal((taken + 1).ToString(), numbers[i].Text.Trim());
 				}
 			});
@@ -83,12 +56,12 @@ namespace BlueTaxReturn.Tests
 		{
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
-			RunMain(main =>
+			MasterTests.RunMain(main =>
 			{
 				CommonChild easyHost = MasterTests.OpenInMain(main, "EasyInputHistory");
 				int taken = TypeInDayBook(main, MasterTests.OpenInMain(main, "InputDayBook"));
 
-				ClickTab(main, easyHost);
+				MasterTests.ClickTab(main, easyHost);
 				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(easyHost.ChildForm, "JnlCtrl");
 				MasterTests.Field<CommonUICtrl.BTRControls.BTRCheckEditor>(easyHost.ChildForm, "btrCheckModify").Checked = true;
 				MasterTests.Field<UltraGrid>(easy, "UGridDealingsType").Rows[0].Activate();
