@@ -596,6 +596,21 @@ namespace DBAccess.Util
                         //当月以降の各月に累計する
                         AddToFollowingMonths(accRow, Int32.Parse(column.ColumnName.Substring(5)), (double)dr[column.ColumnName]);
                         break;
+                    // 四半期・半期は貸借対照表の残高と同じく、その期の末月までの累計(末月の列は先に累計済み)
+                    case "FIRST_QUARTER":
+                        accRow[column.ColumnName] = accRow["MONTH03"];
+                        break;
+                    case "SECOND_QUARTER":
+                    case "FIRST_HALF":
+                        accRow[column.ColumnName] = accRow["MONTH06"];
+                        break;
+                    case "THIRD_QUARTER":
+                        accRow[column.ColumnName] = accRow["MONTH09"];
+                        break;
+                    case "FOURTH_QUARTER":
+                    case "SECOND_HALF":
+                        accRow[column.ColumnName] = accRow["MONTH12"];
+                        break;
                     #region 当期繰越利益金額を集計(発生月を特定できないため)
                     case "CLOSING_BALANCE":
                         // TEMPORARY_BALANCE must already have been copied, so this relies on that
