@@ -32,7 +32,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the check box of a check editor.</summary>
-		private static void ClickCheck(UltraCheckEditor editor)
+		internal static void ClickCheck(UltraCheckEditor editor)
 		{
 			CheckBox box = editor.Controls.OfType<CheckBox>().Single();
 			UserKeys.Click(box, box.ClientRectangle);

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 47 item 4: 合計残高試算表 > 年間's balance sheet in its half-year and quarter columns.</summary>
+	/// <summary>Issue 47 items 4 and 5: 合計残高試算表 > 年間's balance sheet in its half-year and quarter columns; かんたん入力's card of a registered entry.</summary>
 	public class YearBalanceAndEasyListTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010, AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099;
@@ -45,6 +45,41 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal(new[] { "50,000", "150,000", "137,000" }, new[] { "SECOND_QUARTER", "THIRD_QUARTER", "FOURTH_QUARTER" }.Select(c => row(LiabilitiesCapitalTotal).Cells[c].Text));
 				balances();
 			}
+		}
+
+		/// <summary>
+		/// Item 5: かんたん入力 (課税事業者), 修正する ticked, 売上取引 and 現金売上 clicked, 110,000 typed as the amount and 登録
+		/// clicked; then 全部 and 取得: the card of the entry shows its 消費税 10,000 and 合計 110,000 (it showed 0 and 0).
+		/// </summary>
+		[Fact]
+		public void EasyInputsCard_ShowsTheRegisteredEntrysTaxAndTotal()
+		{
+			JournalPeriodTaxTests.SetUpAsTaxPayer();
+			var messages = new List<string>();
+			using (FixedAssetsTests.AnswerYes(messages))
+			MasterTests.RunMain(main =>
+			{
+				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
+				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
+				SummaryListTests.ClickCheck(MasterTests.Field<UltraCheckEditor>(screen, "btrCheckModify"));
+				foreach (var pick in new[] { Tuple.Create("UGridDealingsType", "NAME", 1), Tuple.Create("UGridDictionary", "DICTIONARY_LABEL", 0) })
+				{
+					DataGridView view = DayBookTests.FindControls<DataGridView>(MasterTests.Field<UltraGrid>(easy, pick.Item1)).Single();
+					UserKeys.Click(view, BookInputTests.CellRect(view, pick.Item2, pick.Item3));
+				}
+				var amount = MasterTests.Field<BTRAmountEditor>(easy, "btrAEAmount");
+				amount.Focus();
+				Application.DoEvents();
+				UserKeys.Type(Application.OpenForms.Cast<Form>().First(f => UserKeys.Focused(f) != null), "110000\t");
+				EasyTests.ClickOnScreen(MasterTests.Field<UltraButton>(easy, "SaveToDB"));
+				Assert.Equal(new[] { 10000.0, 110000.0 }, ImportExportTests.Saved().Select(r => new[] { r.CREDIT_TAX_AMOUNT, r.DEBIT_AMOUNT }).Single());
+
+				EasyTests.ClickOnScreen(DayBookTests.FindControls<RadioButton>(MasterTests.Field<Control>(screen, "btrOptionTerm")).ElementAt(2));
+				EasyTests.ClickOnScreen(MasterTests.Field<Control>(screen, "btrBtnGetData"));
+				Assert.Equal("1/1件目", MasterTests.Field<Control>(screen, "btrLabelNo").Text);
+				Assert.Equal(new[] { 110000.0, 10000.0, 110000.0 }, new[] { "btrAEAmount", "btrAETax", "btrAETotal" }.Select(name => MasterTests.Field<BTRAmountEditor>(easy, name).Value));
+			});
+			Assert.Equal(new[] { "登録に成功しました。" }, messages);
 		}
 	}
 }

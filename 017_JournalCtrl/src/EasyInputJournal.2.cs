@@ -623,6 +623,10 @@ namespace JournalCtrl
             // 「金額」
             btrAEAmount.Value = amount;
 
+            // 「消費税」「合計」: 登録時に税の付いた側の税額と、借方の額＋税額（＝貸方の額＋税額）
+            btrAETax.Value = row.DEBIT_TAX_AMOUNT != 0d ? row.DEBIT_TAX_AMOUNT : row.CREDIT_TAX_AMOUNT;
+            btrAETotal.Value = row.DEBIT_AMOUNT + row.DEBIT_TAX_AMOUNT;
+
             // 「摘要」
             if (!DataTableUtil.IsNull(row.SUMMARY))
             {
