@@ -67,10 +67,13 @@ namespace BlueTaxReturn.Book
                         JnlCtrl.UpdateSlipNo();
                     }
                     //科目変更
-                    if (SetParams((Nullable<int>)args.Param1, (Nullable<int>)args.Param2, (Nullable<int>)args.Param3, (Nullable<int>)args.Param4, (Nullable<int>)args.Param5))
+                    if (SetParams((Nullable<int>)args.Param1, (Nullable<int>)args.Param2, (Nullable<int>)args.Param3, (Nullable<int>)args.Param4, (Nullable<int>)args.Param5) && JnlCtrl.Created)
                     {
                         // The data is reloaded only if at least one condition was supplied. A
                         // CREATE_BOOK with all parameters null keeps the current view as is.
+                        // A ledger not shown yet (opened by a drill-down) takes the conditions at
+                        // its load; a reload before it would use them up and the load would show
+                        // the first account and the default month.
                         JnlCtrl.RefreshData();
                     }
                     break;

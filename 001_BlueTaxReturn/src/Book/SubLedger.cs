@@ -97,8 +97,9 @@ namespace BlueTaxReturn.Book
                         (int?)args.Param2,
                         (int?)args.Param3,
                         (int?)args.Param4,
-                        (int?)args.Param5))
+                        (int?)args.Param5) && JnlCtrl.Created)
                     {
+                        // 表示前（ドリルダウンで開く時）は読込み時に条件を使う
                         JnlCtrl.RefreshData();
                     }
                     break;
