@@ -401,9 +401,10 @@ namespace BlueTaxReturn.Easy
                         formId = result ? BTR_IDDefine.DictionaryRegist : BTR_IDDefine.None;
                     }
                     break;
-                // ファンクションボタンなどのクライアント画面の起動要求
+                // ファンクションボタンなどのクライアント画面の起動要求（ドリルダウンなど宛先のある通知も、通常モードと同じく宛先の画面を開いて渡す）
                 case Notify.NotifyId.OpenClientForm:
-                    if (m_childMainForm != null)
+                default:
+                    if (m_childMainForm != null && !string.IsNullOrEmpty(e.IdTarget))
                     {
                         result = m_childMainForm.ChangeClientForm(e.IdTarget, new FormClosedEventHandler(ChildFormClosedHandler), new BTRNotify(NotifyEventHandler), sender, e);
                         formId = result ? e.IdTarget : BTR_IDDefine.None;
