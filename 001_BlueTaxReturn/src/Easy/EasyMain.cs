@@ -764,6 +764,8 @@ namespace BlueTaxReturn.Easy
             // 年度選択画面起動
             PeriodSelect dlg = new PeriodSelect();
             dlg.ShowDialog();
+            // 選んだ年度をタイトルに表示する
+            DispTitle(false, "");
             if (m_childMenuForm != null)
             {
                 m_childMenuForm.UpdatePanelMenus();

@@ -2004,6 +2004,9 @@ namespace BlueTaxReturn.Standard
                         else if (funcElement.FormType == enumType.SELECT_PERIOD)
                         {
                             this.DoSelectPeriod(type);
+
+                            // 選んだ年度をタイトルに表示する
+                            this.DispTitle("");
                         }
                         else if (funcElement.FormType == enumType.OPEN_FILE)
                         {
