@@ -109,7 +109,7 @@ namespace BlueTaxReturn.Tests
 
 		/// <summary>A double click of the left button in the middle of the area (the control's client coordinates), the pointer
 		/// there (Mono's view finds the double-clicked cell under the pointer).</summary>
-		private static void DoubleClick(Control target, System.Drawing.Rectangle area)
+		internal static void DoubleClick(Control target, System.Drawing.Rectangle area)
 		{
 			Cursor.Position = target.PointToScreen(new System.Drawing.Point(area.Left + area.Width / 2, area.Top + area.Height / 2));
 			UserKeys.Click(target, area);
