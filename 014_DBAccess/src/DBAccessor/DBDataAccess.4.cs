@@ -774,9 +774,9 @@ namespace DBAccess.DBAccessor {
                 = new BTR_SALES_TAX_SETTINGSAdapter(m_connection, m_transaction)) {
         BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSDataTable dtSalesTax
               = new BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSDataTable();
-        // Only the first row read is used. When the table is empty, a default row is built in
+        // The current period's row is used. When it has none, a default row is built in
         // memory in the Added state and is not saved here.
-        if (0 < adSteTax.Fill(dtSalesTax)) {
+        if (0 < adSteTax.FillByPeriodId(dtSalesTax, m_periodID)) {
           return dtSalesTax[0];
         }
         else {
