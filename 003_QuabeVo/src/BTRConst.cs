@@ -1853,12 +1853,6 @@ namespace QuabeVo
             ServiceIndustry = 5,
         }
 
-        /// <summary>経理方式（BTR_SALES_TAX_SETTINGS.ACCOUNT_METHOD）：0 税込経理、1 税抜経理</summary>
-        public enum AccountMethod
-        {
-            TAX_INCLUSIVE = 0,
-        }
-
         public enum TaxCalcDiv
         {
             None = 0,

@@ -163,7 +163,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 double nResult2 = 0;
                 // Which amount column is read depends on the company-wide setting that chooses
                 // tax-inclusive or tax-exclusive bookkeeping.
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // In the tax-inclusive case IN_AMOUNT is gross of tax, so 100/105 strips the
                     // 5% back out, e.g. a value of -1,050,000 gives 1,000,000. The sign is flipped
@@ -377,7 +377,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 double nResult = 0;
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // Recovered bad debts raise the tax owed again, so the floored 4/105 share is
                     // negated. Because the floor is taken before the negation, negative inputs
@@ -423,7 +423,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     nResult = (m_rSales != null) ? Math.Floor(m_rSales.IN_AMOUNT * -1 * 100 / 105) : 0;
                 }
@@ -452,7 +452,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // The tax-inclusive sales total is turned into the base (100/105) and then the
                     // 4% national tax on it, with a single floor at the end, e.g. -1,050,000 gives
@@ -481,7 +481,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // This is the tax credit on bad debts written off. Its sign is kept as it
                     // stands, while recoveries are negated.
@@ -507,7 +507,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             if (bTsumiage)
             {
                 nResult = 0;
-                if ((byte)BTR.AccountMethod.TAX_INCLUSIVE == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
+                if ((byte)BTR.TaxAccMethod.Include == CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD)
                 {
                     // This is the same rule as Amount_22. Any change to the two should be kept in
                     // step.

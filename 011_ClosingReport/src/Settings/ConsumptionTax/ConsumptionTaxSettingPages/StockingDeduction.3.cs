@@ -141,7 +141,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             });
 
             // 現在の経理方式（マスタ設定の消費税設定）
-            this.btrCalcMethodTextEditor.Text = ((byte)BTRConst.AccountMethod.TAX_INCLUSIVE == CommonData.SalesTaxRow.ACCOUNT_METHOD) ? "税込経理方式" : "税抜経理方式";
+            this.btrCalcMethodTextEditor.Text = ((byte)BTRConst.TaxAccMethod.Include == CommonData.SalesTaxRow.ACCOUNT_METHOD) ? "税込経理方式" : "税抜経理方式";
 
             DataRow dr = null;
             BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, this.PurchaseItemId);
