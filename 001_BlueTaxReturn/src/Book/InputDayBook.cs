@@ -646,10 +646,11 @@ namespace BlueTaxReturn.Book
                                             ? (int)(baseProgressPoint + ratioPointForSlip * index) : 100;
                 }
 
-                // SLIP, YEAROPEN and YEARCLOSE entries are built as multi-line slips in a fresh
-                // table and applied together. Every other type uses only its first journal line,
-                // as a single row.
-                if (importSlip.JournalType == JournalType.TransferSlip)
+                // Slips ([振伝], [入伝], [出伝]) are built as multi-line slips in a fresh table and
+                // applied together. Every other type uses only its first journal line, as a single row.
+                if (importSlip.JournalType == JournalType.TransferSlip
+                    || importSlip.JournalType == JournalType.DepositSlip
+                    || importSlip.JournalType == JournalType.PaymentSlip)
                 {
                     List<bool> listCalc = new List<bool>();
                     List<string> listMemo = new List<string>();
