@@ -1,6 +1,7 @@
 // Stands in for Infragistics.Win.UltraWinEditors.UltraDateTimeEditor: date entry in a masked format (e.g. "yyyy/mm/dd", "mm/dd") with min/max, null and undo.
 using System;
 using System.Globalization;
+using System.Linq;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -77,6 +78,12 @@ namespace Infragistics.Win.UltraWinEditors
         {
             DateTime d;
             string format = ValueFormat;
+            // digits typed into the mask's places, one a place ("0310" in mm/dd is 03/10), as the masked editor takes them
+            if (text.All(char.IsDigit) && text.Length == format.Count(char.IsLetter))
+            {
+                int next = 0;
+                text = new string(format.Select(c => char.IsLetter(c) ? text[next++] : c).ToArray());
+            }
             if (DateTime.TryParseExact(text, new[] { format, format.Replace("MM", "M").Replace("dd", "d") }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
             {
                 if (!format.Contains("y"))
