@@ -1654,6 +1654,15 @@ namespace CommonUICtrl.Grid
         /// </summary>
         public void ReInitializeJournalGrid()
         {
+            //勘定科目・補助科目が他の画面（マスタ設定）で更新されていれば値リストを読み直す
+            if (CommonData.IsNeedUpdate(new BTR_ACCOUNTDataTable().TableName, m_updateInfo.ACC)
+                || CommonData.IsNeedUpdate(new BTR_SUB_ACCOUNTDataTable().TableName, m_updateInfo.SUB_ACC))
+            {
+                m_updateInfo.ACC = m_updateInfo.SUB_ACC = DateTime.Now;
+                m_dtAccountForValueList = null;
+                m_dtSubAccountForValueList = null;
+                InitializeValueList(true);
+            }
             LoadData();
         }
 
