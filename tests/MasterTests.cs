@@ -325,7 +325,7 @@ namespace BlueTaxReturn.Tests
 			return OpenScreen("MasterSettings");
 		}
 
-		private static void WriteOfficeProfile()
+		internal static void WriteOfficeProfile()
 		{
 			var profiles = new BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable();
 			var profile = profiles.NewBTR_BUSINESS_PROFILERow();

@@ -17,7 +17,7 @@ namespace BlueTaxReturn.Tests
 	{
 		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;
 
-		private static void Store(QuabeVo.BTRConst.JournalType type, int slipNo, params double[] amounts)
+		internal static void Store(QuabeVo.BTRConst.JournalType type, int slipNo, params double[] amounts)
 		{
 			var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
 			foreach (double amount in amounts)
