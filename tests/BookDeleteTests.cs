@@ -42,13 +42,13 @@ namespace BlueTaxReturn.Tests
 				CommonChild host = Open("CashBook");
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				UltraGridRow b = grid.Rows[1];
-				Assert.Equal("B", b.Cells["DISP_SUMMARY"].Value);
-				double before = (double)b.Cells["BALANCE_AMOUNT"].Value;
-				// A chosen by its row header and deleted: B's 残高 loses A's 1,000
+				Assert.Equal("B", grid.Rows[1].Cells["DISP_SUMMARY"].Value);
+				double before = (double)grid.Rows[1].Cells["BALANCE_AMOUNT"].Value;
+				// A chosen by its row header and deleted: A leaves the list and B's 残高 loses A's 1,000
 				UserKeys.Click(view, BookInputTests.CellRect(view, null, 0));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
-				Assert.True(grid.Rows[0].Hidden);
+				UltraGridRow b = grid.Rows.Cast<UltraGridRow>().Single(r => !r.Hidden);
+				Assert.Equal("B", b.Cells["DISP_SUMMARY"].Value);
 				Assert.Equal(before - 1000, (double)b.Cells["BALANCE_AMOUNT"].Value);
 				// the written delete leaves nothing of the grid's table to save (no prompt to save on a period change or close)
 				Assert.Null(grid.m_dtJournal.GetChanges());
@@ -75,7 +75,7 @@ namespace BlueTaxReturn.Tests
 				view.EditingControl.Text = string.Format("2026/{0:00}/20", QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month);
 				UserKeys.Click(view, BookInputTests.CellRect(view, null, 0));
 				DayBookTests.Press(UserKeys.Focused(host), Keys.Delete);
-				Assert.True(grid.Rows[0].Hidden);
+				Assert.DoesNotContain("A", grid.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => r.Cells["SUMMARY"].Value));
 				Assert.Contains("選択されている仕訳を削除します。よろしいですか？", boxes);
 				// A flagged deleted, B kept, and no other journal in the data file
 				Assert.Equal(new[] { "A:" + (byte)QuabeVo.BTRConst.StatusFlg.Deleted, "B:" + (byte)QuabeVo.BTRConst.StatusFlg.Active },

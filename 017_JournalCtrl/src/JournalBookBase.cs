@@ -144,8 +144,11 @@ namespace JournalCtrl {
 			this.UGridJnlEdit.AfterRowInsert += UGridJnlEdit_AfterRowInsert;
 
 			this.UGridJnlEdit.InitializeDiplayValue = InitializeDisplayValue;
-			// 仕訳の削除後は残高を計算し直す
-			this.UGridJnlEdit.DeleteJournalRow = () => InitializeGridRow( false,true );
+			// 仕訳の削除後は期間を選んだときと同じく一覧を読み直す（削除した仕訳と入力を取り消した新しい行が消え、残高を計算し直す）
+			this.UGridJnlEdit.DeleteJournalRow = () => {
+				UGridJnlEdit.LastUpdateInfo.JOURNAL = DateTime.MinValue;
+				if( m_isSearchMode ) DoReSearchQuery(); else LoadJournalData();
+			};
 			this.UGridJnlEdit.OpenDrillDownGromJnlGrid = OpenDrillDownJnlCtrl;
 
 			this.UGridJnlEdit.AfterRowActivate += new EventHandler( UGridJnlEdit_AfterRowActivate );
