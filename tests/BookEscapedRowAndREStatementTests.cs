@@ -11,8 +11,8 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 46 items 2 and 3: a journal deleted in 売掛帳 and 買掛帳 with an add row left by Esc below it (on a copy of the
-	/// template database, period 1 = 2026); the real-estate statement's page 1 in the standard main window.
+	/// Issue 46 item 2: a journal deleted in 売掛帳 and 買掛帳 with an add row left by Esc below it (on a copy of the template
+	/// database, period 1 = 2026).
 	/// </summary>
 	public class BookEscapedRowAndREStatementTests : TemplateDataTest
 	{
