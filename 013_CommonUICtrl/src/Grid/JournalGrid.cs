@@ -4253,6 +4253,8 @@ namespace CommonUICtrl.Grid
 		public static double GetRoundAmount(byte taxRoundDiv, double taxAmount)
 		{
 			double returnValue = 0;
+			// 浮動小数の誤差（110000 - 110000 / 1.1 = 10000.000000000015 など）を端数処理の前に落とす
+			taxAmount = System.Math.Round(taxAmount, 4);
 			// 基本設定
 			switch ((RoundDiv)taxRoundDiv)
 			{
