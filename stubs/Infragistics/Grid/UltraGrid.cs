@@ -107,7 +107,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridBand band = Band0;
                 List<UltraGridColumn> cols = StackLines(band.OrderedVisibleColumns());
-                string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : c.ValueList != null ? ":v" : "")));
+                string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : stackedLines.ContainsKey(c) ? ":s" : c.ValueList != null ? ":v" : "")));
                 if (rebuildColumns && (!cols.SequenceEqual(displayColumns) || kinds != columnKinds) || view.Columns.Count != cols.Count)
                 {
                     BuildColumns(cols);
@@ -149,6 +149,8 @@ namespace Infragistics.Win.UltraWinGrid
                 view.ScrollBars = sb == Scrollbars.None ? ScrollBars.None : sb == Scrollbars.Horizontal ? ScrollBars.Horizontal : sb == Scrollbars.Vertical ? ScrollBars.Vertical : ScrollBars.Both;
                 // a layout that stops stacking (columns hidden one by one) gives the rows back the view's own height
                 int rowHeight = stackedHeight > 0 ? stackedHeight : DisplayLayout.Override.DefaultRowHeight > 0 ? DisplayLayout.Override.DefaultRowHeight : plainRowHeight;
+                // the headers stack the lines' captions as the rows stack their cells
+                view.ColumnHeadersHeight = Math.Max(plainHeaderHeight, stackedHeight);
                 if (view.RowTemplate.Height != rowHeight)
                 {
                     view.RowTemplate.Height = rowHeight;
@@ -176,53 +178,158 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The cells of a row layout's lower lines, by the shown column above them (the column included, top line first).</summary>
         private readonly Dictionary<UltraGridColumn, List<UltraGridColumn>> stackedLines = new Dictionary<UltraGridColumn, List<UltraGridColumn>>();
         private int stackedHeight, stackedTop, stackedUnits;
-        private readonly int plainRowHeight = new DataGridViewRow().Height;
+        private readonly int plainRowHeight = new DataGridViewRow().Height, plainHeaderHeight = new DataGridView().ColumnHeadersHeight;
 
         /// <summary>
         /// A row layout of several lines (cells at several OriginY under the same OriginX, a grouped cell's counted from its group's)
         /// shows each cell under the one above, the row as tall as its lines: the view keeps one column per place, whose cell draws
-        /// the lines (PaintStackedCell). Lower lines that take typing (AllowEdit in a band that allows updates) stay side by side
-        /// (the view edits one cell per column).
+        /// the lines (PaintStackedCell) and edits the line of the grid's active cell (StackedCell). A column without an origin
+        /// (placed after the one before it) is a place of its own, one line as tall as the row.
         /// </summary>
         private List<UltraGridColumn> StackLines(List<UltraGridColumn> cols)
         {
             stackedLines.Clear();
             stackedHeight = 0;
-            if (Band0.RowLayoutStyle == RowLayoutStyle.None || cols.Count == 0 || cols.Any(c => c.LayoutOrigin.X < 0 || c.LayoutOrigin.Y < 0))
+            List<UltraGridColumn> placed = cols.Where(c => c.LayoutOrigin.X >= 0 && c.LayoutOrigin.Y >= 0).ToList();
+            if (Band0.RowLayoutStyle == RowLayoutStyle.None || placed.Count == 0)
                 return cols;
-            List<List<UltraGridColumn>> places = cols.GroupBy(c => c.LayoutOrigin.X).Select(g => g.OrderBy(c => c.LayoutOrigin.Y).ToList()).ToList();
-            if (places.All(p => p.Count == 1) || Band0.AllowUpdateResolved && places.Any(p => p.Skip(1).Any(c => c.CellActivation == Activation.AllowEdit)))
+            List<List<UltraGridColumn>> places = cols.GroupBy(c => placed.Contains(c) ? c.LayoutOrigin.X : -1 - cols.IndexOf(c)).Select(g => g.OrderBy(c => c.LayoutOrigin.Y).ToList()).ToList();
+            if (places.All(p => p.Count == 1))
                 return cols;
-            stackedTop = cols.Min(c => c.LayoutOrigin.Y);
-            stackedUnits = cols.Max(c => c.LayoutOrigin.Y + Math.Max(1, c.RowLayoutColumnInfo.SpanY)) - stackedTop;
-            foreach (var line in cols.GroupBy(c => c.LayoutOrigin.Y))
+            stackedTop = placed.Min(c => c.LayoutOrigin.Y);
+            stackedUnits = placed.Max(c => c.LayoutOrigin.Y + Math.Max(1, c.RowLayoutColumnInfo.SpanY)) - stackedTop;
+            foreach (var line in placed.GroupBy(c => c.LayoutOrigin.Y))
                 stackedHeight += line.Max(c => c.RowLayoutColumnInfo.PreferredCellSize.Height > 0 ? c.RowLayoutColumnInfo.PreferredCellSize.Height : Math.Max(DisplayLayout.Override.DefaultRowHeight, 20));
-            foreach (List<UltraGridColumn> place in places)
+            foreach (List<UltraGridColumn> place in places.Where(p => placed.Contains(p[0])))
                 stackedLines[place[0]] = place;
             return places.Select(p => p[0]).ToList();
         }
 
-        /// <summary>Draws the lines of a stacked cell, each value in its part of the cell with its column's alignment.</summary>
+        /// <summary>The part of a stacked cell (or of its header) that shows the line.</summary>
+        private Rectangle LinePart(Rectangle cell, UltraGridColumn line)
+        {
+            int top = cell.Top + cell.Height * (line.LayoutOrigin.Y - stackedTop) / stackedUnits;
+            int bottom = cell.Top + cell.Height * (line.LayoutOrigin.Y + Math.Max(1, line.RowLayoutColumnInfo.SpanY) - stackedTop) / stackedUnits;
+            return new Rectangle(cell.Left, top, cell.Width, bottom - top);
+        }
+
+        /// <summary>
+        /// The column a view cell stands for: of a stacked place, the line being clicked, else the line of the grid's active cell, else
+        /// (no cell active, as after a click on a disabled line) the line clicked last, else the top line.
+        /// </summary>
+        private UltraGridColumn LineAt(int colIndex)
+        {
+            List<UltraGridColumn> lines;
+            UltraGridColumn col = ColumnAt(colIndex);
+            if (col == null || !stackedLines.TryGetValue(col, out lines))
+                return col;
+            if (clickedLine != null && lines.Contains(clickedLine) && (view.InMouseDown > 0 || ActiveCell == null))
+                return clickedLine;
+            return ActiveCell != null && lines.Contains(ActiveCell.Column) ? ActiveCell.Column : col;
+        }
+
+        /// <summary>The view's column that shows the column (the place a stacked line stands in).</summary>
+        private int ViewIndexOf(UltraGridColumn column)
+        {
+            return displayColumns.IndexOf(stackedLines.FirstOrDefault(p => p.Value.Contains(column)).Key ?? column);
+        }
+
+        /// <summary>The line of a stacked cell the mouse went down on last.</summary>
+        private UltraGridColumn clickedLine;
+
+        /// <summary>A press on a stacked cell picks the line under the mouse (the last one whose part starts above it, else the first).</summary>
+        internal void OnViewCellMouseDown(int rowIndex, int colIndex, int y)
+        {
+            List<UltraGridColumn> lines;
+            UltraGridColumn col = ColumnAt(colIndex);
+            clickedLine = null;
+            if (col == null || RowAt(rowIndex) == null || !stackedLines.TryGetValue(col, out lines))
+                return;
+            Rectangle cell = view.GetCellDisplayRectangle(colIndex, rowIndex, false);
+            clickedLine = lines.LastOrDefault(l => LinePart(cell, l).Top < y) ?? lines[0];
+        }
+
+        /// <summary>After the press, the clicked line of the view's current cell is the active cell (the view did not move between lines of one cell).</summary>
+        internal void OnViewCellMouseDownEnded(int rowIndex, int colIndex)
+        {
+            UltraGridColumn line = clickedLine;
+            UltraGridRow row = RowAt(rowIndex);
+            if (line == null || row == null || view.CurrentCell == null || view.CurrentCell.RowIndex != rowIndex || view.CurrentCell.ColumnIndex != colIndex)
+                return;
+            if (ActiveCell != row.Cells[line] && ExitEditMode(false))
+                SetActive(row, row.Cells[line]);
+        }
+
+        /// <summary>
+        /// The cell of a stacked place: it edits the line of the grid's active cell in that line's part of the cell, with a list for a
+        /// line with a value list.
+        /// </summary>
+        private class StackedCell : DataGridViewTextBoxCell
+        {
+            private UltraGridColumn Line
+            {
+                get { GridView v = DataGridView as GridView; return v == null ? null : v.Owner.LineAt(ColumnIndex); }
+            }
+
+            public override Type EditType
+            {
+                get { UltraGridColumn line = Line; return line != null && line.ValueList != null ? typeof(DataGridViewComboBoxEditingControl) : base.EditType; }
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle style)
+            {
+                ComboBox combo = DataGridView.EditingControl as ComboBox;
+                UltraGridColumn line = Line;
+                if (combo == null || line == null || line.ValueList == null)
+                {
+                    base.InitializeEditingControl(rowIndex, initialFormattedValue, style);
+                    return;
+                }
+                combo.DropDownStyle = ComboBoxStyle.DropDownList;
+                combo.Items.Clear();
+                foreach (ValueListItem item in line.ValueList.ValueListItems)
+                    if (!combo.Items.Contains(item.DisplayText ?? string.Empty))
+                        combo.Items.Add(item.DisplayText ?? string.Empty);
+                combo.SelectedItem = initialFormattedValue;
+            }
+
+            public override void PositionEditingControl(bool setLocation, bool setSize, Rectangle cellBounds, Rectangle cellClip, DataGridViewCellStyle cellStyle,
+                bool singleVerticalBorderAdded, bool singleHorizontalBorderAdded, bool isFirstDisplayedColumn, bool isFirstDisplayedRow)
+            {
+                GridView v = DataGridView as GridView;
+                UltraGridColumn line = Line;
+                if (v != null && line != null)
+                    cellBounds = v.Owner.LinePart(cellBounds, line);
+                base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle, singleVerticalBorderAdded, singleHorizontalBorderAdded, isFirstDisplayedColumn, isFirstDisplayedRow);
+            }
+        }
+
+        /// <summary>Draws the lines of a stacked cell, each value in its part of the cell with its column's alignment (of its header, each caption).</summary>
         internal void PaintStackedCell(DataGridViewCellPaintingEventArgs e)
         {
             List<UltraGridColumn> lines;
             UltraGridRow row = RowAt(e.RowIndex);
             UltraGridColumn col = ColumnAt(e.ColumnIndex);
-            if (row == null || col == null || !stackedLines.TryGetValue(col, out lines))
+            if (row == null && e.RowIndex >= 0 || col == null || !stackedLines.TryGetValue(col, out lines))
                 return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
             Rectangle cell = e.CellBounds;
-            Color fore = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            // the view's current cell shows its current line alone as selected
+            UltraGridColumn current = selected && view.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex) ? LineAt(e.ColumnIndex) : null;
             foreach (UltraGridColumn line in lines)
             {
-                RowLayoutColumnInfo info = line.RowLayoutColumnInfo;
-                int top = cell.Top + cell.Height * (line.LayoutOrigin.Y - stackedTop) / stackedUnits;
-                int bottom = cell.Top + cell.Height * (line.LayoutOrigin.Y + Math.Max(1, info.SpanY) - stackedTop) / stackedUnits;
-                Rectangle part = new Rectangle(cell.Left + 2, top, cell.Width - 5, bottom - top);
-                HAlign h = line.HasCellAppearance ? line.CellAppearance.TextHAlign : HAlign.Default;
+                Rectangle part = LinePart(cell, line);
+                int bottom = part.Bottom;
+                if (current != null && line != current)
+                    using (SolidBrush back = new SolidBrush(e.CellStyle.BackColor))
+                        e.Graphics.FillRectangle(back, part.Left, part.Top, part.Width - 1, part.Height - 1);
+                Color fore = selected && (current == null || line == current) ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+                part = new Rectangle(part.Left + 2, part.Top, part.Width - 5, part.Height);
+                HAlign h = row == null ? HAlign.Center : line.HasCellAppearance ? line.CellAppearance.TextHAlign : HAlign.Default;
                 TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
                     | (h == HAlign.Right ? TextFormatFlags.Right : h == HAlign.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
-                TextRenderer.DrawText(e.Graphics, line.FormatValue(row.Cells[line].Value), e.CellStyle.Font, part, fore, flags);
+                TextRenderer.DrawText(e.Graphics, row == null ? line.Header.Caption : line.FormatValue(row.Cells[line].Value), e.CellStyle.Font, part, fore, flags);
                 if (bottom < cell.Bottom - 1)
                     using (Pen pen = new Pen(view.GridColor))
                         e.Graphics.DrawLine(pen, cell.Left, bottom - 1, cell.Right - 1, bottom - 1);
@@ -247,6 +354,8 @@ namespace Infragistics.Win.UltraWinGrid
                 DataGridViewColumn dc;
                 if (c.IsCheckBox)
                     dc = new DataGridViewCheckBoxColumn { ValueType = typeof(bool), ThreeState = false };
+                else if (stackedLines.ContainsKey(c))
+                    dc = new DataGridViewColumn(new StackedCell()) { ValueType = typeof(string) };
                 else if (c.ValueList != null)
                 {
                     DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { ValueType = typeof(string), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
@@ -346,7 +455,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridCell CellAt(int rowIndex, int colIndex)
         {
             UltraGridRow row = RowAt(rowIndex);
-            UltraGridColumn col = ColumnAt(colIndex);
+            UltraGridColumn col = LineAt(colIndex);
             return row == null || col == null ? null : row.Cells[col];
         }
 
@@ -377,6 +486,7 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridRow row = RowAt(rowIndex);
             if (row == null)
                 return null;
+            col = LineAt(colIndex);
             UltraGridCell cell = row.Cells[col];
             if (col.IsCheckBox)
             {
@@ -406,7 +516,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     return;
                 }
-                int c = ActiveCell != null ? displayColumns.IndexOf(ActiveCell.Column) : -1;
+                int c = ActiveCell != null ? ViewIndexOf(ActiveCell.Column) : -1;
                 if (c < 0)
                     c = view.CurrentCell != null && view.CurrentCell.RowIndex == r ? view.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
                 if (c < 0)
@@ -469,12 +579,14 @@ namespace Infragistics.Win.UltraWinGrid
         internal override Rectangle GetCellRect(UltraGridCell cell)
         {
             int r = displayRows.IndexOf(cell.Row);
-            int c = displayColumns.IndexOf(cell.Column);
+            int c = ViewIndexOf(cell.Column);
             if (r < 0 || c < 0 || !IsHandleCreated)
                 return Rectangle.Empty;
             Rectangle rect = view.GetCellDisplayRectangle(c, r, false);
             if (rect.IsEmpty)
                 return Rectangle.Empty;
+            if (stackedLines.ContainsKey(displayColumns[c]))
+                rect = LinePart(rect, cell.Column);
             rect.Offset(view.Location);
             return rect;
         }
@@ -503,7 +615,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void ScrollColumnIntoView(UltraGridColumn column)
         {
-            int c = displayColumns.IndexOf(column);
+            int c = ViewIndexOf(column);
             if (c < 0 || c >= view.ColumnCount || view.Columns[c].Frozen)
                 return;
             Rectangle shown = view.GetColumnDisplayRectangle(c, true);
@@ -1083,7 +1195,7 @@ namespace Infragistics.Win.UltraWinGrid
                 r = displayRows.IndexOf(ActiveRow);
             if (r < 0)
                 return false;
-            int c = ActiveCell == null ? (step > 0 ? -1 : displayColumns.Count) : displayColumns.IndexOf(ActiveCell.Column);
+            int c = ActiveCell == null ? (step > 0 ? -1 : displayColumns.Count) : ViewIndexOf(ActiveCell.Column);
             while (true)
             {
                 c += step;
@@ -1125,6 +1237,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             private readonly UltraGrid owner;
             private KeyEventArgs forwarded;
+
+            internal UltraGrid Owner { get { return owner; } }
 
             /// <summary>Above zero while the view handles a key or a mouse button of the user.</summary>
             internal int UserInput;
@@ -1285,7 +1399,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
             {
                 base.OnCellPainting(e);
-                if (!e.Handled && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                if (!e.Handled && e.ColumnIndex >= 0)
                     owner.PaintStackedCell(e);
             }
 
@@ -1431,7 +1545,9 @@ namespace Infragistics.Win.UltraWinGrid
                     HitTestInfo hit = HitTest(e.X, e.Y);
                     if (hit.Type == DataGridViewHitTestType.RowHeader && e.Button == MouseButtons.Left)
                         owner.OnViewRowHeaderMouseDown(hit.RowIndex);
+                    owner.OnViewCellMouseDown(hit.RowIndex, hit.ColumnIndex, e.Y);
                     base.OnMouseDown(e);
+                    owner.OnViewCellMouseDownEnded(hit.RowIndex, hit.ColumnIndex);
                 }
                 finally { UserInput--; InMouseDown--; }
                 owner.OnViewMouseDownEnded();
