@@ -378,9 +378,15 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridColumn c = (UltraGridColumn)dc.Tag;
                 dc.HeaderText = c.Header.Caption;
+                // a stacked place is as wide as its widest line and takes its share of a filled width by it (the real grid scales the cells)
+                List<UltraGridColumn> lines;
+                stackedLines.TryGetValue(c, out lines);
+                int width = lines == null ? c.Width : lines.Max(l => l.Width), minWidth = lines == null ? c.MinWidth : lines.Max(l => l.MinWidth);
+                dc.MinimumWidth = Math.Max(2, minWidth);
                 if (dc.AutoSizeMode != DataGridViewAutoSizeColumnMode.Fill)
-                    dc.Width = Math.Max(c.Width, Math.Max(c.MinWidth, 5));
-                dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                    dc.Width = Math.Max(width, Math.Max(minWidth, 5));
+                if (lines != null)
+                    dc.FillWeight = Math.Max(1, width);
                 dc.Frozen = c.Header.Fixed;
                 DataGridViewComboBoxColumn combo = dc as DataGridViewComboBoxColumn;
                 if (combo != null && c.ValueList != null)
