@@ -23,6 +23,10 @@ namespace Infragistics.Win.UltraWinEditors
             SuspendLayout();
             Appearance = new Appearance();
             combo.Dock = DockStyle.Fill;
+            // Mono's combo text box loops for ever scrolling to its caret when only a few px are left to it beside the button (a
+            // selector a little wider than its code box, as over a book's 70 px stacked cell, hung as it was disposed): the combo
+            // keeps room for some text
+            combo.MinimumSize = new System.Drawing.Size(40, 0);
             combo.IntegralHeight = false;
             combo.DropDownStyle = ComboBoxStyle.DropDown;
             combo.SelectedIndexChanged += Combo_SelectedIndexChanged;
