@@ -19,7 +19,7 @@ namespace BlueTaxReturn.Tests
 	{
 		private const int Cash = 1110001;   // 現金
 
-		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
+		internal static BlueTaxReturnDataSet.BTR_JOURNALRow[] Saved()
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
@@ -27,7 +27,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Answers each message box with the button of that text (its message noted; a box without the button is closed).</summary>
-		private static Timer Answer(DialogResult button, List<string> boxes)
+		internal static Timer Answer(DialogResult button, List<string> boxes)
 		{
 			var guard = new Timer { Interval = 100 };
 			guard.Tick += (s, e) =>
@@ -49,7 +49,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens a book from its menu entry; its journal grid and the grid's view come out.</summary>
-		private static CommonChild OpenBook(string book, out CommonUICtrl.Grid.JournalGrid grid, out DataGridView view)
+		internal static CommonChild OpenBook(string book, out CommonUICtrl.Grid.JournalGrid grid, out DataGridView view)
 		{
 			CommonChild host = MasterTests.OpenScreen(book);
 			grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();

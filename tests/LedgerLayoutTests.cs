@@ -18,6 +18,33 @@ namespace BlueTaxReturn.Tests
 		public void SubLedger_ShowsASixDigitAmountAndBalanceWhole()
 		{
 			// 普通預金 with the sub-account "Mizuho", and 100,000 paid into it (as the master settings and the day book save them)
+			AddMizuho();
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db)
+			{
+				var journals = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+				DayBookTests.AddJournal(journals, new DateTime(2026, QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month, 5), 100000, "in");
+				journals[0].DEBIT_ACC_ID = OrdinaryDeposit;
+				journals[0].DEBIT_SUB_ACC_ID = 1;
+				return db.UpdateBtrJournalDataTable(journals, null, new DBResult(), true) > 0;
+			});
+			CommonChild host = MasterTests.OpenScreen("SubLedger");
+			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
+			var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+			// the figures of 借方金額 and 残高 fit the cells they are shown in, in the grid's font
+			foreach (string key in new[] { "DISP_DEBIT_AMOUNT", "BALANCE_AMOUNT" })
+			{
+				string text = grid.Rows[0].Cells[key].Text;
+				Assert.Equal("100,000", text);
+				Assert.True(view.GetCellDisplayRectangle(view.Columns[key].Index, 0, false).Width - 5 >= TextRenderer.MeasureText(text, view.Font).Width, key);
+			}
+			// 付箋 on the second line shows its list's blank sticky, not the stored 0
+			Assert.Equal(" ", grid.Rows[0].Cells["STICKY1_ID"].Text);
+			DayBookTests.Close(host);
+		}
+
+		/// <summary>普通預金 given the sub-account 1 "Mizuho" (as the master settings save it).</summary>
+		internal static void AddMizuho()
+		{
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db)
 			{
 				var accounts = new BlueTaxReturnDataSet.BTR_ACCOUNTDataTable();
@@ -34,26 +61,8 @@ namespace BlueTaxReturn.Tests
 				sub.STATUS_FLG = 2;
 				sub.IS_SHOW = 1;
 				subs.AddBTR_SUB_ACCOUNTRow(sub);
-				var journals = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
-				DayBookTests.AddJournal(journals, new DateTime(2026, QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month, 5), 100000, "in");
-				journals[0].DEBIT_ACC_ID = OrdinaryDeposit;
-				journals[0].DEBIT_SUB_ACC_ID = 1;
-				return db.UpdateAccountDataTable(accounts, new DBResult()) && db.UpdateSubAccountDataTable(subs, new DBResult())
-					&& db.UpdateBtrJournalDataTable(journals, null, new DBResult(), true) > 0;
+				return db.UpdateAccountDataTable(accounts, new DBResult()) && db.UpdateSubAccountDataTable(subs, new DBResult());
 			});
-			CommonChild host = MasterTests.OpenScreen("SubLedger");
-			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).Single();
-			var view = DayBookTests.FindControls<DataGridView>(grid).Single();
-			// the figures of 借方金額 and 残高 fit the cells they are shown in, in the grid's font
-			foreach (string key in new[] { "DISP_DEBIT_AMOUNT", "BALANCE_AMOUNT" })
-			{
-				string text = grid.Rows[0].Cells[key].Text;
-				Assert.Equal("100,000", text);
-				Assert.True(view.GetCellDisplayRectangle(view.Columns[key].Index, 0, false).Width - 5 >= TextRenderer.MeasureText(text, view.Font).Width, key);
-			}
-			// 付箋 on the second line shows its list's blank sticky, not the stored 0
-			Assert.Equal(" ", grid.Rows[0].Cells["STICKY1_ID"].Text);
-			DayBookTests.Close(host);
 		}
 	}
 }
