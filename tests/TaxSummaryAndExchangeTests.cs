@@ -116,7 +116,7 @@ namespace BlueTaxReturn.Tests
 			/// <summary>
 		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
 		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division; 対象外 (1, shown and written blank) on a taxed
-		/// account and 共通仕入 (21) on its lines come back so, 現金's side without a division; imported through the day book's import
+		/// account and 共通仕入 (21) on its lines come back so, 現金's side with its account's 対象外 (1); imported through the day book's import
 		/// button into the data without those journals, they are saved so: one slip of two lines (numbered 1 and 2, the second
 		/// keeping its own 摘要), and a journal of its own.
 		/// </summary>
@@ -153,7 +153,7 @@ namespace BlueTaxReturn.Tests
 					ImportExportTests.Field<Infragistics.Win.Misc.UltraButton>(DayBookTests.FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single(), "UBtrImport").PerformClick();
 				Assert.Equal("インポートが完了しました。", shown.Last());
 				var saved = ImportExportTests.Saved();
-				Assert.Equal(new[] { "4 1 1 1100 1 0 ", "4 1 2 2000 21 0 two", "1 2 3 3300 33 0 " }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.JOURNAL_NO + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV + " " + r.CREDIT_TAX_DIV + " " + r.SUMMARY));
+				Assert.Equal(new[] { "4 1 1 1100 1 1 ", "4 1 2 2000 21 1 two", "1 2 3 3300 33 1 " }, saved.Select(r => r.JOURNAL_TYPE + " " + r.SERIAL_ID + " " + r.JOURNAL_NO + " " + r.DEBIT_AMOUNT + " " + r.DEBIT_TAX_DIV + " " + r.CREDIT_TAX_DIV + " " + r.SUMMARY));
 			}
 			finally
 			{

@@ -1051,6 +1051,8 @@ INSERT INTO `BTR_MONTH_INDEX` (`PERIOD_ID`, `MONTH_INDEX`, `MONTH_`, `UPDATE_USE
 -- FIRST_DIV 1 assets, 2 liabilities, 3 capital, 4 business income, 8 real-estate income; SECOND/THIRD/FOURTH_DIV = digits 2-4 x 10
 -- of the group (the account itself for groups, its parent for details and totals). Taxed accounts (TAX_DIV 2 課税売上, 17 課税仕入)
 -- compute their tax, typed tax-inclusive (TAX_CALC_DIV 1, JournalGrid.GetTaxCalcDiv); the others compute none (0).
+-- Details listed with TAX_DIV 0 carry 1 対象外 (TAX_RATE_DIV 1), as the account editor's list holds it (0 = TaxDiv.None, the code's
+-- blank account, is not in that list); groups and totals keep 0.
 WITH v(`ACC_ID`, `ACC_DIV`, `ACC_LABEL`, `ACC_DRCR`, `TAX_DIV`, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`) AS (VALUES
   (1000000, 10, '資産の部', 1, 0, 0, 0, 1, 0, 0),
   (1100000, 5, '流動資産', 1, 0, 1000000, 1, 1, 0, 0),
@@ -1346,7 +1348,7 @@ WITH v(`ACC_ID`, `ACC_DIV`, `ACC_LABEL`, `ACC_DRCR`, `TAX_DIV`, `PARENT_ACC_ID`,
   (5300099, 100, '専従者給与（不動産）計', 1, 0, 5300000, 2, 99, 1, 1),
   (5000099, 100, '所得金額（不動産所得）', -1, 0, 5000000, 1, 99, 3, 1))
 INSERT INTO `BTR_ACCOUNT` (`PERIOD_ID`, `ACC_ID`, `STATUS_FLG`, `BIZ_TYPE`, `ACC_DIV`, `FIRST_DIV`, `SECOND_DIV`, `THIRD_DIV`, `FOURTH_DIV`, `SUM_ACC_DIV`, `ACC_LABEL`, `CODE1`, `CODE2`, `ACC_DRCR`, `TAX_DIV`, `TAX_RATE_DIV`, `TAX_BIZ_DIV`, `TAX_CALC_DIV`, `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, `SUB_ACC_COUNT`, `IS_NEED_SUB_ACC`, `ROUND_DIV`, `ADD_DIV`, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`)
-  SELECT 1, `ACC_ID`, 2, 0, `ACC_DIV`, CASE `ACC_ID` / 1000000 WHEN 1 THEN 1 WHEN 2 THEN (CASE `ACC_ID` / 100000 WHEN 22 THEN 3 ELSE 2 END) WHEN 3 THEN 4 ELSE 8 END, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 100000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 10000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 1000 % 10 * 10, 0, `ACC_LABEL`, NULL, NULL, `ACC_DRCR`, `TAX_DIV`, CASE WHEN `TAX_DIV` IN (2, 17) THEN 2 WHEN `TAX_DIV` = 0 THEN 0 ELSE 1 END, 0, iif(`TAX_DIV` IN (2, 17), 1, 0), `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, 1, 1, '2026-01-01 00:00:00' FROM v;
+  SELECT 1, `ACC_ID`, 2, 0, `ACC_DIV`, CASE `ACC_ID` / 1000000 WHEN 1 THEN 1 WHEN 2 THEN (CASE `ACC_ID` / 100000 WHEN 22 THEN 3 ELSE 2 END) WHEN 3 THEN 4 ELSE 8 END, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 100000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 10000 % 10 * 10, iif(`ACC_DIV` IN (1, 100), `PARENT_ACC_ID`, `ACC_ID`) / 1000 % 10 * 10, 0, `ACC_LABEL`, NULL, NULL, `ACC_DRCR`, iif(`ACC_DIV` = 1 AND `TAX_DIV` = 0, 1, `TAX_DIV`), CASE WHEN `TAX_DIV` IN (2, 17) THEN 2 WHEN `ACC_DIV` <> 1 THEN 0 ELSE 1 END, 0, iif(`TAX_DIV` IN (2, 17), 1, 0), `PARENT_ACC_ID`, `LEVEL_INDEX`, `ORDER_IN_SIBLINGS`, 0, 0, 0, 0, `SUMMARY_METHOD_DIV`, `SYSTEM_ACC_DIV`, 1, 1, '2026-01-01 00:00:00' FROM v;
 
 -- Default department (DEP_ID 1) and the slip numbering and slip kinds (deposit, payment, transfer).
 INSERT INTO `BTR_DEPARTMENT` (`PERIOD_ID`, `DEP_ID`, `STATUS_FLG`, `PARENT_DEP_ID`, `COMMON_ID`, `IS_COMMON`, `NUM_OF_CHILD_DEP`, `DEP_LABEL`, `CODE1`, `CODE2`, `IS_SHOW`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME`) VALUES
