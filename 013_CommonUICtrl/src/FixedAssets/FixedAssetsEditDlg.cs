@@ -243,9 +243,9 @@ namespace CommonUICtrl.FixedAssets
             #endregion
 
             #region 【取得固定資産明細登録】勘定科目(家事按分詳細)選択ボタン画面デフォルト変更
-            // Both the account selector and the increase reason selector are wired to the same
-            // handler.
-            itemSelAcc.SelectedItemEvent += new ItemSelector.SelectedItemEventHandler(itemSelIncrease_SelectedItemEvent);
+            // The account chosen narrows the sub-accounts and applies its 固定資産科目設定; the save button follows it.
+            itemSelAcc.SelectedItemEvent += new ItemSelector.SelectedItemEventHandler(itemSelAcc_SelectedItemEvent);
+            itemSelAcc.SelectedItemEvent += new ItemSelector.SelectedItemEventHandler(itemSelAcc_SelectedItemChangedEvent);
             #endregion
 
             #region 【取得固定資産明細登録】増加事由選択ボタン画面デフォルト変更
