@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using CommonUICtrl.Selector.ItemSelector;
+using CommonUICtrl.Util;
+using DBAccess.DataSet.BaseDataSet;
+using DBAccess.DBAccessor;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// マスタ設定's 勘定科目を編集する (issue 47 item 1) and 固定資産一覧's register dialog choosing its account
+	/// (issue 48 item 3), on a copy of the template data file.
+	/// </summary>
+	public class AccountEditorAndAssetDialogTests : TemplateDataTest
+	{
+		private const int PettyCash = 1110002, Vehicle = 1210005, OrdinaryDeposit = 1112002;
+
+		/// <summary>
+		/// 貸借科目設定: 小口現金 chosen in the tree and 勘定科目を編集する from its menu; the editor is answered by
+		/// <paramref name="edit"/> and its OK clicked, then 適用. Returns the saved account row; the editor's 税区分 as it
+		/// opened (value and text) goes to <paramref name="taxDiv"/>.
+		/// </summary>
+		private static BlueTaxReturnDataSet.BTR_ACCOUNTRow EditPettyCash(Action<CommonDialog.SubDialog.AccEditor> edit, List<string> unexpected, out object[] taxDiv)
+		{
+			object[] opened = null;
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			using (MasterTests.Answer<Form>(dialog =>
+			{
+				if (!(dialog is CommonDialog.SubDialog.AccEditor)) { unexpected.Add(dialog.Text); dialog.Close(); return; }
+				if (opened != null) { unexpected.Add("OK refused"); dialog.Close(); return; }
+				var selector = MasterTests.Field<ItemSelector>(dialog, "ItmSlctrTaxDiv");
+				opened = new[] { selector.SelectedValue, MasterTests.Field<Control>(selector, "UCmbItemSelector").Text };
+				edit((CommonDialog.SubDialog.AccEditor)dialog);
+				MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "UBtnSave").PerformClick();
+			}, unexpected))
+			{
+				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				tree.ActiveNode = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == PettyCash);
+				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmEditAcc").PerformClick();
+				MasterTests.Apply(host);
+			}
+			taxDiv = opened;
+			var saved = new BlueTaxReturnDataSet.BTR_ACCOUNTDataTable();
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.GetAccountDataTableForSetting(saved); return true; });
+			return saved.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Single(r => r.ACC_ID == PettyCash);
+		}
+
+		private static void TypeLabel(CommonDialog.SubDialog.AccEditor dialog, string label)
+		{
+			Control box = MasterTests.Field<Control>(dialog, "UTxtAccLabel");
+			box.Focus();
+			box.Text = label;
+		}
+
+		/// <summary>
+		/// Issue 47 item 1: 小口現金 (shown 対象外 in the tree) opens with 税区分 対象外, and OK saves, in a tax-exempt file (税区分
+		/// locked) and in a taxable one.
+		/// </summary>
+		[Fact]
+		public void EditAccount_OpensWithTheTaxDivisionTheTreeShows_AndSavesInATaxExemptAndATaxableFile()
+		{
+			foreach (bool taxable in new[] { false, true })
+			{
+				if (taxable) JournalPeriodTaxTests.SetUpAsTaxPayer();
+				var unexpected = new List<string>();
+				object[] taxDiv;
+				string label = taxable ? "手元現金" : "金庫現金";
+				BlueTaxReturnDataSet.BTR_ACCOUNTRow saved = EditPettyCash(dialog => TypeLabel(dialog, label), unexpected, out taxDiv);
+				Assert.Empty(unexpected);
+				Assert.Equal(new object[] { (int)QuabeVo.BTRConst.TaxDiv.Excluded, "対象外" }, taxDiv);
+				Assert.Equal(new object[] { label, (byte)QuabeVo.BTRConst.TaxDiv.Excluded }, new object[] { saved.ACC_LABEL, saved.TAX_DIV });
+			}
+		}
+
+		/// <summary>
+		/// Issue 48 item 3: 固定資産一覧 > 固定資産を新規登録, 車両運搬具 chosen in the dialog's 勘定科目 list: the 補助科目 list
+		/// narrows to its sub-accounts and 事業専用割合 takes the 80 of its 固定資産科目設定.
+		/// </summary>
+		[Fact]
+		public void AssetDialog_TheAccountChosen_NarrowsTheSubAccounts_AndAppliesItsFixedAssetSettings()
+		{
+			SummaryTests.Execute("UPDATE [BTR_FA_ACC_SETTINGS] SET [BUSINESS_USE_RATIO] = ? WHERE [ACC_ID] = ?", 80, Vehicle);
+			foreach (object[] sub in new[] { new object[] { 1, Vehicle, "営業車" }, new object[] { 2, OrdinaryDeposit, "東西銀行" } })
+				SummaryTests.Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [SUB_ACC_ID], [STATUS_FLG], [ORDER], [IS_NOTHING_SUB_ACC], [ACC_ID], [SUB_ACC_LABEL], [IS_SHOW]) VALUES (?, ?, 2, ?, 0, ?, ?, 1)",
+					CommonBaseData.CommonData.PeriodRow.ID, sub[0], sub[0], sub[1], sub[2]);
+			var unexpected = new List<string>();
+			bool answered = false;
+			object ratio = null;
+			string[] subAccounts = null;
+			using (CommonChild host = MasterTests.OpenScreen("FixedAssetsList"))
+			{
+				var screen = Assert.IsType<FixedAssets.FixedAssetsList>(host.ChildForm);
+				using (MasterTests.Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
+				{
+					if (answered) return;
+					answered = true;
+					var account = MasterTests.Field<ItemSelector>(dialog, "itemSelAcc");
+					SelectorTests.ClickListButton(account);
+					Form list = SelectorTests.OpenList(account);
+					UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
+					SelectorTests.ClickListRow(account, list, rows.Rows.Cast<UltraGridRow>().First(r => (int)((DataRowView)r.ListObject)["ACC_ID"] == Vehicle).Index);
+					Assert.Equal(Vehicle, account.SelectedValue);
+					ratio = MasterTests.Field<CommonUICtrl.BTRControls.BTRNumericEditor>(dialog, "btrNEBizRatio").Value;
+					subAccounts = MasterTests.Field<BindingSource>(dialog, "m_bsSubAcc").Cast<DataRowView>().Select(r => (string)r["SUB_ACC_LABEL"]).ToArray();
+					dialog.Close();
+				}, unexpected))
+				{
+					// the list's menu item 固定資産を新規登録
+					MasterTests.Field<ContextMenuStrip>(screen, "CMSFixedAssets").Items["tsMIAddNew"].PerformClick();
+				}
+			}
+			Assert.True(answered);
+			Assert.Equal(80.0, Convert.ToDouble(ratio));
+			Assert.Equal(new[] { "営業車" }, subAccounts);
+		}
+	}
+}
