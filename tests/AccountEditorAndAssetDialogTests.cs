@@ -15,7 +15,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// マスタ設定's 勘定科目を編集する (issue 47 item 1) and 固定資産一覧's register dialog choosing its account
+	/// マスタ設定's 勘定科目を編集する (issue 46 item 4, issue 47 item 1) and 固定資産一覧's register dialog choosing its account
 	/// (issue 48 item 3), on a copy of the template data file.
 	/// </summary>
 	public class AccountEditorAndAssetDialogTests : TemplateDataTest
@@ -23,7 +23,7 @@ namespace BlueTaxReturn.Tests
 		private const int PettyCash = 1110002, Vehicle = 1210005, OrdinaryDeposit = 1112002;
 
 		/// <summary>
-		/// 貸借科目設定: 小口現金 chosen in the tree and 勘定科目を編集する from its menu; the editor is answered by
+		/// 貸借科目設定: 小口現金 clicked in the tree and 勘定科目を編集する from its menu; the editor is answered by
 		/// <paramref name="edit"/> and its OK clicked, then 適用. Returns the saved account row; the editor's 税区分 as it
 		/// opened (value and text) goes to <paramref name="taxDiv"/>.
 		/// </summary>
@@ -43,7 +43,10 @@ namespace BlueTaxReturn.Tests
 			{
 				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
 				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
-				tree.ActiveNode = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == PettyCash);
+				UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == PettyCash);
+				// a click on its 貸借 cell (which opens that cell's list) chooses the account, then the tree's menu
+				UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
+				Assert.Same(node, tree.ActiveNode);
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmEditAcc").PerformClick();
 				MasterTests.Apply(host);
 			}
@@ -58,6 +61,21 @@ namespace BlueTaxReturn.Tests
 			Control box = MasterTests.Field<Control>(dialog, "UTxtAccLabel");
 			box.Focus();
 			box.Text = label;
+		}
+
+		/// <summary>
+		/// Issue 46 item 4: the account's row clicked (its 貸借 cell's list opens), 勘定科目を編集する, a new name and OK: the
+		/// tree keeps the node (the list, left as it was when the dialog took the focus, changed nothing), the change is
+		/// saved by 適用 and the screen goes on.
+		/// </summary>
+		[Fact]
+		public void EditAccount_AfterAClickOnItsRow_OK_SavesTheChange_AndTheScreenGoesOn()
+		{
+			var unexpected = new List<string>();
+			object[] taxDiv;
+			BlueTaxReturnDataSet.BTR_ACCOUNTRow saved = EditPettyCash(dialog => TypeLabel(dialog, "手元現金"), unexpected, out taxDiv);
+			Assert.Empty(unexpected);
+			Assert.Equal("手元現金", saved.ACC_LABEL);
 		}
 
 		/// <summary>
