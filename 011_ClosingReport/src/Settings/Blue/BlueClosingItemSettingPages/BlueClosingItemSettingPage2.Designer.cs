@@ -81,6 +81,7 @@ namespace ClosingReport.Settings.Blue.BlueClosingItemSettingPages
             // 
             // ultraTabPageControl1
             // 
+            this.ultraTabPageControl1.AutoScroll = true;
             this.ultraTabPageControl1.Controls.Add(this.btrGroupBox1);
             this.ultraTabPageControl1.Controls.Add(this.btrGroupBox2);
             this.ultraTabPageControl1.Location = new System.Drawing.Point(1, 23);
