@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>決算・申告 > 青色申告決算書(一般用) > 決算書設定, its 2ページ, in the standard main window at its default size.</summary>
+	public class BlueStatementPage2ScrollTests : TemplateDataTest
+	{
+		/// <summary>
+		/// The 2ページ picked by a click on its tile: its 給料賃金・専従者給与 tab shows a vertical scroll bar, and clicks on the
+		/// bar's lower end (as the X server delivers them) bring the 専従者給与の内訳 grid's bottom into view (the tab page did
+		/// not scroll and cut the grid off).
+		/// </summary>
+		[Fact]
+		public void TheSalaryTabScrollsDownToTheFamilyEmployeesGridsBottom()
+		{
+			var messages = new List<string>();
+			BandCalculatorAndListTests.InStandardMode(main =>
+			{
+				Form screen = MasterTests.OpenInMain(main, "BlueClosingItemSetting").ChildForm;
+				ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
+				Rectangle tile = pages.Items[1].Bounds;
+				ClickAt(pages.PointToScreen(new Point(tile.Left + tile.Width / 2, tile.Top + tile.Height / 2)));
+				Assert.True(pages.Items[1].Selected, "the click on 2ページ picked no page");
+
+				Control page = screen.Controls.Find("BlueClosingItemSettingPage2", true).Single();
+				var tab = (UltraTabPageControl)page.Controls.Find("ultraTabPageControl1", true).Single();
+				Control grid = page.Controls.Find("uGridSenju", true).Single();
+				Assert.True(tab.Visible, "the tab page is hidden");
+				Assert.True(grid.Parent.Bottom > tab.ClientSize.Height, "the 2ページ fits the window: nothing to scroll");
+
+				Assert.True(tab.VerticalScroll.Visible, "the tab page shows no vertical scroll bar");
+				for (int i = 0; i < 6; i++)
+					ClickAt(tab.PointToScreen(new Point(tab.Width - SystemInformation.VerticalScrollBarWidth / 2, tab.Height - 40)));
+				Rectangle shown = tab.RectangleToClient(grid.RectangleToScreen(grid.ClientRectangle));
+				Assert.InRange(shown.Top, 0, tab.ClientSize.Height);
+				Assert.InRange(shown.Bottom, 0, tab.ClientSize.Height);
+			}, messages);
+		}
+
+		/// <summary>A click of the left button at the screen point, as the X server delivers it.</summary>
+		private static void ClickAt(Point at)
+		{
+			using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
+				while (!xdotool.HasExited) { Thread.Sleep(20); Application.DoEvents(); }
+			for (int j = 0; j < 10; j++) { Thread.Sleep(30); Application.DoEvents(); }
+		}
+	}
+}
