@@ -2023,6 +2023,12 @@ namespace BlueTaxReturn.Standard
                             dlg = (Form)Activator.CreateInstance(type);
 
                             DialogResult res = dlg.ShowDialog();
+                            if (funcElement.FormType == enumType.BROUGHT_FORWARD)
+                            {
+                                // 繰越した年度をタイトルに表示する（表示中の画面名はそのまま）
+                                MdiTab tab = this.GetActiveTab();
+                                this.DispTitle(tab != null && tab.Form != null ? tab.Form.Text : "");
+                            }
                             if (res == System.Windows.Forms.DialogResult.OK)
                             {
                                 return true;
