@@ -55,10 +55,33 @@ namespace BlueTaxReturn.Tests
 		public void EasyInputsCard_ShowsTheRegisteredEntrysTaxAndTotal()
 		{
 			JournalPeriodTaxTests.SetUpAsTaxPayer();
+			Assert.Equal(new[] { 110000.0, 10000.0, 110000.0 }, CashSaleCard(null, "110000"));
+		}
+
+		/// <summary>
+		/// かんたん入力 in a 課税事業者 file whose 消費税設定 is 税抜き with 別記: 100,000 typed for 現金売上 (the screen shows 消費税
+		/// 10,000, 合計 110,000) and registered; 全部 and 取得: the card's 金額 is the 100,000 typed (it showed the cash side's
+		/// 110,000, as the amount was read from the untaxed debit side under the file's current calculation).
+		/// </summary>
+		[Fact]
+		public void EasyInputsCard_OfASaleWithTaxMentionedSeparately_ShowsTheAmountTyped()
+		{
+			JournalPeriodTaxTests.SetUpAsTaxPayer();
+			Assert.Equal(new[] { 100000.0, 10000.0, 110000.0 }, CashSaleCard((byte)QuabeVo.BTRConst.TaxCalcDiv.Mentioned, "100000"));
+		}
+
+		/// <summary>In the main window's かんたん入力: 売上取引, 現金売上, the amount typed, 登録 (tax 10,000, debit 110,000 saved either way) then 全部 and 取得; returns the card's 金額, 消費税 and 合計.</summary>
+		private static double[] CashSaleCard(byte? taxCalcDiv, string typed)
+		{
+			double[] card = null;
 			var messages = new List<string>();
 			using (FixedAssetsTests.AnswerYes(messages))
 			MasterTests.RunMain(main =>
 			{
+				if (taxCalcDiv != null)
+				{
+					CommonUICtrl.Util.CommonBaseData.CommonData.SalesTaxRow.TAX_CALC_DIV = taxCalcDiv.Value;
+				}
 				Form screen = MasterTests.OpenInMain(main, "EasyInputHistory").ChildForm;
 				var easy = MasterTests.Field<JournalCtrl.EasyInputJournal>(screen, "JnlCtrl");
 				SummaryListTests.ClickCheck(MasterTests.Field<UltraCheckEditor>(screen, "btrCheckModify"));
@@ -70,16 +93,17 @@ namespace BlueTaxReturn.Tests
 				var amount = MasterTests.Field<BTRAmountEditor>(easy, "btrAEAmount");
 				amount.Focus();
 				Application.DoEvents();
-				UserKeys.Type(Application.OpenForms.Cast<Form>().First(f => UserKeys.Focused(f) != null), "110000\t");
+				UserKeys.Type(Application.OpenForms.Cast<Form>().First(f => UserKeys.Focused(f) != null), typed + "\t");
 				EasyTests.ClickOnScreen(MasterTests.Field<UltraButton>(easy, "SaveToDB"));
 				Assert.Equal(new[] { 10000.0, 110000.0 }, ImportExportTests.Saved().Select(r => new[] { r.CREDIT_TAX_AMOUNT, r.DEBIT_AMOUNT }).Single());
 
 				EasyTests.ClickOnScreen(DayBookTests.FindControls<RadioButton>(MasterTests.Field<Control>(screen, "btrOptionTerm")).ElementAt(2));
 				EasyTests.ClickOnScreen(MasterTests.Field<Control>(screen, "btrBtnGetData"));
 				Assert.Equal("1/1件目", MasterTests.Field<Control>(screen, "btrLabelNo").Text);
-				Assert.Equal(new[] { 110000.0, 10000.0, 110000.0 }, new[] { "btrAEAmount", "btrAETax", "btrAETotal" }.Select(name => MasterTests.Field<BTRAmountEditor>(easy, name).Value));
+				card = new[] { "btrAEAmount", "btrAETax", "btrAETotal" }.Select(name => MasterTests.Field<BTRAmountEditor>(easy, name).Value).ToArray();
 			});
 			Assert.Equal(new[] { "登録に成功しました。" }, messages);
+			return card;
 		}
 	}
 }

@@ -613,12 +613,10 @@ namespace JournalCtrl
                 return;
             }
 
-            DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSRow salesTaxRow = CommonData.SalesTaxRow;
+            // 税の付いた側(売上伝票なら貸方)の額・税額と、その仕訳の税率区分・計算方式から、登録時の「金額」を求める
+            bool credit = row.DEBIT_TAX_AMOUNT == 0d && row.CREDIT_TAX_AMOUNT != 0d;
 
-            // ドロップ箇所(=借方税コード)を元に、経費伝票か売上伝票かを判断する
-            TAX_DIV_SELECTRow taxDivRow = GetTaxDivRow(row.DEBIT_ACC_ID);
-
-            double amount = CommonUICtrl.Grid.JournalGrid.GetAmountDBToUserInputAmount(row.DEBIT_AMOUNT, row.DEBIT_TAX_AMOUNT, taxDivRow.TAX_RATE_DIV, salesTaxRow.TAX_CALC_DIV);
+            double amount = CommonUICtrl.Grid.JournalGrid.GetAmountDBToUserInputAmount(credit ? row.CREDIT_AMOUNT : row.DEBIT_AMOUNT, credit ? row.CREDIT_TAX_AMOUNT : row.DEBIT_TAX_AMOUNT, credit ? row.CREDIT_TAX_RATE_DIV : row.DEBIT_TAX_RATE_DIV, credit ? row.CREDIT_TAX_CALC_DIV : row.DEBIT_TAX_CALC_DIV);
 
             // 「金額」
             btrAEAmount.Value = amount;
