@@ -829,6 +829,9 @@ namespace Infragistics.Win.UltraWinGrid
                 activeCell = null;
                 if (row != null && events)
                     OnAfterRowActivate(EventArgs.Empty);
+                // a row its AfterRowActivate let go again (deactivated) takes no active cell
+                if (activeRow != row)
+                    return false;
             }
             if (cell != null && cell.Activation == Activation.Disabled)
                 cell = null;
