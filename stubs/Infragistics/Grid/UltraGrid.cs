@@ -518,6 +518,13 @@ namespace Infragistics.Win.UltraWinGrid
                     // No active row: the view shows no current cell either.
                     if (view.CurrentCell != null && !view.IsCurrentCellInEditMode)
                     {
+                        // a row let go of as the view's own move (a key, a click) made it current (AfterRowActivate deactivating it):
+                        // the view lets go of its cell after the move, as Mono's MoveCurrentCell goes on with the cell it set
+                        if (view.UserInput > 0 && syncing > 1)
+                        {
+                            BeginInvoke((MethodInvoker)SyncViewActive);
+                            return;
+                        }
                         try { view.CurrentCell = null; } catch (InvalidOperationException) { }
                     }
                     return;
