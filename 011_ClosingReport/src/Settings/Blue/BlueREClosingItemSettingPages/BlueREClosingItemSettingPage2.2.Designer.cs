@@ -163,6 +163,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
             // 
             // btrPanel2
             // 
+            this.btrPanel2.AutoScroll = true;
             this.btrPanel2.ClientArea.Controls.Add(this.btrGroupBox1);
             this.btrPanel2.ClientArea.Controls.Add(this.btrGroupBox2);
             this.btrPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
