@@ -222,6 +222,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
             // 
             // btrPanel3
             // 
+            this.btrPanel3.AutoScroll = true;
             this.btrPanel3.ClientArea.Controls.Add(this.btrGroupBox2);
             this.btrPanel3.ClientArea.Controls.Add(this.btrTitle15);
             this.btrPanel3.ClientArea.Controls.Add(this.btrTitle16);
