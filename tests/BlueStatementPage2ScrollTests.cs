@@ -61,25 +61,62 @@ namespace BlueTaxReturn.Tests
 				Assert.True(pages.Items[2].Selected, "the click on 2ページ picked no page");
 
 				Control page = screen.Controls.Find("BlueREClosingItemSettingPage2", true).Single();
-				var tabs = (UltraTabControl)page.Controls.Find("ultraTabControl1", true).Single();
-				var headers = (IEnumerable<KeyValuePair<UltraTab, Rectangle>>)typeof(UltraTabControl).BaseType
-					.GetMethod("HeaderRects", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tabs, null);
-				Rectangle header = headers.Single(h => h.Key.TabPage.Name == "ultraTabPageControl1").Value;
-				ClickAt(tabs.PointToScreen(new Point(header.Left + header.Width / 2, header.Top + header.Height / 2)));
-				Assert.Equal("ultraTabPageControl1", tabs.SelectedTab.TabPage.Name);
-
-				var area = ((Infragistics.Win.Misc.UltraPanel)page.Controls.Find("btrPanel2", true).Single()).ClientArea;
-				Control box = page.Controls.Find("uCurrencySalaryWithholdingTax1", true).Single();
-				Assert.True(area.Visible, "the tab's panel is hidden");
-				Assert.True(area.RectangleToClient(box.RectangleToScreen(box.ClientRectangle)).Right > area.ClientSize.Width, "the tab fits the window: nothing to scroll");
-
-				Assert.True(area.HorizontalScroll.Visible, "the tab's panel shows no horizontal scroll bar");
-				for (int i = 0; i < 6; i++)
-					ClickAt(area.PointToScreen(new Point(area.ClientSize.Width - 40, area.Height - SystemInformation.HorizontalScrollBarHeight / 2)));
-				Rectangle shown = area.RectangleToClient(box.RectangleToScreen(box.ClientRectangle));
-				Assert.InRange(shown.Left, 0, area.ClientSize.Width);
-				Assert.InRange(shown.Right, 0, area.ClientSize.Width);
+				ClickTabHeader(page, "ultraTabPageControl1");
+				ScrollsRightTo(page, "btrPanel2", "uCurrencySalaryWithholdingTax1");
 			}, messages);
+		}
+
+		/// <summary>
+		/// 収支内訳書(不動産所得用) > 収支内訳書設定, its 1ページ picked by a click on its tile and its 給料賃金・専従者給与 tab by a click on its
+		/// header: the tab's panel shows a horizontal scroll bar, and clicks on the bar's right end bring the 源泉徴収税額 amounts
+		/// into view (the panel did not scroll and cut the column off at the right).
+		/// </summary>
+		[Fact]
+		public void TheWhiteRealEstateSalaryTabScrollsRightToTheWithholdingTaxAmounts()
+		{
+			var messages = new List<string>();
+			BandCalculatorAndListTests.InStandardMode(main =>
+			{
+				Form screen = MasterTests.OpenInMain(main, "WhiteREClosingItemSetting").ChildForm;
+				ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
+				Rectangle tile = pages.Items[1].Bounds;
+				ClickAt(pages.PointToScreen(new Point(tile.Left + tile.Width / 2, tile.Top + tile.Height / 2)));
+				Assert.True(pages.Items[1].Selected, "the click on 1ページ picked no page");
+
+				Control page = screen.Controls.Find("WhiteREClosingItemSettingPage1", true).Single();
+				ClickTabHeader(page, "ultraTabPageControl3");
+				ScrollsRightTo(page, "btrPanel3", "uCurrencySalaryWithholdingTax1");
+			}, messages);
+		}
+
+		/// <summary>Clicks the header of the page's tab that shows the named tab page.</summary>
+		private static void ClickTabHeader(Control page, string tabPage)
+		{
+			var tabs = (UltraTabControl)page.Controls.Find("ultraTabControl1", true).Single();
+			var headers = (IEnumerable<KeyValuePair<UltraTab, Rectangle>>)typeof(UltraTabControl).BaseType
+				.GetMethod("HeaderRects", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tabs, null);
+			Rectangle header = headers.Single(h => h.Key.TabPage.Name == tabPage).Value;
+			ClickAt(tabs.PointToScreen(new Point(header.Left + header.Width / 2, header.Top + header.Height / 2)));
+			Assert.Equal(tabPage, tabs.SelectedTab.TabPage.Name);
+		}
+
+		/// <summary>
+		/// The named box lies beyond the panel's right edge; the panel shows a horizontal scroll bar, and clicks on the bar's right
+		/// end bring the whole box into view.
+		/// </summary>
+		private static void ScrollsRightTo(Control page, string panel, string boxName)
+		{
+			var area = ((Infragistics.Win.Misc.UltraPanel)page.Controls.Find(panel, true).Single()).ClientArea;
+			Control box = page.Controls.Find(boxName, true).Single();
+			Assert.True(area.Visible, "the tab's panel is hidden");
+			Assert.True(area.RectangleToClient(box.RectangleToScreen(box.ClientRectangle)).Right > area.ClientSize.Width, "the tab fits the window: nothing to scroll");
+
+			Assert.True(area.HorizontalScroll.Visible, "the tab's panel shows no horizontal scroll bar");
+			for (int i = 0; i < 6; i++)
+				ClickAt(area.PointToScreen(new Point(area.ClientSize.Width - 40, area.Height - SystemInformation.HorizontalScrollBarHeight / 2)));
+			Rectangle shown = area.RectangleToClient(box.RectangleToScreen(box.ClientRectangle));
+			Assert.InRange(shown.Left, 0, area.ClientSize.Width);
+			Assert.InRange(shown.Right, 0, area.ClientSize.Width);
 		}
 
 		/// <summary>A click of the left button at the screen point, as the X server delivers it.</summary>
