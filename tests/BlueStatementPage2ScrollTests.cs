@@ -123,7 +123,7 @@ namespace BlueTaxReturn.Tests
 		private static void ClickAt(Point at)
 		{
 			using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
-				while (!xdotool.HasExited) { Thread.Sleep(20); Application.DoEvents(); }
+				for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
 			for (int j = 0; j < 10; j++) { Thread.Sleep(30); Application.DoEvents(); }
 		}
 	}

@@ -14,7 +14,7 @@ namespace BlueTaxReturn.Tests
 	/// Issue 46 item 2: a journal deleted in 売掛帳 and 買掛帳 with an add row left by Esc below it (on a copy of the template
 	/// database, period 1 = 2026).
 	/// </summary>
-	public class BookEscapedRowAndREStatementTests : TemplateDataTest
+	public class BookEscapedRowTests : TemplateDataTest
 	{
 		/// <summary>
 		/// Item 2: "A" (1,000 on the book's account) chosen by its row header, Delete and Yes, while the add row below it

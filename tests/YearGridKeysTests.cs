@@ -49,7 +49,7 @@ namespace BlueTaxReturn.Tests
 		{
 			Point at = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
 			using (var xdotool = Process.Start("xdotool", string.Format("mousemove {0} {1} key {2}", at.X, at.Y, keys)))
-				while (!xdotool.HasExited) { Thread.Sleep(20); Application.DoEvents(); }
+				for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
 			for (int i = 0; i < 10; i++) { Thread.Sleep(30); Application.DoEvents(); }
 			Assert.Null(failure);
 		}
