@@ -1,14 +1,13 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>決算・申告 > 青色申告決算書(一般用) > 決算書設定, its 2ページ, in the standard main window at its default size.</summary>
+	/// <summary>The closing statements' settings pages, in the standard main window at its default size: their tabs scroll to what they hold.</summary>
 	public class BlueStatementPage2ScrollTests : TemplateDataTest
 	{
 		/// <summary>
@@ -22,13 +21,7 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			BandCalculatorAndListTests.InStandardMode(main =>
 			{
-				Form screen = MasterTests.OpenInMain(main, "BlueClosingItemSetting").ChildForm;
-				ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
-				Rectangle tile = pages.Items[1].Bounds;
-				ClickAt(pages.PointToScreen(new Point(tile.Left + tile.Width / 2, tile.Top + tile.Height / 2)));
-				Assert.True(pages.Items[1].Selected, "the click on 2ページ picked no page");
-
-				Control page = screen.Controls.Find("BlueClosingItemSettingPage2", true).Single();
+				Control page = PickPage(main, "BlueClosingItemSetting", 1, "BlueClosingItemSettingPage2");
 				var tab = (UltraTabPageControl)page.Controls.Find("ultraTabPageControl1", true).Single();
 				Control grid = page.Controls.Find("uGridSenju", true).Single();
 				Assert.True(tab.Visible, "the tab page is hidden");
@@ -36,7 +29,7 @@ namespace BlueTaxReturn.Tests
 
 				Assert.True(tab.VerticalScroll.Visible, "the tab page shows no vertical scroll bar");
 				for (int i = 0; i < 6; i++)
-					ClickAt(tab.PointToScreen(new Point(tab.Width - SystemInformation.VerticalScrollBarWidth / 2, tab.Height - 40)));
+					SelectorTests.ClickOnScreen(tab.PointToScreen(new Point(tab.Width - SystemInformation.VerticalScrollBarWidth / 2, tab.Height - 40)));
 				Rectangle shown = tab.RectangleToClient(grid.RectangleToScreen(grid.ClientRectangle));
 				Assert.InRange(shown.Top, 0, tab.ClientSize.Height);
 				Assert.InRange(shown.Bottom, 0, tab.ClientSize.Height);
@@ -44,49 +37,33 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// 青色申告決算書(不動産所得用) > 決算書設定, its 2ページ picked by a click on its tile and its 給料賃金・専従者給与の内訳 tab by a
-		/// click on its header: the tab's panel shows a horizontal scroll bar, and clicks on the bar's right end bring the
-		/// 源泉徴収税額 amounts into view (the panel did not scroll and cut the column off at the right).
+		/// 青色申告決算書(不動産所得用) > 決算書設定's 2ページ and 収支内訳書(不動産所得用) > 収支内訳書設定's 1ページ, each picked by a click
+		/// on its tile, and their salary tab by a click on its header: the tab's panel shows a horizontal scroll bar, and clicks on the
+		/// bar's right end bring the 源泉徴収税額 amounts into view (the panel did not scroll and cut the column off at the right).
 		/// </summary>
-		[Fact]
-		public void TheRealEstateSalaryTabScrollsRightToTheWithholdingTaxAmounts()
+		[Theory]
+		[InlineData("BlueREClosingItemSetting", 2, "BlueREClosingItemSettingPage2", "ultraTabPageControl1", "btrPanel2")]
+		[InlineData("WhiteREClosingItemSetting", 1, "WhiteREClosingItemSettingPage1", "ultraTabPageControl3", "btrPanel3")]
+		public void TheRealEstateSalaryTabsScrollRightToTheWithholdingTaxAmounts(string screenName, int tile, string pageName, string tabPage, string panel)
 		{
 			var messages = new List<string>();
 			BandCalculatorAndListTests.InStandardMode(main =>
 			{
-				Form screen = MasterTests.OpenInMain(main, "BlueREClosingItemSetting").ChildForm;
-				ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
-				Rectangle tile = pages.Items[2].Bounds;
-				ClickAt(pages.PointToScreen(new Point(tile.Left + tile.Width / 2, tile.Top + tile.Height / 2)));
-				Assert.True(pages.Items[2].Selected, "the click on 2ページ picked no page");
-
-				Control page = screen.Controls.Find("BlueREClosingItemSettingPage2", true).Single();
-				ClickTabHeader(page, "ultraTabPageControl1");
-				ScrollsRightTo(page, "btrPanel2", "uCurrencySalaryWithholdingTax1");
+				Control page = PickPage(main, screenName, tile, pageName);
+				ClickTabHeader(page, tabPage);
+				ScrollsRightTo(page, panel, "uCurrencySalaryWithholdingTax1");
 			}, messages);
 		}
 
-		/// <summary>
-		/// 収支内訳書(不動産所得用) > 収支内訳書設定, its 1ページ picked by a click on its tile and its 給料賃金・専従者給与 tab by a click on its
-		/// header: the tab's panel shows a horizontal scroll bar, and clicks on the bar's right end bring the 源泉徴収税額 amounts
-		/// into view (the panel did not scroll and cut the column off at the right).
-		/// </summary>
-		[Fact]
-		public void TheWhiteRealEstateSalaryTabScrollsRightToTheWithholdingTaxAmounts()
+		/// <summary>Opens the screen in the main window and picks its page by a click on the page's tile.</summary>
+		private static Control PickPage(Standard.StandardMain main, string screenName, int tile, string pageName)
 		{
-			var messages = new List<string>();
-			BandCalculatorAndListTests.InStandardMode(main =>
-			{
-				Form screen = MasterTests.OpenInMain(main, "WhiteREClosingItemSetting").ChildForm;
-				ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
-				Rectangle tile = pages.Items[1].Bounds;
-				ClickAt(pages.PointToScreen(new Point(tile.Left + tile.Width / 2, tile.Top + tile.Height / 2)));
-				Assert.True(pages.Items[1].Selected, "the click on 1ページ picked no page");
-
-				Control page = screen.Controls.Find("WhiteREClosingItemSettingPage1", true).Single();
-				ClickTabHeader(page, "ultraTabPageControl3");
-				ScrollsRightTo(page, "btrPanel3", "uCurrencySalaryWithholdingTax1");
-			}, messages);
+			Form screen = MasterTests.OpenInMain(main, screenName).ChildForm;
+			ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
+			Rectangle bounds = pages.Items[tile].Bounds;
+			SelectorTests.ClickOnScreen(pages.PointToScreen(new Point(bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2)));
+			Assert.True(pages.Items[tile].Selected, "the click on the page's tile picked no page");
+			return screen.Controls.Find(pageName, true).Single();
 		}
 
 		/// <summary>Clicks the header of the page's tab that shows the named tab page.</summary>
@@ -96,7 +73,7 @@ namespace BlueTaxReturn.Tests
 			var headers = (IEnumerable<KeyValuePair<UltraTab, Rectangle>>)typeof(UltraTabControl).BaseType
 				.GetMethod("HeaderRects", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tabs, null);
 			Rectangle header = headers.Single(h => h.Key.TabPage.Name == tabPage).Value;
-			ClickAt(tabs.PointToScreen(new Point(header.Left + header.Width / 2, header.Top + header.Height / 2)));
+			SelectorTests.ClickOnScreen(tabs.PointToScreen(new Point(header.Left + header.Width / 2, header.Top + header.Height / 2)));
 			Assert.Equal(tabPage, tabs.SelectedTab.TabPage.Name);
 		}
 
@@ -113,18 +90,10 @@ namespace BlueTaxReturn.Tests
 
 			Assert.True(area.HorizontalScroll.Visible, "the tab's panel shows no horizontal scroll bar");
 			for (int i = 0; i < 6; i++)
-				ClickAt(area.PointToScreen(new Point(area.ClientSize.Width - 40, area.Height - SystemInformation.HorizontalScrollBarHeight / 2)));
+				SelectorTests.ClickOnScreen(area.PointToScreen(new Point(area.ClientSize.Width - 40, area.Height - SystemInformation.HorizontalScrollBarHeight / 2)));
 			Rectangle shown = area.RectangleToClient(box.RectangleToScreen(box.ClientRectangle));
 			Assert.InRange(shown.Left, 0, area.ClientSize.Width);
 			Assert.InRange(shown.Right, 0, area.ClientSize.Width);
-		}
-
-		/// <summary>A click of the left button at the screen point, as the X server delivers it.</summary>
-		private static void ClickAt(Point at)
-		{
-			using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
-				for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
-			for (int j = 0; j < 10; j++) { Thread.Sleep(30); Application.DoEvents(); }
 		}
 	}
 }

@@ -33,12 +33,7 @@ namespace BlueTaxReturn.Tests
 						if (c.DataType == typeof(string) && c.ColumnName != "BUSINESS_NAME") FileJobsTests.Execute(plain, "UPDATE [BTR_BUSINESS_PROFILE] SET [" + c.ColumnName + "] = ''");
 				}));
 				ClosingTests.BookIssueYear();
-				using (FileJobsTests.Answer<BroughtForward.BroughtForward>(dialog =>
-				{
-					var wizard = FileJobsTests.Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
-					for (int i = 0; i < 3; i++) FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrNext"));
-					FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrRun"));
-				}))
+				using (FileJobsTests.AnswerCarry())
 				{
 					new BroughtForward.BroughtForward().ShowDialog();
 				}

@@ -62,15 +62,7 @@ namespace BlueTaxReturn.Tests
 				FileJobsTests.OpenInMainWindow(file);
 				int firstYear = CommonBaseData.CommonData.PeriodRow.ID;
 				ClosingTests.BookIssueYear();
-				using (FileJobsTests.Answer<BroughtForward.BroughtForward>(dialog =>
-				{
-					var wizard = FileJobsTests.Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
-					var next = FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrNext");
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrRun"));
-				}))
+				using (FileJobsTests.AnswerCarry())
 				{
 					new BroughtForward.BroughtForward().ShowDialog();
 				}

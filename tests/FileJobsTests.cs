@@ -59,6 +59,29 @@ namespace BlueTaxReturn.Tests
 			button.PerformClick();
 		}
 
+		/// <summary>The carry wizard (ファイル > 次年度へ繰越) answered as a user steps it: 次へ to the backup page (one year in the
+		/// file: no split page), to the fixed assets question, to the confirmation, then 実行.</summary>
+		internal static System.Windows.Forms.Timer AnswerCarry()
+		{
+			return Answer<BroughtForward.BroughtForward>(dialog =>
+			{
+				var wizard = Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
+				for (int i = 0; i < 3; i++) Press(Field<BTRButton>(wizard, "UBtrNext"));
+				Press(Field<BTRButton>(wizard, "UBtrRun"));
+			});
+		}
+
+		/// <summary>会計期間の選択 answered with the year of the id and OK.</summary>
+		internal static System.Windows.Forms.Timer AnswerPeriod(int periodId)
+		{
+			return Answer<Files.PeriodSelect>(dialog =>
+			{
+				UltraGrid grid = Field<UltraGrid>(dialog, "BTRGrdPeriodList");
+				grid.Rows.Cast<UltraGridRow>().First(r => Convert.ToInt32(((System.Data.DataRowView)r.ListObject)["ID"]) == periodId).Activated = true;
+				Press(Field<BTRButton>(dialog, "BTRBtnOK"));
+			});
+		}
+
 		/// <summary>The first failure inside a dialog's answer (the dialog was cancelled instead); InProgram reports it.</summary>
 		private static Exception s_answerFailure;
 
@@ -325,15 +348,7 @@ namespace BlueTaxReturn.Tests
 				BaseForm.BTRMainBaseForm main = OpenInMainWindow(file);
 				int firstYear = CommonBaseData.CommonData.PeriodRow.ID;
 				DateTime firstStart = CommonBaseData.CommonData.PeriodRow.START_DATE;
-				using (Answer<BroughtForward.BroughtForward>(dialog =>
-				{
-					var wizard = Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
-					BTRButton next = Field<BTRButton>(wizard, "UBtrNext");
-					Press(next); // this and the next year -> the backup page (one year in the file: no split page)
-					Press(next); // -> the fixed assets question
-					Press(next); // -> the confirmation
-					Press(Field<BTRButton>(wizard, "UBtrRun"));
-				}))
+				using (AnswerCarry())
 				{
 					// the main window shows this menu entry's dialog with ShowDialog
 					new BroughtForward.BroughtForward().ShowDialog();
@@ -351,12 +366,7 @@ namespace BlueTaxReturn.Tests
 				Assert.True(Directory.GetFiles(Path.Combine(folder, "Backup"), "forward_*.pb2").Length == 1, "the wizard made no backup");
 
 				messages.Clear();
-				using (Answer<Files.PeriodSelect>(dialog =>
-				{
-					UltraGrid grid = Field<UltraGrid>(dialog, "BTRGrdPeriodList");
-					grid.Rows.Cast<UltraGridRow>().First(r => Convert.ToInt32(((System.Data.DataRowView)r.ListObject)["ID"]) == firstYear).Activated = true;
-					Press(Field<BTRButton>(dialog, "BTRBtnOK"));
-				}))
+				using (AnswerPeriod(firstYear))
 				{
 					main.DoSelectPeriod(typeof(Files.PeriodSelect));
 				}

@@ -102,8 +102,7 @@ namespace BlueTaxReturn.Tests
 					Field<ToolStripMenuItem>(easy, "ToolStripMenuItem_Help").PerformClick();
 					EasyTests.ClickOnScreen(Field<Control>(easy, "uChangeModeButton"));
 					Standard.StandardMain standard = Application.OpenForms.OfType<Standard.StandardMain>().Single();
-					ToolStripMenuItem help = Field<MenuStrip>(standard, "menu_standard").Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-						.Single(m => m.Tag is FunctionElement && ((FunctionElement)m.Tag).Id == "Help");
+					ToolStripMenuItem help = MasterTests.MenuEntry(standard, f => f.Id == "Help");
 					help.PerformClick();
 					EasyTests.ClickOnScreen(Field<Control>(standard, "uChangeModeButton"));
 				});

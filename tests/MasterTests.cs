@@ -273,6 +273,14 @@ namespace BlueTaxReturn.Tests
 			UserKeys.Click(strip, rects.Single(p => p.Key.Form == host).Value);
 		}
 
+		/// <summary>The standard window's menu entry (of its menus and their sub-menus) whose function element is picked.</summary>
+		internal static ToolStripMenuItem MenuEntry(Form main, Func<FunctionElement, bool> pick)
+		{
+			Func<ToolStripItemCollection, IEnumerable<ToolStripMenuItem>> entries = null;
+			entries = items => items.OfType<ToolStripMenuItem>().SelectMany(m => new[] { m }.Concat(entries(m.DropDownItems)));
+			return entries(Field<MenuStrip>(main, "menu_standard").Items).Single(m => m.Tag is FunctionElement && pick((FunctionElement)m.Tag));
+		}
+
 		/// <summary>Runs the job in the standard main window, closed after it.</summary>
 		internal static void RunMain(Action<Standard.StandardMain> run)
 		{

@@ -135,9 +135,15 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A real click of the X server's pointer at the screen point (xdotool), with the program's events handled meanwhile.</summary>
-		private static void ClickOnScreen(Point at)
+		internal static void ClickOnScreen(Point at)
 		{
-			using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
+			Xdotool(string.Format("mousemove {0} {1} click 1", at.X, at.Y));
+		}
+
+		/// <summary>Runs xdotool (the X server's pointer and keys, as a user's) with the program's events handled meanwhile and after.</summary>
+		internal static void Xdotool(string arguments)
+		{
+			using (var xdotool = System.Diagnostics.Process.Start("xdotool", arguments))
 				for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
 			for (int i = 0; i < 10; i++) { Thread.Sleep(30); Application.DoEvents(); }
 		}

@@ -47,8 +47,7 @@ namespace BlueTaxReturn.Tests
 			{
 				MasterTests.StartStandardMode(main);
 				Application.DoEvents();
-				Func<string, ToolStripMenuItem> item = formName => Field<MenuStrip>(main, "menu_standard").Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-					.SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Tag is FunctionElement && ((FunctionElement)m.Tag).FormName == formName);
+				Func<string, ToolStripMenuItem> item = formName => MasterTests.MenuEntry(main, f => f.FormName == formName);
 				Assert.Equal(item("YearTrialBalance").Text, item("YearSubAccTrialBalance").Text);
 
 				item("YearTrialBalance").PerformClick();

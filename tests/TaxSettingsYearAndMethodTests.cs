@@ -46,15 +46,7 @@ namespace BlueTaxReturn.Tests
 				});
 				BaseForm.BTRMainBaseForm main = FileJobsTests.OpenInMainWindow(file);
 				int firstYear = CommonBaseData.CommonData.PeriodRow.ID;
-				using (FileJobsTests.Answer<BroughtForward.BroughtForward>(dialog =>
-				{
-					var wizard = FileJobsTests.Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
-					var next = FileJobsTests.Field<BTRButton>(wizard, "UBtrNext");
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(next);
-					FileJobsTests.Press(FileJobsTests.Field<BTRButton>(wizard, "UBtrRun"));
-				}))
+				using (FileJobsTests.AnswerCarry())
 				{
 					new BroughtForward.BroughtForward().ShowDialog();
 				}
@@ -70,12 +62,7 @@ namespace BlueTaxReturn.Tests
 				}
 				Assert.Equal(2m, ShownRounding());
 
-				using (FileJobsTests.Answer<Files.PeriodSelect>(dialog =>
-				{
-					UltraGrid grid = FileJobsTests.Field<UltraGrid>(dialog, "BTRGrdPeriodList");
-					grid.Rows.Cast<UltraGridRow>().First(r => Convert.ToInt32(((System.Data.DataRowView)r.ListObject)["ID"]) == firstYear).Activated = true;
-					FileJobsTests.Press(FileJobsTests.Field<BTRButton>(dialog, "BTRBtnOK"));
-				}))
+				using (FileJobsTests.AnswerPeriod(firstYear))
 				{
 					main.DoSelectPeriod(typeof(Files.PeriodSelect));
 				}

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
@@ -48,9 +47,7 @@ namespace BlueTaxReturn.Tests
 		private void Press(DataGridView view, string keys)
 		{
 			Point at = view.PointToScreen(new Point(view.Width / 2, view.Height / 2));
-			using (var xdotool = Process.Start("xdotool", string.Format("mousemove {0} {1} key {2}", at.X, at.Y, keys)))
-				for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
-			for (int i = 0; i < 10; i++) { Thread.Sleep(30); Application.DoEvents(); }
+			SelectorTests.Xdotool(string.Format("mousemove {0} {1} key {2}", at.X, at.Y, keys));
 			Assert.Null(failure);
 		}
 

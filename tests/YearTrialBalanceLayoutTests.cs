@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using Infragistics.Win.UltraWinGrid;
@@ -34,10 +33,7 @@ namespace BlueTaxReturn.Tests
 				HScrollBar bar = view.Controls.OfType<HScrollBar>().Single();
 				for (int i = 0; i < 4; i++)
 				{
-					Point at = bar.PointToScreen(new Point(bar.Width - 30, bar.Height / 2));
-					using (var xdotool = System.Diagnostics.Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", at.X, at.Y)))
-						for (int wait = 0; wait < 250 && !xdotool.HasExited; wait++) { Thread.Sleep(20); Application.DoEvents(); }
-					for (int j = 0; j < 10; j++) { Thread.Sleep(30); Application.DoEvents(); }
+					SelectorTests.ClickOnScreen(bar.PointToScreen(new Point(bar.Width - 30, bar.Height / 2)));
 				}
 				int last = view.Columns["BALANCE"].Index;
 				Assert.Equal("当期残高", view.Columns[last].HeaderText);

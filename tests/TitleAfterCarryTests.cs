@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
 using Xunit;
@@ -10,7 +8,7 @@ namespace BlueTaxReturn.Tests
 	/// The standard window's title after ファイル > 次年度へ繰越: it names the year carried into at once, with the screen
 	/// shown (it kept the year before the carry until another tab was chosen).
 	/// </summary>
-	public class TitleAfterCarryAndBookEventsTests
+	public class TitleAfterCarryTests
 	{
 		[Fact]
 		public void Standard_AfterTheCarryFromTheMenu_TheTitleNamesTheNewYear()
@@ -27,15 +25,8 @@ namespace BlueTaxReturn.Tests
 					MasterTests.OpenInMain(main, "CashBook");
 					Assert.Contains(first + " [現金出納帳]", main.Text);
 
-					ToolStripMenuItem carry = MasterTests.Field<MenuStrip>(main, "menu_standard").Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-						.Single(m => m.Tag is FunctionElement && ((FunctionElement)m.Tag).FormType == enumType.BROUGHT_FORWARD);
-					using (FileJobsTests.Answer<BroughtForward.BroughtForward>(dialog =>
-					{
-						var wizard = FileJobsTests.Field<CommonUICtrl.BroughtForward.BTRBroughtForward>(dialog, "BTRBrwtFrwrd");
-						for (int i = 0; i < 3; i++) FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrNext"));
-						FileJobsTests.Press(FileJobsTests.Field<CommonUICtrl.BTRControls.BTRButton>(wizard, "UBtrRun"));
-					}))
-						carry.PerformClick();
+					using (FileJobsTests.AnswerCarry())
+						MasterTests.MenuEntry(main, f => f.FormType == enumType.BROUGHT_FORWARD).PerformClick();
 
 					Assert.Equal(new[] { "繰越処理が終了しました。" }, messages);
 					Assert.Equal(firstYear + 1, CommonBaseData.CommonData.PeriodRow.START_DATE.Year);
