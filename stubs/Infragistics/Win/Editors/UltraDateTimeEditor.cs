@@ -2,6 +2,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -67,6 +68,31 @@ namespace Infragistics.Win.UltraWinEditors
         protected override bool IsInputCharAllowed(char c)
         {
             return char.IsDigit(c) || maskInput.IndexOf(c) >= 0 && !char.IsLetter(c);
+        }
+
+        /// <summary>A digit types over the mask's place at the caret or after it (literals skipped), the selection's places cleared first, as in a masked box.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            TextBox tb = Editor.TextBox;
+            string format = ValueFormat, text = tb.Text;
+            if (e.Handled || !char.IsDigit(e.KeyChar) || tb.ReadOnly || text.Length != format.Length && text.Length > 0)
+                return;
+            int start = tb.SelectionStart, end = start + tb.SelectionLength, at = NextPlace(format, start);
+            char[] chars = format.Select((c, i) => !char.IsLetter(c) ? c : i >= start && i < end || text.Length == 0 ? PromptChar : text[i]).ToArray();
+            e.Handled = true;
+            if (at == chars.Length)
+                return;
+            chars[at] = e.KeyChar;
+            tb.Text = new string(chars);
+            tb.Select(NextPlace(format, at + 1), 0);
+        }
+
+        private static int NextPlace(string format, int i)
+        {
+            while (i < format.Length && !char.IsLetter(format[i]))
+                i++;
+            return i;
         }
 
         protected override bool IsValueAllowed(object value)

@@ -1,0 +1,29 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using BlueTaxReturn.Common;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>Issue 51 fault 3: digits typed from the caret over a slip's 仕訳日付 (keys from the X server, as a user's).</summary>
+	public class DateEditorTypingTests : TemplateDataTest
+	{
+		/// <summary>Home then 0310 types over the mm/dd places (03/10 shown, not 031012/31), and Tab keeps 03/10.</summary>
+		[Fact]
+		public void HomeThenDigits_TypeOverTheSlipDatesPlaces()
+		{
+			using (CommonChild host = MasterTests.OpenScreen("TransferSlip"))
+			{
+				var slip = DayBookTests.FindControls<JournalCtrl.JournalSlipBase>(host.ChildForm).Single();
+				var date = ImportExportTests.Field<CommonUICtrl.BTRControls.BTRDateTimeEditor>(slip, "UCCJnlDate");
+				int year = ((DateTime)date.Value).Year;
+				SelectorTests.ClickOnScreen(date.PointToScreen(new Point(date.Width / 2, date.Height / 2)));
+				SelectorTests.Xdotool("key Home 0 3 1 0");
+				Assert.Equal("03/10", date.Text);
+				SelectorTests.Xdotool("key Tab");
+				Assert.Equal(new DateTime(year, 3, 10), date.Value);
+			}
+		}
+	}
+}
