@@ -60,7 +60,23 @@ namespace CommonUICtrl.Util
             MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             // The caption is the product name, as on every other window of the program.
-            return MessageBox.Show(message, Application.ProductName, buttons, icon, defaultButton);
+            IgnoreKey filter = new IgnoreKey();
+            Application.AddMessageFilter(filter);
+            DialogResult answer = MessageBox.Show(message, Application.ProductName, buttons, icon, defaultButton);
+            Application.RemoveMessageFilter(filter);
+            return answer;
+        }
+
+        /// <summary>
+        /// Mono's box takes "i"/"I" (WM_CHAR) for its third button's Ignore and throws when it has none (OK, OK/Cancel,
+        /// Yes/No): the key is dropped while a box is up, as none of these boxes has an Ignore button.
+        /// </summary>
+        private class IgnoreKey : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                return m.Msg == 0x0102 && ((int)m.WParam | 0x20) == 'i';
+            }
         }
     }
 
