@@ -8,7 +8,7 @@ namespace BlueTaxReturn.Tests
 {
 	/// <summary>
 	/// Issue 51 fault 4: "i" and "I" typed (as the X server delivers them) into the program's OK and Yes/No boxes end
-	/// nothing, and the boxes still answer to the keys typed after them.
+	/// nothing, and the boxes still answer to the keys typed after them; Escape on a Yes/No box answers No.
 	/// </summary>
 	public class MessageBoxKeyTests
 	{
@@ -17,6 +17,7 @@ namespace BlueTaxReturn.Tests
 		{
 			Assert.Equal(DialogResult.OK, TypeInto("i I Return", () => BtrMessageBox.ErrorMessageBox("必須項目です。")));
 			Assert.Equal(DialogResult.Yes, TypeInto("i I y", () => BtrMessageBox.QuestionMessageBox("出力しますか？")));
+			Assert.Equal(DialogResult.No, TypeInto("Escape", () => BtrMessageBox.QuestionMessageBox("続けますか？")));
 		}
 
 		private static DialogResult TypeInto(string keys, Func<DialogResult> show)

@@ -64,7 +64,8 @@ namespace CommonUICtrl.Util
             Application.AddMessageFilter(filter);
             DialogResult answer = MessageBox.Show(message, Application.ProductName, buttons, icon, defaultButton);
             Application.RemoveMessageFilter(filter);
-            return answer;
+            // Mono's Yes/No box closes on Escape with Cancel, which the callers (asking for No) took for Yes.
+            return buttons == MessageBoxButtons.YesNo && answer == DialogResult.Cancel ? DialogResult.No : answer;
         }
 
         /// <summary>
