@@ -445,8 +445,12 @@ namespace CommonUICtrl.Util
                 s_CommonBaseData.m_stTempDBFilePath = stTempFilePath;
                 s_CommonBaseData.m_stUserDBFilePath = userFilePath;
 
-                // 異常終了時に起動プログラムが復旧できるよう、作業中の一時ファイルを登録する
-                RegKey.UpdateCurrentUserAppDataRegistry(stTempFilePath);
+                // 異常終了時に起動プログラムが復旧できるよう、作業中の一時ファイルとその元のデータファイルを登録する（新規作成のひな形は除く）
+                if (userFilePath != QuabeVo.AppSystem.File.GetTempDBFilePath())
+                {
+                    RegKey.UpdateCurrentUserAppDataRegistry(stTempFilePath);
+                    RegKey.UpdateUserDataRegistry(userFilePath, false);
+                }
 
             }
             catch (NotOpenDataFileException e)
