@@ -171,7 +171,7 @@ namespace BlueTaxReturn.Help
         private void BtrBuy_Click(object sender, EventArgs e)
         {
             //購入サイトを起動する
-            System.Diagnostics.Process.Start(QuabeVo.BTRValues.GetSiteBuyAppURL());
+            System.Diagnostics.Process.Start("xdg-open", QuabeVo.BTRValues.GetSiteBuyAppURL());
         }
 
         protected override void Dispose(bool disposing)

@@ -304,7 +304,7 @@ namespace BTRStartUp.AppSettings
         private void BtrBuy_Click(object sender, EventArgs e)
         {
             // The purchase page opens outside the app, and the dialog stays open.
-            System.Diagnostics.Process.Start(QuabeVo.BTRValues.GetSiteBuyAppURL());
+            System.Diagnostics.Process.Start("xdg-open", QuabeVo.BTRValues.GetSiteBuyAppURL());
         }
 
         #endregion
