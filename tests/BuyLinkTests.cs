@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using BTRStartUp.AppSettings;
 using Eldato.BlueTaxReturn.ProductKey;
@@ -29,8 +28,7 @@ namespace BlueTaxReturn.Tests
 					{
 						dialog.Show();
 						Application.DoEvents();
-						var opened = (string[])typeof(LayoutAndHelpTests).GetMethod("HandedToTheOpener", BindingFlags.NonPublic | BindingFlags.Static)
-							.Invoke(null, new object[] { 1, (Action)(() => ((UltraButton)dialog.Controls.Find("BtrBuy", true)[0]).PerformClick()) });
+						string[] opened = LayoutAndHelpTests.HandedToTheOpener(1, () => ((UltraButton)dialog.Controls.Find("BtrBuy", true)[0]).PerformClick());
 						Assert.Equal(new[] { QuabeVo.BTRValues.GetSiteBuyAppURL() }, opened);
 						Assert.True(dialog.Visible && dialog.DialogResult == DialogResult.None, "the key dialog closed");
 					}

@@ -33,7 +33,7 @@ namespace BlueTaxReturn.Tests
 		/// Runs <paramref name="use"/> with an xdg-open first on the PATH that notes the first argument it is handed; returns
 		/// what the program handed to it, one line per opening.
 		/// </summary>
-		private static string[] HandedToTheOpener(int openings, Action use)
+		internal static string[] HandedToTheOpener(int openings, Action use)
 		{
 			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
