@@ -470,6 +470,7 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.btrTitle4.Name = "btrTitle4";
             this.btrTitle4.Size = new System.Drawing.Size(259, 36);
             this.btrTitle4.TabIndex = 346;
+            this.btrTitle4.Text = "支払先の住所・氏名";
             // 
             // btrAmountTA2_2
             // 
@@ -489,6 +490,8 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.btrTitleTaxAccountant2.Name = "btrTitleTaxAccountant2";
             this.btrTitleTaxAccountant2.Size = new System.Drawing.Size(110, 36);
             this.btrTitleTaxAccountant2.TabIndex = 347;
+            this.btrTitleTaxAccountant2.Multiline = true;
+            this.btrTitleTaxAccountant2.Text = "左のうち必要経費算入額(円)";
             // 
             // btrAmountTA1_2
             // 
@@ -508,6 +511,8 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.btrTitleTaxAccountant1.Name = "btrTitleTaxAccountant1";
             this.btrTitleTaxAccountant1.Size = new System.Drawing.Size(110, 36);
             this.btrTitleTaxAccountant1.TabIndex = 348;
+            this.btrTitleTaxAccountant1.Multiline = true;
+            this.btrTitleTaxAccountant1.Text = "本年中の報酬等の金額(円)";
             // 
             // btrAmountTA2_1
             // 
@@ -527,6 +532,7 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
             this.btrTitleTaxAccountant3.Name = "btrTitleTaxAccountant3";
             this.btrTitleTaxAccountant3.Size = new System.Drawing.Size(110, 36);
             this.btrTitleTaxAccountant3.TabIndex = 349;
+            this.btrTitleTaxAccountant3.Text = "源泉徴収税額(円)";
             // 
             // btrAmountTA1_1
             // 
