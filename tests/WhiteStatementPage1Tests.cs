@@ -38,7 +38,7 @@ namespace BlueTaxReturn.Tests
 
 		/// <summary>
 		/// 収支内訳書(不動産所得用) 1ページ: 給料賃金 120,000 and 源泉徴収税額 3,000 typed on the salary tab are saved by
-		/// 保存して閉じる and shown again when the screen is opened anew.
+		/// 保存して閉じる and shown again when the screen is opened anew; 利子 5,000 also reaches the statement's line 16.
 		/// </summary>
 		[Fact]
 		public void RealEstateTypedSalaryIsSavedAndShownOnReopening()
@@ -50,6 +50,7 @@ namespace BlueTaxReturn.Tests
 					Form page = Page1(host, "whiteREClosingItemSetting1");
 					BlueREClosingTests.TypeInto(host, page, "uCurrencySalarySalary1", "120000\t");
 					BlueREClosingTests.TypeInto(host, page, "uCurrencySalaryWithholdingTax1", "3000\t");
+					BlueREClosingTests.TypeInto(host, page, "uCurrencyInterestRealEstate", "5000\t");
 					((IButtonControl)host.ChildForm.Controls.Find("btrBtnSaveAndClose", true)[0]).PerformClick();
 				}
 				using (CommonChild host = MasterTests.OpenScreen("WhiteREClosingItemSetting"))
@@ -57,7 +58,11 @@ namespace BlueTaxReturn.Tests
 					Form page = Page1(host, "whiteREClosingItemSetting1");
 					Assert.Equal(120000, ((BTRAmountEditor)BlueREClosingTests.Find(page, "uCurrencySalarySalary1")).Value);
 					Assert.Equal(3000, ((BTRAmountEditor)BlueREClosingTests.Find(page, "uCurrencySalaryWithholdingTax1")).Value);
+					Assert.Equal(5000, ((BTRAmountEditor)BlueREClosingTests.Find(page, "uCurrencyInterestRealEstate")).Value);
 				}
+				var white = new BTRAmount.ForClosing.White.WhiteClosingRSUtil();
+				white.InitializePage1Amount();
+				Assert.Equal(5000, white.Page1Amount.Area1["16"].Amount);   // 土地等を取得するための負債の利子
 			});
 		}
 

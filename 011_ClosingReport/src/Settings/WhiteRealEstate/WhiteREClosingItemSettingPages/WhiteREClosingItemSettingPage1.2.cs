@@ -104,7 +104,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
                     i < 2 ? senName[i].Text : null, i < 2 ? senRel[i].Text : null, i < 2 ? (object)(int)senAge[i].Value : null, (int)senMonths[i].Value);
             }
 
-            m_dsInterest = NewDataSet(INTEREST_DATASET_NAME, INTEREST_DATATABLE_NAME, new[] { "RowIndex", "AmountOfIncome" }, new[] { typeof(int), typeof(long) }, out m_dtInterest);
+            m_dsInterest = NewDataSet(INTEREST_DATASET_NAME, INTEREST_DATATABLE_NAME, new[] { "RowIndex", "INTEREST_REAL_ESTATE" }, new[] { typeof(int), typeof(long) }, out m_dtInterest);
             m_dtInterest.Rows.Add(0, uCurrencyInterestRealEstate.GetAmount());
 
             m_bytesSalary_Senju = GetSerializedBytes(m_dsSalary_SenjuDataSet);

@@ -413,7 +413,7 @@ namespace ClosingReport.Settings.WhiteRealEstate.WhiteREClosingItemSettingPages
                 // 利子所得（利子配当等）
                 if (drs.Length > 0)
                 {
-                    this.uCurrencyInterestRealEstate.SetAmount(drs[0]["AmountOfIncome"]);
+                    this.uCurrencyInterestRealEstate.SetAmount(drs[0]["INTEREST_REAL_ESTATE"]);
                 }
             }
 
