@@ -177,18 +177,22 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>The cells of a row layout's lower lines, by the shown column above them (the column included, top line first).</summary>
         private readonly Dictionary<UltraGridColumn, List<UltraGridColumn>> stackedLines = new Dictionary<UltraGridColumn, List<UltraGridColumn>>();
+        /// <summary>The lines of the places before a stacked place that span it too (SpanX over its origin), by the place's shown column.</summary>
+        private readonly Dictionary<UltraGridColumn, List<UltraGridColumn>> spanningLines = new Dictionary<UltraGridColumn, List<UltraGridColumn>>();
         private int stackedHeight, stackedTop, stackedUnits;
         private readonly int plainRowHeight = new DataGridViewRow().Height, plainHeaderHeight = new DataGridView().ColumnHeadersHeight;
 
         /// <summary>
         /// A row layout of several lines (cells at several OriginY under the same OriginX, a grouped cell's counted from its group's)
         /// shows each cell under the one above, the row as tall as its lines: the view keeps one column per place, whose cell draws
-        /// the lines (PaintStackedCell) and edits the line of the grid's active cell (StackedCell). A column without an origin
-        /// (placed after the one before it) is a place of its own, one line as tall as the row.
+        /// the lines (PaintStackedCell) and edits the line of the grid's active cell (StackedCell). A line spanning the places after
+        /// its own is drawn, clicked and edited over them. A column without an origin (placed after the one before it) is a place of
+        /// its own, one line as tall as the row.
         /// </summary>
         private List<UltraGridColumn> StackLines(List<UltraGridColumn> cols)
         {
             stackedLines.Clear();
+            spanningLines.Clear();
             stackedHeight = 0;
             List<UltraGridColumn> placed = cols.Where(c => c.LayoutOrigin.X >= 0 && c.LayoutOrigin.Y >= 0).ToList();
             if (Band0.RowLayoutStyle == RowLayoutStyle.None || placed.Count == 0)
@@ -201,16 +205,32 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var line in placed.GroupBy(c => c.LayoutOrigin.Y))
                 stackedHeight += line.Max(c => c.RowLayoutColumnInfo.PreferredCellSize.Height > 0 ? c.RowLayoutColumnInfo.PreferredCellSize.Height : Math.Max(DisplayLayout.Override.DefaultRowHeight, 20));
             foreach (List<UltraGridColumn> place in places.Where(p => placed.Contains(p[0])))
+            {
                 stackedLines[place[0]] = place;
+                spanningLines[place[0]] = placed.Where(l => l.LayoutOrigin.X < place[0].LayoutOrigin.X && l.LayoutOrigin.X + l.RowLayoutColumnInfo.SpanX > place[0].LayoutOrigin.X).ToList();
+            }
             return places.Select(p => p[0]).ToList();
         }
 
-        /// <summary>The part of a stacked cell (or of its header) that shows the line.</summary>
-        private Rectangle LinePart(Rectangle cell, UltraGridColumn line)
+        /// <summary>The part of a stacked cell (or of its header) of the view's column that shows the line, over the places the line spans.</summary>
+        private Rectangle LinePart(Rectangle cell, UltraGridColumn line, int colIndex)
         {
             int top = cell.Top + cell.Height * (line.LayoutOrigin.Y - stackedTop) / stackedUnits;
             int bottom = cell.Top + cell.Height * (line.LayoutOrigin.Y + Math.Max(1, line.RowLayoutColumnInfo.SpanY) - stackedTop) / stackedUnits;
-            return new Rectangle(cell.Left, top, cell.Width, bottom - top);
+            int left = cell.Left, right = cell.Right;
+            for (int i = colIndex; Spans(i, line); i--)
+                left -= view.Columns[i - 1].Width;
+            for (int i = colIndex + 1; Spans(i, line); i++)
+                right += view.Columns[i].Width;
+            return new Rectangle(left, top, right - left, bottom - top);
+        }
+
+        /// <summary>True when the view's column is a place the line spans from a place before.</summary>
+        private bool Spans(int colIndex, UltraGridColumn line)
+        {
+            List<UltraGridColumn> lines;
+            UltraGridColumn col = ColumnAt(colIndex);
+            return col != null && spanningLines.TryGetValue(col, out lines) && lines.Contains(line);
         }
 
         /// <summary>
@@ -237,16 +257,20 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The line of a stacked cell the mouse went down on last.</summary>
         private UltraGridColumn clickedLine;
 
-        /// <summary>A press on a stacked cell picks the line under the mouse (the last one whose part starts above it, else the first).</summary>
-        internal void OnViewCellMouseDown(int rowIndex, int colIndex, int y)
+        /// <summary>
+        /// A press on a stacked cell picks the line under the mouse (the last one whose part starts above it, else the first); the view's
+        /// column of the picked line's own place comes back.
+        /// </summary>
+        internal int OnViewCellMouseDown(int rowIndex, int colIndex, int y)
         {
             List<UltraGridColumn> lines;
             UltraGridColumn col = ColumnAt(colIndex);
             clickedLine = null;
             if (col == null || RowAt(rowIndex) == null || !stackedLines.TryGetValue(col, out lines))
-                return;
+                return colIndex;
             Rectangle cell = view.GetCellDisplayRectangle(colIndex, rowIndex, false);
-            clickedLine = lines.LastOrDefault(l => LinePart(cell, l).Top < y) ?? lines[0];
+            clickedLine = lines.Concat(spanningLines[col]).OrderBy(l => l.LayoutOrigin.Y).LastOrDefault(l => LinePart(cell, l, colIndex).Top < y) ?? lines[0];
+            return ViewIndexOf(clickedLine);
         }
 
         /// <summary>After the press, the clicked line of the view's current cell is the active cell (the view did not move between lines of one cell).</summary>
@@ -299,7 +323,7 @@ namespace Infragistics.Win.UltraWinGrid
                 GridView v = DataGridView as GridView;
                 UltraGridColumn line = Line;
                 if (v != null && line != null)
-                    cellBounds = v.Owner.LinePart(cellBounds, line);
+                    cellBounds = v.Owner.LinePart(cellBounds, line, ColumnIndex);
                 base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle, singleVerticalBorderAdded, singleHorizontalBorderAdded, isFirstDisplayedColumn, isFirstDisplayedRow);
             }
         }
@@ -317,19 +341,28 @@ namespace Infragistics.Win.UltraWinGrid
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             // the view's current cell shows its current line alone as selected
             UltraGridColumn current = selected && view.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex) ? LineAt(e.ColumnIndex) : null;
-            foreach (UltraGridColumn line in lines)
+            foreach (UltraGridColumn line in lines.Concat(spanningLines[col]))
             {
-                Rectangle part = LinePart(cell, line);
-                int bottom = part.Bottom;
-                if (current != null && line != current)
-                    using (SolidBrush back = new SolidBrush(e.CellStyle.BackColor))
-                        e.Graphics.FillRectangle(back, part.Left, part.Top, part.Width - 1, part.Height - 1);
-                Color fore = selected && (current == null || line == current) ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+                Rectangle part = LinePart(cell, line, e.ColumnIndex);
+                int bottom = part.Bottom, own = ViewIndexOf(line);
+                // a line spanning from a place before shows as selected as in its own place, over the borders between its places
+                bool on = own == e.ColumnIndex ? selected && (current == null || line == current)
+                    : e.RowIndex >= 0 && view.Rows[e.RowIndex].Cells[own].Selected && (view.CurrentCellAddress != new Point(own, e.RowIndex) || LineAt(own) == line);
+                DataGridViewCellStyle style = e.CellStyle;
+                if (own != e.ColumnIndex && row != null)
+                    FormatCell(style = new DataGridViewCellStyle(view.Rows[e.RowIndex].Cells[own].InheritedStyle), e.RowIndex, row.Cells[line]);
+                if (on != selected || part.Right > cell.Right || part.Left < cell.Left)
+                    using (SolidBrush back = new SolidBrush(on ? style.SelectionBackColor : style.BackColor))
+                        e.Graphics.FillRectangle(back, Rectangle.Intersect(new Rectangle(part.Left, part.Top, part.Width - 1, part.Height - 1), cell));
+                Color fore = on ? style.SelectionForeColor : style.ForeColor;
                 part = new Rectangle(part.Left + 2, part.Top, part.Width - 5, part.Height);
                 HAlign h = row == null ? HAlign.Center : line.HasCellAppearance ? line.CellAppearance.TextHAlign : HAlign.Default;
                 TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis
                     | (h == HAlign.Right ? TextFormatFlags.Right : h == HAlign.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+                System.Drawing.Drawing2D.GraphicsState clip = e.Graphics.Save();
+                e.Graphics.SetClip(cell, System.Drawing.Drawing2D.CombineMode.Intersect);
                 TextRenderer.DrawText(e.Graphics, row == null ? line.Header.Caption : line.FormatValue(row.Cells[line].Value), e.CellStyle.Font, part, fore, flags);
+                e.Graphics.Restore(clip);
                 if (bottom < cell.Bottom - 1)
                     using (Pen pen = new Pen(view.GridColor))
                         e.Graphics.DrawLine(pen, cell.Left, bottom - 1, cell.Right - 1, bottom - 1);
@@ -599,7 +632,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (rect.IsEmpty)
                 return Rectangle.Empty;
             if (stackedLines.ContainsKey(displayColumns[c]))
-                rect = LinePart(rect, cell.Column);
+                rect = LinePart(rect, cell.Column, c);
             rect.Offset(view.Location);
             return rect;
         }
@@ -1028,29 +1061,34 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             }
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
-            if (cell == null)
-                return;
+            if (cell != null)
+                FormatCell(e.CellStyle, e.RowIndex, cell);
+        }
+
+        /// <summary>The look of a cell of the view's row.</summary>
+        private void FormatCell(DataGridViewCellStyle style, int rowIndex, UltraGridCell cell)
+        {
             // Layout settings first, then the band's own, then the row's and the cell's.
             foreach (UltraGridOverride o in new[] { DisplayLayout.Override, cell.Band.Override })
             {
                 if (o.HasRowAppearance)
-                    Apply(e.CellStyle, o.RowAppearance);
-                if (e.RowIndex % 2 == 1 && o.HasRowAlternateAppearance)
-                    Apply(e.CellStyle, o.RowAlternateAppearance);
+                    Apply(style, o.RowAppearance);
+                if (rowIndex % 2 == 1 && o.HasRowAlternateAppearance)
+                    Apply(style, o.RowAlternateAppearance);
                 if (cell.Row.IsTemplate && o.HasTemplateAddRowAppearance)
-                    Apply(e.CellStyle, o.TemplateAddRowAppearance);
+                    Apply(style, o.TemplateAddRowAppearance);
             }
             if (cell.Row.HasAppearance)
-                Apply(e.CellStyle, cell.Row.Appearance);
+                Apply(style, cell.Row.Appearance);
             if (cell.HasAppearance)
-                Apply(e.CellStyle, cell.Appearance);
+                Apply(style, cell.Appearance);
             foreach (UltraGridOverride o in new[] { DisplayLayout.Override, cell.Band.Override })
                 if (cell.Row == ActiveRow && o.HasActiveRowAppearance)
-                    Apply(e.CellStyle, o.ActiveRowAppearance);
+                    Apply(style, o.ActiveRowAppearance);
             if (cell == ActiveCell && cell.HasActiveAppearance)
-                Apply(e.CellStyle, cell.ActiveAppearance);
+                Apply(style, cell.ActiveAppearance);
             if (cell.Activation == Activation.Disabled)
-                e.CellStyle.ForeColor = SystemColors.GrayText;
+                style.ForeColor = SystemColors.GrayText;
         }
 
         private static void Apply(DataGridViewCellStyle style, Appearance a)
@@ -1558,9 +1596,11 @@ namespace Infragistics.Win.UltraWinGrid
                     HitTestInfo hit = HitTest(e.X, e.Y);
                     if (hit.Type == DataGridViewHitTestType.RowHeader && e.Button == MouseButtons.Left)
                         owner.OnViewRowHeaderMouseDown(hit.RowIndex);
-                    owner.OnViewCellMouseDown(hit.RowIndex, hit.ColumnIndex, e.Y);
-                    base.OnMouseDown(e);
-                    owner.OnViewCellMouseDownEnded(hit.RowIndex, hit.ColumnIndex);
+                    // a press on a line spanning from a place before is a press on its own place
+                    int c = owner.OnViewCellMouseDown(hit.RowIndex, hit.ColumnIndex, e.Y);
+                    Rectangle own = c == hit.ColumnIndex ? Rectangle.Empty : GetCellDisplayRectangle(c, hit.RowIndex, false);
+                    base.OnMouseDown(own.IsEmpty ? e : new MouseEventArgs(e.Button, e.Clicks, own.Left + own.Width / 2, e.Y, e.Delta));
+                    owner.OnViewCellMouseDownEnded(hit.RowIndex, own.IsEmpty ? hit.ColumnIndex : c);
                 }
                 finally { UserInput--; InMouseDown--; }
                 owner.OnViewMouseDownEnded();
