@@ -2012,7 +2012,13 @@ namespace BlueTaxReturn.Standard
                         {
                             // The open-file dialogs return their own result. Only the generic
                             // dialog below returns true, and only on OK.
-                            return DoSelectOpenFile(type);
+                            if (!DoSelectOpenFile(type))
+                            {
+                                return false;
+                            }
+                            // 開いたファイルの屋号・年度をタイトルに表示する（画面は閉じている）
+                            this.DispTitle("");
+                            return true;
                         }
                         else if (funcElement.FormType == enumType.OPEN_OLD_FILE)
                         {

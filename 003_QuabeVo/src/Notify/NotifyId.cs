@@ -3,7 +3,7 @@ namespace QuabeVo.Notify
     /// <summary>
     /// 通知ID（画面間で交わす通知の種類）
     /// </summary>
-    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示）</remarks>
+    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示）、ファイルを開く前に送る LowClose と MAIN_CLOSE（全画面を閉じる）</remarks>
     public enum NotifyId
     {
         None = 0,
@@ -37,7 +37,7 @@ namespace QuabeVo.Notify
         JNLMain_StateMenuChange = TAB_FOCUS,
         JNLMain_UpdateSlipNoForNew = TAB_CLICK,
         KickInformationTop = 30,
-        LowClose = 31,
+        LowClose = MAIN_CLOSE,
         LowDBDataUpdate_SaveTableData_RollbackTable = 32,
         MAIN_CHANGE_MASTER = 33,
         MAIN_CLOSE = 34,

@@ -83,8 +83,16 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         /// <summary>Closes the tab's form; TabClosing may cancel it, TabClosed follows once the form is closed.</summary>
         public void Close()
         {
-            if (Form != null && !Form.IsDisposed)
-                Form.Close();
+            if (Form == null || Form.IsDisposed)
+                return;
+            // Mono's ShowDialog disables every other open form, and a disabled form drops its close: a tab closed under
+            // a dialog (the file dialog closes them all before it switches files) closes then too, as on .NET
+            var enabled = new List<Form>();
+            foreach (Form f in new[] { Form.MdiParent, Form })
+                if (f != null && !f.Enabled) { f.Enabled = true; enabled.Add(f); }
+            Form.Close();
+            foreach (Form f in enabled)
+                if (!f.IsDisposed) f.Enabled = false;
         }
 
         /// <summary>Lets go of the tab; a tab whose form is still open stays, as the form still needs it.</summary>
