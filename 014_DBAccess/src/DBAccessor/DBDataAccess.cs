@@ -365,6 +365,14 @@ namespace DBAccess.DBAccessor {
                 // A subAccID of 0 means the check covers every row of the account, whichever
                 // sub-account it belongs to.
                 if (0 == subAccID) {
+                    // 補助科目の無い科目の残高 (補助科目ID 0) は補助科目の一覧に行が無いので、科目の残高を調べる。
+                    BALANCE_AMOUNT_SETTINGS_ACCDataTable accDt = new BALANCE_AMOUNT_SETTINGS_ACCDataTable();
+                    adapter.FillBalanceAccDataTableForSetting(accDt, m_periodID);
+                    foreach (BALANCE_AMOUNT_SETTINGS_ACCRow accDr in accDt.Select(string.Format("{0} = {1}", accDt.ACC_IDColumn.ColumnName, accID))) {
+                        if (!accDr.IsAMOUNTNull() && 0 != accDr.AMOUNT) {
+                            return true;
+                        }
+                    }
                     // 科目だけの場合は科目以外のデータが取れないように条件つける必要がある。
                     drArray = (BALANCE_AMOUNT_SETTINGS_SUB_ACCRow[])dt.Select(
                         string.Format("{0} = {1}", dt.ACC_IDColumn.ColumnName, accID));
