@@ -406,6 +406,16 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ToString(value, FormatInfo ?? CultureInfo.CurrentCulture);
         }
 
+        /// <summary>The mask of a date column ("mm/dd", "yyyy/mm/dd"), its letters the places typed into; null for another column.</summary>
+        internal string DateMask
+        {
+            get
+            {
+                string mask = (MaskInput ?? string.Empty).Replace("{LOC}", "");
+                return (System.Nullable.GetUnderlyingType(DataType) ?? DataType) == typeof(DateTime) && mask.Any(char.IsLetter) ? mask : null;
+            }
+        }
+
         /// <summary>The date mask's text with its places filled by the digits typed, one digit a place ("1201" in "mm/dd" is
         /// "12/01"), as the masked editor takes them; null when the text is not those digits (a number's mask places its
         /// separators by the value).</summary>

@@ -819,15 +819,28 @@ namespace Infragistics.Win.UltraWinGrid
         internal void OnViewEditingControlShowing(Control control)
         {
             if (editingControl != null)
+            {
                 editingControl.TextChanged -= OnEditingTextChanged;
+                editingControl.KeyPress -= OnEditingKeyPress;
+            }
             editingControl = control;
             control.TextChanged += OnEditingTextChanged;
+            control.KeyPress += OnEditingKeyPress;
             TextBox tb = control as TextBox;
             if (tb != null && editingCell != null)
             {
                 tb.MaxLength = editingCell.Column.MaxLength > 0 ? editingCell.Column.MaxLength : 32767;
                 tb.ImeMode = editingCell.Column.ImeMode;
             }
+        }
+
+        /// <summary>A digit typed from the caret in a date cell types over its mask's places (the whole text selected, the typed text is read whole).</summary>
+        private void OnEditingKeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox tb = sender as TextBox;
+            string mask = editingCell == null ? null : editingCell.Column.DateMask;
+            if (!e.Handled && tb != null && mask != null && tb.SelectionLength < tb.TextLength)
+                e.Handled = MaskPlaces.TypeOver(tb, mask, editingCell.Column.PromptChar, e.KeyChar);
         }
 
         private void OnEditingTextChanged(object sender, EventArgs e)
@@ -936,7 +949,10 @@ namespace Infragistics.Win.UltraWinGrid
         internal void OnViewCellEndEdit()
         {
             if (editingControl != null)
+            {
                 editingControl.TextChanged -= OnEditingTextChanged;
+                editingControl.KeyPress -= OnEditingKeyPress;
+            }
             editingControl = null;
             bool wasEditing = editingCell != null;
             editingCell = null;

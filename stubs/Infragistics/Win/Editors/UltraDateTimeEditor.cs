@@ -2,8 +2,12 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
+
+// the grid's date cells type into their mask's places as the date boxes do (MaskPlaces)
+[assembly: InternalsVisibleTo("Infragistics.Win.UltraWinGrid")]
 
 namespace Infragistics.Win.UltraWinEditors
 {
@@ -74,25 +78,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            TextBox tb = Editor.TextBox;
-            string format = ValueFormat, text = tb.Text;
-            if (e.Handled || !char.IsDigit(e.KeyChar) || tb.ReadOnly || text.Length != format.Length && text.Length > 0)
-                return;
-            int start = tb.SelectionStart, end = start + tb.SelectionLength, at = NextPlace(format, start);
-            char[] chars = format.Select((c, i) => !char.IsLetter(c) ? c : i >= start && i < end || text.Length == 0 ? PromptChar : text[i]).ToArray();
-            e.Handled = true;
-            if (at == chars.Length)
-                return;
-            chars[at] = e.KeyChar;
-            tb.Text = new string(chars);
-            tb.Select(NextPlace(format, at + 1), 0);
-        }
-
-        private static int NextPlace(string format, int i)
-        {
-            while (i < format.Length && !char.IsLetter(format[i]))
-                i++;
-            return i;
+            if (!e.Handled)
+                e.Handled = MaskPlaces.TypeOver(Editor.TextBox, ValueFormat, PromptChar, e.KeyChar);
         }
 
         protected override bool IsValueAllowed(object value)
@@ -128,6 +115,39 @@ namespace Infragistics.Win.UltraWinEditors
         protected override object ValueFromText(string text)
         {
             return text.Trim().Length == 0 ? null : ParseValueText(text.Trim());
+        }
+    }
+}
+
+namespace Infragistics.Win
+{
+    /// <summary>Typing into a date mask's places (the letters of its format: "yyyy/MM/dd", "mm/dd"), shared by the date boxes.</summary>
+    internal static class MaskPlaces
+    {
+        /// <summary>A digit types over the mask's place at the caret or after it (literals skipped), the selection's places
+        /// cleared first, as in a masked box; the literal just skipped, typed, is passed over. True when the key was taken.</summary>
+        internal static bool TypeOver(TextBox tb, string format, char prompt, char key)
+        {
+            string text = tb.Text;
+            int start = tb.SelectionStart, end = start + tb.SelectionLength, at = NextPlace(format, start);
+            if (tb.ReadOnly || text.Length != format.Length && text.Length > 0)
+                return false;
+            if (!char.IsDigit(key))
+                return start > 0 && format[start - 1] == key && !char.IsLetter(key);
+            char[] chars = format.Select((c, i) => !char.IsLetter(c) ? c : i >= start && i < end || text.Length == 0 ? prompt : text[i]).ToArray();
+            if (at == chars.Length)
+                return true;
+            chars[at] = key;
+            tb.Text = new string(chars);
+            tb.Select(NextPlace(format, at + 1), 0);
+            return true;
+        }
+
+        private static int NextPlace(string format, int i)
+        {
+            while (i < format.Length && !char.IsLetter(format[i]))
+                i++;
+            return i;
         }
     }
 }

@@ -51,7 +51,7 @@ namespace Infragistics.Win.UltraWinSchedule
             box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             box.Leave += (s, e) => CommitText();
             box.KeyDown += Box_KeyDown;
-            box.KeyPress += (s, e) => OnKeyPress(e);
+            box.KeyPress += Box_KeyPress;
             box.TextChanged += (s, e) => { if (!showing) OnTextChanged(EventArgs.Empty); };
             dropButton.Click += (s, e) => DropDown();
             Controls.Add(box);
@@ -175,6 +175,14 @@ namespace Infragistics.Win.UltraWinSchedule
             {
                 CommitText();
             }
+        }
+
+        /// <summary>A digit typed from the caret types over the date's places (the whole text selected, the typed text is read whole).</summary>
+        private void Box_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            OnKeyPress(e);
+            if (!e.Handled && box.SelectionLength < box.TextLength)
+                e.Handled = MaskPlaces.TypeOver(box, format, '_', e.KeyChar);
         }
 
         /// <summary>Opens the calendar below the box.</summary>
