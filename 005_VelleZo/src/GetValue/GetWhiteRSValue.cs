@@ -561,14 +561,12 @@ namespace VelleZo.GetValue
                     return null;
                 //=記載行区分
                 case "AKJ00060":
-                    // The Area3 index comes from the length of Area4, the family-worker array, and
-                    // not from Area3 itself. Changing either array's size moves the row that is
-                    // read here.
+                    // The family-worker total is the last element of Area4.
                     int vAKJ00060NO60 = ClosingUtil.Page1Amount.Area4.Length;
-                    if (null == ClosingUtil.Page1Amount.Area3[vAKJ00060NO60 - 1])
+                    if (null == ClosingUtil.Page1Amount.Area4[vAKJ00060NO60 - 1])
                         return null;
-                    if (0 != ClosingUtil.Page1Amount.Area3[vAKJ00060NO60 - 1].Jujigessu)
-                        return new ETaxNonNegativeInteger((short)ClosingUtil.Page1Amount.Area3[vAKJ00060NO60 - 1].Jujigessu);
+                    if (0 != ClosingUtil.Page1Amount.Area4[vAKJ00060NO60 - 1].Jujigessu)
+                        return new ETaxNonNegativeInteger((short)ClosingUtil.Page1Amount.Area4[vAKJ00060NO60 - 1].Jujigessu);
                     else
                         return null;
 

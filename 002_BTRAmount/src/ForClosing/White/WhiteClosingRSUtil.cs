@@ -290,7 +290,9 @@ namespace BTRAmount.ForClosing.White
                     if (salaryRows.Length == 0 && senjuRows.Length == 0) { break; }
                     DataRow drSalary = salaryRows.Length == 0 ? null : salaryRows[0];
                     string name = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_NAME"]) ? "" : (string)drSalary["SALARY_NAME"];
-                    int age = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_AGE"]) ? 0 : (int)drSalary["SALARY_AGE"];
+                    // The その他 row (1) has no age: the page keeps its 人数 in SALARY_CNT, which the statement shows there.
+                    string ageColumn = i == 1 ? "SALARY_CNT" : "SALARY_AGE";
+                    int age = drSalary == null || DataTableUtil.IsNull(drSalary[ageColumn]) ? 0 : (int)drSalary[ageColumn];
                     int months = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_MONTHS"]) ? 0 : (int)drSalary["SALARY_MONTHS"];
                     double salary = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_SALARY"]) ? 0 : (System.Int64)drSalary["SALARY_SALARY"];
                     double bonus = drSalary == null || DataTableUtil.IsNull(drSalary["SALARY_BONUS"]) ? 0 : (System.Int64)drSalary["SALARY_BONUS"];
