@@ -108,7 +108,7 @@ namespace JournalCtrl
                 InitializeDisplayValue(row);
             }
             bool exist = (0 < slip.Count);
-            UBtnSaveJnl.Enabled = ToolStripRegistSlip.Enabled = false;
+            UBtnSaveJnl.Enabled = ToolStripRegistSlip.Enabled = exist && UGridJnlEdit.CheckUserInputDataForSlipRegButton();
             UBtnCopySlip.Enabled = UBtnDeleteSlip.Enabled = exist;
             ToolStripCopySlip.Enabled = ToolStripDelSlip.Enabled = exist;
             int index = m_listSlip.IndexOf(m_serialID);

@@ -3629,7 +3629,7 @@ namespace CommonUICtrl.Grid
 
             int cntInput = 0;
 
-            // Only rows still flagged INSERT are checked. Rows with no usable account are
+            // The slip's rows flagged INSERT (saved or new, not DELETE) are checked. Rows with no usable account are
             // collected. Outside a save they fail at once; during a save they are dropped.
             foreach (BTR_JOURNALRow checkRow in m_dtJournal)
             {

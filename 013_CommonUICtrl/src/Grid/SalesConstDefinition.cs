@@ -46,7 +46,7 @@ namespace CommonUICtrl.Grid
         UPDATE = BTRConst.StatusFlg.Modified,
         /// <summary>保存済みの有効な行</summary>
         ACTIVE = BTRConst.StatusFlg.Active,
-        /// <summary>まだ保存していない新しい行</summary>
-        INSERT = 3,
+        /// <summary>登録する行（新しい行も保存済みの行も有効な行の値）</summary>
+        INSERT = BTRConst.StatusFlg.Active,
     }
 }

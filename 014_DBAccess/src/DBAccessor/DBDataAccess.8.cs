@@ -84,7 +84,7 @@ namespace DBAccess.DBAccessor
         }
 
         /// <summary>
-        /// 仕訳テーブルの追加・変更・削除を書き込む。bNumbering が true のとき、追加行の未設定の通し番号（伝票番号ごと）と仕訳番号を振り、
+        /// 仕訳テーブルの追加・変更・削除を書き込む。追加行があるとき（bNumbering が true のときも）、追加行の未設定の通し番号（伝票番号ごと）と仕訳番号を振り、
         /// 伝票行（slipRow）の伝票番号を追加行の最大の伝票番号まで進める。
         /// </summary>
         /// <returns>追加・更新した行数</returns>
@@ -106,7 +106,8 @@ namespace DBAccess.DBAccessor
                         if (result != null) result.AddKeyPair((int)row["ID"], "STATUS_FLG", row["STATUS_FLG"]);
                     }
                 }
-                if (bNumbering)
+                // 保存済みの伝票に加えた行（bNumbering は新しい伝票かどうか）にも仕訳番号を振る
+                if (bNumbering || dtJournal.GetChanges(DataRowState.Added) != null)
                 {
                     m_serialId = adapter.GetMaxSerialId(m_periodID);
                     m_jnlNo = adapter.GetMaxJnlNo(m_periodID);
