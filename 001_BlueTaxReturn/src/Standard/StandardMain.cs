@@ -2022,16 +2022,22 @@ namespace BlueTaxReturn.Standard
                         }
                         else if (funcElement.FormType == enumType.OPEN_OLD_FILE)
                         {
-                            return DoSelectOpenOldFile(type);
+                            if (!DoSelectOpenOldFile(type))
+                            {
+                                return false;
+                            }
+                            // 変換して開いたファイルの屋号・年度をタイトルに表示する（画面は閉じている）
+                            this.DispTitle("");
+                            return true;
                         }
                         else // それ以外のダイアログ
                         {
                             dlg = (Form)Activator.CreateInstance(type);
 
                             DialogResult res = dlg.ShowDialog();
-                            if (funcElement.FormType == enumType.BROUGHT_FORWARD)
+                            if (funcElement.FormType == enumType.BROUGHT_FORWARD || funcElement.FormType == enumType.FILE)
                             {
-                                // 繰越した年度をタイトルに表示する（表示中の画面名はそのまま）
+                                // 繰越した年度・復元したファイルの屋号と年度をタイトルに表示する（表示中の画面名はそのまま）
                                 MdiTab tab = this.GetActiveTab();
                                 this.DispTitle(tab != null && tab.Form != null ? tab.Form.Text : "");
                             }
