@@ -369,6 +369,8 @@ namespace BlueTaxReturn.Easy
                 if (m_childMenuForm != null)
                 {
                     m_childMenuForm.UpdatePanelMenus();
+                    // 開いているファイルの屋号・年度をタイトルに表示する（通常モードで別のファイルを開いた後も）
+                    DispTitle(false, "");
                 }
             }
         }
@@ -699,6 +701,8 @@ namespace BlueTaxReturn.Easy
             // 旧製品データを開く画面起動
             DBUpdateDialog dlg = new DBUpdateDialog();
             dlg.ShowDialog();
+            // 変換して開いたファイルの屋号・年度をタイトルに表示する
+            DispTitle(false, "");
             if (m_childMenuForm != null)
             {
                 m_childMenuForm.UpdatePanelMenus();
@@ -723,6 +727,8 @@ namespace BlueTaxReturn.Easy
             // 既存データを開く画面起動
             OpenPkData dlg = new OpenPkData(true, BTRResource.Static.Value.IsLicensePeriodMode);
             dlg.ShowDialog();
+            // 開いたファイルの屋号・年度をタイトルに表示する
+            DispTitle(false, "");
             if (m_childMenuForm != null)
             {
                 m_childMenuForm.UpdatePanelMenus();
@@ -836,6 +842,8 @@ namespace BlueTaxReturn.Easy
             // バックアップデータの復元画面起動
             OpenBkData dlg = new OpenBkData();
             dlg.ShowDialog();
+            // 復元したファイルの屋号・年度をタイトルに表示する
+            DispTitle(false, "");
             if (m_childMenuForm != null)
             {
                 m_childMenuForm.UpdatePanelMenus();
