@@ -247,6 +247,8 @@ namespace BlueTaxReturn
 
             // 切り替え先フォームを更新
             ((BaseForm.BTRMainBaseForm)to).RefreshMenu();
+            // 簡単モードで別のファイルを開いた後も、開いているファイルの屋号・年度をタイトルに表示する（画面は閉じている）
+            if (to is Standard.StandardMain) ((Standard.StandardMain)to).DispTitle("");
 
             // 切り替え先フォームを表示
             to.Show();
