@@ -125,7 +125,8 @@ namespace Infragistics.Win
     internal static class MaskPlaces
     {
         /// <summary>A digit types over the mask's place at the caret or after it (literals skipped), the selection's places
-        /// cleared first, as in a masked box; the literal just skipped, typed, is passed over. True when the key was taken.</summary>
+        /// cleared first, as in a masked box; the literal just skipped, typed, is passed over, and a literal typed in a place
+        /// group ends it (its digits right-aligned, "4/1" in mm/dd is 04/01). True when the key was taken.</summary>
         internal static bool TypeOver(TextBox tb, string format, char prompt, char key)
         {
             string text = tb.Text;
@@ -133,7 +134,21 @@ namespace Infragistics.Win
             if (tb.ReadOnly || text.Length != format.Length && text.Length > 0)
                 return false;
             if (!char.IsDigit(key))
-                return start > 0 && format[start - 1] == key && !char.IsLetter(key);
+            {
+                int literal = char.IsLetter(key) ? -1 : format.IndexOf(key, start), from = literal;
+                if (start > 0 && format[start - 1] == key && !char.IsLetter(key))
+                    return true;
+                if (literal < 0 || text.Length == 0)
+                    return false;
+                // the literal ends the place group typed in ("4/" is 04/): its digits stand right, zeros before them
+                while (from > 0 && char.IsLetter(format[from - 1]))
+                    from--;
+                string digits = new string(text.Substring(from, literal - from).Where(char.IsDigit).ToArray());
+                if (digits.Length > 0)
+                    tb.Text = text.Substring(0, from) + digits.PadLeft(literal - from, '0') + text.Substring(literal);
+                tb.Select(literal + 1, 0);
+                return true;
+            }
             char[] chars = format.Select((c, i) => !char.IsLetter(c) ? c : i >= start && i < end || text.Length == 0 ? prompt : text[i]).ToArray();
             if (at == chars.Length)
                 return true;
