@@ -29,6 +29,8 @@ namespace BlueTaxReturn.Tests
 				var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
 				DataGridView view = grid.Controls.OfType<DataGridView>().Single();
 				host.Width += 1046 - view.ClientSize.Width;
+				// at the screen's left (new windows open further right each time, and the bar's end must stay on the screen)
+				host.Location = Point.Empty;
 				Application.DoEvents();
 				HScrollBar bar = view.Controls.OfType<HScrollBar>().Single();
 				for (int i = 0; i < 4; i++)
