@@ -200,6 +200,19 @@ public class ETaxTests
         }
     }
 
+    /// <summary>The e-Tax screen filled as the user does (麹町税務署, the filer, the folder and file r2019), the statement's tick
+    /// checked as the settings give it, then its e-Tax button pressed.</summary>
+    internal static void WriteFromScreen(BlueTaxReturn.Closing.ETax.ETaxSetting screen, string dir, string name, string furigana, string statementTick)
+    {
+        ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrPrefecture", true)[0]).SelectedValue = 13;
+        ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrTaxOffice", true)[0]).SelectedValue = 13;   // 麹町税務署
+        foreach (var field in new[] { "btrTEName=" + name, "btrTEFurigana=" + furigana, "btrTEUserID=1234567890123456", "btrTel1=03", "btrTel2=1234",
+            "btrTel3=5678", "btrTEAddress=東京都千代田区", "UTxtSaveDir=" + dir, "UTxtFileName=r2019" })
+            screen.Controls.Find(field.Split('=')[0], true)[0].Text = field.Substring(field.IndexOf('=') + 1);
+        Assert.True(((CommonUICtrl.BTRControls.BTRCheckEditor)screen.Controls.Find(statementTick, true)[0]).Checked);
+        ((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnOutputEtax", true)[0]).PerformClick();
+    }
+
     // Job 50 in blue mode from the screen (001 ETaxSetting): with the journals, 麹町税務署 chosen and the blue
     // statement ticked, the e-Tax button writes the income-tax file, whose blue statement (KOA210) carries the sales
     // (55,000 + 110,000, tax included as the closing settings read them) and the utilities of 22,000.
@@ -227,13 +240,7 @@ public class ETaxTests
                                     if (button.Text.Replace("&", "") == "Yes" || button.Text.Replace("&", "") == "OK") { boxes.Add(button.Text); button.PerformClick(); return; }
                     };
                     answer.Start();
-                    ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrPrefecture", true)[0]).SelectedValue = 13;
-                    ((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrTaxOffice", true)[0]).SelectedValue = 13;   // 麹町税務署
-                    foreach (var field in new[] { "btrTEName=青色太郎", "btrTEFurigana=アオイロタロウ", "btrTEUserID=1234567890123456", "btrTel1=03", "btrTel2=1234",
-                        "btrTel3=5678", "btrTEAddress=東京都千代田区", "UTxtSaveDir=" + dir, "UTxtFileName=r2019" })
-                        screen.Controls.Find(field.Split('=')[0], true)[0].Text = field.Substring(field.IndexOf('=') + 1);
-                    Assert.True(((CommonUICtrl.BTRControls.BTRCheckEditor)screen.Controls.Find("UChkBlueIppan", true)[0]).Checked);
-                    ((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnOutputEtax", true)[0]).PerformClick();
+                    WriteFromScreen(screen, dir, "青色太郎", "アオイロタロウ", "UChkBlueIppan");
                     answer.Stop();
                     Assert.Equal(2, boxes.Count);
                 }

@@ -610,6 +610,37 @@ namespace BlueTaxReturn.Tests
 			});
 		}
 
+		/// <summary>Runs the program on file a (Application.Run(new MainForm()), as Program.Main does); once the easy window shows, <paramref name="use"/> works in it, then it is closed.</summary>
+		internal static void InEasyWindow(string a, Action<Easy.EasyMain> use)
+		{
+			QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(a, true);
+			var timer = new System.Windows.Forms.Timer { Interval = 200 };
+			timer.Tick += delegate
+			{
+				BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
+				if (shown == null) return;
+				if (!(shown is Easy.EasyMain))
+				{
+					Application.OpenForms.OfType<MainForm>().First().OnModeChange(0);
+					return;
+				}
+				timer.Stop();
+				try
+				{
+					use((Easy.EasyMain)shown);
+				}
+				finally
+				{
+					Application.OpenForms.OfType<Easy.EasyMain>().First().Close();
+				}
+			};
+			using (timer)
+			{
+				timer.Start();
+				Application.Run(new MainForm());
+			}
+		}
+
 		/// <summary>
 		/// Job 6 from the easy main window (File > 新規データ) with the dictionary screen open: the screen closes, and after
 		/// the wizard the window works on the new data file.
@@ -620,40 +651,8 @@ namespace BlueTaxReturn.Tests
 			InProgram((folder, messages) =>
 			{
 				string file = NewUserFile(folder, "before", "前データ商店");
-				QuabeVo.AppSystem.RegKey.UpdateUserDataRegistry(file, true);
 				string openTitle = null, newTitle = null, bizName = null;
 				bool screenClosed = false;
-				var timer = new System.Windows.Forms.Timer { Interval = 200 };
-				timer.Tick += delegate
-				{
-					BaseForm.BTRMainBaseForm shown = Application.OpenForms.OfType<BaseForm.BTRMainBaseForm>().FirstOrDefault(f => f.Visible);
-					if (shown == null) return;
-					if (!(shown is Easy.EasyMain))
-					{
-						Application.OpenForms.OfType<MainForm>().First().OnModeChange(0);
-						return;
-					}
-					timer.Stop();
-					var easy = (Easy.EasyMain)shown;
-					try
-					{
-						// the dictionary screen of the first step, opened by its button
-						var menu = Field<Easy.EasyChildMenuNew>(easy, "m_childMenuForm");
-						var step = menu.Controls.OfType<Easy.EasyChildMenuBase>().Single(m => m.Visible);
-						Press(Field<BTRButton>(Field<Control>(step, "panelMenuActive"), "btrBtnDic"));
-						Application.DoEvents();
-						openTitle = easy.Text;
-						Field<ToolStripMenuItem>(easy, "NewDataToolStripMenuItem").PerformClick();
-						screenClosed = !Field<Form>(easy, "m_childMainForm").Visible;
-						newTitle = easy.Text;
-						bizName = CommonBaseData.CommonData.BizName;
-					}
-					finally
-					{
-						easy.Close();
-					}
-				};
-				using (timer)
 				using (Answer<CommonDialog.SubDialog.BankAccEditor>(bank =>
 				{
 					Field<Control>(bank, "btrTxtEdtrBank").Text = "新規銀行";
@@ -666,10 +665,19 @@ namespace BlueTaxReturn.Tests
 					Click(page.UBtrNext);
 					Register(w, folder);
 				}))
-				{
-					timer.Start();
-					Application.Run(new MainForm());
-				}
+					InEasyWindow(file, easy =>
+					{
+						// the dictionary screen of the first step, opened by its button
+						var menu = Field<Easy.EasyChildMenuNew>(easy, "m_childMenuForm");
+						var step = menu.Controls.OfType<Easy.EasyChildMenuBase>().Single(m => m.Visible);
+						Press(Field<BTRButton>(Field<Control>(step, "panelMenuActive"), "btrBtnDic"));
+						Application.DoEvents();
+						openTitle = easy.Text;
+						Field<ToolStripMenuItem>(easy, "NewDataToolStripMenuItem").PerformClick();
+						screenClosed = !Field<Form>(easy, "m_childMainForm").Visible;
+						newTitle = easy.Text;
+						bizName = CommonBaseData.CommonData.BizName;
+					});
 				Assert.Contains("辞書登録", openTitle);
 				Assert.True(screenClosed, "the dictionary screen stays open");
 				Assert.Contains("新データ商店", newTitle);

@@ -58,13 +58,7 @@ namespace BlueTaxReturn.Tests
 				using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
 				{
 					screen.Show();
-					((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrPrefecture", true)[0]).SelectedValue = 13;
-					((CommonUICtrl.Selector.ItemSelector.ItemSelector)screen.Controls.Find("ItmSlctrTaxOffice", true)[0]).SelectedValue = 13;   // 麹町税務署
-					foreach (var field in new[] { "btrTEName=白色太郎", "btrTEFurigana=シロイロタロウ", "btrTEUserID=1234567890123456", "btrTel1=03", "btrTel2=1234",
-						"btrTel3=5678", "btrTEAddress=東京都千代田区", "UTxtSaveDir=" + dir, "UTxtFileName=r2019" })
-						screen.Controls.Find(field.Split('=')[0], true)[0].Text = field.Substring(field.IndexOf('=') + 1);
-					Assert.True(((CommonUICtrl.BTRControls.BTRCheckEditor)screen.Controls.Find("UChkWhiteFudosan", true)[0]).Checked);
-					((IButtonControl)screen.Controls.Find("btrBtnOutputEtax", true)[0]).PerformClick();
+					ETaxTests.WriteFromScreen(screen, dir, "白色太郎", "シロイロタロウ", "UChkWhiteFudosan");
 				}
 				var xml = new XmlDocument();
 				xml.Load(Path.Combine(dir, "r2019_所得税申告.xtx"));
