@@ -91,6 +91,8 @@ namespace Infragistics.Win.UltraWinEditors
         {
             DateTime d;
             string format = ValueFormat;
+            // a place still showing the prompt char is empty ("2025/04/1_" is 2025/04/01)
+            text = text.Replace(PromptChar.ToString(), "");
             // digits typed into the mask's places, one a place ("0310" in mm/dd is 03/10), as the masked editor takes them
             if (text.All(char.IsDigit) && text.Length == format.Count(char.IsLetter))
             {
