@@ -290,10 +290,26 @@ namespace BlueTaxReturn.Easy
                 //簡易入力の入力完了後
                 case Notify.NotifyId.EasyInputCompleted:
                     return GoHomePage();
+                //旧製品データの変換前: ホーム画面に戻り、作業中のデータを開いているファイルへ書き戻す
+                case Notify.NotifyId.CloseDataBase:
+                    return GoHomePage() && ReopenDataBase();
+                //ホーム画面に戻れないまま変換を続ける時も書き戻す
+                case Notify.NotifyId.OpenDataBase:
+                    return ReopenDataBase();
                 default:
                     break;
             }
             return base.ExecuteNotify(sender, args);
+        }
+
+        /// <summary>作業中のデータを開いているファイルへ書き戻して開き直す（変換はこの写しを書き戻さずに閉じる）</summary>
+        private bool ReopenDataBase()
+        {
+            string dbPath = CommonBaseData.CommonData.UserDBFilePath;
+            CommonBaseData.DBCloseProcess(dbPath, true);
+            bool opened = CommonBaseData.SetDBFileForDBString(dbPath);
+            CommonBaseData.CommonData.SetActiveMainForm(this);
+            return opened;
         }
 
         #region フォームクローズ

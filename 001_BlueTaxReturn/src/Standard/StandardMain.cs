@@ -2518,6 +2518,14 @@ namespace BlueTaxReturn.Standard
                 // 新規データ・設定ウィザード・年度選択の前に、開いている画面を全て閉じる
                 case NotifyId.CHANGE_ON:
                     return CloseAllForm();
+
+                // 旧製品データを変換する前に、画面を閉じ、作業中のデータを開いているファイルへ書き戻す
+                case NotifyId.CloseDataBase:
+                    return CloseAllForm() && ReopenDataBase();
+
+                // 画面を閉じられないまま変換を続ける時も、作業中のデータを書き戻す
+                case NotifyId.OpenDataBase:
+                    return ReopenDataBase();
                 
                 case NotifyId.MAIN_CHANGE_MASTER:
                     // Only asks when more children are open besides the requester. A Yes closes
@@ -2540,6 +2548,16 @@ namespace BlueTaxReturn.Standard
             }
 
             return base.ExecuteNotify(sender, args);
+        }
+
+        /// <summary>作業中のデータを開いているファイルへ書き戻して開き直す（変換はこの写しを書き戻さずに閉じる）</summary>
+        private bool ReopenDataBase()
+        {
+            string dbPath = CommonBaseData.CommonData.UserDBFilePath;
+            CommonBaseData.DBCloseProcess(dbPath, true);
+            bool opened = CommonBaseData.SetDBFileForDBString(dbPath);
+            CommonBaseData.CommonData.SetActiveMainForm(this);
+            return opened;
         }
 
         private bool IsAllWindowClosing()
