@@ -120,6 +120,16 @@ namespace BlueTaxReturn.BaseForm
         {
         }
 
+        /// <summary>作業中のデータを開いているファイルへ書き戻して開き直す（変換はこの写しを書き戻さずに閉じる）</summary>
+        protected bool ReopenDataBase()
+        {
+            string dbPath = CommonBaseData.CommonData.UserDBFilePath;
+            CommonBaseData.DBCloseProcess(dbPath, true);
+            bool opened = CommonBaseData.SetDBFileForDBString(dbPath);
+            CommonBaseData.CommonData.SetActiveMainForm(this);
+            return opened;
+        }
+
         public void DoFirstSetupWizard(Type asmType)
         {
             DialogResult msgBoxResult;

@@ -302,16 +302,6 @@ namespace BlueTaxReturn.Easy
             return base.ExecuteNotify(sender, args);
         }
 
-        /// <summary>作業中のデータを開いているファイルへ書き戻して開き直す（変換はこの写しを書き戻さずに閉じる）</summary>
-        private bool ReopenDataBase()
-        {
-            string dbPath = CommonBaseData.CommonData.UserDBFilePath;
-            CommonBaseData.DBCloseProcess(dbPath, true);
-            bool opened = CommonBaseData.SetDBFileForDBString(dbPath);
-            CommonBaseData.CommonData.SetActiveMainForm(this);
-            return opened;
-        }
-
         #region フォームクローズ
         private void EasyMain_FormClosed(object sender, FormClosedEventArgs e)
         {
