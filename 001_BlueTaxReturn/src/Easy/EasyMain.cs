@@ -290,6 +290,12 @@ namespace BlueTaxReturn.Easy
                 //簡易入力の入力完了後
                 case Notify.NotifyId.EasyInputCompleted:
                     return GoHomePage();
+                //旧製品データの変換前: ホーム画面に戻り、作業中のデータを開いているファイルへ書き戻す
+                case Notify.NotifyId.CloseDataBase:
+                    return GoHomePage() && ReopenDataBase();
+                //ホーム画面に戻れないまま変換を続ける時も書き戻す
+                case Notify.NotifyId.OpenDataBase:
+                    return ReopenDataBase();
                 default:
                     break;
             }
