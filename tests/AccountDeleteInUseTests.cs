@@ -7,7 +7,6 @@ using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
@@ -30,19 +29,19 @@ namespace BlueTaxReturn.Tests
 			List<string> messages = Delete(new[] { "Post Acc", "Spare Box", "Safe Box" }, (tab, tree) =>
 			{
 				int postAcc = Account(tree, "Post Acc").ACC_ID, safeBox = Account(tree, "Safe Box").ACC_ID;
-				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				var subGrid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
 				UltraGridRow drawer = subGrid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Drawer");
 				SummaryTests.AddJournals(new DateTime(2026, 3, 10), postAcc, Cash, 5000.0, 0,
 					new DateTime(2026, 3, 11), safeBox, Cash, 700.0, (int)drawer.Cells["SUB_ACC_ID"].Value);
 
-				ClickAccount(tree, a => a.ACC_LABEL == "Post Acc");
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Post Acc");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
-				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				DataGridView view = DayBookTests.FindControls<DataGridView>(subGrid).Single();
 				UserKeys.Click(view, BookInputTests.CellRect(view, "SUB_ACC_LABEL", subGrid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Drawer").Index));
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDelSubAcc").PerformClick();
-				ClickAccount(tree, a => a.ACC_LABEL == "Spare Box");
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Spare Box");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
 			});
 			Assert.Equal(new[] {
@@ -73,7 +72,7 @@ namespace BlueTaxReturn.Tests
 					grid.UpdateData();
 					MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(screen.ChildForm, "btrBtnSave").PerformClick();
 				}
-				ClickAccount(tree, a => a.ACC_LABEL == "Pay Box");
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Pay Box");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
 			});
 			Assert.Equal(new[] { "設定内容の保存が完了しました。", "「Pay Box」は仕訳、開始残高、または固定資産設定で使用されている為削除できません。" }, messages);
@@ -113,12 +112,12 @@ namespace BlueTaxReturn.Tests
 			{
 				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
 				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
-				ClickAccount(tree, a => a.ACC_ID == Cash);
+				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_ID == Cash);
 				foreach (string label in accounts)
 					MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
 				if (accounts.Contains("Safe Box"))
 				{
-					ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+					AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 					MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
 				}
 				MasterTests.Apply(host);
@@ -132,15 +131,6 @@ namespace BlueTaxReturn.Tests
 		private static BlueTaxReturnDataSet.BTR_ACCOUNTRow Account(CommonUICtrl.Tree.GarderioTreeView tree, string label)
 		{
 			return MasterTests.AllNodes(tree.TreeBase.Nodes).Select(n => (BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).Single(a => a.ACC_LABEL == label);
-		}
-
-		/// <summary>A click on the account's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
-		private static void ClickAccount(CommonUICtrl.Tree.GarderioTreeView tree, Func<BlueTaxReturnDataSet.BTR_ACCOUNTRow, bool> pick)
-		{
-			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => pick((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag));
-			tree.TreeBase.ActiveNode = null;
-			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
-			Assert.Same(node, tree.ActiveNode);
 		}
 	}
 }
