@@ -56,7 +56,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the screen in the main window and picks its page by a click on the page's tile.</summary>
-		private static Control PickPage(Standard.StandardMain main, string screenName, int tile, string pageName)
+		internal static Control PickPage(Standard.StandardMain main, string screenName, int tile, string pageName)
 		{
 			Form screen = MasterTests.OpenInMain(main, screenName).ChildForm;
 			ListView pages = (ListView)screen.Controls.Find("uListViewPage", true)[0].Controls[0];
@@ -67,7 +67,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Clicks the header of the page's tab that shows the named tab page.</summary>
-		private static void ClickTabHeader(Control page, string tabPage)
+		internal static void ClickTabHeader(Control page, string tabPage)
 		{
 			var tabs = (UltraTabControl)page.Controls.Find("ultraTabControl1", true).Single();
 			var headers = (IEnumerable<KeyValuePair<UltraTab, Rectangle>>)typeof(UltraTabControl).BaseType

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using ClosingReport.Base;
 using QuabeVo;
+using ClosingReport.Define;
 using BTRAmount.ForClosing.Base;
 using CommonUICtrl.BTRControls;
 using DBAccess.DBAccessor;
@@ -69,6 +70,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         private BTRAmountEditor[] m_objPurchase;
 
         /// <summary>
+        /// 固定資産等の取得状況の4行（資産の種類等・取得年月日・取得金額・取引先の氏名・取引先の住所）
+        /// </summary>
+        private Control[][] m_objFixed;
+
+        /// <summary>
         /// 計算中に自分の書き込んだ値で再計算しないためのフラグ
         /// </summary>
         private bool m_calculating = false;
@@ -96,6 +102,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 this.btrPURAmountEditor26, this.btrPURAmountEditor27, this.btrPURAmountEditor28, this.btrPURAmountEditor29,
                 this.btrPURAmountEditor30, this.btrPURAmountEditor31, this.btrPURAmountEditor32, this.btrPURAmountEditor33,
                 this.btrPURAmountEditor34, this.btrPURAmountEditor35 };
+            this.m_objFixed = new Control[][] {
+                new Control[] { this.btrFixedTextEditor1, this.btrFixedCalendarCombo1, this.btrFixedAmountEditor1, this.btrFixedNameTextEditor1, this.btrFixedAddressTextEditor1 },
+                new Control[] { this.btrFixedTextEditor2, this.btrFixedCalendarCombo2, this.btrFixedAmountEditor2, this.btrFixedNameTextEditor2, this.btrFixedAddressTextEditor2 },
+                new Control[] { this.btrFixedTextEditor3, this.btrFixedCalendarCombo3, this.btrFixedAmountEditor3, this.btrFixedNameTextEditor3, this.btrFixedAddressTextEditor3 },
+                new Control[] { this.btrFixedTextEditor4, this.btrFixedCalendarCombo4, this.btrFixedAmountEditor4, this.btrFixedNameTextEditor4, this.btrFixedAddressTextEditor4 } };
         }
 
         #endregion
@@ -130,7 +141,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
         #region 読込・保存
 
         /// <summary>
-        /// 付表から課税仕入れ等の内容を読み込み、金額欄に表示します。保存が無ければ0
+        /// 付表から課税仕入れ等の内容と他の3項目（還付の理由・固定資産等の取得状況・特殊事情）を読み込み、各欄に表示します。保存が無ければ0・空欄
         /// </summary>
         private void LoadPurchase()
         {
@@ -167,10 +178,65 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             {
                 this.m_calculating = false;
             }
+
+            // 還付申告となった主な理由、固定資産等の取得状況（4行）、所得の名称と特殊事情
+            DataRowCollection refund = this.ReadItem((int)StockDetailDefine.GetREFUND(this.m_reportId));
+            this.btrCheckEditor1.Checked = Equals(Cell(refund, 0, 1), 1);
+            this.btrCheckEditor2.Checked = Equals(Cell(refund, 0, 2), 1);
+            this.btrCheckEditor3.Checked = Equals(Cell(refund, 0, 3), 1);
+            this.btrTextEditorAnother.Text = Convert.ToString(Cell(refund, 0, 4));
+            DataRowCollection fixedAssets = this.ReadItem((int)StockDetailDefine.GetFIXEDASSETS(this.m_reportId));
+            for (int i = 0; i < this.m_objFixed.Length; i++)
+            {
+                this.m_objFixed[i][0].Text = Convert.ToString(Cell(fixedAssets, i, 1));
+                ((BTRCalendarCombo)this.m_objFixed[i][1]).Value = Cell(fixedAssets, i, 2);
+                ((BTRAmountEditor)this.m_objFixed[i][2]).Value = Convert.ToDouble(Cell(fixedAssets, i, 3));
+                this.m_objFixed[i][3].Text = Convert.ToString(Cell(fixedAssets, i, 4));
+                this.m_objFixed[i][4].Text = Convert.ToString(Cell(fixedAssets, i, 5));
+            }
+            DataRowCollection special = this.ReadItem((int)StockDetailDefine.GetSPECIALCIR(this.m_reportId));
+            this.btrPARTextEditor.Text = Convert.ToString(Cell(special, 0, 1));
+            this.btrSpecialTextEditor.Text = Convert.ToString(Cell(special, 0, 2));
         }
 
         /// <summary>
-        /// 金額欄を ID,PURCHASE1～PURCHASE36 の1行にして付表へ保存します（PURCHASE36 は経理方式）
+        /// 付表の指定 ITEM_ID に保存した表の行（保存が無ければ null）
+        /// </summary>
+        private DataRowCollection ReadItem(int itemId)
+        {
+            BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, itemId);
+            DataSet ds = (row == null || row.IsDATANull()) ? null : BTRConst.ExpandSerializedBytes(row.DATA);
+            return (ds != null && 0 < ds.Tables.Count) ? ds.Tables[0].Rows : null;
+        }
+
+        /// <summary>
+        /// 行 row・列 col の値（行が無いか空なら null）
+        /// </summary>
+        private static object Cell(DataRowCollection rows, int row, int col)
+        {
+            return (rows != null && row < rows.Count && !rows[row].IsNull(col)) ? rows[row][col] : null;
+        }
+
+        /// <summary>
+        /// 列名（StockDetailDefine の配列、列0はキー）と型で表を作って行を入れ、付表の指定 ITEM_ID へ保存します
+        /// </summary>
+        private void StoreItem(int itemId, string[] columns, Type[] types, params object[][] rows)
+        {
+            DataTable dt = new DataSet("StockingDeduction").Tables.Add();
+            for (int i = 0; i < columns.Length; i++)
+            {
+                dt.Columns.Add(columns[i], types[i]);
+            }
+            foreach (object[] values in rows)
+            {
+                dt.Rows.Add(values);
+            }
+            ConsumptionTaxFuhyoRows.Store(this.m_dtSoaConTaxFuhyo, ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, itemId),
+                itemId, (int)this.m_reportId, GetSerializedBytes(dt.DataSet));
+        }
+
+        /// <summary>
+        /// 金額欄を ID,PURCHASE1～PURCHASE36 の1行にして付表へ保存します（PURCHASE36 は経理方式）。他の3項目も各 ITEM_ID へ保存します
         /// </summary>
         public override bool OnSavePageData(bool bWindowClose)
         {
@@ -200,6 +266,21 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 
             ConsumptionTaxFuhyoRows.Store(this.m_dtSoaConTaxFuhyo, ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, this.PurchaseItemId),
                 this.PurchaseItemId, (int)this.m_reportId, bytes);
+
+            StockDetailDefine define = new StockDetailDefine();
+            this.StoreItem((int)StockDetailDefine.GetREFUND(this.m_reportId), define.StrREFUND,
+                new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(string) },
+                new object[] { 0, this.btrCheckEditor1.Checked ? 1 : 0, this.btrCheckEditor2.Checked ? 1 : 0, this.btrCheckEditor3.Checked ? 1 : 0, this.btrTextEditorAnother.Text });
+            object[][] fixedRows = new object[this.m_objFixed.Length][];
+            for (int i = 0; i < this.m_objFixed.Length; i++)
+            {
+                fixedRows[i] = new object[] { i, this.m_objFixed[i][0].Text, ((BTRCalendarCombo)this.m_objFixed[i][1]).Value ?? DBNull.Value,
+                    ((BTRAmountEditor)this.m_objFixed[i][2]).Value, this.m_objFixed[i][3].Text, this.m_objFixed[i][4].Text };
+            }
+            this.StoreItem((int)StockDetailDefine.GetFIXEDASSETS(this.m_reportId), define.StrFIXED,
+                new Type[] { typeof(int), typeof(string), typeof(DateTime), typeof(double), typeof(string), typeof(string) }, fixedRows);
+            this.StoreItem((int)StockDetailDefine.GetSPECIALCIR(this.m_reportId), define.StrSpecial,
+                new Type[] { typeof(int), typeof(string), typeof(string) }, new object[] { 0, this.btrPARTextEditor.Text, this.btrSpecialTextEditor.Text });
             ConsumptionTaxFuhyoRows.Update(this.m_dtSoaConTaxFuhyo);
             return true;
         }
