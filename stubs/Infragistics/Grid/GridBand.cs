@@ -446,6 +446,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (under == typeof(string))
                 return text;
             string s = text.Trim();
+            // a date's place still showing the prompt char is empty ("04/1_" is 04/01)
+            if (under == typeof(DateTime))
+                s = s.Replace(PromptChar.ToString(), "");
             if (IsNumeric(under))
             {
                 s = s.Replace(",", "").Replace(PromptChar.ToString(), "");

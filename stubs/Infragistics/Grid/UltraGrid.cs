@@ -697,7 +697,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (editingCell != cell || !view.IsCurrentCellInEditMode || editingControl == null)
                 return null;
-            return editingControl.Text;
+            // a date's place still showing the prompt char is empty, the text shown without it ("04/1_" is 04/1)
+            return cell.Column.DateMask != null ? editingControl.Text.Replace(cell.Column.PromptChar.ToString(), "") : editingControl.Text;
         }
 
         internal override TextBoxBase GetEditingTextBox(UltraGridCell cell)

@@ -147,7 +147,8 @@ namespace Infragistics.Win.UltraWinSchedule
         /// <summary>Takes the typed text as the date (empty text clears it; text that is no date puts the old value back).</summary>
         private void CommitText()
         {
-            string text = box.Text.Trim();
+            // a place still showing the prompt char is empty ("2025/04/1_" is 2025/04/01)
+            string text = box.Text.Replace("_", "").Trim();
             if (text.Length == 0 || text == nullDateLabel)
             {
                 Value = null;
