@@ -563,8 +563,10 @@ namespace CommonUICtrl.FixedAssets
                     }
 
                     // Recalculates the current depreciation after all ratios and the method have
-                    // been replaced, so the amount reflects the new defaults.
+                    // been replaced, so the amount reflects the new defaults; the business share
+                    // follows the new 事業専用割合 also when the total stays the same.
                     RefreshCurNormalDepAmtCalc();
+                    RefreshCurTotalDepBizAmtCalc();
                 }
             }
         }
