@@ -48,7 +48,7 @@ namespace Infragistics.Win.UltraWinEditors
         private object reportedValue;
         private Appearance appearance;
         private UIElementBorderStyle borderStyle;
-        private bool readOnly, backColorSet, focusFromSelf, settingValue, selectOnMouseDown;
+        private bool readOnly, backColorSet, focusFromSelf, settingValue, selectOnMouseDown, selectOnMouseUp;
 
         protected TextEditorControlBase()
         {
@@ -81,8 +81,9 @@ namespace Infragistics.Win.UltraWinEditors
             tb.KeyDown += (s, e) => OnKeyDown(e);
             tb.KeyUp += (s, e) => OnKeyUp(e);
             tb.KeyPress += TextBox_KeyPress;
-            tb.MouseDown += (s, e) => { if (selectOnMouseDown) tb.SelectAll(); OnMouseDown(e); };
-            tb.MouseUp += (s, e) => OnMouseUp(e);
+            tb.MouseDown += (s, e) => { if (selectOnMouseDown) { tb.SelectAll(); selectOnMouseUp = true; } OnMouseDown(e); };
+            // the text box's drag (moves while that button is held, Mono's own too) moves the caret to the pointer: selected again when it is let go
+            tb.MouseUp += (s, e) => { if (selectOnMouseUp) { selectOnMouseUp = false; tb.SelectAll(); } OnMouseUp(e); };
             tb.Click += (s, e) => OnClick(e);
             tb.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(tb);
