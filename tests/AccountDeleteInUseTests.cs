@@ -7,17 +7,55 @@ using BlueTaxReturn.Common;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 59 part 1: マスタ設定 > 貸借科目設定's 勘定科目を削除する / 補助科目を削除する refuse an account or sub-account used in a journal,
-	/// and an account named in 固定資産科目設定 (the use counts JOURNAL_COUNT_BY_ACC_ID and FA_ACC_SETTINGS_COUNT_BY_ACC_ID).
+	/// Issue 55 item 3 and issue 59 part 1: マスタ設定 > 貸借科目設定's 勘定科目を削除する / 補助科目を削除する refuse an account with an opening balance, an
+	/// account or sub-account used in a journal, and an account named in 固定資産科目設定 (the use counts JOURNAL_COUNT_BY_ACC_ID and FA_ACC_SETTINGS_COUNT_BY_ACC_ID).
 	/// </summary>
 	public class AccountDeleteInUseTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Building = 1210001;
+
+		/// <summary>
+		/// Stamp Box, Spare Box and Safe Box (sub-account Drawer) added beside 現金 and 適用; in 開始残高設定 1,500 for Stamp Box
+		/// and 700 for Drawer, 適用; then 勘定科目を削除する on each: Stamp Box (no sub-accounts) and Safe Box are refused with the
+		/// screen's message, Spare Box (no balance) is deleted.
+		/// </summary>
+		[Fact]
+		public void DeleteAccount_WithAnOpeningBalanceAndNoSubAccounts_IsRefused()
+		{
+			List<string> messages = Delete(new[] { "Stamp Box", "Spare Box", "Safe Box" }, (host, tab, tree) =>
+			{
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				foreach (var figure in new[] { new { Label = "Stamp Box", Amount = "1500" }, new { Label = "Drawer", Amount = "700" } })
+				{
+					UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["ACC_LABEL"].Text == figure.Label || r.Cells["SUB_ACC_LABEL"].Text == figure.Label);
+					row.Cells["AMOUNT"].Activate();
+					Assert.True(grid.PerformAction(UltraGridAction.EnterEditMode));
+					DayBookTests.FindControls<DataGridView>(grid).Single().EditingControl.Focus();
+					UserKeys.Type(grid.FindForm(), figure.Amount);
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+				}
+				MasterTests.Apply(host);
+
+				tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				foreach (string label in new[] { "Stamp Box", "Safe Box", "Spare Box" })
+				{
+					ClickAccount(tree, n => n.ACC_LABEL == label);
+					MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
+				}
+			});
+			Assert.Equal(new[] {
+				"「Stamp Box」は仕訳、開始残高、または固定資産設定で使用されている為削除できません。",
+				"「Safe Box」は仕訳、開始残高、または固定資産設定で使用されている為削除できません。",
+				"「Spare Box」 を削除します。 よろしいですか？",
+				"「Spare Box」 を削除しました。" }, messages);
+		}
 
 		/// <summary>
 		/// Post Acc, Spare Box and Safe Box (sub-account Drawer) added beside 現金 and 適用; journals Post Acc / 現金 5,000 and
@@ -26,22 +64,22 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void DeleteAccountAndSubAccount_UsedInAJournal_AreRefused()
 		{
-			List<string> messages = Delete(new[] { "Post Acc", "Spare Box", "Safe Box" }, (tab, tree) =>
+			List<string> messages = Delete(new[] { "Post Acc", "Spare Box", "Safe Box" }, (host, tab, tree) =>
 			{
 				int postAcc = Account(tree, "Post Acc").ACC_ID, safeBox = Account(tree, "Safe Box").ACC_ID;
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				var subGrid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
 				UltraGridRow drawer = subGrid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Drawer");
 				SummaryTests.AddJournals(new DateTime(2026, 3, 10), postAcc, Cash, 5000.0, 0,
 					new DateTime(2026, 3, 11), safeBox, Cash, 700.0, (int)drawer.Cells["SUB_ACC_ID"].Value);
 
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Post Acc");
+				ClickAccount(tree, a => a.ACC_LABEL == "Post Acc");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				DataGridView view = DayBookTests.FindControls<DataGridView>(subGrid).Single();
 				UserKeys.Click(view, BookInputTests.CellRect(view, "SUB_ACC_LABEL", subGrid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Drawer").Index));
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDelSubAcc").PerformClick();
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Spare Box");
+				ClickAccount(tree, a => a.ACC_LABEL == "Spare Box");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
 			});
 			Assert.Equal(new[] {
@@ -58,7 +96,7 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void DeleteAccount_NamedInTheFixedAssetAccountSettings_IsRefused()
 		{
-			List<string> messages = Delete(new[] { "Pay Box" }, (tab, tree) =>
+			List<string> messages = Delete(new[] { "Pay Box" }, (host, tab, tree) =>
 			{
 				FixedAssetsTests.AddAsset();
 				using (CommonChild screen = MasterTests.OpenScreen("FAAccSettings"))
@@ -72,7 +110,7 @@ namespace BlueTaxReturn.Tests
 					grid.UpdateData();
 					MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(screen.ChildForm, "btrBtnSave").PerformClick();
 				}
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Pay Box");
+				ClickAccount(tree, a => a.ACC_LABEL == "Pay Box");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDeleteAcc").PerformClick();
 			});
 			Assert.Equal(new[] { "設定内容の保存が完了しました。", "「Pay Box」は仕訳、開始残高、または固定資産設定で使用されている為削除できません。" }, messages);
@@ -82,7 +120,7 @@ namespace BlueTaxReturn.Tests
 		/// The master window's 貸借科目設定 tab: the accounts added beside 現金 (a sub-account Drawer under Safe Box) and 適用, then
 		/// the job; the message boxes' texts come out (questions answered Yes).
 		/// </summary>
-		private static List<string> Delete(string[] accounts, Action<Master.MasterAccountSettingsBS, CommonUICtrl.Tree.GarderioTreeView> job)
+		private static List<string> Delete(string[] accounts, Action<CommonChild, Master.MasterAccountSettingsBS, CommonUICtrl.Tree.GarderioTreeView> job)
 		{
 			var labels = new Queue<string>(accounts);
 			var messages = new List<string>();
@@ -112,17 +150,17 @@ namespace BlueTaxReturn.Tests
 			{
 				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
 				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
-				AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_ID == Cash);
+				ClickAccount(tree, a => a.ACC_ID == Cash);
 				foreach (string label in accounts)
 					MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
 				if (accounts.Contains("Safe Box"))
 				{
-					AccountDeleteBalanceTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+					ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 					MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
 				}
 				MasterTests.Apply(host);
 				Assert.Empty(messages);
-				job(tab, tree);
+				job(host, tab, tree);
 			}
 			Assert.Empty(unexpected);
 			return messages;
@@ -131,6 +169,15 @@ namespace BlueTaxReturn.Tests
 		private static BlueTaxReturnDataSet.BTR_ACCOUNTRow Account(CommonUICtrl.Tree.GarderioTreeView tree, string label)
 		{
 			return MasterTests.AllNodes(tree.TreeBase.Nodes).Select(n => (BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).Single(a => a.ACC_LABEL == label);
+		}
+
+		/// <summary>A click on the account's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
+		private static void ClickAccount(CommonUICtrl.Tree.GarderioTreeView tree, Func<BlueTaxReturnDataSet.BTR_ACCOUNTRow, bool> pick)
+		{
+			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => pick((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag));
+			tree.TreeBase.ActiveNode = null;
+			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
+			Assert.Same(node, tree.ActiveNode);
 		}
 	}
 }

@@ -22,18 +22,7 @@ namespace BlueTaxReturn.Tests
 		{
 			string oldFile = Path.Combine(folder, Path.GetFileName(folder) + "-old.pk1");
 			File.Move(NewUserFile(folder, "old", "丙商店", plain => Execute(plain, "UPDATE [BTR_SYSTEM_INFO] SET [DB_VERSION] = 1, [DB_EXTENSION] = '.pk1', [BK_EXTENSION] = '.pb1'")), oldFile);
-			using (Answer<Form>(picker =>
-			{
-				if (picker.GetType().Name != "DialogForm") return;
-				Field<ComboBox>(Field<OpenFileDialog>(picker, "owner"), "fileNameComboBox").Text = oldFile;
-				Field<Button>(Field<OpenFileDialog>(picker, "owner"), "openSaveButton").PerformClick();
-			}))
-			using (Answer<Files.DBUpdateDialog>(dialog =>
-			{
-				Press(Field<BTRButton>(dialog, "BtrBttnSelectFile"));
-				Press(Field<BTRButton>(dialog, "BtrBttnRun"));
-			}))
-				open();
+			ScreensAfterRestoreTests.ConvertOldFile(oldFile, open);
 			Assert.Equal("丙商店", CommonBaseData.CommonData.BizName);
 			Assert.Equal(".pk2", Path.GetExtension(CommonBaseData.CommonData.UserDBFilePath));
 			CommonBaseData.DBCloseProcess(null, false);

@@ -79,21 +79,27 @@ namespace BlueTaxReturn.Tests
 				File.Delete(plain);
 				AfterOpening(folder, messages, "丙商店", main =>
 				{
-					// the file picker (shown from the dialog's answer): the old file's name typed into its name box, then its open button
-					using (Answer<Form>(picker =>
-					{
-						if (picker.GetType().Name != "DialogForm") return;
-						Field<ComboBox>(Field<OpenFileDialog>(picker, "owner"), "fileNameComboBox").Text = oldFile;
-						Field<Button>(Field<OpenFileDialog>(picker, "owner"), "openSaveButton").PerformClick();
-					}))
-					using (Answer<Files.DBUpdateDialog>(dialog =>
-					{
-						Press(Field<BTRButton>(dialog, "BtrBttnSelectFile"));
-						Press(Field<BTRButton>(dialog, "BtrBttnRun"));
-					}))
-						MasterTests.MenuEntry(main, f => f.FormType == enumType.OPEN_OLD_FILE).PerformClick();
+					ConvertOldFile(oldFile, () => MasterTests.MenuEntry(main, f => f.FormType == enumType.OPEN_OLD_FILE).PerformClick());
 				});
 			});
+		}
+
+		/// <summary>旧製品データを開く's dialog, shown by <paramref name="open"/>: its file picker (the old file's name typed into its name box,
+		/// then its open button), then 実行.</summary>
+		internal static void ConvertOldFile(string oldFile, Action open)
+		{
+			using (Answer<Form>(picker =>
+			{
+				if (picker.GetType().Name != "DialogForm") return;
+				Field<ComboBox>(Field<OpenFileDialog>(picker, "owner"), "fileNameComboBox").Text = oldFile;
+				Field<Button>(Field<OpenFileDialog>(picker, "owner"), "openSaveButton").PerformClick();
+			}))
+			using (Answer<Files.DBUpdateDialog>(dialog =>
+			{
+				Press(Field<BTRButton>(dialog, "BtrBttnSelectFile"));
+				Press(Field<BTRButton>(dialog, "BtrBttnRun"));
+			}))
+				open();
 		}
 	}
 }
