@@ -312,6 +312,18 @@ namespace CommonUICtrl.BTRControls
         }
 
         /// <summary>
+        /// Tab is a dialog key: it moves the focus on with no KeyDown, so the open keypad's amount is taken here first.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Tab && ((EmbeddableBtrEditorWithText)this.Editor).IsSubWindowVisible)
+            {
+                ((BTRAmountEditorDlg)((EmbeddableBtrEditorWithText)this.Editor).SubWindowObject).UBtnOKButtonProc();
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// キー押下時
         /// </summary>
         private void BtrCmbEdtrAmount_KeyPress(object sender, KeyPressEventArgs e)
