@@ -90,15 +90,14 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Pay Box added beside 現金 and 適用, then picked in 固定資産科目設定 as 建物's 減価償却累計額科目 and saved, with an asset
-		/// registered; 勘定科目を削除する on Pay Box is refused.
+		/// Pay Box added beside 現金 and 適用, then picked in 固定資産科目設定 as 建物's 減価償却累計額科目 and saved (no asset
+		/// registered); 勘定科目を削除する on Pay Box is refused.
 		/// </summary>
 		[Fact]
 		public void DeleteAccount_NamedInTheFixedAssetAccountSettings_IsRefused()
 		{
 			List<string> messages = Delete(new[] { "Pay Box" }, (host, tab, tree) =>
 			{
-				FixedAssetsTests.AddAsset();
 				using (CommonChild screen = MasterTests.OpenScreen("FAAccSettings"))
 				{
 					var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(screen.ChildForm, "btrGridFAAcc");

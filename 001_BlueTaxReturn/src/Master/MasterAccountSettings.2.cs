@@ -360,16 +360,16 @@ namespace BlueTaxReturn.Master
                     }
                     // 固定資産
                     {
+                        // An account named in 固定資産科目設定 blocks the deletion, as does a fixed
+                        // asset on the account.
+                        if (dbAccess.CheckUsingFAAccSetting(accId))
+                        {
+                            bRet = true;
+                            return true;
+                        }
                         var data = dbAccess.GetFixedAssetsDataTable();
                         foreach (DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETSRow row in data.Rows)
                         {
-                            // A fixed asset blocks the deletion through either its depreciation
-                            // account or its balance-sheet account.
-                            if (dbAccess.CheckUsingFAAccSetting(accId))
-                            {
-                                bRet = true;
-                                return true;
-                            }
                             if (row.ACC_ID == accId && (0 == subAccId || row.SUB_ACC_ID == subAccId))
                             {
                                 bRet = true;
