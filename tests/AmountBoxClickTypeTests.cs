@@ -24,8 +24,7 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			BandCalculatorAndListTests.InStandardMode(main =>
 			{
-				Control page = BlueStatementPage2ScrollTests.PickPage(main, "ConsumptionTaxSetting", 3, "StockingDeduction");
-				BlueStatementPage2ScrollTests.ClickTabHeader(page, "ultraTabPageControl3");
+				Control page = StockingDeductionSaveTests.Open(main, "ultraTabPageControl3");
 				int row = 1;
 				foreach (double part in new[] { 0.05, 0.5, 0.9 })
 				{

@@ -24,8 +24,7 @@ namespace BlueTaxReturn.Tests
 			var messages = new List<string>();
 			BandCalculatorAndListTests.InStandardMode(main =>
 			{
-				Control page = BlueStatementPage2ScrollTests.PickPage(main, "ConsumptionTaxSetting", 3, "StockingDeduction");
-				BlueStatementPage2ScrollTests.ClickTabHeader(page, "ultraTabPageControl3");
+				Control page = StockingDeductionSaveTests.Open(main, "ultraTabPageControl3");
 				var box = (BTRAmountEditor)page.Controls.Find("btrFixedAmountEditor1", true).Single();
 				SelectorTests.ClickOnScreen(box.PointToScreen(new Point(box.Width / 4, box.Height / 2)));
 				SelectorTests.Xdotool("type --delay 20 \"1200000\"");

@@ -89,7 +89,8 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(messages);
 		}
 
-		private static Control Open(Standard.StandardMain main, string tab)
+		/// <summary>消費税申告書's 仕入控除税額 picked by its tile, the tab by its header.</summary>
+		internal static Control Open(Standard.StandardMain main, string tab)
 		{
 			Control page = BlueStatementPage2ScrollTests.PickPage(main, "ConsumptionTaxSetting", 3, "StockingDeduction");
 			BlueStatementPage2ScrollTests.ClickTabHeader(page, tab);

@@ -446,12 +446,12 @@ namespace Infragistics.Win.UltraWinGrid
             if (under == typeof(string))
                 return text;
             string s = text.Trim();
-            // a date's place still showing the prompt char is empty ("04/1_" is 04/01)
-            if (under == typeof(DateTime))
+            // a date's or number's place still showing the prompt char is empty ("04/1_" is 04/01)
+            if (under == typeof(DateTime) || IsNumeric(under))
                 s = s.Replace(PromptChar.ToString(), "");
             if (IsNumeric(under))
             {
-                s = s.Replace(",", "").Replace(PromptChar.ToString(), "");
+                s = s.Replace(",", "");
                 if (s.Length == 0)
                     return DBNull.Value;
             }

@@ -32,6 +32,8 @@ namespace Infragistics.Win.UltraWinSchedule
 
     public class UltraCalendarCombo : UltraControlBase, ISupportInitialize
     {
+        /// <summary>The char a place of the date typed over shows until a digit is typed into it.</summary>
+        private const char Prompt = '_';
         private string format = "yyyy/MM/dd";
         private readonly TextBox box = new TextBox();
         private readonly Button dropButton = new EditorPartButton("\u25BC");
@@ -148,7 +150,7 @@ namespace Infragistics.Win.UltraWinSchedule
         private void CommitText()
         {
             // a place still showing the prompt char is empty ("2025/04/1_" is 2025/04/01)
-            string text = box.Text.Replace("_", "").Trim();
+            string text = box.Text.Replace(Prompt.ToString(), "").Trim();
             if (text.Length == 0 || text == nullDateLabel)
             {
                 Value = null;
@@ -183,7 +185,7 @@ namespace Infragistics.Win.UltraWinSchedule
         {
             OnKeyPress(e);
             if (!e.Handled && box.SelectionLength < box.TextLength)
-                e.Handled = MaskPlaces.TypeOver(box, format, '_', e.KeyChar);
+                e.Handled = MaskPlaces.TypeOver(box, format, Prompt, e.KeyChar);
         }
 
         /// <summary>Opens the calendar below the box.</summary>

@@ -154,16 +154,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             // 現在の経理方式（マスタ設定の消費税設定）
             this.btrCalcMethodTextEditor.Text = ((byte)BTRConst.TaxAccMethod.Include == CommonData.SalesTaxRow.ACCOUNT_METHOD) ? "税込経理方式" : "税抜経理方式";
 
-            DataRow dr = null;
-            BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow row = ConsumptionTaxFuhyoRows.Find(this.m_dtSoaConTaxFuhyo, this.PurchaseItemId);
-            if (row != null && !row.IsDATANull())
-            {
-                DataSet ds = BTRConst.ExpandSerializedBytes(row.DATA);
-                if (ds != null && 0 < ds.Tables.Count && 0 < ds.Tables[0].Rows.Count)
-                {
-                    dr = ds.Tables[0].Rows[0];
-                }
-            }
+            DataRowCollection purchase = this.ReadItem(this.PurchaseItemId);
+            DataRow dr = (purchase != null && 0 < purchase.Count) ? purchase[0] : null;
 
             this.m_calculating = true;
             try
