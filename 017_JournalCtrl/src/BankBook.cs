@@ -97,6 +97,8 @@ namespace JournalCtrl
                 //最終行（空行）へ移動する
                 this.UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.FirstCellInGrid);
 
+                if (nActiveRow < 0) { this.UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.AddRow); nActiveRow = 0; }   // the add row is made a row
+
                 //仕分け種類にフォーカスする               
                 this.UGridJnlEdit.Rows[(this.UGridJnlEdit.Rows.Count) - 1].Activate();
 

@@ -90,6 +90,7 @@ namespace JournalCtrl
                 // The index was taken before the refresh. With no active row it stays 0, so the
                 // first row's selection is cleared. The last row is activated first, so that
                 // clearing the old row's selection leaves the new row active.
+                if (activeRowIdx < 0) { UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.AddRow); activeRowIdx = 0; }   // the add row is made a row
                 if (0 < UGridJnlEdit.Rows.Count)
                 {
                     //最終行位置を取得し、変更

@@ -69,7 +69,7 @@ namespace JournalCtrl
                 int i = 0;
                 if (UGridJnlEdit.ActiveRow != null)
                 {
-                    i = UGridJnlEdit.ActiveRow.Index;
+                    i = Math.Max(0, UGridJnlEdit.ActiveRow.Index);
                 }
                 UGridJnlEdit.PerformAction(UltraGridAction.AddNewRow);
                 UGridJnlEdit.Rows[UGridJnlEdit.Rows.Count - 1].Activate();

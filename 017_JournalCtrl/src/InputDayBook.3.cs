@@ -361,7 +361,7 @@ namespace JournalCtrl
                 int focusIndex = 0;
                 if (null != this.UGridJnlEdit.ActiveRow)
                 {
-                    focusIndex = this.UGridJnlEdit.ActiveRow.Index;
+                    focusIndex = Math.Max(0, this.UGridJnlEdit.ActiveRow.Index);
                 }
 
                 // BTRの場合、辞書ダイアログで新規仕訳

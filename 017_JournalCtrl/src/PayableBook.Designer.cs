@@ -1088,6 +1088,7 @@ namespace JournalCtrl
                 // GridのDataSourceが更新されると、画面に表示される行と選択される行がずれるので、
                 // 並び替えを行い、選択している行へアクティブが移動するを解除する対応を行っています。
                 this.UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.SortMultipleColumns);
+                if (nGridSelectedRowIndex < 0) { this.UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.AddRow); nGridSelectedRowIndex = 0; }   // the add row is made a row
                 UGridJnlEdit.Rows[UGridJnlEdit.Rows.Count - 1].Activate();
                 UGridJnlEdit.Rows[nGridSelectedRowIndex].Selected = false;
             }

@@ -98,6 +98,8 @@ namespace JournalCtrl
                 // 一度アンドゥすることでグリッド上の他行の編集を復活(消失対策)
                 UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.Undo);
 
+                if (intPosition < 0) { UGridJnlEdit.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.AddRow); intPosition = 0; }   // the add row is made a row
+
                 // 追加している行を選択させる
                 UGridJnlEdit.Rows[UGridJnlEdit.Rows.Count - 1].Activate();
                 // Deactivating the earlier row this way deselects the row that was active before

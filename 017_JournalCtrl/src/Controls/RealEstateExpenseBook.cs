@@ -112,6 +112,7 @@ namespace JournalCtrl.Controls
                 }
                 // 空行が表示されるようアクションを起こす
                 this.UGridJnlEdit.PerformAction(UltraGridAction.EnterEditMode);
+                if (ri < 0) { this.UGridJnlEdit.PerformAction(UltraGridAction.AddRow); ri = 0; }   // the add row is made a row
                 // Activating the last row assumes the grid holds at least one row; with none, the
                 // index here would be -1.
                 this.UGridJnlEdit.Rows[this.UGridJnlEdit.Rows.Count - 1].Activate();
