@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using BTRAmount.ForClosing.Blue;
+using CommonUICtrl.BTRControls;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>Issue 64: the template links the balance-sheet accounts without a line of their own to labelled lines of both statements' 貸借対照表. Needs a display (xvfb-run).</summary>
+	public class BalanceSheetLinksTests
+	{
+		private const int Advance = 1190004, Deposit = 1230002, AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099;
+
+		/// <summary>
+		/// A 課税事業者's new file: opening balances typed on 期首残高設定 (仮払金 30,000, 敷金 100,000) and the taxed year (8,000 on
+		/// 仮払消費税等, 15,000 on 仮受消費税等): the blue statement's 4ページ shows them on その他の流動資産, 投資その他の資産 and
+		/// その他の流動負債, and both statements' 貸借対照表 agree with 合計残高試算表's 資産合計 and 負債・資本合計, 期首 and 期末.
+		/// </summary>
+		[Fact]
+		public void AccountsWithoutALineOfTheirOwn_AreOnTheirGroupsLines_AndTheBalanceSheetsAgreeWithTheTrialBalance()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				JournalPeriodTaxTests.SetUpAsTaxPayer();
+				using (CommonChild host = MasterTests.OpenMasterWindow())
+				{
+					var grid = MasterTests.Field<BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+					DayBookTests.Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Advance).Cells["AMOUNT"], "30000");
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+					DayBookTests.Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Deposit).Cells["AMOUNT"], "100000");
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+					MasterTests.Apply(host);
+				}
+				ClosingTests.BookIssueYear();
+
+				double[] trial;
+				using (CommonChild host = MasterTests.OpenScreen("YearTrialBalance"))
+				{
+					var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
+					DataRow[] rows = grid.Rows.Cast<UltraGridRow>().Select(r => ((DataRowView)r.ListObject).Row).ToArray();
+					Func<int, string, double> amount = (acc, column) => Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == acc)[column]);
+					trial = new[] { amount(AssetsTotal, "START_BALANCE"), amount(AssetsTotal, "BALANCE"), amount(LiabilitiesCapitalTotal, "START_BALANCE"), amount(LiabilitiesCapitalTotal, "BALANCE") };
+				}
+				Assert.Equal(new[] { 130000.0, 130000 + 33000 + 54000 + 110000 + 8000 }, trial.Take(2));
+
+				Form window;
+				Form page = BlueClosingPage4Tests.OpenPage4(out window);
+				using (window)
+				{
+					Func<string, string> text = name => page.Controls.Find(name, true)[0].Text;
+					Func<string, double> value = name => ((BTRAmountEditor)page.Controls.Find(name, true)[0]).Value;
+					Assert.Equal(new object[] { "その他の流動資産", 30000.0, 38000.0 }, new object[] { text("uTextAssetsAcc_17"), value("uCurrencyAssetsBeginning_17"), value("uCurrencyAssetsPeriod_17") });
+					Assert.Equal(new object[] { "投資その他の資産", 100000.0, 100000.0 }, new object[] { text("uTextAssetsAcc_20"), value("uCurrencyAssetsBeginning_20"), value("uCurrencyAssetsPeriod_20") });
+					Assert.Equal(new object[] { "その他の流動負債", 0.0, 15000.0 }, new object[] { text("uTextDebtAcc_7"), value("uCurrencyDebtBeginning_7"), value("uCurrencyDebtPeriod_7") });
+					Assert.Equal(trial, new[] { value("btrAmountEditor3"), value("btrAmountEditor4"), value("btrAmountEditor11"), value("btrAmountEditor12") });
+				}
+
+				var realEstate = new BlueClosingRSUtil();
+				realEstate.InitializePage4Amount();
+				var other = realEstate.Page4Amount.Area1[18];
+				Assert.Equal(new object[] { "その他の流動資産", 30000.0, 38000.0 }, new object[] { other.AccName, other.BeginAmount, other.EndAmount });
+				Assert.Equal("投資その他の資産", realEstate.Page4Amount.Area1[21].AccName);
+				Assert.Equal("その他の流動負債", ((BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[3]).AccName);
+				var liabilities = (BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[24];
+				Assert.Equal(trial, new[] { realEstate.Page4Amount.Area1[24].BeginAmount, realEstate.Page4Amount.Area1[24].EndAmount, liabilities.BeginAmount, liabilities.EndAmount });
+			});
+		}
+	}
+}
