@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 64: the template links the balance-sheet accounts without a line of their own to labelled lines of both statements' 貸借対照表. Needs a display (xvfb-run).</summary>
+	/// <summary>Issue 64: the template links the balance-sheet accounts without a line of their own to labelled lines of both statements' 貸借対照表 (the real-estate one every account the blue one links). Needs a display (xvfb-run).</summary>
 	public class BalanceSheetLinksTests
 	{
 		private const int Advance = 1190004, Deposit = 1230002, AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099;
@@ -67,6 +67,14 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("その他の流動負債", ((BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[3]).AccName);
 				var liabilities = (BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[24];
 				Assert.Equal(trial, new[] { realEstate.Page4Amount.Area1[24].BeginAmount, realEstate.Page4Amount.Area1[24].EndAmount, liabilities.BeginAmount, liabilities.EndAmount });
+
+				// every balance-sheet account the blue statement links, the real-estate statement links too
+				CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate (DBAccess.DBAccessor.DBDataAccess db)
+				{
+					Func<DataTable, int[]> sheet = t => t.Rows.Cast<DataRow>().Select(r => (int)r["ACC_ID"]).Where(a => a < 3000000).OrderBy(a => a).ToArray();
+					Assert.Equal(sheet(db.GetSoaAccSetGenDataTable(QuabeVo.BTRConst.ReportType.Blue)), sheet(db.GetSoaAccSetReDataTable(QuabeVo.BTRConst.ReportType.Blue)));
+					return true;
+				});
 			});
 		}
 	}

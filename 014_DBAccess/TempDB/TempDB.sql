@@ -1663,7 +1663,8 @@ INSERT INTO `BTR_SOA_ACCOUNT_REAL_ESTATE` (`PERIOD_ID`, `SOA_ACC_ID`, `REPORT_TY
   SELECT `PERIOD_ID`, `SOA_ACC_ID`, `REPORT_TYPE`, `SOA_ACC_DIV`, 8, `CAN_EDIT`, `REPORT_GROUP`, `SOA_ACC_DRCR`, `SOA_ACC_LABEL`, `UPDATE_USER_ID`, `UPDATE_DATE_TIME` FROM `BTR_SOA_ACCOUNT_REAL_ESTATE` WHERE `SOA_ACC_DIV` = 1 ORDER BY `ID`;
 -- Balance-sheet lines of the blue real-estate statement (4ページ 貸借対照表), read by position (BlueClosingRSUtil.Page4: assets FIRST_DIV 1 rows 0-23,
 -- rows 18-22 named by the user; liabilities and capital FIRST_DIV 2/3 rows 0-22, rows 3-20 named by the user; the groups of the chart whose
--- accounts have no line of their own are on 119-123 and 205-207, named). SOA_ACC_ID: the balance-sheet ids of
+-- accounts have no line of their own are on 119-123 and 205-208, named; the form's asset side having no more lines, 売上債権 and 棚卸資産 are
+-- with その他の流動資産). SOA_ACC_ID: the balance-sheet ids of
 -- BTRConst.SoaREAccDrcr whose signs keep assets as they are and turn liabilities and capital (202-226) positive.
 WITH v(`SOA_ACC_ID`, `FIRST_DIV`, `CAN_EDIT`, `SOA_ACC_LABEL`) AS (VALUES
   (101, 1, 0, '現金'),
@@ -1696,7 +1697,7 @@ WITH v(`SOA_ACC_ID`, `FIRST_DIV`, `CAN_EDIT`, `SOA_ACC_LABEL`) AS (VALUES
   (205, 2, 1, 'その他の流動負債'),
   (206, 2, 1, 'その他の固定負債'),
   (207, 2, 1, '引当金'),
-  (208, 2, 1, NULL),
+  (208, 2, 1, '仕入債務'),
   (209, 2, 1, NULL),
   (210, 2, 1, NULL),
   (211, 2, 1, NULL),
@@ -1987,6 +1988,26 @@ WITH v(`ACC_ID`, `REPORT_TYPE`, `SOA_ACC_ID`) AS (VALUES
   (2120098, 1, 206),
   (2130003, 1, 207),
   (2130004, 1, 207),
+  (1120001, 1, 119),
+  (1120002, 1, 119),
+  (1120004, 1, 119),
+  (1120098, 1, 119),
+  (1140001, 1, 119),
+  (1140002, 1, 119),
+  (1140003, 1, 119),
+  (1140004, 1, 119),
+  (1140005, 1, 119),
+  (1140006, 1, 119),
+  (1140098, 1, 119),
+  (1210004, 1, 120),
+  (2111001, 1, 208),
+  (2111002, 1, 208),
+  (2111098, 1, 208),
+  (2119002, 1, 205),
+  (2119005, 1, 205),
+  (2119006, 1, 205),
+  (2119015, 1, 205),
+  (2130002, 1, 207),
   (2130001, 1, 223),
   (2210000, 1, 224),
   (5110001, 1, 1001),
