@@ -71,8 +71,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (IsInitializing || updateDepth > 0)
                 return;
-            // while a cell is edited the view keeps its rows; the edit's end (OnViewCellEndEdit) refreshes
-            if (editingCell != null)
+            // while a cell is edited the view keeps its rows; the edit's end (OnViewCellEndEdit) refreshes. A row gone from the list
+            // leaves the view at once, its edit cancelled, as the real grid drops it
+            if (editingCell != null && !editingCell.Row.Deleted)
                 return;
             // while the view handles a click it keeps the rows it hit-tested (a row the click's row change removed); the click's end refreshes
             if (view.InMouseDown > 0)
