@@ -497,7 +497,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal bool IsCheckBox
         {
-            get { return Style == ColumnStyle.CheckBox || (Style == ColumnStyle.Default && DataType == typeof(bool) && valueList == null); }
+            get { return Style == ColumnStyle.CheckBox || EditorComponent is Infragistics.Win.UltraWinEditors.UltraCheckEditor || (Style == ColumnStyle.Default && DataType == typeof(bool) && valueList == null); }
         }
     }
 

@@ -1491,6 +1491,15 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnScroll(ScrollEventArgs e)
             {
                 base.OnScroll(e);
+                // Mono's view places a cell's editor only as the edit begins: the real grid keeps it on its cell, and ends the edit of a cell scrolled out of view
+                if (IsCurrentCellInEditMode && EditingControl != null)
+                {
+                    Rectangle cell = GetCellDisplayRectangle(CurrentCell.ColumnIndex, CurrentCell.RowIndex, false);
+                    if (cell.IsEmpty)
+                        owner.ExitEditMode(false);
+                    else
+                        CurrentCell.PositionEditingControl(true, true, cell, Bounds, CurrentCell.InheritedStyle, false, false, CurrentCell.OwningColumn.DisplayIndex == 0, CurrentCell.RowIndex == 0);
+                }
                 if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
                     owner.RaiseAfterColRegionScroll();
                 else

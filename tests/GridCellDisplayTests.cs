@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using DBAccess.DataSet.BaseDataSet;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// マスタ設定's grids as the user sees them: the 表示 column of 貸借科目設定's sub-account grid (its editor an UltraCheckEditor)
+	/// is a check box, and 開始残高設定's cell editor stays on its cell while the rows scroll.
+	/// </summary>
+	public class GridCellDisplayTests : TemplateDataTest
+	{
+		private const int OrdinaryDeposit = 1112002;
+
+		/// <summary>A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box.</summary>
+		[Fact]
+		public void SubAccountShowColumn_IsACheckBox()
+		{
+			var unexpected = new List<string>();
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			using (MasterTests.Answer<CommonDialog.SubDialog.SubAccEditor>(dialog =>
+			{
+				dialog.Controls.OfType<TextBox>().First().Text = "Bank A";
+				dialog.AcceptButton.PerformClick();
+			}, unexpected))
+			{
+				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
+				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				ClickDeposit(tree);
+				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
+				MasterTests.Apply(host);
+				ClickDeposit(tree);
+
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Bank A");
+				DataGridViewCell show = view.Rows[row.Index].Cells["IS_SHOW"];
+				Assert.IsType<DataGridViewCheckBoxCell>(show);
+				Assert.Equal(true, show.FormattedValue);
+			}
+			Assert.Empty(unexpected);
+		}
+
+		/// <summary>開始残高設定: the 開始残高 cell of the ninth row clicked, 500 typed, the mouse wheel turned one notch down: the editor is on that cell.</summary>
+		[Fact]
+		public void OpeningBalanceEditor_StaysOnItsCell_WhenTheWheelScrollsTheRows()
+		{
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			{
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				const int row = 8;
+				System.Drawing.Rectangle clicked = BookInputTests.CellRect(view, "AMOUNT", row);
+				UserKeys.Click(view, clicked);
+				Assert.True(view.IsCurrentCellInEditMode);
+				view.EditingControl.Focus();
+				UserKeys.Type(grid.FindForm(), "500");
+
+				// WM_MOUSEWHEEL, one notch towards the user, over the grid
+				System.Drawing.Point at = view.PointToScreen(new System.Drawing.Point(view.Width / 2, view.Height / 2));
+				Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
+				typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { wheel });
+				Application.DoEvents();
+
+				System.Drawing.Rectangle cell = BookInputTests.CellRect(view, "AMOUNT", row);
+				Assert.True(cell.Top > 0 && cell.Top < clicked.Top, clicked + " " + cell);
+				Assert.True(view.IsCurrentCellInEditMode);
+				System.Drawing.Rectangle editor = view.EditingControl.Bounds;
+				Assert.True(cell.Contains(editor.Left + editor.Width / 2, editor.Top + editor.Height / 2), cell + " " + editor);
+				Assert.Equal("500", view.EditingControl.Text);
+			}
+		}
+
+		/// <summary>A click on 普通預金's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
+		private static void ClickDeposit(CommonUICtrl.Tree.GarderioTreeView tree)
+		{
+			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == OrdinaryDeposit);
+			tree.TreeBase.ActiveNode = null;
+			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
+			Assert.Same(node, tree.ActiveNode);
+		}
+	}
+}
