@@ -654,6 +654,16 @@ namespace CommonUICtrl.Dictionary
 
 			// 辞書詳細Gridサイズ
 			this.btrGridDictionaryDetail.Height = this.btrGridDictionary.Height - 30;	// 30は経験上の補正値。
+
+			// Under Mono a hidden anchored control does not follow the width, so the ones shown here are lined up again with
+			// the detail grid, which is never hidden, as the designer places them: the close button's right edge on the grid's
+			// right edge (the list's right edge moves with it), 確定's left edge on the grid's left edge (編集 moves with it).
+			int shift = this.btrGridDictionaryDetail.Right - this.btrBtnDicClose.Right;
+			this.btrGridDictionary.Width += shift;
+			this.btrBtnDicClose.Left += shift;
+			shift = this.btrGridDictionaryDetail.Left - this.btrBtnApply.Left;
+			this.btrBtnApply.Left += shift;
+			this.btrBtnEdit.Left += shift;
 		}
 
 		/// <summary>
