@@ -190,7 +190,7 @@ namespace JournalCtrl
             // 
             // ItmSlctrSelectSubAcc
             // 
-            this.ItmSlctrSelectSubAcc.Location = new System.Drawing.Point(94, 24);
+            this.ItmSlctrSelectSubAcc.Location = new System.Drawing.Point(94, 6);
             this.ItmSlctrSelectSubAcc.ValueColumnsPlus = new string[0];
             // 
             // btrTitle1
@@ -202,7 +202,7 @@ namespace JournalCtrl
             // btrTitle2
             // 
             this.btrTitle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
-            this.btrTitle2.Location = new System.Drawing.Point(7, 24);
+            this.btrTitle2.Location = new System.Drawing.Point(7, 6);
             this.btrTitle2.StyleType = CommonUICtrl.BTRControls.BTRTitle.BTRStyleType.Detail;
             // 
             // ItmSlctrClosingDiv
