@@ -96,6 +96,7 @@ namespace JournalCtrl
         public override void SetDataToActiveRow(CommonUICtrl.Dictionary.DictionaryElement dicElement)
         {
             if(base.UGridJnlEdit.ActiveRow == null) return;
+            if (base.UGridJnlEdit.ActiveRow.IsTemplateAddRow) base.UGridJnlEdit.PerformAction(UltraGridAction.AddRow);   // the add row is made a row
             UltraGridRow gridRow = base.UGridJnlEdit.ActiveRow;
             // The add-new row skips both the detached check and the overwrite prompt.
             if (!GridUtil.IsAddNewRow(gridRow))
