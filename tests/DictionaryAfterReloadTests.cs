@@ -52,5 +52,29 @@ namespace BlueTaxReturn.Tests
 			}
 			Assert.Empty(boxes);
 		}
+
+		/// <summary>仕訳入力: a click on 3月 of the period bar while the panel is open reloads the grid and activates its add row.</summary>
+		[Fact]
+		public void DayBook_AnEntryAppliedAfterThePeriodChange_FillsANewRow()
+		{
+			var boxes = new List<string>();
+			using (BookInputTests.Answer(DialogResult.OK, boxes))
+			{
+				CommonChild host = MasterTests.OpenScreen("InputDayBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).First();
+				((IButtonControl)host.Controls.Find("btrBtnDicOpen", true)[0]).PerformClick();
+				EasyTests.ClickOnScreen(MasterTests.Field<Control>(MasterTests.Field<CommonUICtrl.Selector.PeriodSelector>(MasterTests.Field<object>(host.ChildForm, "JnlCtrl"), "PrdSlctrDispPeriod"), "ULabelPeriod3"));
+				Assert.True(grid.ActiveRow.IsTemplateAddRow);
+				int saved = grid.Rows.Count;
+				var entries = DayBookTests.FindControls<DataGridView>(host.Controls.Find("btrGridDictionary", true)[0]).Single();
+				UserKeys.Click(entries, entries.GetCellDisplayRectangle(1, 1, false));
+				((IButtonControl)host.Controls.Find("btrBtnApply", true)[0]).PerformClick();
+				Assert.Equal(saved + 1, grid.Rows.Count);
+				Assert.Same(grid.Rows[saved], grid.ActiveRow);
+				Assert.Contains((object)3122010, grid.ActiveRow.Cells.Cast<UltraGridCell>().Select(c => c.Value));
+				DayBookTests.Close(host);
+			}
+			Assert.Empty(boxes);
+		}
 	}
 }

@@ -278,6 +278,7 @@ namespace JournalCtrl
                 return;
             }
 
+            if (this.UGridJnlEdit.ActiveRow.IsTemplateAddRow) this.UGridJnlEdit.PerformAction(UltraGridAction.AddRow);   // the add row is made a row
             UltraGridRow activeRow = this.UGridJnlEdit.ActiveRow;
 
             //編集行でない場合は不明なモードのため処理しない
