@@ -108,7 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridBand band = Band0;
                 List<UltraGridColumn> cols = StackLines(band.OrderedVisibleColumns());
-                string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : stackedLines.ContainsKey(c) ? ":s" : c.ValueList != null ? ":v" : "")));
+                string kinds = string.Join("|", cols.Select(c => c.Key + (c.IsCheckBox ? ":c" : stackedLines.ContainsKey(c) ? ":s" : c.ValueList != null && c.CellActivation != Activation.Disabled ? ":v" : "")));
                 if (rebuildColumns && (!cols.SequenceEqual(displayColumns) || kinds != columnKinds) || view.Columns.Count != cols.Count)
                 {
                     BuildColumns(cols);
@@ -390,7 +390,8 @@ namespace Infragistics.Win.UltraWinGrid
                     dc = new DataGridViewCheckBoxColumn { ValueType = typeof(bool), ThreeState = false };
                 else if (stackedLines.ContainsKey(c))
                     dc = new DataGridViewColumn(new StackedCell()) { ValueType = typeof(string) };
-                else if (c.ValueList != null)
+                // a disabled column takes no edit: its cells show the list's text without the combo's button, which Mono draws whatever the DisplayStyle
+                else if (c.ValueList != null && c.CellActivation != Activation.Disabled)
                 {
                     DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn { ValueType = typeof(string), DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                     dc = combo;
