@@ -39,15 +39,7 @@ namespace BlueTaxReturn.Tests
 				int other = rows.Rows.Cast<UltraGridRow>().First(r => !r.Hidden && !r.IsFilteredOut && !Equals(((DataRowView)r.ListObject)[account.ValueColumn], before)).Index;
 				object chosen = SelectorTests.ClickListRow(account, list, other);
 				Assert.Equal(chosen, account.SelectedValue);
-				Assert.True(grid.ActiveRow.IsTemplateAddRow);
-				int saved = grid.Rows.Count;
-				// a click on the panel's first entry (1101 消耗品（カード）, 消耗品費 / 未払金) and 確定
-				var entries = DayBookTests.FindControls<DataGridView>(host.Controls.Find("btrGridDictionary", true)[0]).Single();
-				UserKeys.Click(entries, entries.GetCellDisplayRectangle(1, 1, false));
-				((IButtonControl)host.Controls.Find("btrBtnApply", true)[0]).PerformClick();
-				Assert.Equal(saved + 1, grid.Rows.Count);
-				Assert.Same(grid.Rows[saved], grid.ActiveRow);
-				Assert.Equal("消耗品（カード）", grid.ActiveRow.Cells["DISP_SUMMARY"].Value);
+				Assert.Equal("消耗品（カード）", ApplyFirstEntry(host, grid).Cells["DISP_SUMMARY"].Value);
 				DayBookTests.Close(host);
 			}
 			Assert.Empty(boxes);
@@ -64,17 +56,26 @@ namespace BlueTaxReturn.Tests
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(host.ChildForm).First();
 				((IButtonControl)host.Controls.Find("btrBtnDicOpen", true)[0]).PerformClick();
 				EasyTests.ClickOnScreen(MasterTests.Field<Control>(MasterTests.Field<CommonUICtrl.Selector.PeriodSelector>(MasterTests.Field<object>(host.ChildForm, "JnlCtrl"), "PrdSlctrDispPeriod"), "ULabelPeriod3"));
-				Assert.True(grid.ActiveRow.IsTemplateAddRow);
-				int saved = grid.Rows.Count;
-				var entries = DayBookTests.FindControls<DataGridView>(host.Controls.Find("btrGridDictionary", true)[0]).Single();
-				UserKeys.Click(entries, entries.GetCellDisplayRectangle(1, 1, false));
-				((IButtonControl)host.Controls.Find("btrBtnApply", true)[0]).PerformClick();
-				Assert.Equal(saved + 1, grid.Rows.Count);
-				Assert.Same(grid.Rows[saved], grid.ActiveRow);
-				Assert.Contains((object)3122010, grid.ActiveRow.Cells.Cast<UltraGridCell>().Select(c => c.Value));
+				Assert.Contains((object)3122010, ApplyFirstEntry(host, grid).Cells.Cast<UltraGridCell>().Select(c => c.Value));
 				DayBookTests.Close(host);
 			}
 			Assert.Empty(boxes);
+		}
+
+		/// <summary>
+		/// With the grid's add row active: a click on the panel's first entry (1101 消耗品（カード）, 消耗品費 / 未払金) and 確定 make
+		/// one more row, the active one, which is returned.
+		/// </summary>
+		private static UltraGridRow ApplyFirstEntry(CommonChild host, UltraGrid grid)
+		{
+			Assert.True(grid.ActiveRow.IsTemplateAddRow);
+			int saved = grid.Rows.Count;
+			var entries = DayBookTests.FindControls<DataGridView>(host.Controls.Find("btrGridDictionary", true)[0]).Single();
+			UserKeys.Click(entries, entries.GetCellDisplayRectangle(1, 1, false));
+			((IButtonControl)host.Controls.Find("btrBtnApply", true)[0]).PerformClick();
+			Assert.Equal(saved + 1, grid.Rows.Count);
+			Assert.Same(grid.Rows[saved], grid.ActiveRow);
+			return grid.ActiveRow;
 		}
 	}
 }

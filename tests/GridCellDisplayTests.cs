@@ -12,15 +12,16 @@ namespace BlueTaxReturn.Tests
 {
 	/// <summary>
 	/// マスタ設定's grids as the user sees them: the 表示 column of 貸借科目設定's sub-account grid (its editor an UltraCheckEditor)
-	/// is a check box, and 開始残高設定's cell editor stays on its cell while the rows scroll.
+	/// is a check box and its disabled 科目貸借 column (a sub-account takes its account's side) shows no drop-down button that
+	/// would open nothing, and 開始残高設定's cell editor stays on its cell while the rows scroll.
 	/// </summary>
 	public class GridCellDisplayTests : TemplateDataTest
 	{
 		private const int OrdinaryDeposit = 1112002;
 
-		/// <summary>A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box.</summary>
+		/// <summary>A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box, its 科目貸借 cell a plain empty cell.</summary>
 		[Fact]
-		public void SubAccountShowColumn_IsACheckBox()
+		public void SubAccountShowColumn_IsACheckBox_AndItsDrcrCellShowsNoButton()
 		{
 			var unexpected = new List<string>();
 			using (CommonChild host = MasterTests.OpenMasterWindow())
@@ -43,6 +44,19 @@ namespace BlueTaxReturn.Tests
 				DataGridViewCell show = view.Rows[row.Index].Cells["IS_SHOW"];
 				Assert.IsType<DataGridViewCheckBoxCell>(show);
 				Assert.Equal(true, show.FormattedValue);
+
+				Assert.Equal("", view.Rows[row.Index].Cells["ACC_DRCR"].FormattedValue);
+				using (var shot = new System.Drawing.Bitmap(view.Width, view.Height))
+				{
+					view.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, view.Width, view.Height));
+					System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns["ACC_DRCR"].Index, row.Index, true);
+					System.Drawing.Color back = shot.GetPixel(cell.Left + 2, cell.Top + 2);
+					int inked = 0;
+					for (int x = cell.Left + 2; x < cell.Right - 2; x++)
+						for (int y = cell.Top + 2; y < cell.Bottom - 2; y++)
+							if (shot.GetPixel(x, y) != back) inked++;
+					Assert.Equal(0, inked);
+				}
 			}
 			Assert.Empty(unexpected);
 		}
