@@ -1657,7 +1657,22 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Button == MouseButtons.Left)
                     owner.OnViewHeaderClick(e.ColumnIndex);
             }
-            protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.ForwardMouseClick(e); }
+            /// <summary>The button of the click the view handles (Mono's view takes a click of any button as a click on a check box).</summary>
+            private MouseButtons clicked = MouseButtons.Left;
+
+            protected override void OnMouseClick(MouseEventArgs e)
+            {
+                clicked = e.Button;
+                try { base.OnMouseClick(e); } finally { clicked = MouseButtons.Left; }
+                owner.ForwardMouseClick(e);
+            }
+
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                // only the left button toggles a check box, as in the real grid
+                if (clicked == MouseButtons.Left)
+                    base.OnCellContentClick(e);
+            }
             protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.ForwardMouseMove(e); }
             protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); owner.ForwardMouseWheel(e); }
             protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.ForwardDoubleClick(e); }

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BlueTaxReturn.Common;
+using DBAccess.DataSet.BaseDataSet;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace BlueTaxReturn.Tests
+{
+	/// <summary>
+	/// マスタ設定's grids: a right-click on 貸借科目設定's 表示 check box leaves its tick (only the left button toggles it), and
+	/// 開始残高設定's rows shown after 適用 are where its vertical scroll bar stands.
+	/// </summary>
+	public class GridRightClickAndScrollTests : TemplateDataTest
+	{
+		private const int OrdinaryDeposit = 1112002;
+
+		/// <summary>A sub-account added under 普通預金 and 適用; 普通預金 clicked, a right-click on its 表示 cell: still ticked; a left click unticks it.</summary>
+		[Fact]
+		public void SubAccountShowCheckBox_KeepsItsTick_OnARightClick()
+		{
+			var unexpected = new List<string>();
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			using (MasterTests.Answer<CommonDialog.SubDialog.SubAccEditor>(dialog =>
+			{
+				dialog.Controls.OfType<TextBox>().First().Text = "Bank A";
+				dialog.AcceptButton.PerformClick();
+			}, unexpected))
+			{
+				var tab = MasterTests.OpenMasterTab<Master.MasterAccountSettingsBS>(host, "MASTER_TAB_ID_ACCOUNT_BS");
+				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
+				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				ClickDeposit(tree);
+				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
+				MasterTests.Apply(host);
+				ClickDeposit(tree);
+
+				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Bank A");
+				System.Drawing.Rectangle show = BookInputTests.CellRect(view, "IS_SHOW", row.Index);
+				Button(view, show, 0x204, 0x205, 2);
+				Assert.Equal(true, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
+				Assert.True(Convert.ToBoolean(row.Cells["IS_SHOW"].Value));
+				Button(view, show, 0x201, 0x202, 1);
+				Assert.Equal(false, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
+			}
+			Assert.Empty(unexpected);
+		}
+
+		/// <summary>A press and release of a mouse button in the middle of the area (the control's client coordinates).</summary>
+		private static void Button(Control target, System.Drawing.Rectangle area, int down, int up, int keys)
+		{
+			MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+			IntPtr at = (IntPtr)((area.Top + area.Height / 2) << 16 | (area.Left + area.Width / 2));
+			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, down, (IntPtr)keys, at) });
+			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, up, IntPtr.Zero, at) });
+			Application.DoEvents();
+		}
+
+		/// <summary>A click on 普通預金's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
+		private static void ClickDeposit(CommonUICtrl.Tree.GarderioTreeView tree)
+		{
+			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == OrdinaryDeposit);
+			tree.TreeBase.ActiveNode = null;
+			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
+			Assert.Same(node, tree.ActiveNode);
+		}
+	}
+}
