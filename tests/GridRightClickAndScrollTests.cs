@@ -51,6 +51,49 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(unexpected);
 		}
 
+		/// <summary>
+		/// 開始残高設定: 500 typed into the third row's 開始残高 cell (Enter), the wheel turned ten notches down, 適用: the top rows show, and one more
+		/// notch down shows the rows just below them (the scroll bar stands at the rows shown, not where it stood before 適用).
+		/// </summary>
+		[Fact]
+		public void OpeningBalances_AfterApply_OneWheelNotchScrollsFromTheTop()
+		{
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			{
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, BookInputTests.CellRect(view, "AMOUNT", 2));
+				view.EditingControl.Focus();
+				UserKeys.Type(grid.FindForm(), "500\r");
+				for (int i = 0; i < 10; i++)
+					Wheel(view);
+				int scrolled = FirstShownRow(view);
+				Assert.True(scrolled > 10, scrolled.ToString());
+				MasterTests.Apply(host);
+				Application.DoEvents();
+				Assert.Equal(0, FirstShownRow(view));
+
+				Wheel(view);
+				int first = FirstShownRow(view);
+				Assert.True(first > 0 && first < 10, first.ToString());
+			}
+		}
+
+		/// <summary>The index of the row at the top of the view's rows.</summary>
+		private static int FirstShownRow(DataGridView view)
+		{
+			return view.HitTest(view.RowHeadersWidth + 5, view.ColumnHeadersHeight + 3).RowIndex;
+		}
+
+		/// <summary>WM_MOUSEWHEEL, one notch towards the user, over the view.</summary>
+		private static void Wheel(DataGridView view)
+		{
+			System.Drawing.Point at = view.PointToScreen(new System.Drawing.Point(view.Width / 2, view.Height / 2));
+			Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
+			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { wheel });
+			Application.DoEvents();
+		}
+
 		/// <summary>A press and release of a mouse button in the middle of the area (the control's client coordinates).</summary>
 		private static void Button(Control target, System.Drawing.Rectangle area, int down, int up, int keys)
 		{

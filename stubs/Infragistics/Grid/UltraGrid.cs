@@ -1506,6 +1506,14 @@ namespace Infragistics.Win.UltraWinGrid
                     owner.RaiseAfterRowRegionScroll();
             }
 
+            protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+            {
+                base.OnRowsRemoved(e);
+                // Mono's view shows the rows from the top once they are all gone (a refresh), but leaves its scroll bar where it stood
+                if (RowCount == 0)
+                    VerticalScrollBar.Value = 0;
+            }
+
             private bool fittingLastColumn;
 
             /// <summary>
