@@ -1507,6 +1507,14 @@ namespace Infragistics.Win.UltraWinGrid
                     owner.RaiseAfterRowRegionScroll();
             }
 
+            protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+            {
+                base.OnRowsRemoved(e);
+                // Mono's view shows the rows from the top once they are all gone (a refresh), but leaves its scroll bar where it stood
+                if (RowCount == 0)
+                    VerticalScrollBar.Value = 0;
+            }
+
             private bool fittingLastColumn;
 
             /// <summary>
@@ -1658,7 +1666,22 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.Button == MouseButtons.Left)
                     owner.OnViewHeaderClick(e.ColumnIndex);
             }
-            protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.ForwardMouseClick(e); }
+            /// <summary>The button of the click the view handles (Mono's view takes a click of any button as a click on a check box).</summary>
+            private MouseButtons clicked = MouseButtons.Left;
+
+            protected override void OnMouseClick(MouseEventArgs e)
+            {
+                clicked = e.Button;
+                try { base.OnMouseClick(e); } finally { clicked = MouseButtons.Left; }
+                owner.ForwardMouseClick(e);
+            }
+
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                // only the left button toggles a check box, as in the real grid
+                if (clicked == MouseButtons.Left)
+                    base.OnCellContentClick(e);
+            }
             protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.ForwardMouseMove(e); }
             protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); owner.ForwardMouseWheel(e); }
             protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); owner.ForwardDoubleClick(e); }
