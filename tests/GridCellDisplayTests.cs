@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BlueTaxReturn.Common;
 using DBAccess.DataSet.BaseDataSet;
@@ -13,13 +14,17 @@ namespace BlueTaxReturn.Tests
 	/// <summary>
 	/// マスタ設定's grids as the user sees them: the 表示 column of 貸借科目設定's sub-account grid (its editor an UltraCheckEditor)
 	/// is a check box and its disabled 科目貸借 column (a sub-account takes its account's side) shows no drop-down button that
-	/// would open nothing, and 開始残高設定's cell editor stays on its cell while the rows scroll.
+	/// would open nothing, and a right-click leaves its tick (only the left button toggles it); 開始残高設定's cell editor stays on
+	/// its cell while the rows scroll, and the rows shown after 適用 are where its vertical scroll bar stands.
 	/// </summary>
 	public class GridCellDisplayTests : TemplateDataTest
 	{
 		private const int OrdinaryDeposit = 1112002;
 
-		/// <summary>A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box, its 科目貸借 cell a plain empty cell.</summary>
+		/// <summary>
+		/// A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box, its 科目貸借 cell a plain
+		/// empty cell; a right-click on the 表示 cell leaves it ticked, a left click unticks it.
+		/// </summary>
 		[Fact]
 		public void SubAccountShowColumn_IsACheckBox_AndItsDrcrCellShowsNoButton()
 		{
@@ -57,6 +62,13 @@ namespace BlueTaxReturn.Tests
 							if (shot.GetPixel(x, y) != back) inked++;
 					Assert.Equal(0, inked);
 				}
+
+				System.Drawing.Rectangle showCell = BookInputTests.CellRect(view, "IS_SHOW", row.Index);
+				Button(view, showCell, 0x204, 0x205, 2);
+				Assert.Equal(true, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
+				Assert.True(Convert.ToBoolean(row.Cells["IS_SHOW"].Value));
+				Button(view, showCell, 0x201, 0x202, 1);
+				Assert.Equal(false, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
 			}
 			Assert.Empty(unexpected);
 		}
@@ -76,11 +88,7 @@ namespace BlueTaxReturn.Tests
 				view.EditingControl.Focus();
 				UserKeys.Type(grid.FindForm(), "500");
 
-				// WM_MOUSEWHEEL, one notch towards the user, over the grid
-				System.Drawing.Point at = view.PointToScreen(new System.Drawing.Point(view.Width / 2, view.Height / 2));
-				Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
-				typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { wheel });
-				Application.DoEvents();
+				Wheel(view);
 
 				System.Drawing.Rectangle cell = BookInputTests.CellRect(view, "AMOUNT", row);
 				Assert.True(cell.Top > 0 && cell.Top < clicked.Top, clicked + " " + cell);
@@ -89,6 +97,59 @@ namespace BlueTaxReturn.Tests
 				Assert.True(cell.Contains(editor.Left + editor.Width / 2, editor.Top + editor.Height / 2), cell + " " + editor);
 				Assert.Equal("500", view.EditingControl.Text);
 			}
+		}
+
+		/// <summary>
+		/// 開始残高設定: 500 typed into the third row's 開始残高 cell (Enter), the wheel turned ten notches down, 適用: the top rows show, and one more
+		/// notch down shows the rows just below them (the scroll bar stands at the rows shown, not where it stood before 適用).
+		/// </summary>
+		[Fact]
+		public void OpeningBalances_AfterApply_OneWheelNotchScrollsFromTheTop()
+		{
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			{
+				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, BookInputTests.CellRect(view, "AMOUNT", 2));
+				view.EditingControl.Focus();
+				UserKeys.Type(grid.FindForm(), "500\r");
+				for (int i = 0; i < 10; i++)
+					Wheel(view);
+				int scrolled = FirstShownRow(view);
+				Assert.True(scrolled > 10, scrolled.ToString());
+				MasterTests.Apply(host);
+				Application.DoEvents();
+				Assert.Equal(0, FirstShownRow(view));
+
+				Wheel(view);
+				int first = FirstShownRow(view);
+				Assert.True(first > 0 && first < 10, first.ToString());
+			}
+		}
+
+		/// <summary>The index of the row at the top of the view's rows.</summary>
+		private static int FirstShownRow(DataGridView view)
+		{
+			return view.HitTest(view.RowHeadersWidth + 5, view.ColumnHeadersHeight + 3).RowIndex;
+		}
+
+		/// <summary>WM_MOUSEWHEEL, one notch towards the user, over the view.</summary>
+		private static void Wheel(DataGridView view)
+		{
+			System.Drawing.Point at = view.PointToScreen(new System.Drawing.Point(view.Width / 2, view.Height / 2));
+			Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
+			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { wheel });
+			Application.DoEvents();
+		}
+
+		/// <summary>A press and release of a mouse button in the middle of the area (the control's client coordinates).</summary>
+		private static void Button(Control target, System.Drawing.Rectangle area, int down, int up, int keys)
+		{
+			MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+			IntPtr at = (IntPtr)((area.Top + area.Height / 2) << 16 | (area.Left + area.Width / 2));
+			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, down, (IntPtr)keys, at) });
+			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, up, IntPtr.Zero, at) });
+			Application.DoEvents();
 		}
 
 		/// <summary>A click on 普通預金's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
