@@ -14,7 +14,7 @@ namespace BlueTaxReturn.Tests
 	/// <summary>
 	/// マスタ設定's grids as the user sees them: the 表示 column of 貸借科目設定's sub-account grid (its editor an UltraCheckEditor)
 	/// is a check box and its disabled 科目貸借 column (a sub-account takes its account's side) shows no drop-down button that
-	/// would open nothing, and a right-click leaves its tick (only the left button toggles it); 開始残高設定's cell editor stays on
+	/// would open nothing; 開始残高設定's cell editor stays on
 	/// its cell while the rows scroll, and the rows shown after 適用 are where its vertical scroll bar stands.
 	/// </summary>
 	public class GridCellDisplayTests : TemplateDataTest
@@ -23,7 +23,7 @@ namespace BlueTaxReturn.Tests
 
 		/// <summary>
 		/// A sub-account added under 普通預金 and 適用; 普通預金 clicked: its 表示 cell is a ticked check box, its 科目貸借 cell a plain
-		/// empty cell; a right-click on the 表示 cell leaves it ticked, a left click unticks it.
+		/// empty cell.
 		/// </summary>
 		[Fact]
 		public void SubAccountShowColumn_IsACheckBox_AndItsDrcrCellShowsNoButton()
@@ -63,12 +63,6 @@ namespace BlueTaxReturn.Tests
 					Assert.Equal(0, inked);
 				}
 
-				System.Drawing.Rectangle showCell = BookInputTests.CellRect(view, "IS_SHOW", row.Index);
-				Button(view, showCell, 0x204, 0x205, 2);
-				Assert.Equal(true, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
-				Assert.True(Convert.ToBoolean(row.Cells["IS_SHOW"].Value));
-				Button(view, showCell, 0x201, 0x202, 1);
-				Assert.Equal(false, view.Rows[row.Index].Cells["IS_SHOW"].EditedFormattedValue);
 			}
 			Assert.Empty(unexpected);
 		}
@@ -139,16 +133,6 @@ namespace BlueTaxReturn.Tests
 			System.Drawing.Point at = view.PointToScreen(new System.Drawing.Point(view.Width / 2, view.Height / 2));
 			Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
 			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { wheel });
-			Application.DoEvents();
-		}
-
-		/// <summary>A press and release of a mouse button in the middle of the area (the control's client coordinates).</summary>
-		private static void Button(Control target, System.Drawing.Rectangle area, int down, int up, int keys)
-		{
-			MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-			IntPtr at = (IntPtr)((area.Top + area.Height / 2) << 16 | (area.Left + area.Width / 2));
-			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, down, (IntPtr)keys, at) });
-			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, up, IntPtr.Zero, at) });
 			Application.DoEvents();
 		}
 

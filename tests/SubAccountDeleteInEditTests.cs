@@ -85,6 +85,7 @@ namespace BlueTaxReturn.Tests
 				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				RightClick(view, BookInputTests.CellRect(view, "IS_SHOW", Row(grid, "Drawer").Index));
 				Assert.True(view.IsCurrentCellInEditMode);
+				Assert.Equal(true, view.CurrentCell.EditedFormattedValue);   // only the left button toggles a check box
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDelSubAcc").PerformClick();
 				Application.DoEvents();
 				then(tree, grid, view);
