@@ -13,7 +13,8 @@ namespace BlueTaxReturn.Tests
 {
 	/// <summary>
 	/// Issue 63 part 2: マスタ設定 > 貸借科目設定, a sub-account deleted (補助科目を削除する, Yes) while its 表示 cell is in edit
-	/// (a right-click on the cell) leaves the lower grid, and the next clicks in the tree and the grid keep the program running.
+	/// (a right-click on the cell) leaves the lower grid, and the next clicks in the tree and the grid keep the program running; issue 68:
+	/// so it does when its 表示 box was clicked first, and the account's count is taken again.
 	/// </summary>
 	public class SubAccountDeleteInEditTests : TemplateDataTest
 	{
@@ -23,7 +24,7 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void SubAccountDeletedWhileItsShowCellEdits_LeavesTheGrid()
 		{
-			DeleteDrawerInEdit((tree, grid, view) =>
+			DeleteDrawerInEdit(false, (host, tree, grid, view) =>
 			{
 				Assert.Equal(new[] { "Till" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["SUB_ACC_LABEL"].Text).ToArray());
 				Assert.Equal(1, view.RowCount);
@@ -34,7 +35,7 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void SubAccountDeletedWhileItsShowCellEdits_TheTreeAndTheGridTakeTheNextClicks()
 		{
-			DeleteDrawerInEdit((tree, grid, view) =>
+			DeleteDrawerInEdit(false, (host, tree, grid, view) =>
 			{
 				ClickAccount(tree, a => a.ACC_ID == Cash);
 				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
@@ -44,10 +45,34 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Safe Box added beside 現金 with the sub-accounts Drawer and Till, 適用; Safe Box clicked in the tree, a right-click on
-		/// Drawer's 表示 cell (which goes into edit), 補助科目を削除する answered Yes; then the job.
+		/// Issue 68: Till's and then Drawer's 表示 box clicked (unticked) before the right-click: Drawer leaves the grid at once and Safe Box's
+		/// count of shown sub-accounts is taken again (Till, unticked, is not one: 0), and 適用 saves that count, Drawer's deletion and
+		/// Till's unticked 表示.
 		/// </summary>
-		private static void DeleteDrawerInEdit(Action<CommonUICtrl.Tree.GarderioTreeView, UltraGrid, DataGridView> then)
+		[Fact]
+		public void SubAccountDeletedAfterItsShowBoxWasClicked_LeavesTheGridAndTheCount()
+		{
+			DeleteDrawerInEdit(true, (host, tree, grid, view) =>
+			{
+				Assert.Equal(new[] { "Till" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["SUB_ACC_LABEL"].Text).ToArray());
+				Assert.Equal(0, ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)tree.ActiveNode.Tag).SUB_ACC_COUNT);
+				MasterTests.Apply(host);
+			});
+			var accounts = new BlueTaxReturnDataSet.BTR_ACCOUNTDataTable();
+			var subs = new BlueTaxReturnDataSet.BTR_SUB_ACCOUNTDataTable();
+			CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess db) { db.GetAccountDataTableForSetting(accounts); db.GetSubAccountDataTableForSetting(subs); return true; });
+			var safeBox = accounts.Cast<BlueTaxReturnDataSet.BTR_ACCOUNTRow>().Single(a => a.ACC_LABEL == "Safe Box");
+			Assert.Equal(0, safeBox.SUB_ACC_COUNT);
+			Assert.Equal(new[] { "Till 0" }, subs.Cast<BlueTaxReturnDataSet.BTR_SUB_ACCOUNTRow>()
+				.Where(r => r.ACC_ID == safeBox.ACC_ID && r.STATUS_FLG != 0 && r.IS_NOTHING_SUB_ACC != 1).Select(r => r.SUB_ACC_LABEL + " " + r.IS_SHOW).ToArray());
+		}
+
+		/// <summary>
+		/// Safe Box added beside 現金 with the sub-accounts Drawer and Till, 適用; Safe Box clicked in the tree, (with
+		/// <paramref name="clickShowBoxes"/> a left click on Till's and on Drawer's 表示 box,) a right-click on Drawer's 表示 cell (which
+		/// goes into edit), 補助科目を削除する answered Yes; then the job.
+		/// </summary>
+		private static void DeleteDrawerInEdit(bool clickShowBoxes, Action<CommonChild, CommonUICtrl.Tree.GarderioTreeView, UltraGrid, DataGridView> then)
 		{
 			var subLabels = new Queue<string>(new[] { "Drawer", "Till" });
 			var unexpected = new List<string>();
@@ -83,12 +108,15 @@ namespace BlueTaxReturn.Tests
 				MasterTests.Apply(host);
 
 				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				if (clickShowBoxes)
+					foreach (string label in new[] { "Till", "Drawer" })
+						UserKeys.Click(view, BookInputTests.CellRect(view, "IS_SHOW", Row(grid, label).Index));
 				RightClick(view, BookInputTests.CellRect(view, "IS_SHOW", Row(grid, "Drawer").Index));
 				Assert.True(view.IsCurrentCellInEditMode);
-				Assert.Equal(true, view.CurrentCell.EditedFormattedValue);   // only the left button toggles a check box
+				Assert.Equal(!clickShowBoxes, view.CurrentCell.EditedFormattedValue);   // only the left button toggles a check box
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmDelSubAcc").PerformClick();
 				Application.DoEvents();
-				then(tree, grid, view);
+				then(host, tree, grid, view);
 			}
 			Assert.Empty(unexpected);
 		}

@@ -470,7 +470,8 @@ namespace Infragistics.Win.UltraWinGrid
                 if (col.IsBound && row.ListObject != null)
                 {
                     IEditableObject editable = row.ListObject as IEditableObject;
-                    if (editable != null)
+                    // a clicked check box is written at once (the real grid's editor holds it until the cell's edit ends): it leaves no row in edit
+                    if (editable != null && !(col.IsCheckBox && IsCellInEditMode(cell)))
                         editable.BeginEdit();
                     col.Property.SetValue(row.ListObject, ConvertForColumn(col, value));
                     row.Edited = true;
