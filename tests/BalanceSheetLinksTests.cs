@@ -26,15 +26,7 @@ namespace BlueTaxReturn.Tests
 			ClosingPrintTests.WithDataFile(delegate
 			{
 				JournalPeriodTaxTests.SetUpAsTaxPayer();
-				using (CommonChild host = MasterTests.OpenMasterWindow())
-				{
-					var grid = MasterTests.Field<BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
-					DayBookTests.Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Advance).Cells["AMOUNT"], "30000");
-					grid.PerformAction(UltraGridAction.ExitEditMode);
-					DayBookTests.Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Deposit).Cells["AMOUNT"], "100000");
-					grid.PerformAction(UltraGridAction.ExitEditMode);
-					MasterTests.Apply(host);
-				}
+				TypeOpeningBalances(Advance, 30000, Deposit, 100000);
 				ClosingTests.BookIssueYear();
 
 				double[] trial;
@@ -64,7 +56,7 @@ namespace BlueTaxReturn.Tests
 				var other = realEstate.Page4Amount.Area1[18];
 				Assert.Equal(new object[] { "その他の流動資産", 30000.0, 38000.0 }, new object[] { other.AccName, other.BeginAmount, other.EndAmount });
 				Assert.Equal("投資その他の資産", realEstate.Page4Amount.Area1[21].AccName);
-				Assert.Equal("その他の流動負債", ((BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[3]).AccName);
+				Assert.Equal("その他の流動負債", ((BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[18]).AccName);
 				var liabilities = (BlueClosingRSUtil.Page4.Area1Value)realEstate.Page4Amount.Area2[24];
 				Assert.Equal(trial, new[] { realEstate.Page4Amount.Area1[24].BeginAmount, realEstate.Page4Amount.Area1[24].EndAmount, liabilities.BeginAmount, liabilities.EndAmount });
 
@@ -75,6 +67,68 @@ namespace BlueTaxReturn.Tests
 					Assert.Equal(sheet(db.GetSoaAccSetGenDataTable(QuabeVo.BTRConst.ReportType.Blue)), sheet(db.GetSoaAccSetReDataTable(QuabeVo.BTRConst.ReportType.Blue)));
 					return true;
 				});
+			});
+		}
+
+		/// <summary>期首残高設定: each account's amount typed into its row, then 適用.</summary>
+		private static void TypeOpeningBalances(params int[] accountsAndAmounts)
+		{
+			using (CommonChild host = MasterTests.OpenMasterWindow())
+			{
+				var grid = MasterTests.Field<BTRGrid>(MasterTests.OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				for (int i = 0; i < accountsAndAmounts.Length; i += 2)
+				{
+					DayBookTests.Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == accountsAndAmounts[i]).Cells["AMOUNT"], accountsAndAmounts[i + 1].ToString());
+					grid.PerformAction(UltraGridAction.ExitEditMode);
+				}
+				MasterTests.Apply(host);
+			}
+		}
+
+		/// <summary>
+		/// Issue 69: a 課税事業者's real-estate file with 前受収益 10,000 and 預り保証金 20,000 beside the assets on 期首残高設定 and the
+		/// taxed year: the e-Tax screen's 青色申告決算書（不動産所得用） (KOA220) writes その他の流動負債 10,000 / 25,000 (with 仮受消費税等 15,000) among its named
+		/// liability lines, and its liability and capital lines add up to its totals, 期首 and 期末.
+		/// </summary>
+		[Fact]
+		public void RealEstateETaxFile_WritesTheLiabilityGroupLine_AndItsLiabilityAndCapitalLinesAddUpToItsTotals()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				JournalPeriodTaxTests.SetUpAsTaxPayer();
+				CommonUICtrl.Util.CommonBaseData.CommonData.ReportSettingsRow.IS_REAL_ESTATE_ACC = 1;
+				TypeOpeningBalances(Advance, 30000, Deposit, 100000, 2119008, 10000, 2119014, 20000);   // 前受収益, 預り保証金
+				ClosingTests.BookIssueYear();
+
+				string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
+				System.IO.Directory.CreateDirectory(dir);
+				try
+				{
+					using (var answer = new Timer { Interval = 100 })
+					using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
+					{
+						answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray()) open.DialogResult = DialogResult.Yes; };
+						answer.Start();
+						screen.Show();
+						ETaxTests.WriteFromScreen(screen, dir, "青色太郎", "アオイロタロウ", "UChkBlueFudosan");
+					}
+					var xml = new System.Xml.XmlDocument();
+					xml.Load(System.IO.Path.Combine(dir, "r2019_所得税申告.xtx"));
+					var ns = new System.Xml.XmlNamespaceManager(xml.NameTable);
+					ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+					System.Xml.XmlNode statement = xml.SelectSingleNode("//s:KOA220", ns);
+					Func<string, string[]> texts = item => statement.SelectNodes(".//s:" + item, ns).Cast<System.Xml.XmlNode>().Select(n => n.InnerText).ToArray();
+					Func<string[], long> sum = items => items.SelectMany(texts).Sum(long.Parse);
+					Assert.Contains("その他の流動負債", texts("ANG00500"));
+					int line = Array.IndexOf(texts("ANG00500"), "その他の流動負債");
+					Assert.Equal(new[] { "10000", "25000" }, new[] { texts("ANG00560")[line], texts("ANG00640")[line] });
+					Assert.Equal(sum(new[] { "ANG00580" }), sum(new[] { "ANG00530", "ANG00540", "ANG00550", "ANG00560", "ANG00570" }));
+					Assert.Equal(sum(new[] { "ANG00680" }), sum(new[] { "ANG00610", "ANG00620", "ANG00630", "ANG00640", "ANG00650", "ANG00660", "ANG00670" }));
+				}
+				finally
+				{
+					System.IO.Directory.Delete(dir, true);
+				}
 			});
 		}
 	}
