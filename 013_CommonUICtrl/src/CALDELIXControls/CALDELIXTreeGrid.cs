@@ -128,13 +128,17 @@ namespace CommonUICtrl.CALDELIXControls
 				case ListChangedType.ItemMoved:
 				case ListChangedType.ItemChanged:
 
-					SetItemOrders();
+					// a change a row's own initialization makes (below) leaves the tree as it is
+					if (!m_settingOrder)
+						SetItemOrders();
 					// The grid has made its rows for a new list before this handler runs, from the tree of the old list:
 					// every row gets the new tree now (not again for a change a row's own initialization makes).
 					if (e.ListChangedType == ListChangedType.Reset && !m_settingOrder)
 					{
 						m_settingOrder = true;
 						this.EventManager.AllEventsEnabled = false;
+						// the grid's view is refreshed once, after the last row, not for each row
+						this.BeginUpdate();
 						try
 						{
 							foreach (UltraGridRow row in this.Rows.GetAllNonGroupByRows())
@@ -144,6 +148,7 @@ namespace CommonUICtrl.CALDELIXControls
 						}
 						finally
 						{
+							this.EndUpdate();
 							this.EventManager.AllEventsEnabled = true;
 							m_settingOrder = false;
 						}
