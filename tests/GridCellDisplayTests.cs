@@ -121,6 +121,29 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>
+		/// 合計残高試算表 > 期間累計: the 貸借科目 rows scrolled down with the wheel, 要約表示 ticked by a click: the view stays full, the
+		/// last of the fewer rows left at its bottom (not that row alone, the others above the view).
+		/// </summary>
+		[Fact]
+		public void PeriodTrialBalance_SummaryTickedWhileScrolledDown_KeepsTheViewFull()
+		{
+			using (CommonChild host = MasterTests.OpenScreen("TotalTrialBalance"))
+			{
+				Application.DoEvents();
+				DataGridView view = DayBookTests.FindControls<DataGridView>(MasterTests.Field<UltraGrid>(host.ChildForm, "BTRTreeGridTotalBalance")).Single();
+				for (int i = 0; i < 10; i++)
+					Wheel(view);
+				Assert.True(FirstShownRow(view) > 10, FirstShownRow(view).ToString());
+				int shown = view.DisplayedRowCount(false);
+
+				SummaryListTests.ClickCheck(MasterTests.Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(host.ChildForm, "UChkSummary"));
+				Application.DoEvents();
+				Assert.Equal(Math.Min(shown, view.RowCount), view.DisplayedRowCount(false));
+				Assert.Equal(view.RowCount - view.DisplayedRowCount(false), FirstShownRow(view));
+			}
+		}
+
 		/// <summary>The index of the row at the top of the view's rows.</summary>
 		private static int FirstShownRow(DataGridView view)
 		{

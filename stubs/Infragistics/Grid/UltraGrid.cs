@@ -165,6 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (view.IsCurrentCellInEditMode)
                         view.CancelEdit();
                     view.RowCount = count;
+                    view.ClampRowScroll();
                 }
                 SyncViewActive();
                 SyncViewSelection();
@@ -1513,6 +1514,25 @@ namespace Infragistics.Win.UltraWinGrid
                 // Mono's view shows the rows from the top once they are all gone (a refresh), but leaves its scroll bar where it stood
                 if (RowCount == 0)
                     VerticalScrollBar.Value = 0;
+            }
+
+            /// <summary>
+            /// Mono's view keeps its first row when rows go (the last one left when that row went, the rows above it out of view) and its
+            /// scroll bar where it stood; the real grid clamps its scroll position: as many rows shown as fit, all from the top when they fit.
+            /// </summary>
+            internal void ClampRowScroll()
+            {
+                int room = ClientSize.Height - (ColumnHeadersVisible ? ColumnHeadersHeight : 0) - (HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0);
+                int top = RowCount, offset = 0;
+                for (int used = 0; top > 0 && used + Rows[top - 1].Height <= room; )
+                    used += Rows[--top].Height;
+                for (int i = 0; i < top; i++)
+                    offset += Rows[i].Height;
+                if (VerticalScrollBar.Value <= offset)
+                    return;
+                // Mono takes its first row from the bar's value on a resize
+                VerticalScrollBar.Value = offset;
+                OnResize(EventArgs.Empty);
             }
 
             private bool fittingLastColumn;
