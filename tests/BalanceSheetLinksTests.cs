@@ -100,35 +100,16 @@ namespace BlueTaxReturn.Tests
 				TypeOpeningBalances(Advance, 30000, Deposit, 100000, 2119008, 10000, 2119014, 20000);   // 前受収益, 預り保証金
 				ClosingTests.BookIssueYear();
 
-				string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
-				System.IO.Directory.CreateDirectory(dir);
-				try
-				{
-					using (var answer = new Timer { Interval = 100 })
-					using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
-					{
-						answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray()) open.DialogResult = DialogResult.Yes; };
-						answer.Start();
-						screen.Show();
-						ETaxTests.WriteFromScreen(screen, dir, "青色太郎", "アオイロタロウ", "UChkBlueFudosan");
-					}
-					var xml = new System.Xml.XmlDocument();
-					xml.Load(System.IO.Path.Combine(dir, "r2019_所得税申告.xtx"));
-					var ns = new System.Xml.XmlNamespaceManager(xml.NameTable);
-					ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
-					System.Xml.XmlNode statement = xml.SelectSingleNode("//s:KOA220", ns);
-					Func<string, string[]> texts = item => statement.SelectNodes(".//s:" + item, ns).Cast<System.Xml.XmlNode>().Select(n => n.InnerText).ToArray();
-					Func<string[], long> sum = items => items.SelectMany(texts).Sum(long.Parse);
-					Assert.Contains("その他の流動負債", texts("ANG00500"));
-					int line = Array.IndexOf(texts("ANG00500"), "その他の流動負債");
-					Assert.Equal(new[] { "10000", "25000" }, new[] { texts("ANG00560")[line], texts("ANG00640")[line] });
-					Assert.Equal(sum(new[] { "ANG00580" }), sum(new[] { "ANG00530", "ANG00540", "ANG00550", "ANG00560", "ANG00570" }));
-					Assert.Equal(sum(new[] { "ANG00680" }), sum(new[] { "ANG00610", "ANG00620", "ANG00630", "ANG00640", "ANG00650", "ANG00660", "ANG00670" }));
-				}
-				finally
-				{
-					System.IO.Directory.Delete(dir, true);
-				}
+				System.Xml.XmlNamespaceManager ns;
+				int answered;
+				System.Xml.XmlNode statement = ETaxTests.WriteIncomeTaxFile("UChkBlueFudosan", out ns, out answered).SelectSingleNode("//s:KOA220", ns);
+				Func<string, string[]> texts = item => statement.SelectNodes(".//s:" + item, ns).Cast<System.Xml.XmlNode>().Select(n => n.InnerText).ToArray();
+				Func<string[], long> sum = items => items.SelectMany(texts).Sum(long.Parse);
+				Assert.Contains("その他の流動負債", texts("ANG00500"));
+				int line = Array.IndexOf(texts("ANG00500"), "その他の流動負債");
+				Assert.Equal(new[] { "10000", "25000" }, new[] { texts("ANG00560")[line], texts("ANG00640")[line] });
+				Assert.Equal(sum(new[] { "ANG00580" }), sum(new[] { "ANG00530", "ANG00540", "ANG00550", "ANG00560", "ANG00570" }));
+				Assert.Equal(sum(new[] { "ANG00680" }), sum(new[] { "ANG00610", "ANG00620", "ANG00630", "ANG00640", "ANG00650", "ANG00660", "ANG00670" }));
 			});
 		}
 	}

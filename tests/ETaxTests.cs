@@ -213,6 +213,45 @@ public class ETaxTests
         ((System.Windows.Forms.IButtonControl)screen.Controls.Find("btrBtnOutputEtax", true)[0]).PerformClick();
     }
 
+    /// <summary>The e-Tax screen shown on the open data file and its income-tax file written (WriteFromScreen) into a new folder, the user
+    /// answering Yes to "create the e-Tax data?" and OK to what follows: the file read back (namespaces s: shotoku, gen: general) and the
+    /// number of boxes answered.</summary>
+    internal static XmlDocument WriteIncomeTaxFile(string statementTick, out XmlNamespaceManager ns, out int answered)
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        try
+        {
+            var boxes = new System.Collections.Generic.List<string>();
+            using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                screen.Show();
+                answer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                        if (open.Modal)
+                            foreach (var button in All(open).OfType<System.Windows.Forms.Button>())
+                                if (button.Text.Replace("&", "") == "Yes" || button.Text.Replace("&", "") == "OK") { boxes.Add(button.Text); button.PerformClick(); return; }
+                };
+                answer.Start();
+                WriteFromScreen(screen, dir, "青色太郎", "アオイロタロウ", statementTick);
+                answer.Stop();
+            }
+            answered = boxes.Count;
+            var xml = new XmlDocument();
+            xml.Load(Path.Combine(dir, "r2019_所得税申告.xtx"));
+            ns = new XmlNamespaceManager(xml.NameTable);
+            ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
+            ns.AddNamespace("gen", "http://xml.e-tax.nta.go.jp/XSD/general");
+            return xml;
+        }
+        finally
+        {
+            Directory.Delete(dir, true);
+        }
+    }
+
     // Job 50 in blue mode from the screen (001 ETaxSetting): with the issue's journals, 麹町税務署 chosen and the blue
     // statement ticked, the e-Tax button writes the income-tax file, whose blue statement (KOA210) carries the sales
     // (55,000 + 110,000, tax included as the closing settings read them) and the utilities of 22,000.
@@ -222,43 +261,14 @@ public class ETaxTests
         BlueTaxReturn.Tests.ClosingPrintTests.WithDataFile(delegate
         {
             BlueTaxReturn.Tests.ClosingTests.BookIssueYear();
-            string dir = Path.Combine(Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            try
-            {
-                using (var screen = new BlueTaxReturn.Closing.ETax.ETaxSetting())
-                using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
-                {
-                    screen.Show();
-                    var boxes = new System.Collections.Generic.List<string>();
-                    // the user answers Yes to "create the e-Tax data?" and OK to what follows
-                    answer.Tick += (s, e) =>
-                    {
-                        foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
-                            if (open.Modal)
-                                foreach (var button in All(open).OfType<System.Windows.Forms.Button>())
-                                    if (button.Text.Replace("&", "") == "Yes" || button.Text.Replace("&", "") == "OK") { boxes.Add(button.Text); button.PerformClick(); return; }
-                    };
-                    answer.Start();
-                    WriteFromScreen(screen, dir, "青色太郎", "アオイロタロウ", "UChkBlueIppan");
-                    answer.Stop();
-                    Assert.Equal(2, boxes.Count);
-                }
-
-                var xml = new XmlDocument();
-                xml.Load(Path.Combine(dir, "r2019_所得税申告.xtx"));
-                var ns = new XmlNamespaceManager(xml.NameTable);
-                ns.AddNamespace("s", "http://xml.e-tax.nta.go.jp/XSD/shotoku");
-                ns.AddNamespace("gen", "http://xml.e-tax.nta.go.jp/XSD/general");
-                Assert.Equal("01101", xml.SelectSingleNode("//s:IT/s:ZEIMUSHO/gen:zeimusho_CD", ns).InnerText);
-                XmlNode statement = xml.SelectSingleNode("//s:KOA210", ns);
-                Assert.Equal((55000 + 110000).ToString(), statement.SelectSingleNode(".//s:AMF00100", ns).InnerText);   // 売上（収入）金額
-                Assert.Equal("22000", statement.SelectSingleNode(".//s:AMF00210", ns).InnerText);                      // 水道光熱費
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
+            XmlNamespaceManager ns;
+            int answered;
+            XmlDocument xml = WriteIncomeTaxFile("UChkBlueIppan", out ns, out answered);
+            Assert.Equal(2, answered);
+            Assert.Equal("01101", xml.SelectSingleNode("//s:IT/s:ZEIMUSHO/gen:zeimusho_CD", ns).InnerText);
+            XmlNode statement = xml.SelectSingleNode("//s:KOA210", ns);
+            Assert.Equal((55000 + 110000).ToString(), statement.SelectSingleNode(".//s:AMF00100", ns).InnerText);   // 売上（収入）金額
+            Assert.Equal("22000", statement.SelectSingleNode(".//s:AMF00210", ns).InnerText);                      // 水道光熱費
         });
     }
 

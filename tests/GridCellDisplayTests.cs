@@ -14,8 +14,8 @@ namespace BlueTaxReturn.Tests
 	/// <summary>
 	/// マスタ設定's grids as the user sees them: the 表示 column of 貸借科目設定's sub-account grid (its editor an UltraCheckEditor)
 	/// is a check box and its disabled 科目貸借 column (a sub-account takes its account's side) shows no drop-down button that
-	/// would open nothing; 開始残高設定's cell editor stays on
-	/// its cell while the rows scroll, and the rows shown after 適用 are where its vertical scroll bar stands.
+	/// would open nothing; 開始残高設定's cell editor stays on its cell while the rows scroll, and the rows shown after 適用 are where
+	/// its vertical scroll bar stands.
 	/// </summary>
 	public class GridCellDisplayTests : TemplateDataTest
 	{
@@ -62,7 +62,6 @@ namespace BlueTaxReturn.Tests
 							if (shot.GetPixel(x, y) != back) inked++;
 					Assert.Equal(0, inked);
 				}
-
 			}
 			Assert.Empty(unexpected);
 		}
