@@ -171,7 +171,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the account's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
-		private static void ClickAccount(CommonUICtrl.Tree.GarderioTreeView tree, Func<BlueTaxReturnDataSet.BTR_ACCOUNTRow, bool> pick)
+		internal static void ClickAccount(CommonUICtrl.Tree.GarderioTreeView tree, Func<BlueTaxReturnDataSet.BTR_ACCOUNTRow, bool> pick)
 		{
 			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => pick((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag));
 			tree.TreeBase.ActiveNode = null;

@@ -40,10 +40,10 @@ namespace BlueTaxReturn.Tests
 				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
 				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
 				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				ClickDeposit(tree);
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_ID == OrdinaryDeposit);
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
 				MasterTests.Apply(host);
-				ClickDeposit(tree);
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_ID == OrdinaryDeposit);
 
 				UltraGridRow row = grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["SUB_ACC_LABEL"].Text == "Bank A");
 				DataGridViewCell show = view.Rows[row.Index].Cells["IS_SHOW"];
@@ -156,15 +156,6 @@ namespace BlueTaxReturn.Tests
 			Message wheel = Message.Create(view.Handle, 0x20A, (IntPtr)(-120 << 16), (IntPtr)(at.Y << 16 | at.X));
 			typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { wheel });
 			Application.DoEvents();
-		}
-
-		/// <summary>A click on 普通預金's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
-		private static void ClickDeposit(CommonUICtrl.Tree.GarderioTreeView tree)
-		{
-			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == OrdinaryDeposit);
-			tree.TreeBase.ActiveNode = null;
-			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
-			Assert.Same(node, tree.ActiveNode);
 		}
 	}
 }

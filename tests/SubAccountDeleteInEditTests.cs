@@ -37,8 +37,8 @@ namespace BlueTaxReturn.Tests
 		{
 			DeleteDrawerInEdit(false, (host, tree, grid, view) =>
 			{
-				ClickAccount(tree, a => a.ACC_ID == Cash);
-				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_ID == Cash);
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				UserKeys.Click(view, BookInputTests.CellRect(view, "IS_SHOW", Row(grid, "Till").Index));
 				Assert.Equal("Till", grid.ActiveRow.Cells["SUB_ACC_LABEL"].Text);
 			});
@@ -100,14 +100,14 @@ namespace BlueTaxReturn.Tests
 				var tree = MasterTests.Field<CommonUICtrl.Tree.GarderioTreeView>(tab, "CTreeAccSetting");
 				var grid = MasterTests.Field<CommonUICtrl.BTRControls.BTRGrid>(tab, "UGridSubAcc");
 				DataGridView view = DayBookTests.FindControls<DataGridView>(grid).Single();
-				ClickAccount(tree, a => a.ACC_ID == Cash);
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_ID == Cash);
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddAcc").PerformClick();
-				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
 				MasterTests.Field<ToolStripMenuItem>(tab, "toolStrpMnitmAddSubAcc").PerformClick();
 				MasterTests.Apply(host);
 
-				ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
+				AccountDeleteInUseTests.ClickAccount(tree, a => a.ACC_LABEL == "Safe Box");
 				if (clickShowBoxes)
 					foreach (string label in new[] { "Till", "Drawer" })
 						UserKeys.Click(view, BookInputTests.CellRect(view, "IS_SHOW", Row(grid, label).Index));
@@ -134,15 +134,6 @@ namespace BlueTaxReturn.Tests
 			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, 0x204, (IntPtr)2, at) });
 			wndProc.Invoke(target, new object[] { Message.Create(target.Handle, 0x205, IntPtr.Zero, at) });
 			Application.DoEvents();
-		}
-
-		/// <summary>A click on the account's row in the tree (on its 貸借 cell), which makes it the tree's active node.</summary>
-		private static void ClickAccount(CommonUICtrl.Tree.GarderioTreeView tree, Func<BlueTaxReturnDataSet.BTR_ACCOUNTRow, bool> pick)
-		{
-			UltraTreeNode node = MasterTests.AllNodes(tree.TreeBase.Nodes).Single(n => pick((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag));
-			tree.TreeBase.ActiveNode = null;
-			UserKeys.Click(tree.TreeBase, node.Cells["ACC_DRCR"].UIElement.Rect);
-			Assert.Same(node, tree.ActiveNode);
 		}
 	}
 }
