@@ -571,6 +571,44 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>
+		/// Issue 72: 普通預金 opened at 1,000 before its first sub-account (Mizuho) was added. The page lists that balance as
+		/// 指定なし beside Mizuho, and 元入金 saved when Mizuho and 現金 are typed counts it.
+		/// </summary>
+		[Fact]
+		public void MasterBeginningBalanceTab_ABalanceOnNoSubAccount_IsListedAndCountedInTheCapital()
+		{
+			const int Cash = 1110001, Capital = 2210000;
+			var unexpected = new List<string>();
+			using (CommonChild host = OpenMasterWindow())
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit).Cells["AMOUNT"], "1000");
+				grid.PerformAction(UltraGridAction.ExitEditMode);
+				Apply(host);
+			}
+			SummaryTests.Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, 1, 2, 'Mizuho', 1, 1)", OrdinaryDeposit);
+			SummaryTests.Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", OrdinaryDeposit);
+			using (CommonChild host = OpenScreen("MasterSettings"))
+			using (Answer<NoDialog>(d => { }, unexpected))
+			{
+				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
+				UltraGridRow[] deposit = grid.Rows.Cast<UltraGridRow>().Where(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit).ToArray();
+				Assert.Equal(new[] { "指定なし 1,000", "Mizuho 0" }, deposit.Select(r => r.Cells["SUB_ACC_LABEL"].Text + " " + r.Cells["AMOUNT"].Text).ToArray());
+				Type(grid, deposit[1].Cells["AMOUNT"], "50000");
+				Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == Cash).Cells["AMOUNT"], "5000");
+				grid.PerformAction(UltraGridAction.ExitEditMode);
+				Apply(host);
+			}
+			Assert.Empty(unexpected);
+			using (CommonChild host = OpenScreen("YearTrialBalance"))
+			{
+				var rows = ((UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single()).Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject);
+				Assert.Equal(new[] { 51000.0, 56000.0 }, new[] { OrdinaryDeposit, Capital }.Select(id => Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == id)["START_BALANCE"])).ToArray());
+			}
+		}
+
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>
 		private static void Type(UltraGrid grid, UltraGridCell cell, string text)
 		{

@@ -84,6 +84,11 @@ namespace BlueTaxReturn.Master
 				{
 					AddListRow(accRow, 0, "");
 				}
+				else if (dtSubAcc.Select(string.Format("{0} = {1} AND {2} = 0", ACC_ID, accId, SUB_ACC_ID)).Length == 0 && GetBalance(accId, 0) != 0)
+				{
+					// 補助科目なしで繰り越した・補助科目を作る前に入れた残高 (補助科目別の試算表の「指定なし」)
+					AddListRow(accRow, 0, "指定なし");
+				}
 				foreach (DataRow subRow in subRows)
 				{
 					AddListRow(accRow, Convert.ToInt32(subRow[SUB_ACC_ID]), subRow[SUB_ACC_LABEL].ToString());
@@ -109,12 +114,18 @@ namespace BlueTaxReturn.Master
 		private void AddListRow(DataRow accRow, int subAccId, string subAccLabel)
 		{
 			int accId = Convert.ToInt32(accRow[ACC_ID]);
+			m_dtList.Rows.Add(accId, subAccId, Convert.ToInt32(accRow[ACC_DRCR]), accRow[ACC_LABEL], subAccLabel, GetBalance(accId, subAccId));
+		}
+
+		/// <summary>科目 (補助科目) の開始残高 (借方 - 貸方)</summary>
+		private double GetBalance(int accId, int subAccId)
+		{
 			double amount = 0;
 			foreach (BlueTaxReturnDataSet.BTR_BALANCE_AMOUNTRow balanceRow in FindBalanceRows(accId, subAccId))
 			{
 				amount += balanceRow.DEBIT_AMOUNT - balanceRow.CREDIT_AMOUNT;
 			}
-			m_dtList.Rows.Add(accId, subAccId, Convert.ToInt32(accRow[ACC_DRCR]), accRow[ACC_LABEL], subAccLabel, amount);
+			return amount;
 		}
 
 		private DataRow[] FindBalanceRows(int accId, int subAccId)
