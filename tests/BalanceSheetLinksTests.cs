@@ -29,14 +29,8 @@ namespace BlueTaxReturn.Tests
 				TypeOpeningBalances(Advance, 30000, Deposit, 100000);
 				ClosingTests.BookIssueYear();
 
-				double[] trial;
-				using (CommonChild host = MasterTests.OpenScreen("YearTrialBalance"))
-				{
-					var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
-					DataRow[] rows = grid.Rows.Cast<UltraGridRow>().Select(r => ((DataRowView)r.ListObject).Row).ToArray();
-					Func<int, string, double> amount = (acc, column) => Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == acc)[column]);
-					trial = new[] { amount(AssetsTotal, "START_BALANCE"), amount(AssetsTotal, "BALANCE"), amount(LiabilitiesCapitalTotal, "START_BALANCE"), amount(LiabilitiesCapitalTotal, "BALANCE") };
-				}
+				Func<int, string, double> amount = PostingTaxAndTrialBalanceTests.YearBalanceSheet();
+				double[] trial = { amount(AssetsTotal, "START_BALANCE"), amount(AssetsTotal, "BALANCE"), amount(LiabilitiesCapitalTotal, "START_BALANCE"), amount(LiabilitiesCapitalTotal, "BALANCE") };
 				Assert.Equal(new[] { 130000.0, 130000 + 33000 + 54000 + 110000 + 8000 }, trial.Take(2));
 
 				Form window;
@@ -71,7 +65,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>期首残高設定: each account's amount typed into its row, then 適用.</summary>
-		private static void TypeOpeningBalances(params int[] accountsAndAmounts)
+		internal static void TypeOpeningBalances(params int[] accountsAndAmounts)
 		{
 			using (CommonChild host = MasterTests.OpenMasterWindow())
 			{

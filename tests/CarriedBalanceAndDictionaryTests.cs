@@ -47,12 +47,7 @@ namespace BlueTaxReturn.Tests
 					grid.PerformAction(UltraGridAction.ExitEditMode);
 					MasterTests.Apply(host);
 				}
-				using (CommonChild host = MasterTests.OpenScreen("YearTrialBalance"))
-				{
-					var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
-					var row = grid.Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject).Single(r => (int)r["ACC_ID"] == Cash);
-					Assert.Equal(40000.0, Convert.ToDouble(row["START_BALANCE"]));
-				}
+				Assert.Equal(40000.0, PostingTaxAndTrialBalanceTests.YearBalanceSheet()(Cash, "START_BALANCE"));
 			});
 		}
 

@@ -563,12 +563,7 @@ namespace BlueTaxReturn.Tests
 				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
 				Assert.Equal("500,000", grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit).Cells["AMOUNT"].Text);
 			}
-			using (CommonChild host = OpenScreen("YearTrialBalance"))
-			{
-				var grid = (UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single();
-				var row = grid.Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject).Single(r => (int)r["ACC_ID"] == OrdinaryDeposit);
-				Assert.Equal(500000.0, Convert.ToDouble(row["START_BALANCE"]));
-			}
+			Assert.Equal(500000.0, PostingTaxAndTrialBalanceTests.YearBalanceSheet()(OrdinaryDeposit, "START_BALANCE"));
 		}
 
 		/// <summary>
@@ -580,14 +575,7 @@ namespace BlueTaxReturn.Tests
 		{
 			const int Cash = 1110001, Capital = 2210000;
 			var unexpected = new List<string>();
-			using (CommonChild host = OpenMasterWindow())
-			using (Answer<NoDialog>(d => { }, unexpected))
-			{
-				var grid = Field<CommonUICtrl.BTRControls.BTRGrid>(OpenMasterTab<Master.MasterBeginningBalanceSettings>(host, "MASTER_TAB_ID_BEGINNING_BALANCE"), "m_grid");
-				Type(grid, grid.Rows.Cast<UltraGridRow>().Single(r => (int)r.Cells["ACC_ID"].Value == OrdinaryDeposit).Cells["AMOUNT"], "1000");
-				grid.PerformAction(UltraGridAction.ExitEditMode);
-				Apply(host);
-			}
+			BalanceSheetLinksTests.TypeOpeningBalances(OrdinaryDeposit, 1000);
 			SummaryTests.Execute("INSERT INTO [BTR_SUB_ACCOUNT] ([PERIOD_ID], [ACC_ID], [SUB_ACC_ID], [STATUS_FLG], [SUB_ACC_LABEL], [ORDER], [IS_SHOW]) VALUES (1, ?, 1, 2, 'Mizuho', 1, 1)", OrdinaryDeposit);
 			SummaryTests.Execute("UPDATE [BTR_ACCOUNT] SET [SUB_ACC_COUNT] = 1 WHERE [PERIOD_ID] = 1 AND [ACC_ID] = ?", OrdinaryDeposit);
 			using (CommonChild host = OpenScreen("MasterSettings"))
@@ -602,11 +590,8 @@ namespace BlueTaxReturn.Tests
 				Apply(host);
 			}
 			Assert.Empty(unexpected);
-			using (CommonChild host = OpenScreen("YearTrialBalance"))
-			{
-				var rows = ((UltraGrid)host.ChildForm.Controls.Find("BTRTreeGridYearBalance", true).Single()).Rows.Cast<UltraGridRow>().Select(r => (System.Data.DataRowView)r.ListObject);
-				Assert.Equal(new[] { 51000.0, 56000.0 }, new[] { OrdinaryDeposit, Capital }.Select(id => Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == id)["START_BALANCE"])).ToArray());
-			}
+			Func<int, string, double> trial = PostingTaxAndTrialBalanceTests.YearBalanceSheet();
+			Assert.Equal(new[] { 51000.0, 56000.0 }, new[] { trial(OrdinaryDeposit, "START_BALANCE"), trial(Capital, "START_BALANCE") });
 		}
 
 		/// <summary>Types the text into the cell as a user does: activates it, enters edit mode and types into the editor.</summary>

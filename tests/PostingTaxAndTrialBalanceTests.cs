@@ -48,7 +48,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>The yearly trial balance (合計残高試算表 > 年間) as its menu entry opens it: an account's figure on its balance-sheet tab.</summary>
-		private static Func<int, string, double> YearBalanceSheet()
+		internal static Func<int, string, double> YearBalanceSheet()
 		{
 			using (CommonChild host = MasterTests.OpenScreen("YearTrialBalance"))
 			{

@@ -84,7 +84,7 @@ namespace BlueTaxReturn.Master
 				{
 					AddListRow(accRow, 0, "");
 				}
-				else if (dtSubAcc.Select(string.Format("{0} = {1} AND {2} = 0", ACC_ID, accId, SUB_ACC_ID)).Length == 0 && GetBalance(accId, 0) != 0)
+				else if (!Array.Exists(subRows, subRow => Convert.ToInt32(subRow[SUB_ACC_ID]) == 0) && GetBalance(accId, 0) != 0)
 				{
 					// 補助科目なしで繰り越した・補助科目を作る前に入れた残高 (補助科目別の試算表の「指定なし」)
 					AddListRow(accRow, 0, "指定なし");
