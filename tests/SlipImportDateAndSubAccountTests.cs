@@ -72,8 +72,8 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 8: with 仕訳入力 open, a 補助科目 added under 現金 in マスタ設定 and applied is offered in the day book's 借方補助科目
-		/// list of a journal on 現金 when the day book's tab is brought forward.
+		/// Item 8: with 仕訳入力 open, a 補助科目 added under 現金 in マスタ設定 and applied (はい to closing the other screens, issue
+		/// 75) is offered in the 借方補助科目 list of a journal on 現金 in 仕訳入力 opened again.
 		/// </summary>
 		[Fact]
 		public void SubAccountAddedInTheMasterSettings_IsOfferedInTheOpenDayBook()
@@ -93,10 +93,12 @@ namespace BlueTaxReturn.Tests
 					dialog.AcceptButton.PerformClick();
 				}, unexpected))
 					MasterTests.Field<ToolStripMenuItem>(screen, "toolStrpMnitmAddSubAcc").PerformClick();
-				MasterTests.Apply(master);
+				using (FixedAssetsTests.AnswerYes(new List<string>()))
+					MasterTests.Apply(master);
+				Assert.True(dayBook.IsDisposed);
 
-				// the day book's tab: a journal on 現金 typed into its new row, then a click on its 借方補助科目 cell
-				MasterTests.ClickTab(main, dayBook);
+				// the day book again: a journal on 現金 typed into its new row, then a click on its 借方補助科目 cell
+				dayBook = MasterTests.OpenInMain(main, "InputDayBook");
 				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(dayBook.ChildForm).Single();
 				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
 				UserKeys.Click(view, BookInputTests.CellRect(view, "JOURNAL_DATE", view.RowCount - 1));

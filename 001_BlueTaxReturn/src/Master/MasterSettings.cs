@@ -37,6 +37,12 @@ namespace BlueTaxReturn.Master
 				// 適用した内容 (事業所名・会計期間) をメイン画面のタイトルに映す
 				Standard.StandardMain main = CommonBaseData.CommonData.ActiveMainForm as Standard.StandardMain;
 				Easy.EasyMain easyMain = CommonBaseData.CommonData.ActiveMainForm as Easy.EasyMain;
+				// 他に開いている画面があれば、閉じてよいかメイン画面に聞く (いいえなら保存しない)
+				BaseForm.BTRMainBaseForm mainForm = CommonBaseData.CommonData.ActiveMainForm as BaseForm.BTRMainBaseForm;
+				if (mainForm != null && !mainForm.ExecuteNotify(this, new QuabeVo.Notify.NotifyEventArgs(this, null, QuabeVo.Notify.NotifyId.MAIN_CHANGE_MASTER)))
+				{
+					return;
+				}
 				if (GetMaster(m_tabCtrl.SelectedTab).OnApply())
 				{
 					if (main != null && this.ParentForm != null)
