@@ -17,13 +17,13 @@ namespace BlueTaxReturn.Tests
 		private static readonly int Month = QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month;
 
 		/// <summary>The day book's tab brought forward, a journal typed into its add row (date, accounts, the amount and Return).</summary>
-		private static int TypeInDayBook(Standard.StandardMain main, CommonChild dayBook)
+		internal static int TypeInDayBook(Standard.StandardMain main, CommonChild dayBook, int debit = Cash, int credit = Sales)
 		{
 			MasterTests.ClickTab(main, dayBook);
 			var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(dayBook.ChildForm).Single();
 			DayBookTests.Type(grid, grid.Rows.TemplateAddRow.Cells["JOURNAL_DATE"], string.Format("2026/{0:00}/05", Month));
-			grid.ActiveRow.Cells["DEBIT_ACC_ID"].Value = Cash;   // what the embedded account selectors write
-			grid.ActiveRow.Cells["CREDIT_ACC_ID"].Value = Sales;
+			grid.ActiveRow.Cells["DEBIT_ACC_ID"].Value = debit;   // what the embedded account selectors write
+			grid.ActiveRow.Cells["CREDIT_ACC_ID"].Value = credit;
 			var view = DayBookTests.FindControls<DataGridView>(grid).Single();
 			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["DISP_DEBIT_AMOUNT"].Index, view.CurrentCell.RowIndex, false));
 			UserKeys.Type(dayBook, "5000\r");

@@ -106,7 +106,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>Opens the screen as the main window does (shown, loaded) and returns the rows of its grid by their data row.</summary>
-		private static DataRowView[] ShowAndRead(Form form, string gridName)
+		internal static DataRowView[] ShowAndRead(Form form, string gridName)
 		{
 			form.Show();
 			Application.DoEvents();
@@ -114,7 +114,7 @@ namespace BlueTaxReturn.Tests
 			return grid.Rows.Cast<UltraGridRow>().Where(r => !r.Hidden).Select(r => (DataRowView)r.ListObject).ToArray();
 		}
 
-		private static double Amount(DataRowView[] rows, int accId, string column)
+		internal static double Amount(DataRowView[] rows, int accId, string column)
 		{
 			return Convert.ToDouble(rows.Single(r => (int)r["ACC_ID"] == accId)[column]);
 		}

@@ -3,7 +3,7 @@ namespace QuabeVo.Notify
     /// <summary>
     /// 通知ID（画面間で交わす通知の種類）
     /// </summary>
-    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示）、ファイルを開く・復元する前に送る LowClose・InformationClose と MAIN_CLOSE（全画面を閉じる）</remarks>
+    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示、集計・家事按分の再読込）、ファイルを開く・復元する前に送る LowClose・InformationClose と MAIN_CLOSE（全画面を閉じる）</remarks>
     public enum NotifyId
     {
         None = 0,
@@ -19,7 +19,7 @@ namespace QuabeVo.Notify
         CHANGE_ON = 10,
         CREATE_BOOK = 11,
         Change_SlipNoForNew = TAB_CLICK,
-        CheckListFormOpen = 13,
+        CheckListFormOpen = TAB_FOCUS,
         CloseDataBase = 14,
         Ctrl_Sgl_Grp_AccIdSubAccId_PeriodMonthFromTo_IsTax = CREATE_BOOK,
         DataKeyChanged = TAB_CLICK,
@@ -63,7 +63,7 @@ namespace QuabeVo.Notify
         OpenTransferSlip = OPEN_TRANSFERSLIP,
         REFRESH_ACC_PERIOD_DATA = 55,
         REFRESH_ACC_PERIOD_MONTH = 56,
-        ReFreshKanjoukamokuChange = 57,
+        ReFreshKanjoukamokuChange = TAB_FOCUS,
         RefreshSubLedger = 58,
         RefreshSubLedgerData = CREATE_BOOK,
         SET_BOOK_PARAMETERS_FOR_DRILL_DOWN = 60,
