@@ -37,14 +37,17 @@ namespace BlueTaxReturn.Tests
 			MasterTests.RunMain(main =>
 			{
 				CommonChild kaji = MasterTests.OpenInMain(main, "ClosingKajiAnbun");
-				var trialBalances = new[] { "YearTrialBalance", "BTRTreeGridYearBalance", "TotalTrialBalance", "BTRTreeGridTotalBalance" };
-				CommonChild[] hosts = { MasterTests.OpenInMain(main, trialBalances[0]), MasterTests.OpenInMain(main, trialBalances[2]) };
+				var trialBalances = new Dictionary<CommonChild, string>
+				{
+					{ MasterTests.OpenInMain(main, "YearTrialBalance"), "BTRTreeGridYearBalance" },
+					{ MasterTests.OpenInMain(main, "TotalTrialBalance"), "BTRTreeGridTotalBalance" },
+				};
 				SlipNumberRefreshTests.TypeInDayBook(main, MasterTests.OpenInMain(main, "InputDayBook"), Communication, Cash);
 
-				for (int i = 0; i < hosts.Length; i++)
+				foreach (KeyValuePair<CommonChild, string> trialBalance in trialBalances)
 				{
-					MasterTests.ClickTab(main, hosts[i]);
-					Assert.Equal(-5000.0, SummaryTests.Amount(SummaryTests.ShowAndRead(hosts[i].ChildForm, trialBalances[2 * i + 1]), Cash, "BALANCE"));
+					MasterTests.ClickTab(main, trialBalance.Key);
+					Assert.Equal(-5000.0, SummaryTests.Amount(SummaryTests.ShowAndRead(trialBalance.Key.ChildForm, trialBalance.Value), Cash, "BALANCE"));
 				}
 				MasterTests.ClickTab(main, kaji);
 				UltraGridRow row = MasterTests.Field<UltraGrid>(kaji.ChildForm, "uGrid").Rows[0];
