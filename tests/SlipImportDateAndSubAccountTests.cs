@@ -76,7 +76,7 @@ namespace BlueTaxReturn.Tests
 		/// 75) is offered in the 借方補助科目 list of a journal on 現金 in 仕訳入力 opened again.
 		/// </summary>
 		[Fact]
-		public void SubAccountAddedInTheMasterSettings_IsOfferedInTheOpenDayBook()
+		public void SubAccountAddedInTheMasterSettings_IsOfferedInTheDayBookOpenedAgain()
 		{
 			var unexpected = new List<string>();
 			MasterTests.RunMain(main =>
