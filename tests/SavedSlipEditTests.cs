@@ -15,7 +15,7 @@ namespace BlueTaxReturn.Tests
 	{
 		private const int Sales = 3111005;
 
-		private static BlueTaxReturnDataSet.BTR_JOURNALRow[] Live()
+		internal static BlueTaxReturnDataSet.BTR_JOURNALRow[] Live()
 		{
 			BlueTaxReturnDataSet.BTR_JOURNALDataTable all = null;
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { all = db.GetJournalDataTable(); return true; });
@@ -32,7 +32,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the row's cell, then the text typed into what has the focus.</summary>
-		private static void TypeInCell(CommonChild host, UltraGrid grid, int row, string column, string text)
+		internal static void TypeInCell(CommonChild host, UltraGrid grid, int row, string column, string text)
 		{
 			var view = DayBookTests.FindControls<DataGridView>(grid).Single();
 			UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns[column].Index, row, false));
@@ -40,7 +40,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>A click on the button, which a disabled button does not take (the click helper would hand it on).</summary>
-		private static void Press(Control button)
+		internal static void Press(Control button)
 		{
 			Assert.True(button.Enabled, button.Name + " is disabled");
 			EasyTests.ClickOnScreen(button);

@@ -115,6 +115,21 @@ namespace JournalCtrl
             btrTESlipCount.Text = string.Format("{0}/{1}", (index < 0 ? m_listSlip.Count : index + 1), Math.Max(m_listSlip.Count, 1));
         }
 
+        /// <summary>画面が前に出たとき: 伝票一覧を読み直し、入力中の行がなければ表示中の伝票も読み直す（なくなった伝票は新しい伝票に）</summary>
+        public override void OnActiveForm()
+        {
+            LoadOptionData();
+            if (UGridJnlEdit.m_dtJournal.GetChanges() == null && (UGridJnlEdit.ActiveRow == null || !UGridJnlEdit.ActiveRow.DataChanged))
+            {
+                if (!m_listSlip.Contains(m_serialID))
+                {
+                    m_serialID = int.MaxValue;
+                }
+                ReloadJnlData();
+            }
+            base.OnActiveForm();
+        }
+
         /// <summary>他画面で伝票が登録された後: 伝票設定を読み直し、新しい伝票を表示中ならその伝票番号を合わせる</summary>
         public void UpdateSlipNo()
         {

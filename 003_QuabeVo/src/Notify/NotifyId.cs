@@ -3,7 +3,7 @@ namespace QuabeVo.Notify
     /// <summary>
     /// 通知ID（画面間で交わす通知の種類）
     /// </summary>
-    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示、集計・家事按分の再読込）、ファイルを開く・復元する前に送る LowClose・InformationClose と MAIN_CLOSE（全画面を閉じる）</remarks>
+    /// <remarks>画面ごとに別の名で受ける同じ通知は同じ値: タブが前に出た時にメイン画面が送る TAB_CLICK（新規伝票No）と TAB_FOCUS（再表示、集計・家事按分・伝票一覧の再読込）、ファイルを開く・復元する前に送る LowClose・InformationClose と MAIN_CLOSE（全画面を閉じる）</remarks>
     public enum NotifyId
     {
         None = 0,
@@ -76,6 +76,6 @@ namespace QuabeVo.Notify
         TAB_OPEN_INPUTDATA = 67,
         TAB_UPDATE_DATA = 68,
         ViewUpdate = 69,
-        dicFormClosed = 70,
+        dicFormClosed = TAB_FOCUS,
     }
 }
