@@ -17,6 +17,19 @@ namespace BlueTaxReturn.Tests
 	{
 		private const int Cash = 1110001, Communication = 3122005;
 
+		/// <summary>The 家事按分 row of the account (事業 50 %, 家事 50 %), saved before the screens open.</summary>
+		internal static void StoreHalfPrivate(int account)
+		{
+			var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
+			BlueTaxReturnDataSet.BTR_KAJI_ANBUNRow share = anbun.NewBTR_KAJI_ANBUNRow();
+			share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
+			share.ACC_ID = account;
+			share.SUB_ACC_ID = 0;
+			share.BUSINESS_RATIO = share.PRIVATE_RATIO = 50;
+			anbun.AddBTR_KAJI_ANBUNRow(share);
+			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateKajiAnbunDataTable(anbun, new DBResult()); return true; });
+		}
+
 		/// <summary>
 		/// 家事按分設定 (通信費, 50 % private) shows the journal's 5,000 as 集計金額 and 2,500 as 家事金額 and 家事按分仕訳作成・転送
 		/// posts 2,500; 合計残高試算表 年間 and 期間累計 show 現金 -5,000.
@@ -24,14 +37,7 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void KajiAnbunAndTrialBalances_BroughtForwardAfterADayBookJournal_ShowIt_AndTheKajiAnbunJournalPostsIt()
 		{
-			var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
-			BlueTaxReturnDataSet.BTR_KAJI_ANBUNRow share = anbun.NewBTR_KAJI_ANBUNRow();
-			share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
-			share.ACC_ID = Communication;
-			share.SUB_ACC_ID = 0;
-			share.BUSINESS_RATIO = share.PRIVATE_RATIO = 50;
-			anbun.AddBTR_KAJI_ANBUNRow(share);
-			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateKajiAnbunDataTable(anbun, new DBResult()); return true; });
+			StoreHalfPrivate(Communication);
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
 			MasterTests.RunMain(main =>

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using BlueTaxReturn.Common;
-using CommonUICtrl.Util;
-using DBAccess.DataSet.BaseDataSet;
-using DBAccess.DBAccessor;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -22,14 +19,7 @@ namespace BlueTaxReturn.Tests
 		[Fact]
 		public void TransferSlip_BroughtForwardAfterTheKajiAnbunSlipIsReplaced_PagesTheStandingSlips_AndKeepsTypedLines()
 		{
-			var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
-			BlueTaxReturnDataSet.BTR_KAJI_ANBUNRow share = anbun.NewBTR_KAJI_ANBUNRow();
-			share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;
-			share.ACC_ID = Communication;
-			share.SUB_ACC_ID = 0;
-			share.BUSINESS_RATIO = share.PRIVATE_RATIO = 50;
-			anbun.AddBTR_KAJI_ANBUNRow(share);
-			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateKajiAnbunDataTable(anbun, new DBResult()); return true; });
+			ScreensBroughtForwardTests.StoreHalfPrivate(Communication);
 			SlipDeleteAndImportIdTests.Store(QuabeVo.BTRConst.JournalType.TransferSlip, 1, 22000);
 			var texts = new List<string>();
 			using (FixedAssetsTests.AnswerYes(texts))
