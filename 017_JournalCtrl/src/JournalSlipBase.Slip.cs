@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Infragistics.Win.UltraWinGrid;
+using CommonUICtrl.Dictionary;
 using CommonUICtrl.Grid;
 using CommonUICtrl.Selector.ItemSelector;
 using DBAccess.DBAccessor;
@@ -412,6 +413,34 @@ namespace JournalCtrl
             e.FilterColumnKey = "ACC_ID";
             e.FilterOperator = FilterComparisionOperator.Equals;
             e.FilterValues.Add(DataTableUtil.IsNull(acc) ? -1 : (int)acc);
+        }
+
+        /// <summary>辞書の仕訳をアクティブ行から入れる（伝票辞書は明細ごとに1行、足りない行は加える）: 入力と同じく表示用のセルへ、入金伝票は貸方・出金伝票は借方を相手科目として</summary>
+        public override void SetDataToActiveRow(DictionaryElement dicElement)
+        {
+            if (UGridJnlEdit.ActiveRow == null) return;
+            int index = UGridJnlEdit.ActiveRow.IsTemplateAddRow ? UGridJnlEdit.Rows.Count : UGridJnlEdit.ActiveRow.Index;
+            foreach (DictionaryElement line in dicElement.ListDetail ?? new List<DictionaryElement> { dicElement })
+            {
+                if (UGridJnlEdit.Rows.Count <= index && !UGridJnlEdit.PerformAction(UltraGridAction.AddRow)) return;   // the add row is made a row
+                UltraGridRow row = UGridJnlEdit.Rows[index++];
+                if (m_journalType != JournalType.DepositSlip)
+                {
+                    row.Cells["DISP_DEBIT_ACC_ID"].Value = line.DebitAccountId;
+                    row.Cells["DISP_DEBIT_SUB_ACC_ID"].Value = line.DebitSubAccountId;
+                    row.Cells["DISP_DEBIT_AMOUNT"].Value = line.DebitAmount;
+                }
+                if (m_journalType != JournalType.PaymentSlip)
+                {
+                    row.Cells["DISP_CREDIT_ACC_ID"].Value = line.CreditAccountId;
+                    row.Cells["DISP_CREDIT_SUB_ACC_ID"].Value = line.CreditSubAccountId;
+                    row.Cells["DISP_CREDIT_AMOUNT"].Value = line.CreditAmount;
+                }
+                // 摘要・メモは辞書にある時のみ
+                if (!string.IsNullOrEmpty(line.Summary)) row.Cells[UGridJnlEdit.m_dtJournal.SUMMARYColumn.ColumnName].Value = line.Summary;
+                if (line.MemoId.HasValue) row.Cells[UGridJnlEdit.m_dtJournal.MEMO_IDColumn.ColumnName].Value = line.MemoId;
+                row.Update();
+            }
         }
 
         /// <summary>伝票番号を変えたら行へ反映</summary>
