@@ -570,6 +570,10 @@ namespace Infragistics.Win.UltraWinGrid
                     c = view.CurrentCell != null && view.CurrentCell.RowIndex == r ? view.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
                 if (c < 0)
                     return;
+                // a hidden view with no room for a row (a panel closed) takes the row when shown (OnVisibleChanged): Mono's view
+                // would scroll it in from the row above its first one, out of range
+                if (!view.Visible && view.DisplayedRowCount(false) == 0)
+                    return;
                 if (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c)
                 {
                     try
@@ -1181,6 +1185,13 @@ namespace Infragistics.Win.UltraWinGrid
             // Controls the program places on the grid (embedded editors) show above the rows.
             if (e.Control != view)
                 e.Control.BringToFront();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && ActiveRow != null)
+                SyncViewActive();
         }
 
         protected override void OnFontChanged(EventArgs e)
