@@ -352,7 +352,7 @@ namespace BlueTaxReturn.Book
                 m_dicColInfo.Add((int)ColumnDefineInfomation.CREDIT_TAX_CALC_DIV, dt.CREDIT_TAX_CALC_DIVColumn.ColumnName);
                 m_dicColInfo.Add((int)ColumnDefineInfomation.CREDIT_AMOUNT, dt.CREDIT_AMOUNTColumn.ColumnName);
                 m_dicColInfo.Add((int)ColumnDefineInfomation.CREDIT_TAX_AMOUNT, dt.CREDIT_TAX_AMOUNTColumn.ColumnName);
-                m_dicColInfo.Add((int)ColumnDefineInfomation.CREDIT_TAX_ACC_ID, dt.CREDIT_SUB_ACC_IDColumn.ColumnName);
+                m_dicColInfo.Add((int)ColumnDefineInfomation.CREDIT_TAX_ACC_ID, dt.CREDIT_TAX_ACC_IDColumn.ColumnName);
                 
 
 
