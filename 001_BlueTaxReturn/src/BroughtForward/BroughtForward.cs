@@ -46,6 +46,7 @@ namespace BlueTaxReturn.BroughtForward
                                              == System.Windows.Forms.DialogResult.No)
                     {
                         // いいえの場合は処理中断
+                        this.Close();
                         return;
 
                     }
@@ -58,7 +59,8 @@ namespace BlueTaxReturn.BroughtForward
                     if (!pfrmMain.ExecuteNotify(this, btrNotifyMessage))
                     {
                         // Returning here skips base.OnLoad, so Load subscribers do not run. The
-                        // form itself is not closed here.
+                        // form is closed here.
+                        this.Close();
                         return;
 
                     }
