@@ -171,7 +171,7 @@ namespace BlueTaxReturn.Closing
       Dictionary<int, int> filterValueList = new Dictionary<int, int>();
       foreach (BTR_KAJI_ANBUNRow row in this.m_dtKajiAnbun)
       {
-        if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Deleted)
+        if (row.RowState != DataRowState.Deleted && !row.IsACC_IDNull())
         {
           if (!filterValueList.ContainsKey(row.ACC_ID))
           {
@@ -286,6 +286,7 @@ namespace BlueTaxReturn.Closing
       // Events stay off while the paired ratio and amount cells are rewritten, so those writes do
       // not fire this handler again.
       this.uGrid.EventManager.AllEventsEnabled = false;
+      try
       {
         if (cell.Column.Key.Equals(this.m_dtKajiAnbun.BUSINESS_RATIOColumn.ColumnName)
               || cell.Column.Key.Equals(this.m_dtKajiAnbun.PRIVATE_RATIOColumn.ColumnName))
@@ -297,7 +298,10 @@ namespace BlueTaxReturn.Closing
           this.ChangePrivateAmount(cell);
         }
       }
-      this.uGrid.EventManager.AllEventsEnabled = true;
+      finally
+      {
+        this.uGrid.EventManager.AllEventsEnabled = true;
+      }
     }
 
     private void uGrid_AfterExitEditMode(object sender, EventArgs e)
@@ -398,8 +402,8 @@ namespace BlueTaxReturn.Closing
       {
         return;
       }
-      // A null result means no row had both an account and a private amount, and this is reported
-      // as a failure.
+      // A null result means no row had both an account and a private amount, or a journal row
+      // could not be built, and this is reported as a failure.
       BTR_JOURNALDataTable resultTable = WriteToJournal();
       if (resultTable != null)
       {
@@ -571,9 +575,9 @@ namespace BlueTaxReturn.Closing
         row.Cells[m_dtKajiAnbun.PRIVATE_AMOUNTColumn.ColumnName].Value = System.DBNull.Value;
         return;
       }
-      // BALANCE_AMOUNT must hold a double here; a null balance would throw on the unboxing.
-      nowAmount = (double)row.Cells[BALANCE_AMOUNT].Value;
-      // A zero balance forces the amount to 0 and leaves both ratios as they were.
+      // BALANCE_AMOUNT holds a double here; a null balance counts as 0.
+      nowAmount = DBAccess.Util.DataTableUtil.IsNull(row.Cells[BALANCE_AMOUNT].Value) ? 0 : (double)row.Cells[BALANCE_AMOUNT].Value;
+      // A zero or missing balance forces the amount to 0 and leaves both ratios as they were.
       if (nowAmount == 0)
       {
         row.Cells[m_dtKajiAnbun.PRIVATE_AMOUNTColumn.ColumnName].Value = 0;
@@ -878,6 +882,7 @@ namespace BlueTaxReturn.Closing
           catch (Exception exc)
           {
             exc.StackTrace.ToString();
+            return null;
           }
 
         }
