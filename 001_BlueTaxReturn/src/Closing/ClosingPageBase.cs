@@ -230,9 +230,9 @@ namespace BlueTaxReturn.Closing
                 text = (string)oText;
 
             textEditor.Text = text;
-            // Tag holds a boxed long here, unlike the int tags set by the array overload; code
-            // that unboxes Tag with (int) cannot read it.
-            long id = (int)rowView[idName];
+            // Tag holds a boxed int here, like the tags set by the array overload, so code
+            // that unboxes Tag with (int) can read it.
+            int id = (int)rowView[idName];
             textEditor.Tag = id;
 
             return;
@@ -431,6 +431,7 @@ namespace BlueTaxReturn.Closing
                 catch (Exception ex)
                 {
                     string msg = ex.StackTrace;
+                    return false;
                 }
             }
 
