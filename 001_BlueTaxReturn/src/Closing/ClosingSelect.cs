@@ -22,6 +22,8 @@ namespace BlueTaxReturn.Closing
         #region OnLoad
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
+
             // 不動産用を表示するか
             uGroupRealEstate.Visible = BtrSetting.GetBtrSetting().IsUseRealEstate;
 
