@@ -84,7 +84,7 @@ namespace BlueTaxReturn.Closing.ConsumptionTax
                 {
                     // SALES_TAX_METHOD 1 shows the simplified method and 2 the standard method.
                     // Any other value leaves the box empty.
-                    if (m_TaxSettingRow.SALES_TAX_METHOD.GetType() != typeof(System.DBNull))
+                    if (!DataTableUtil.IsNull(m_TaxSettingRow[((BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSDataTable)m_TaxSettingRow.Table).SALES_TAX_METHODColumn]))
                     {
                         if (m_TaxSettingRow.SALES_TAX_METHOD == 1)
                         {
@@ -221,7 +221,10 @@ namespace BlueTaxReturn.Closing.ConsumptionTax
 
                 // The taxation method is copied from the sales tax settings read at open, not from
                 // the text shown.
-                taxh.TAX_DIV = m_TaxSettingRow.SALES_TAX_METHOD;
+                if (m_TaxSettingRow != null)
+                {
+                    taxh.TAX_DIV = m_TaxSettingRow.SALES_TAX_METHOD;
+                }
                 // These casts need both calendars to hold a date. OnLoad fills them whenever the
                 // settings table was read, using today for missing values.
                 taxh.INTERIM_RETURN_FROM = (System.DateTime)this.btrStartCalendarCombo.Value;
@@ -311,7 +314,10 @@ namespace BlueTaxReturn.Closing.ConsumptionTax
                     taxh.REPORT_ID = 4;
                 }
 
-                taxh.TAX_DIV = m_TaxSettingRow.SALES_TAX_METHOD;
+                if (m_TaxSettingRow != null)
+                {
+                    taxh.TAX_DIV = m_TaxSettingRow.SALES_TAX_METHOD;
+                }
                 taxh.INTERIM_RETURN_FROM = (System.DateTime)this.btrStartCalendarCombo.Value;
                 taxh.INTERIM_RETURN_TO = (System.DateTime)this.btrEndCalendarCombo.Value;
 
