@@ -87,7 +87,10 @@ namespace BlueTaxReturn.Closing
         {
             PrepareFinancialStatementsPrint print = new PrepareFinancialStatementsPrint();
                 //印刷前に設定を保存します。
-            SaveSettings();
+            if (!SaveSettings())
+            {
+                return;
+            }
 
             // Checked gives 650000 and unchecked gives 100000, the same pairing AddRow stores. The
             // row has already been written above, so the saved settings and the print agree.
@@ -114,7 +117,15 @@ namespace BlueTaxReturn.Closing
         /// </summary>
         private bool SaveSettings()
         {
-            AddRow(m_SoaSetingsRow);
+            try
+            {
+                AddRow(m_SoaSetingsRow);
+            }
+            catch (Exception t)
+            {
+                CommonUICtrl.Util.BtrMessageBox.ErrorMessageBox("設定の保存に失敗しました。\n" + t.Message);
+                return false;
+            }
             return true;
         }
         #endregion
@@ -229,19 +240,22 @@ namespace BlueTaxReturn.Closing
                     addRow.BLUE_REDUCTION_AMOUNT = 100000;
                 }
 
-                m_dtSoaSettings.Rows.Add(addRow);
+                if (addRow.RowState == DataRowState.Detached)
+                {
+                    m_dtSoaSettings.Rows.Add(addRow);
+                }
                 //期情報
                 addRow.PERIOD_ID = CommonUICtrl.Util.CommonBaseData.CommonData.PeriodRow.ID;
             }
             catch (Exception t)
             {
                 string s = t.StackTrace;
+                throw;
             }
             // DataBaseを更新する
             CommonData.DBDataProcess((DBDataAccess dbAccess) =>
             {
-                // This update sits outside the try above, so it sends the table however the row
-                // filling ended.
+                // This update runs only when the row filling above ended without an exception.
                 dbAccess.UpdateSoaSettingsDataTable(this.m_dtSoaSettings);
                 return true;
             });
