@@ -669,7 +669,7 @@ namespace BlueTaxReturn.Dictionary
 			else
 			{
 				BTR_DICTIONARYRow row = null;
-				for (int i = 0; i < m_dtDictionary.Rows.Count; i++)
+				for (int i = 0; m_dtDictionary != null && i < m_dtDictionary.Rows.Count; i++)
 				{
 					if (((BTR_DICTIONARYRow)m_dtDictionary.Rows[i]).DICTIONARY_ID == m_dicid)
 					{
@@ -893,9 +893,13 @@ namespace BlueTaxReturn.Dictionary
 
 			if (!string.IsNullOrEmpty(this.Search1TextEditor.Text))
 				row.CODE1 = this.Search1TextEditor.Text;
+			else
+				row["CODE1"] = DBNull.Value;
 
 			if (!string.IsNullOrEmpty(this.Search2TextEditor.Text))
 				row.CODE2 = this.Search2TextEditor.Text;
+			else
+				row["CODE2"] = DBNull.Value;
 
 			row.PERIOD_ID = periodId;
 
