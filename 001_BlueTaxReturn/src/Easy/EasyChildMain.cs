@@ -559,6 +559,7 @@ namespace BlueTaxReturn.Easy
                         m_openFormList[i].DispForm.Activate();
 
                         m_indexForm = i + 1;
+                        break;
                     }
                 }
             }
