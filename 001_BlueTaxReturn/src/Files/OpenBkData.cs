@@ -590,7 +590,21 @@ namespace BlueTaxReturn.Files {
       FileInfo selectPeriodFile = new FileInfo(newDbFilePath);
       // The overwrite flag replaces any file already at newPath. The connection was closed just
       // above so the copy target is not held open.
-      selectPeriodFile.CopyTo(newPath, true);
+      try {
+        selectPeriodFile.CopyTo(newPath, true);
+      }
+      catch (System.Exception ex) {
+        BtrMessageBox.WarningMessageBox(ex.Message);
+        // 元ファイルをオープン
+        if (!CommonBaseData.SetDBFileForDBString(orgFilePath)) {
+          this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+          this.Close();
+        }
+        if (baseForm != null) {
+          CommonBaseData.CommonData.SetActiveMainForm(baseForm);
+        }
+        return;
+      }
 
       if (!CommonBaseData.SetDBFileForDBString(newPath)) {
         // 戻す。
