@@ -94,6 +94,8 @@ namespace BlueTaxReturn.Files
             catch (Exception e)
             {
                 var stackTrace = e.StackTrace;
+                BtrMessageBox.ErrorMessageBox(e.Message);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
 
