@@ -290,10 +290,10 @@ namespace BlueTaxReturn.FixedAssets
 			List<int> errIDList = new List<int>();
 			foreach (FA_ACC_SETTINGS_LEFT_OUTER_JOIN_ACC_MSTRow dr in dtFAAccSettingsJoin)
 			{
-				isOk = false;
+				isOk = true;
 
 				//DEP_FLG が「償却有無」
-				if (dr.DEP_FLG != 0)
+				if (dr.IsDEP_FLGNull() || dr.DEP_FLG != 0)
 				{
 					//償却有無
 					if (dr.IsDEP_FLGNull())
