@@ -26,6 +26,7 @@ namespace BlueTaxReturn.FixedAssets
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             CommonData.DBDataProcess((dbAccess) =>
                 {
                     dt_btrFaCalcStg = dbAccess.GetFaCalcSettingsDataTable();
