@@ -47,6 +47,7 @@ namespace BlueTaxReturn.FixedAssets
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             CommonData.DBDataProcess(dbAccess =>
                 {
                     this.m_dtFaJnlStg = (BlueTaxReturnDataSet.BTR_FA_JNL_SETTINGSDataTable)dbAccess.GetFaJnlSettingsDataTable();
@@ -307,6 +308,7 @@ namespace BlueTaxReturn.FixedAssets
             // 画面入力データから保持しているデータテーブルの更新
             this.UpdateLocalDataTablesByFormInputData();
 
+            bool saved = true;
             CommonData.DBDataProcess(dbAccess =>
                 {
                     DBResult resultJnlStg = new DBResult();
@@ -317,6 +319,10 @@ namespace BlueTaxReturn.FixedAssets
                         resultJnlStg.ReplaceIDAndValue((System.Data.DataTable)m_dtFaJnlStg);
                         m_dtFaJnlStg.AcceptChanges();
                     }
+                    else
+                    {
+                        saved = false;
+                    }
 
                     DBResult resultCalcStg = new DBResult();
                     if (dbAccess.UpdateFaCalcSettings(m_dtFaCalcStg, resultCalcStg))
@@ -324,11 +330,22 @@ namespace BlueTaxReturn.FixedAssets
                         resultCalcStg.ReplaceIDAndValue((System.Data.DataTable)m_dtFaCalcStg);
                         m_dtFaCalcStg.AcceptChanges();
                     }
+                    else
+                    {
+                        saved = false;
+                    }
 
                     return true;
                 });
 
-            BtrMessageBox.InfoMessageBox("設定内容の保存が完了しました。");
+            if (saved)
+            {
+                BtrMessageBox.InfoMessageBox("設定内容の保存が完了しました。");
+            }
+            else
+            {
+                BtrMessageBox.ErrorMessageBox("設定内容の保存に失敗しました。");
+            }
         }
 
         private void UpdateLocalDataTablesByFormInputData()
