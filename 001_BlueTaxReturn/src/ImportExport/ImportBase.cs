@@ -315,8 +315,8 @@ namespace BlueTaxReturn.ImportExport {
                 return;
             }
             object work = null;
-            // A parse failure, such as "abc" or a byte value over 255, is swallowed and the column
-            // is not added at all. An empty string stores 0 instead. A type other than int, byte
+            // A parse failure, such as "abc" or a byte value over 255, is recorded as a line error
+            // and the column is not added. An empty string stores 0 instead. A type other than int, byte
             // or double stores a null value.
             try {
                 if (type == typeof(int)) {
@@ -332,6 +332,7 @@ namespace BlueTaxReturn.ImportExport {
                 AddToImportJournal(journal, defineId, work, type);
             } catch(Exception e) {
                 string stack = e.StackTrace;
+                AddLineError(RESULT_LINE_CODE.ERROR_GENERAL, m_readLineNo, valStr);
             }
         }
 
