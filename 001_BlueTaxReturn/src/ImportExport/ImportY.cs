@@ -57,49 +57,50 @@ namespace BlueTaxReturn.ImportExport
 
             // The delimiter and encoding come from the caller; a field containing the delimiter is
             // split according to the parser's delimited-field rules.
-            Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(fileName, encoding);
-
-            parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
-            parser.SetDelimiters(delimiter);
-
-            // 行数
-            m_readLineNo = 0;
-
-            // 説明行を取得する
-            string[] arrayDesc = GetDescLine(parser);
-            if (arrayDesc == null)
+            using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(fileName, encoding))
             {
-                // Without a description row the column mapping cannot be built, so no detail rows
-                // are read.
-                return ImportBase.RESULT_CODE.ERROR_NOT_FIND_DESC;
-            }
+                parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
+                parser.SetDelimiters(delimiter);
 
-            // 説明行からインポートデータの作成
-            bool result = ((MatchingColumnList)m_colMatchingList).LoadImportData(arrayDesc);
-            if (!result)
-            {
-                return ImportBase.RESULT_CODE.ERROR_NO_SUPPORT;
-            }
+                // 行数
+                m_readLineNo = 0;
 
-            // 明細部分取り込みデータ作成
-            returnCode = BuildImportLines(parser);
-
-            // A failing build is reported with the date-specific code when one was flagged, and
-            // otherwise with the code BuildImportLines returned.
-            if (returnCode != ImportBase.RESULT_CODE.SUCCESS)
-            {
-                // 日付エラーのときはリターンコードを変更
-                if (IsErrorNoDate)
+                // 説明行を取得する
+                string[] arrayDesc = GetDescLine(parser);
+                if (arrayDesc == null)
                 {
-                    returnCode = ImportBase.RESULT_CODE.ERROR_NO_DATE;
+                    // Without a description row the column mapping cannot be built, so no detail rows
+                    // are read.
+                    return ImportBase.RESULT_CODE.ERROR_NOT_FIND_DESC;
                 }
-                else if (IsErrorInvalidDate)
+
+                // 説明行からインポートデータの作成
+                bool result = ((MatchingColumnList)m_colMatchingList).LoadImportData(arrayDesc);
+                if (!result)
                 {
-                    returnCode = ImportBase.RESULT_CODE.ERROR_INVALID_DATE;
+                    return ImportBase.RESULT_CODE.ERROR_NO_SUPPORT;
+                }
+
+                // 明細部分取り込みデータ作成
+                returnCode = BuildImportLines(parser);
+
+                // A failing build is reported with the date-specific code when one was flagged, and
+                // otherwise with the code BuildImportLines returned.
+                if (returnCode != ImportBase.RESULT_CODE.SUCCESS)
+                {
+                    // 日付エラーのときはリターンコードを変更
+                    if (IsErrorNoDate)
+                    {
+                        returnCode = ImportBase.RESULT_CODE.ERROR_NO_DATE;
+                    }
+                    else if (IsErrorInvalidDate)
+                    {
+                        returnCode = ImportBase.RESULT_CODE.ERROR_INVALID_DATE;
+                    }
+                    return returnCode;
                 }
                 return returnCode;
             }
-            return returnCode;
         }
 
         /// <summary>
