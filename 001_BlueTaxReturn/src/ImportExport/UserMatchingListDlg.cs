@@ -870,7 +870,7 @@ namespace BlueTaxReturn.ImportExport
             {
                 // The comparison is exact and case-sensitive, and the first element with an equal
                 // label is returned.
-                if (elmnt.MatchingLabel.Equals(label))
+                if (string.Equals(elmnt.MatchingLabel, label))
                 {
                     return elmnt;
                 }
