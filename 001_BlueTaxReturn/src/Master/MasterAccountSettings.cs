@@ -431,6 +431,7 @@ namespace BlueTaxReturn.Master
                 }
             }
 
+            bool bSaveResult = false;
             CommonBaseData.CommonData.DBDataProcess((dbAccess) =>
                 {
                     bool bRes = true;
@@ -494,11 +495,16 @@ namespace BlueTaxReturn.Master
                     {
                         bRes = false;
                     }
+                    bSaveResult = bRes;
                     return bRes;
                 });
 
-            // The settings-changed notice is fired and true is returned whatever the database
-            // result was.
+            // The settings-changed notice is fired and true is returned only when the database
+            // update succeeded.
+            if (!bSaveResult)
+            {
+                return false;
+            }
             FireSettingChanged();
             return true;
         }
@@ -547,13 +553,13 @@ namespace BlueTaxReturn.Master
                         // The previous or next visible node may belong to another parent, for
                         // example the last child of the group above; moving across parents is not
                         // allowed, so such a neighbour is ignored.
-                        if (prevNode != null && !prevNode.Parent.Equals(parNode))
+                        if (prevNode != null && !object.Equals(prevNode.Parent, parNode))
                         {
                             // 上の勘定科目の親が現在の親と違うので無効にする
                             prevNode = null;
                         }
 
-                        if (nextNode != null && !nextNode.Parent.Equals(parNode))
+                        if (nextNode != null && !object.Equals(nextNode.Parent, parNode))
                         {
                             // 下の勘定科目の親が現在の親と違うので無効にする
                             nextNode = null;
