@@ -1950,14 +1950,14 @@ namespace BlueTaxReturn.Master
             // Column order fixes the stacking order. The six CustomPalette colours are applied to
             // these six value columns in the same order.
             table.Columns.Add(KEY_NAME, System.Type.GetType("System.String"));
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "SALES"), System.Type.GetType("System.Int32"));
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "OTHERS"), System.Type.GetType("System.Int32"));
-            // The columns are Int32, so the double amounts are converted on assignment. An amount
-            // above 2,147,483,647 throws, although the editors accept up to 999,999,999,999.
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "SENJUSHA_SALARY"), System.Type.GetType("System.Int32"));
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "EXPENSE"), System.Type.GetType("System.Int32"));
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "COST_OF_SOLD"), System.Type.GetType("System.Int32"));
-            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "INCOME_AMOUNT"), System.Type.GetType("System.Int32"));
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "SALES"), System.Type.GetType("System.Double"));
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "OTHERS"), System.Type.GetType("System.Double"));
+            // The columns are Double, so the double amounts are stored as they are, across the
+            // full range the editors accept, up to 999,999,999,999.
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "SENJUSHA_SALARY"), System.Type.GetType("System.Double"));
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "EXPENSE"), System.Type.GetType("System.Double"));
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "COST_OF_SOLD"), System.Type.GetType("System.Double"));
+            table.Columns.Add(BTRConst.GetResourceString(typeof(BTRConst.PLGraphResource), "INCOME_AMOUNT"), System.Type.GetType("System.Double"));
 
             // The key column is the primary key, so the left row's resource key and the right
             // row's " " must differ, or the second Rows.Add throws.
