@@ -938,6 +938,8 @@ namespace BlueTaxReturn.Print.Report.Blue
 
         private void BuildSoaAmount()
         {
+            m_dicSoaAmount.Clear();
+
             if ((null == m_dtGenSettings) || (null == m_bsBalanceAcc.DataSource))
             {
                 return;
