@@ -758,6 +758,8 @@ namespace BlueTaxReturn.Print.Report.Blue {
             // prints "0" rather than blank.
             m_Sales = new double[TABLE_LINE_CNT];
             m_Stock = new double[TABLE_LINE_CNT];
+            m_totalSales = 0;
+            m_totalStock = 0;
 
             // Each call reloads m_dtBalanceAcc with GetTrialBalanceYearAccDataTable(false) and
             // rebinds m_bsBalanceAcc. The GetAmountByAccId lookups below therefore read this
