@@ -450,13 +450,13 @@ namespace BlueTaxReturn.Print.Report.Blue
 
             // These widths are in base-page units. At scale 1 they add up to the table width of
             // 258 (982 - 724), so the rates sum to 1, as in 150/258 and 108/258.
-            double[] rateHeader = { COST_HEADER_1_WIDTH / width, COST_HEADER_LAST_WIDTH / width };
+            double[] rateHeader = { COST_HEADER_1_WIDTH / (width / baseMag), COST_HEADER_LAST_WIDTH / (width / baseMag) };
             PrintLine1 lineTitle = new PrintLine1(true, true, outWidth, BS_LINE_HIGHT,
                             GetTypeArray_String(2, PrintLine1.DRAW_TYPE.STRING_MID), rateHeader);
             lineTitle.IsOCR = this.IsOCR;
 
             // At scale 1 these also add up to 258: 132 + 18 + 108.
-            double[] rateLine = { COST_COLUMN_WIDTH_1 / width, COST_COLUMN_WIDTH_2 / width, COST_COLUMN_WIDTH_3 / width };
+            double[] rateLine = { COST_COLUMN_WIDTH_1 / (width / baseMag), COST_COLUMN_WIDTH_2 / (width / baseMag), COST_COLUMN_WIDTH_3 / (width / baseMag) };
             PrintLine1 line = new PrintLine1(true, true, outWidth, BS_LINE_HIGHT,
                             GetTypeArray_1_CENTER(), rateLine);
             line.IsOCR = this.IsOCR;
@@ -708,8 +708,9 @@ namespace BlueTaxReturn.Print.Report.Blue
         /// <returns></returns>
         private void BuildSoaAmount()
         {
-            // If either table is missing, nothing is added, and every account prints whatever the
-            // dictionaries already hold, which is 0 when they are empty.
+            // If either table is missing, nothing is added, and every account prints 0.
+            m_dicSoaAmountStart.Clear();
+            m_dicSoaAmount.Clear();
             if (m_dtGenSettings == null || m_bsBalanceAcc.DataSource == null) { return; }
 
             int bs_soaAccId;
@@ -728,8 +729,8 @@ namespace BlueTaxReturn.Print.Report.Blue
                 // both set to SOA ID 10, give 8000 for ID 10.
                 GetAmountByAccId(bs_accId, out bs_amountStart, out bs_amount);
                 
-                // The dictionaries are not cleared in this class, so an existing entry, including
-                // one left from an earlier call, is added to rather than replaced.
+                // The dictionaries are cleared at the start of each call, so an existing entry
+                // comes from an earlier row of this call and is added to rather than replaced.
                 if (m_dicSoaAmountStart.ContainsKey(bs_soaAccId))
                 {
                     m_dicSoaAmountStart[bs_soaAccId] = m_dicSoaAmountStart[bs_soaAccId] + bs_amountStart;
