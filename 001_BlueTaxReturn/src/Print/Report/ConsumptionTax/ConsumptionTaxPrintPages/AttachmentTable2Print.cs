@@ -174,7 +174,7 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
                 }
             }
 
-            return true;
+            return m_SoaConTaxFuhyoRow_Taxsale != null && m_SoaConTaxFuhyoRow_Taxstock != null && m_SoaConTaxFuhyoRow_Deduction != null;
         }
 
         #endregion
