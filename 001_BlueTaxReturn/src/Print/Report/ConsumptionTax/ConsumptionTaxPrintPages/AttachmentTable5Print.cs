@@ -519,7 +519,10 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax.ConsumptionTaxPrintPages
 		{
 			// From here on m_desiriariza holds the deduction values; slots 0 to 11 fill lines (18)
 			// to (29) and slot 12 fills (30).
-			Desirialize(m_SoaConTaxFuhyoRow_Deduction.DATA, m_Fuhyo5Define.StrDeduction);
+			if (Desirialize(m_SoaConTaxFuhyoRow_Deduction.DATA, m_Fuhyo5Define.StrDeduction) == false)
+			{
+				m_desiriariza = new double[m_Fuhyo5Define.StrDeduction.Length];
+			}
 			//控除対象の計算表示
 			//1行目
 			DrawRectangle_includeword(0.142, 0.51,
