@@ -1348,11 +1348,11 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax
         // 事業所等の名称かな
         public const double STOCK_INBUSNAME_RECTANGLE_ONTHELEFT_X = 0.588;     // 枠の左上X座標
         /// <summary>
-        /// This box's right edge, 0.101, is left of its 0.588 left edge, and its top, 0.074, is
-        /// above the name row; it is not shaped like the boxes around it.
+        /// This box runs from 0.588 to 0.854 across and 0.101 to 0.128 down, beside the name box
+        /// in the same row, as the address boxes above it do.
         /// </summary>
-        public const double STOCK_INBUSNAME_RECTANGLE_ONTHELEFT_Y = 0.074;     // 枠の左上Y座標
-        public const double STOCK_INBUSNAME_RECTANGLE_LOWERRIGHT_X = 0.101;    // 枠の右下X座標
+        public const double STOCK_INBUSNAME_RECTANGLE_ONTHELEFT_Y = 0.101;     // 枠の左上Y座標
+        public const double STOCK_INBUSNAME_RECTANGLE_LOWERRIGHT_X = 0.854;    // 枠の右下X座標
         public const double STOCK_INBUSNAME_RECTANGLE_LOWERRIGHT_Y = 0.128;    // 枠の右下Y座標
 
         // 項目
@@ -1667,10 +1667,10 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax
         // 
         public const double STOCK_SALESTAXVAL10_RECTANGLE_ONTHELEFT_X = 0.691;      // 枠の左上X座標
         /// <summary>
-        /// This cell's top, 0.317, is above the top (0.419) of the other cells in the same row, so
-        /// it is 0.130 high and covers earlier rows as well; it does not line up with its row.
+        /// This cell's top, 0.419, is the top of the other cells in the same row, so it lines up
+        /// with its row.
         /// </summary>
-        public const double STOCK_SALESTAXVAL10_RECTANGLE_ONTHELEFT_Y = 0.317;      // 枠の左上Y座標
+        public const double STOCK_SALESTAXVAL10_RECTANGLE_ONTHELEFT_Y = 0.419;      // 枠の左上Y座標
         public const double STOCK_SALESTAXVAL10_RECTANGLE_LOWERRIGHT_X = 0.854;     // 枠の右下X座標
         public const double STOCK_SALESTAXVAL10_RECTANGLE_LOWERRIGHT_Y = 0.447;     // 枠の右下Y座標
         
