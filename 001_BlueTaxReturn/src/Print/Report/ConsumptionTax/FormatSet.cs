@@ -97,11 +97,12 @@ namespace BlueTaxReturn.Print.Report.ConsumptionTax {
                 // Tab indices 0, 1 and 2 follow the AddRange order in InitializeComponent (詳細,
                 // 用紙/余白, 用紙/印刷位置), so reordering the tabs there changes what each index hides. Tab
                 // 0 is only ever set visible here.
-                this.ultraTabControl1.Tabs[0].Visible = true; //詳細
+                this.ultraTabControl1.Tabs[1].Visible = false; //用紙/余白
+                this.ultraTabControl1.Tabs[2].Visible = false; //用紙/印刷位置
             }
             else
             {
-                this.ultraTabControl1.Tabs[1].Visible = false; //用紙/余白
+                this.ultraTabControl1.Tabs[0].Visible = true; //詳細
             }
         }
 
