@@ -829,7 +829,7 @@ namespace BlueTaxReturn.Print.Report.IncomeTaxB
             String[] strDesc = new String[]
             {
                 BTR_ClosingItemName.IncomeTaxB_44,
-                BTR_ClosingItemName.IncomeTaxB_45,    BTR_ClosingItemName.IncomeTaxB_46,    BTR_ClosingItemName.IncomeTaxB_47,    BTR_ClosingItemName.IncomeTaxB_47,    BTR_ClosingItemName.IncomeTaxB_49,    BTR_ClosingItemName.IncomeTaxB_50, BTR_ClosingItemName.IncomeTaxB_51
+                BTR_ClosingItemName.IncomeTaxB_45,    BTR_ClosingItemName.IncomeTaxB_46,    BTR_ClosingItemName.IncomeTaxB_47,    BTR_ClosingItemName.IncomeTaxB_48,    BTR_ClosingItemName.IncomeTaxB_49,    BTR_ClosingItemName.IncomeTaxB_50, BTR_ClosingItemName.IncomeTaxB_51
             };
             // Rows 44-50 read Other_DelayedColumnName[1]-[7] and row 51 reads [9]. Rows 52-53
             // below continue with [10]-[11].
