@@ -1286,7 +1286,7 @@ namespace BlueTaxReturn.Standard
                         item.Settings.AppearancesSmall.Appearance.Image = folerImg;
                     }
 
-                    item = group.Items.Add("Separator" + m_explorerBarSepCount.ToString(), "");
+                    item = group.Items.Add("Separator" + (m_explorerBarSepCount++).ToString(), "");
                     item.Settings.Style = ItemStyle.Separator;
 
                     foreach (FunctionElementTree childElementTree in addElementTree.ChildList)
@@ -1699,7 +1699,7 @@ namespace BlueTaxReturn.Standard
 
                 bool bIsActive = false;
                 MdiTab activeTab = this.GetActiveTab();
-                if (activeTab.Form == mstSet)
+                if (activeTab.Form == dispInfo.Form)
                 {
                     bIsActive = true;
                 }
@@ -2331,6 +2331,12 @@ namespace BlueTaxReturn.Standard
                     }
                 }
                 return;
+            }
+            for (int i = commandIds.Length; i < m_commandButtons.Length; i++)
+            {
+                m_commandButtons[i].Text = "";
+                m_commandButtons[i].Visible = false;
+                m_commandButtons[i].Tag = null;
             }
             for (int i = 0; i < commandIds.Length; i++)
             {
