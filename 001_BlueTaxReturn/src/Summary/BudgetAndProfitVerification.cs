@@ -136,6 +136,7 @@ namespace BlueTaxReturn.Summary
                 }
             }
 
+            base.OnLoad(e);
         }
         //今期の実績を格納するクラス
         private BudgetData m_BudgetResult = new BudgetData();
