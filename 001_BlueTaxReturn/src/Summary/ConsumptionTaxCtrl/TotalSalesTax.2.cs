@@ -714,6 +714,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 				// 軽減税率対応2019/02/04
 				wTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 				m_clsSalesCalc.m_clsSalesMoneyKeigen = new CommonUICtrl.BTRControls.BTRGrid.BTRGrid();
+				m_clsSalesCalc.m_clsSalesMoneyKeigen.Tag = (int)SalesRatioRate.SalesMoney;
 
 				this.m_tpTotalSalesTax.Controls.Add(m_clsSalesCalc.m_clsSalesMoneyKeigen);
 				CreateTitle(0, 0, m_clsSalesCalc.m_clsSalesMoneyKeigen, wTitle);
@@ -722,6 +723,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 				// [課税売上額(8%)]
 				wTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 				m_clsSalesCalc.m_clsSalesMoney8 = new CommonUICtrl.BTRControls.BTRGrid.BTRGrid();
+				m_clsSalesCalc.m_clsSalesMoney8.Tag = (int)SalesRatioRate.SalesMoney;
 
 				this.m_tpTotalSalesTax.Controls.Add(m_clsSalesCalc.m_clsSalesMoney8);
 				CreateTitle(0, 0, m_clsSalesCalc.m_clsSalesMoney8, wTitle);
@@ -729,6 +731,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 				// [課税売上額(10%)]
 				wTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 				m_clsSalesCalc.m_clsSalesMoney10 = new CommonUICtrl.BTRControls.BTRGrid.BTRGrid();
+				m_clsSalesCalc.m_clsSalesMoney10.Tag = (int)SalesRatioRate.SalesMoney;
 
 				this.m_tpTotalSalesTax.Controls.Add(m_clsSalesCalc.m_clsSalesMoney10);
 				CreateTitle(0, 0, m_clsSalesCalc.m_clsSalesMoney10, wTitle);
@@ -758,6 +761,7 @@ namespace BlueTaxReturn.Summary.ConsumptionTaxCtrl
 				wTitle = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
 			
 				m_clsSalesCalc.m_clsSalesRedemption = new CommonUICtrl.BTRControls.BTRGrid.BTRGrid();
+				m_clsSalesCalc.m_clsSalesRedemption.Tag = (int)SalesRatioRate.SalesMoney;
 				this.m_tpTotalSalesTax.Controls.Add(m_clsSalesCalc.m_clsSalesRedemption);
 				CreateTitle(0, 0, m_clsSalesCalc.m_clsSalesRedemption, wTitle);
 				m_clsSalesCalc.m_clsSalesRedemption.ClickCausesActivation = false;
