@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BlueTaxReturn.Resources.Common;
 
@@ -53,7 +54,7 @@ namespace BlueTaxReturn.Wizard.Pages
                 foreach (UserDataSet.WIZARD_ACC_SETTINGRow drBankAccSetting in dtBankAccSetting.Rows)
                 {
                     // 選択された口座設定以外は全て利用不可にしておく
-                    if (!SelectedAccIDList.Contains(drBankAccSetting.ACC_ID.ToString()))
+                    if (!IsSelectedAccID(drBankAccSetting.ACC_ID.ToString()))
                     {
                         // SelectedAccIDList must be set before this runs. Any row whose account is
                         // not in it is hidden from every bank, not just the selected one.
@@ -97,7 +98,7 @@ namespace BlueTaxReturn.Wizard.Pages
                 // Accounts outside SelectedAccIDList are still created, but they start out
                 // inactive.
                 drAdd.ACTIVE_FLG
-                    = (this.SelectedAccIDList.Contains(drAdd.ACC_ID.ToString()))
+                    = (this.IsSelectedAccID(drAdd.ACC_ID.ToString()))
                         ? (byte)1
                         : (byte)0;
 
@@ -137,7 +138,7 @@ namespace BlueTaxReturn.Wizard.Pages
                 drEdit.SUB_ACC_LABEL = drOrg.SUB_ACC_LABEL;
                 // 口座設定が利用可であっても、他の銀行でその口座を使用している場合は利用不可とする
                 drEdit.ACTIVE_FLG
-                    = (SelectedAccIDList.Contains(drEdit.ACC_ID.ToString()))
+                    = (IsSelectedAccID(drEdit.ACC_ID.ToString()))
                         ? drOrg.ACTIVE_FLG
                         : (byte)0;
 
@@ -145,6 +146,20 @@ namespace BlueTaxReturn.Wizard.Pages
             }
 
             return dtEdit;
+        }
+        /// <summary>
+        /// SelectedAccIDList holds the given account ID as a whole number.
+        /// </summary>
+        private bool IsSelectedAccID(string accID)
+        {
+            foreach (string s in Regex.Split(SelectedAccIDList, @"\D+"))
+            {
+                if (s == accID)
+                {
+                    return true;
+                }
+            }
+            return false;
         }
         /// <summary>
         /// V2.1.1:WIZARD_ACCSETTINGの新規SUB_ACC_IDを返す
