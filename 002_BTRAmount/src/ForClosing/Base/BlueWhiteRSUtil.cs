@@ -58,8 +58,8 @@ namespace BTRAmount.ForClosing.Base
             // are on the same basis.
             balanceAmountsTable = dbAccess.GetSummaryBalanceYearAmount(CommonData.IsTaxIncludeForClosing());
             balanceYearAccTable = dbAccess.GetTrialBalanceYearAccDataTable(CommonData.IsTaxIncludeForClosing());
-            if (this.BalanceTable != null && balanceAmountsTable != null) {
-                SetSummaryAmount(accountTable, this.BalanceTable, balanceAmountsTable);
+            if (balanceYearAccTable != null && balanceAmountsTable != null) {
+                SetSummaryAmount(accountTable, balanceYearAccTable, balanceAmountsTable);
             }
             return balanceYearAccTable;
         }
@@ -326,10 +326,10 @@ namespace BTRAmount.ForClosing.Base
                     // nothing, the raw TYPE_NAME is shown.
                     String strItem = row.IsTYPE_NAMENull() ? ""
                         : BTRConst.GetName(typeof(BTRConst.TypeName), row.TYPE_NAME.ToString(), false);
-                    rents[i].Shakuya = String.IsNullOrEmpty(strItem) ? row.TYPE_NAME : strItem;
+                    rents[i].Shakuya = String.IsNullOrEmpty(strItem) && !row.IsTYPE_NAMENull() ? row.TYPE_NAME : strItem;
                     strItem = row.IsUSE_NAMENull() ? ""
                         : BTRConst.GetName(typeof(BTRConst.UseName), row.USE_NAME.ToString(), false);
-                    rents[i].Youto = String.IsNullOrEmpty(strItem) ? row.USE_NAME : strItem;
+                    rents[i].Youto = String.IsNullOrEmpty(strItem) && !row.IsUSE_NAMENull() ? row.USE_NAME : strItem;
                     rents[i].Shozaichi = row.IsLOCATIONNull() ? "" : row.LOCATION;
                     rents[i].Jusho = row.IsLEASEHOLDER_LOCATIONNull() ? "" : row.LEASEHOLDER_LOCATION;
                     rents[i].Shimei = row.IsLEASEHOLDER_NAMENull() ? "" : row.LEASEHOLDER_NAME;
