@@ -702,10 +702,10 @@ namespace BTRAmount.ForClosing.Blue
 				// nothing to the totals.
 				for (int i = 0; i < 6; i++)
 				{
-					DataRow dr = dtSalary.Rows[i];
-
 					try
 					{
+						DataRow dr = dtSalary.Rows[i];
+
 						string name = (DBAccess.Util.DataTableUtil.IsNull(dr[SalaryColumnName[(int)Page2.SALARY_ROW.NAME]])) ? "" : (string)dr[SalaryColumnName[(int)Page2.SALARY_ROW.NAME]];
 						int age = (DBAccess.Util.DataTableUtil.IsNull(dr[SalaryColumnName[(int)Page2.SALARY_ROW.AGE]])) ? 0 : (int)dr[SalaryColumnName[(int)Page2.SALARY_ROW.AGE]];
 						int months = (DBAccess.Util.DataTableUtil.IsNull(dr[SalaryColumnName[(int)Page2.SALARY_ROW.MONTHS]])) ? 0 : (int)dr[SalaryColumnName[(int)Page2.SALARY_ROW.MONTHS]];
@@ -738,10 +738,10 @@ namespace BTRAmount.ForClosing.Blue
 				// row is skipped in the same way as in Area3.
 				for (int i = 0; i < 5; i++)
 				{
-					DataRow dr = dtSenju.Rows[i];
-
 					try
 					{
+						DataRow dr = dtSenju.Rows[i];
+
 						string name = (DBAccess.Util.DataTableUtil.IsNull(dr[SenColumnName[(int)Page2.SENJU_ROW.NAME]])) ? "" : (string)dr[SenColumnName[(int)Page2.SENJU_ROW.NAME]];
 						string tsudukigara = (DBAccess.Util.DataTableUtil.IsNull(dr[SenColumnName[(int)Page2.SENJU_ROW.RELATIONSHIP]])) ? "" : (string)dr[SenColumnName[(int)Page2.SENJU_ROW.RELATIONSHIP]];
 						int age = (DBAccess.Util.DataTableUtil.IsNull(dr[SenColumnName[(int)Page2.SENJU_ROW.AGE]])) ? 0 : (int)dr[SenColumnName[(int)Page2.SENJU_ROW.AGE]];
@@ -1419,19 +1419,21 @@ namespace BTRAmount.ForClosing.Blue
 					if (null != dsConst)
 					{
 						dt = (0 == dsConst.Tables.Count) ? null : dsConst.Tables[0];
+						if (null != dt)
 						foreach (DataRow dr in dt.Rows)
 						{
 							// Area3[0] is never filled here: i is pre-incremented before indexing,
 							// so the Nth const row lands in Area3[N] and takes its label from
 							// rows[N-1]. The array rows continue from the same i, so const and
 							// array rows share one run of slots and labels in that order.
-							this.Area3[++i].SetValue(rows[i - 1].SOA_ACC_LABEL, DBAccess.Util.DataTableUtil.IsNull(dr[1]) ? 0 : (double)dr[1]);
+							this.Area3[++i].SetValue(rows[i - 1].IsSOA_ACC_LABELNull() ? "" : rows[i - 1].SOA_ACC_LABEL, DBAccess.Util.DataTableUtil.IsNull(dr[1]) ? 0 : (double)dr[1]);
 						}
 					}
 					DataTable dt2;
 					if (null != dsArray)
 					{
 						dt2 = (0 == dsArray.Tables.Count) ? null : dsArray.Tables[0];
+						if (null != dt2)
 						foreach (DataRow dr in dt2.Rows)
 						{
 							string str;
@@ -1439,7 +1441,7 @@ namespace BTRAmount.ForClosing.Blue
 							{
 								str = rows[i].SOA_ACC_LABEL;
 							}
-							this.Area3[++i].SetValue(rows[i - 1].SOA_ACC_LABEL, DBAccess.Util.DataTableUtil.IsNull(dr[1]) ? 0 : (double)dr[1]);
+							this.Area3[++i].SetValue(rows[i - 1].IsSOA_ACC_LABELNull() ? "" : rows[i - 1].SOA_ACC_LABEL, DBAccess.Util.DataTableUtil.IsNull(dr[1]) ? 0 : (double)dr[1]);
 						}
 					}
 				}
