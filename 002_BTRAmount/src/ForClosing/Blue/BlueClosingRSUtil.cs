@@ -1091,10 +1091,10 @@ namespace BTRAmount.ForClosing.Blue
                     return;
                 }
 
-                // Exactly two rows are read. Every column is cast directly, so each cell must be
+                // Up to two rows are read. Every column is cast directly, so each cell must be
                 // non-null and of the stored type: string, byte for RENT_TYPE and Int64 for the
                 // amounts.
-                for (int i = 0; i < 2; i++)
+                for (int i = 0; i < 2 && i < dtRent.Rows.Count; i++)
                 {
                     DataRow row = dtRent.Rows[i];
                     string address1 = (string)row[RentColumnName[(int)RENT_ROW.ADDR1]];
