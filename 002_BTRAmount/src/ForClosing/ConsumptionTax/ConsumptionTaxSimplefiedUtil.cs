@@ -761,12 +761,12 @@ namespace BTRAmount.ForClosing.ConsumptionTax
                 // 課税売上高領域
                 foreach (BlueTaxReturnDataSet.BTR_SOA_CON_TAX_FUHYORow rowSoaConTaxFuhyo in m_closingUtil.SoaConFuhyoTax)
                 {
-                    if (DataTableUtil.IsNull(rowSoaConTaxFuhyo.IsITEM_IDNull()))
+                    if (rowSoaConTaxFuhyo.IsITEM_IDNull())
                     {
                         continue;
                     }
                     // 帳票ID
-                    if (!DataTableUtil.IsNull(rowSoaConTaxFuhyo.IsREPORT_IDNull()) && rowSoaConTaxFuhyo.REPORT_ID != (int)m_closingUtil.ReportID)
+                    if (!rowSoaConTaxFuhyo.IsREPORT_IDNull() && rowSoaConTaxFuhyo.REPORT_ID != (int)m_closingUtil.ReportID)
                     {
                         continue;
                     }
