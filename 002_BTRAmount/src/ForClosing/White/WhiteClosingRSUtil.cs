@@ -229,7 +229,7 @@ namespace BTRAmount.ForClosing.White
                     BTR_SOA_ITEMRow row = util.GetSOAItemIdRow(util.SoaItemTable, BlueWhiteUtilBase.SOA_ITEM_ID.WHITE_RE_INTEREST);
                     if (row != null)
                     {
-                        byte[] dataBytes = (byte[])row[util.SoaItemTable.DATAColumn.ColumnName];
+                        byte[] dataBytes = DataTableUtil.IsNull(row[util.SoaItemTable.DATAColumn.ColumnName]) ? null : (byte[])row[util.SoaItemTable.DATAColumn.ColumnName];
                         if (dataBytes != null)
                         {
                             DataSet ds = null;
