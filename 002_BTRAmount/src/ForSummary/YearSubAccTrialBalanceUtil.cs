@@ -124,7 +124,7 @@ namespace BTRAmount.ForSummary
             newRow["ID"] = accDr.ACC_ID;
             newRow.ACC_ID = accDr.ACC_ID;
             newRow.SUB_ACC_ID = 0;
-            newRow.SUB_ACC_LABEL = accDr.ACC_LABEL;
+            newRow.SUB_ACC_LABEL = (accDr.IsACC_LABELNull()) ? "" : accDr.ACC_LABEL;
             newRow["TYPE"] = accDr.SYSTEM_ACC_DIV;
             newRow["PARENT_ACC_ID"] = 0;
             // Pre-increment: the first header gets ORDER_ACC 1, and the caller's sub_order
@@ -195,7 +195,7 @@ namespace BTRAmount.ForSummary
             newRow["ORDER_ACC"] = order_acc;
             // ORDER_SUB_ACC 1000 sorts the total after every sub row, including the 999 row.
             newRow["ORDER_SUB_ACC"] = 1000;
-            newRow.SUB_ACC_LABEL = string.Format("合計[{0}]", accDr.ACC_LABEL);
+            newRow.SUB_ACC_LABEL = string.Format("合計[{0}]", (accDr.IsACC_LABELNull()) ? "" : accDr.ACC_LABEL);
             newRow.ACC_ID = accDr.ACC_ID;
             newRow.SUB_ACC_ID = 0;
             dtDisp.Rows.Add(newRow);
