@@ -163,7 +163,10 @@ namespace BTRDBUpdate.Base
                 progress.ProgressMessage = "データファイルをコンバートしています...";
 
                 //旧データから新データへ情報を移行
-                MoveDataToNewFromOld(updateTableList, progress);
+                if (!MoveDataToNewFromOld(updateTableList, progress))
+                {
+                    throw new DBUpdateException("データファイルの更新に失敗しました。");
+                }
 
                 #endregion
 
@@ -189,7 +192,10 @@ namespace BTRDBUpdate.Base
                 progress.ProgressPoint = 85;
 
                 //新データベースを閉じて、暗号化して入れ替える
-                CloseAndCopyNewDBFile(newDBPathTemp, newDBPath);
+                if (!CloseAndCopyNewDBFile(newDBPathTemp, newDBPath))
+                {
+                    throw new DBUpdateException("データファイルの更新に失敗しました。");
+                }
 
                 //Progressbarの設定
                 progress.ProgressPoint = 90;
@@ -233,7 +239,7 @@ namespace BTRDBUpdate.Base
                 progress.ProgressPoint = 95;
 
                 //新データベースにシステムの参照を変える
-                OpenAndSetSystemNewDBFile(newDBPath);
+                result = OpenAndSetSystemNewDBFile(newDBPath);
                 // The main form read before closing is set again once the reference points at the
                 // new file.
                 CommonBaseData.CommonData.SetActiveMainForm(form);
@@ -457,8 +463,8 @@ namespace BTRDBUpdate.Base
                 //ファイル名があれば
                 if (!String.IsNullOrEmpty(newUserDBPath))
                 {
-                    // A failed encrypted copy is ignored, and the working file is still deleted
-                    // below, so the converted data is then gone.
+                    // A failed encrypted copy returns false before the working file below is
+                    // deleted, so the converted data is kept.
                     try
                     {
                         //新データベースのファイルを暗号化してユーザーのDBパスへ
@@ -466,6 +472,7 @@ namespace BTRDBUpdate.Base
                     }
                     catch
                     {
+                        return false;
                     }
                 }
                 if (!String.IsNullOrEmpty(newWorkDBPath))
@@ -569,8 +576,8 @@ namespace BTRDBUpdate.Base
             //システムの参照を新データベースに変更する
             if (!CommonBaseData.SetDBFileForDBString(newDBFilePath))
             {
-                // On failure only a message is shown; DoDBUpdate does not check this result and
-                // still reports success.
+                // On failure only a message is shown; DoDBUpdate then reports the update as
+                // failed.
                 BtrMessageBox.ErrorMessageBox("データファイルが見つかりませんでした。使用するファイルを選択して実行してください。");
                 return false;
             }
@@ -592,8 +599,8 @@ namespace BTRDBUpdate.Base
             //コネクションがnull
             if (m_NewDBConnection == null)
             {
-                // DoDBUpdate ignores this false result and goes on to close, encrypt and switch to
-                // the new file.
+                // DoDBUpdate treats this false result as a failed update and stops before
+                // switching to the new file.
                 BtrMessageBox.ErrorMessageBox("アップデートに必要な基本データファイルが見つかりませんでした。基本データファイル(Temp.db)を指定してください。");
                 return false;
             }
