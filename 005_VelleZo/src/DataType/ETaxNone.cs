@@ -11,7 +11,7 @@ namespace VelleZo.DataType {
 		}
 
 		protected override IEnumerable<string> ValidateIndividually ( string dataType ) {
-			yield return "";
+			yield break;
 		}
 
 		public override void AppendValue ( XElm elm ) {
