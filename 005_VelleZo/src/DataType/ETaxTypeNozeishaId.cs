@@ -25,7 +25,7 @@ namespace VelleZo.DataType
         {
             foreach (var str in ValidateString(this.m_zeimusho_CD, "税務署", 5, 5, true, false))
                 yield return str;
-            foreach (var str in ValidateString(this.m_zeimusho_NM, "税務署名", 15, 15, false, true))
+            foreach (var str in ValidateString(this.m_zeimusho_NM, "税務署名", 15, null, false, true))
                 yield return str;
             yield break;
         }
