@@ -348,7 +348,7 @@ namespace VelleZo
                     {
                         if (element.Value == null)
                         {
-                            break;
+                            result.Add(string.Format("IDREFで参照されるIT要素の値が設定されていません。タグ：{0}", item.IDRefAttribute));
                         }
                     }
                     else
@@ -535,7 +535,7 @@ namespace VelleZo
             }
             if (0 <= itValue.ABA00070)
             {
-                PutITValue("ABA00070", new ETaxKubun(0));
+                PutITValue("ABA00070", new ETaxKubun(itValue.ABA00070));
             }
             if (string.IsNullOrEmpty(itValue.SEIRIBANGO) == false)
             {
