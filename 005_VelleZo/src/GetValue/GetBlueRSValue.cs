@@ -1093,10 +1093,9 @@ namespace VelleZo.GetValue
                         {
                             if (!string.IsNullOrEmpty(this.ClosingUtil.Page3Amount.Area1[colIndex].Name))
                             {
-                                // The rate goes through Int64 before decimal, so any fractional
-                                // part of HA is dropped. For example, 12.7 becomes 12 and 0.25
-                                // becomes 0. Whatever arrives here has already lost its fraction.
-                                resultList.Add(new ETaxDecimal((decimal)(Int64)this.ClosingUtil.Page3Amount.Area1[colIndex].HA));
+                                // The rate is converted straight to decimal, so its fractional
+                                // part is kept. For example, 0.25 stays 0.25.
+                                resultList.Add(new ETaxDecimal((decimal)this.ClosingUtil.Page3Amount.Area1[colIndex].HA));
                             }
                         }
                         return resultList.Count == 0 ? null : resultList.ToArray();
@@ -1182,8 +1181,8 @@ namespace VelleZo.GetValue
                         {
                             if (!string.IsNullOrEmpty(this.ClosingUtil.Page3Amount.Area1[colIndex].Name))
                             {
-                                // The same double to Int64 to decimal path as the rate column
-                                // applies here. TI is truncated toward zero, so 3.9 becomes 3 and
+                                // The value goes from double to Int64 to decimal here.
+                                // TI is truncated toward zero, so 3.9 becomes 3 and
                                 // -3.9 becomes -3.
                                 resultList.Add(new ETaxDecimal((decimal)(Int64)this.ClosingUtil.Page3Amount.Area1[colIndex].TI));
                             }
