@@ -810,9 +810,9 @@ namespace VelleZo.GetValue
                         nNames2nd1 = ClosingUtil.Page3Amount.Area1[indexCount];
                         if (!string.IsNullOrEmpty(nNames2nd1.Name))
                         {
-                            // HA is cut to a whole number by the cast to long before it becomes a
-                            // decimal. For example, 0.667 is sent as 0.
-                            nnN.Add(new ETaxDecimal((decimal)(long)nNames2nd1.HA));
+                            // HA is turned into a decimal with its fraction kept. For example,
+                            // 0.667 is sent as 0.667.
+                            nnN.Add(new ETaxDecimal((decimal)nNames2nd1.HA));
                         }
                         indexCount++;
                     }
@@ -877,7 +877,7 @@ namespace VelleZo.GetValue
                         nNames2nd1 = ClosingUtil.Page3Amount.Area1[indexCount];
                         if (!string.IsNullOrEmpty(nNames2nd1.Name))
                         {
-                            // TI is cut to a whole number in the same way as HA in AMF01690.
+                            // TI is cut to a whole number by the cast to long.
                             nnN.Add(new ETaxDecimal((decimal)(long)nNames2nd1.TI));
                         }
                         indexCount++;
