@@ -216,11 +216,12 @@ namespace VelleZo.GetValue
                     for (int i = 0; i < ClosingUtil.Page1Amount.Area2.Length - 1; i++)
                     {
                         BlueWhiteRSUtil.RentsReceivedValue Area2 = ClosingUtil.Page1Amount.Area2[i];
-                        // Here rows with DateTime.MinValue are skipped instead of getting a null
-                        // placeholder. The start-date array can therefore be shorter than the
-                        // other AKH arrays, and its indexes shift after the first empty date.
+                        // Rows with DateTime.MinValue get a null placeholder, so the start-date
+                        // array keeps the same length and indexes as the other AKH arrays.
                         if (DateTime.MinValue < Area2.Kikan1)
                             listAKH00080.Add(new ETaxYYMM(GetNengoFromDate(Area2.Kikan1), CommonData.GetJapaneseYear(Area2.Kikan1.Year), Area2.Kikan1.Month));
+                        else
+                            listAKH00080.Add(null);
                     }
                     return listAKH00080.Count == 0 ? null : listAKH00080.ToArray();
                 case "AKH00090":
@@ -230,10 +231,11 @@ namespace VelleZo.GetValue
                     {
                         BlueWhiteRSUtil.RentsReceivedValue Area2 = ClosingUtil.Page1Amount.Area2[i];
                         // The end date uses the same rule as the start date: empty dates are
-                        // dropped, not padded. The two date arrays only line up with each other
-                        // when both dates are empty or both are set on the same rows.
+                        // padded with null, so both date arrays line up with the other rows.
                         if (DateTime.MinValue < Area2.Kikan2)
                             listAKH00090.Add(new ETaxYYMM(GetNengoFromDate(Area2.Kikan2), CommonData.GetJapaneseYear(Area2.Kikan2.Year), Area2.Kikan2.Month));
+                        else
+                            listAKH00090.Add(null);
                     }
                     return listAKH00090.Count == 0 ? null : listAKH00090.ToArray();
                 case "AKH00100":
@@ -665,7 +667,7 @@ namespace VelleZo.GetValue
                     {
                         BlueWhiteUtilBase.DepreciationValue Area1 = ClosingUtil.Page2Amount.Area1[i];
                         if (null != Area1.Name && !string.IsNullOrEmpty(Area1.Name))
-                            listAKK00110.Add(new ETaxDecimal((long)Area1.HA));
+                            listAKK00110.Add(new ETaxDecimal((decimal)Area1.HA));
                     }
                     return listAKK00110.Count == 0 ? null : listAKK00110.ToArray();
                 case "AKK00140":
@@ -965,7 +967,7 @@ namespace VelleZo.GetValue
                     if (0 == ClosingUtil.Page2Amount.Area6.JutakuYou.SouMenseki)
                         return null;
                     else
-                        return new ETaxDecimal((decimal)(short)ClosingUtil.Page2Amount.Area6.JutakuYou.SouMenseki);
+                        return new ETaxDecimal((decimal)ClosingUtil.Page2Amount.Area6.JutakuYou.SouMenseki);
                 case "AKN00100":
                     if (0 == ClosingUtil.Page2Amount.Area6.JutaukIgai.Ikkodate)
                         return null;
