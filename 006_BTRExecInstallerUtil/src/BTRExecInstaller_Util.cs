@@ -309,7 +309,7 @@ namespace BTRExecInstallerUtil
                     length = int.Parse(sizeHeader);
                     progress.AutoStep = false;
                 }
-                string fileName = Path.GetFileName(temp[1]);
+                string fileName = Path.GetFileName(temp[1].Trim().StartsWith("\"") ? temp[1].Trim().Substring(1).Split('"')[0] : temp[1].Split(';')[0].Trim());
                 if (String.IsNullOrEmpty(fileName) || fileName == "." || fileName == "..")
                 {
                     throw new IOException("Content-Disposition にファイル名が含まれていません。");
