@@ -711,6 +711,7 @@ namespace BTRPrint.Base
                         // 終了
                         return;
                     }
+                    return;
                 }
             }
             #endregion
@@ -873,6 +874,10 @@ namespace BTRPrint.Base
             // infragistics仕様のPrintPageイベントのハンドラを定義
             m_uPrintDoc.PrintPage +=
                 new PrintPageEventHandler(this.PrintPage);
+            m_uPrintDoc.BeginPrint +=
+                new PrintEventHandler(this.m_uPrintDoc_BeginPrint);
+            m_uPrintDoc.EndPrint +=
+                new PrintEventHandler(this.m_uPrintDoc_EndPrint);
         }
 
         /// <summary>
@@ -1044,9 +1049,9 @@ namespace BTRPrint.Base
             // 帳票フォント
             m_fontLabel = new Font(m_labelFontName, m_labelFontSize);
             // データ（項目）フォント
-            m_fontDataLabel = new Font(m_dataLabelFontName, m_dataDataFontSize);
+            m_fontDataLabel = new Font(m_dataLabelFontName, m_dataLabelFontSize);
             // データ（アイテム）フォント
-            m_fontDataData = new Font(m_dataDataFontName, m_dataLabelFontSize);
+            m_fontDataData = new Font(m_dataDataFontName, m_dataDataFontSize);
 
             // ブラシ
             m_brushBlack = new SolidBrush(Color.Black);
