@@ -142,6 +142,10 @@ namespace BTRPrint.Book
         /// 仕訳件数
         /// </summary>
         private int m_journalCount;
+        /// <summary>
+        /// 月集計に使う直近の取得データ
+        /// </summary>
+        private Dictionary<BTRPrintId.PRINT_ID, BTRPrintValue> m_monthAmountData;
 
         /// <summary>
         /// 必要なデザイナ変数です。
@@ -258,7 +262,7 @@ namespace BTRPrint.Book
 
             // Under a page range, stop at the last requested page. For range 3–5, page 5 sets
             // HasMorePages to false.
-            if (!m_isPrintAllPages && !isEndPage)
+            if (!m_isPrintAllPages && !isEndPage && !isCancel && !isError)
             {
                 hasMorePages = (m_pageNo < m_printPageEnd);
             }
@@ -542,6 +546,11 @@ namespace BTRPrint.Book
             if (m_isEndJournal == true )
             {
                 Int32 tmpDrawHeight = 0;
+                if (m_isChangeMonth && !isSkip)
+                {
+                    m_isChangeMonth = false;
+                    SetChangeMonthAmount(m_monthAmountData);
+                }
                 if (m_format.IsTax)
                 {
                     //決算月は日付を上げるようにする。
@@ -1066,6 +1075,7 @@ namespace BTRPrint.Book
             {
                 if (m_isChangeMonth || m_isEndJournal)
                 {
+                    m_monthAmountData = inData;
                     SetChangeMonthAmount(inData);
                 }
             }
@@ -1251,7 +1261,7 @@ namespace BTRPrint.Book
             // keys.
             BlueTaxReturnDataSet.BTR_JOURNALDataTable m_Journaltable = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
 
-            if (m_isEndJournal)
+            if (m_isEndJournal && !m_isChangeMonth)
             {
                 // For the final entry no month change was detected, so the month is taken from the
                 // entry's own date.
