@@ -173,14 +173,6 @@ namespace BTRPrint.Book {
                 FirstPage(ppea);
             }
 
-            // Pages before m_printPageStart are consumed by SkipPages, and the per-account page
-            // number is synced to the global one.
-            if (!m_isPrintAllPages && m_pageNo < m_printPageStart) {
-                SkipPages(g, out isCancel, out isError, out isEndPage);
-                m_printAccPageNo = m_pageNo;
-                isSkip = true;
-            }
-
             // -1 means a print run has not yet chosen its first account.
             if (m_listAccIndex == -1) {
                 m_listAccIndex = 0;
@@ -188,6 +180,14 @@ namespace BTRPrint.Book {
                     isEndPage = true;
                     oMorePage = false;
                 }
+            }
+
+            // Pages before m_printPageStart are consumed by SkipPages, and the per-account page
+            // number is synced to the global one.
+            if (!isEndPage && !m_isPrintAllPages && m_pageNo < m_printPageStart) {
+                SkipPages(g, out isCancel, out isError, out isEndPage);
+                m_printAccPageNo = m_pageNo;
+                isSkip = true;
             }
 
             if (!isCancel && !isEndPage && !isSkip) {
