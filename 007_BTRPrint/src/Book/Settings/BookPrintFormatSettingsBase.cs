@@ -40,6 +40,8 @@ namespace BTRPrint.Book.Settings
             // until a box is toggled.
             this.btrCheckPrintPageNo.CheckedChanged += new EventHandler(btrCheckPrintPageNo_CheckedChanged);
             this.btrCheckPrintProcessedDate.CheckedChanged += new EventHandler(btrCheckPrintProcessedDate_CheckedChanged);
+
+            base.OnLoad(e);
         }
 
         void btrCheckPrintPageNo_CheckedChanged(object sender, EventArgs e) {
