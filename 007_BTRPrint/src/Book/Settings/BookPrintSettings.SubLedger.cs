@@ -231,8 +231,9 @@ namespace BTRPrint.Book.Settings
                     {
                         m_bsSubAcc.Filter = string.Format("{0} = {1} OR {2} = {3}", ACC_ID, row[ACC_ID], ACC_ID, 0);
                         mItmSlctrSubAcc.Enabled = true;
-                        // Returning here skips ChangeButtonState, so the print button keeps its
-                        // previous state until the sub-account selection changes.
+                        // The sub-account ticks were just cleared, so the print button stays off
+                        // until a sub-account is chosen.
+                        ChangeButtonState(false);
                         return;
                     }
                 }
