@@ -317,9 +317,9 @@ namespace BTRPrint.Book.Settings
 
                         // 現在の勘定科目が補助科目を持っているなら、適用して良い
                         this.mItmSlctrSubAcc.Enabled = true;
-                        // Returning here skips ChangeButtonState. The print buttons keep their
-                        // current state until a sub-account selection triggers
-                        // SetConditionBySubAcc.
+                        // The print buttons are recomputed here and stay disabled until a
+                        // sub-account selection triggers SetConditionBySubAcc.
+                        this.ChangeButtonState(false);
                         return;
                     }
                 }
