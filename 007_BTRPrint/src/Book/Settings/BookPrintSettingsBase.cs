@@ -54,6 +54,7 @@ namespace BTRPrint.Book.Settings
         //
         public void SetBookInfo(BTRPrintId.BOOK_ID bookId)
         {
+            m_bookId = bookId;
             // Slip types and unlisted IDs leave m_bookName unchanged.
             switch (bookId)
             {
