@@ -90,6 +90,7 @@ namespace BTRPrint.Book.Settings
 
         public BookPrintSettingsGeneralLedger_Tmp()
         {
+            InitializeComponent();
         }
 
         protected override void Dispose(bool disposing)
