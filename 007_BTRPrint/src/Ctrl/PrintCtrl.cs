@@ -285,9 +285,8 @@ namespace BTRPrint.Ctrl
                     break;
 
                 case DRAW_TYPE.STRING_CENTER:
-                    // This passes rect.Left as the centre, so "centred" text is centred on the
-                    // left edge rather than on the box.
-                    int centerX = GetStartXCenter(g, useFont == null ? font : useFont, rect.Left, printText);
+                    // This passes the box's horizontal midpoint as the centre.
+                    int centerX = GetStartXCenter(g, useFont == null ? font : useFont, rect.Left + rect.Width / 2, printText);
                     DrawText(g, useFont == null ? font : useFont, brush, centerX, rect.Y, printText);
                     break;
 
@@ -866,8 +865,8 @@ namespace BTRPrint.Ctrl
                         break;
                     case DRAW_TYPE.STRING_RIGHT:
                     case DRAW_TYPE.DATE:
-                        // Right alignment here measures from x, the left edge, not from x + width,
-                        // so the text ends left of the box.
+                        // Callers pass the right edge as x for right alignment (e.g. drawStartX +
+                        // ctrl.Width), so the text ends at x.
                         int rightX = GetStartXRight(g, font, x, drawText);
                         DrawText(g, font, brush, rightX,centerY,drawText );
                         break;
@@ -899,7 +898,7 @@ namespace BTRPrint.Ctrl
                         break;
                     case DRAW_TYPE.STRING_RIGHT:
                     case DRAW_TYPE.DATE:
-                        int rightX = GetStartXRight(g, font, x, drawText);
+                        int rightX = GetStartXRight(g, font, rect.Right, drawText);
                         DrawText(g, font, brush, rightX, centerY, drawText);
                         break;
                 }
