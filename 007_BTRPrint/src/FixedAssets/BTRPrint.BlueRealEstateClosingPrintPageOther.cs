@@ -524,6 +524,13 @@ namespace BTRPrint.FixedAssets
                 // 物理行数オーバー
                 if (m_dataLineNumInPage == m_lineNo)
                 {
+                    // 最終ページなら合計の印字へ
+                    if (m_isEndIndex == true)
+                    {
+                        isEndPage = (m_lineNo >= this.m_targetLineNum);
+                        break;
+                    }
+
                     // 次ページへ
                     if (!isSkip)
                     {
