@@ -428,7 +428,7 @@ namespace BTRPrint.FixedAssets
                     case PRINT_ID.MEMO:
                         // The memo is wrapped at 35 characters with at most 3 lines, which matches
                         // the three-row MEMO cell.
-                        string str = CommonUICtrl.Util.BTRFixedAssetsUtil.GetWrapString(FARow.Cells["MEMO"].Value.ToString(), 35, 3);
+                        string str = !FARow.Cells["MEMO"].Value.IsNull() ? CommonUICtrl.Util.BTRFixedAssetsUtil.GetWrapString(FARow.Cells["MEMO"].Value.ToString(), 35, 3) : "";
                         pCtrlItem.Value = !FARow.Cells["MEMO"].Value.IsNull() ? str : "";
                         break;
 
@@ -690,7 +690,7 @@ namespace BTRPrint.FixedAssets
             }
             // Reached when the grid runs out before the page is full. The index is advanced the
             // same way as on a full page.
-            m_dataLineNo += this.m_lineNo - 1;
+            m_dataLineNo += Math.Max(this.m_lineNo - 1, 0);
             isEndPage = (this.m_targetLineNum <= this.m_dataLineNo);
 
             if (isSkip == false)
