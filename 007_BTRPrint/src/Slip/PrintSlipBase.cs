@@ -204,6 +204,8 @@ namespace BTRPrint.Slip
             this.m_pageNo = 0;
             this.m_dataLineNo = 0;
             this.m_JournalNo = 0;
+            this.m_printSlipIndex = 0;
+            this.m_pageNoInSlip = 0;
 
             // 印刷ページには制限が掛かっているのか
             this.m_isPrintAllPages = format.PrintAllPages;
@@ -346,6 +348,7 @@ namespace BTRPrint.Slip
                         isAllFeeded = false;
                         hasMorePages = true;
                         m_JournalNo = 0;
+                        m_pageNoInSlip = 0;
                         m_isFirstPage = true;
                     }
                 }
@@ -388,6 +391,10 @@ namespace BTRPrint.Slip
                 this.m_isFirstPage = true;
                 this.m_JournalNo = 0;
                 this.m_lineNo = 0;
+                this.m_pageNoInSlip = 0;
+                // Return to the first slip so the document can be printed again from the preview.
+                this.m_printSlipIndex = 0;
+                PreparePrintSlip();
                 EndPage(ppea);
             }
         }
