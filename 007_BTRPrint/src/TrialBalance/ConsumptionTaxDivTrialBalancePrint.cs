@@ -593,9 +593,12 @@ namespace BTRPrint.TrialBalance
             String.Format("{0} = {1} AND {2} <> 0",
               ColumnNames.ACC_ID, accID, ColumnNames.SUB_ACC_ID));
 
-        // The totals are cleared before this account's rows are drawn, so its summary line covers
-        // only rows drawn from this point on.
-        this.ResetSummaryAmount();
+        // The totals are cleared only when this account starts from its first row, so its summary
+        // line also covers rows drawn on earlier pages.
+        if (0 == m_continueSubAccIndex)
+        {
+          this.ResetSummaryAmount();
+        }
         if (0 < rows.Length)
         {
           beforeLine = GetSubAccPartLineCount(rows);
@@ -613,6 +616,12 @@ namespace BTRPrint.TrialBalance
               rectDraw.Y += DrawSubAccountAmountPart(
                   accID, rows, g, font, brush, pen, penBold, rectDraw, columns,
                   isSkip, out isToNextAcc, out isCancel, out isError);
+
+              if (isToNextAcc == false)
+              {
+                ++m_continueAccIndex;
+                continue;
+              }
 
               // Title and header lines are counted again when this account resumes on the next
               // page. Taking 2 off here keeps m_dataLineNo in step with m_targetLineNum, which
