@@ -284,10 +284,11 @@ namespace BTRPrint.TrialBalance
                     base.m_lineNo++;
                 }
                 // Once the target row count is reached, the page is marked as the last one. The
-                // loop stops before this row's height is added to cy.
+                // loop stops after this row's height is added to cy.
                 if (base.m_lineNo >= base.m_targetLineNum)
                 {
                     isEndPage = true;
+                    cy += h;
                     break;
                 }
 
