@@ -306,6 +306,10 @@ namespace BTRPrint.TrialBalance
 
                     // 科目別班制表を描画
                     lineHeight += DrawBalanceData(accTarget, isSkip, g, m_fontDataData, m_brushBlack, m_pen, m_penBold, rectDraw, out isCancel, out isError);
+                    if (isCancel || isError)
+                    {
+                        return false;
+                    }
 
                     // When an account was split, the page ends after its first part. The rest
                     // resumes from m_continueSubAccIndex.
@@ -393,9 +397,17 @@ namespace BTRPrint.TrialBalance
                     {
                         // [繰越]の行を描画
                         rectDraw.Y += DrawBalance(row, isSkip, true, false, g, font, brush, pen, penBold, rectDraw, summary, out isCancel, out isError);
+                        if (isCancel || isError)
+                        {
+                            return rectDraw.Y - yStart;
+                        }
                     }
                     // 月の明細を描画
                     rectDraw.Y += DrawBalance(row, isSkip, false, false, g, font, brush, pen, penBold, rectDraw, summary, out isCancel, out isError);
+                    if (isCancel || isError)
+                    {
+                        return rectDraw.Y - yStart;
+                    }
                     // This records the last row drawn, so the next page resumes just after it.
                     m_continueSubAccIndex = i;
 
