@@ -256,6 +256,7 @@ namespace BTRPrint.TrialBalance
 						ctrl.Value = (!DBAccess.Util.DataTableUtil.IsNull(accRow[SUB_ACC_LABEL])) ? accRow[SUB_ACC_LABEL] : "";
 						break;
 					case BTRPrintId.PRINT_ID.CarriedForwardTerm:
+					case BTRPrintId.PRINT_ID.CarriedForwardMonth:
 						ctrl.Value = (!DBAccess.Util.DataTableUtil.IsNull(accRow[BALANCE_PREV])) ? accRow[BALANCE_PREV] : 0;
 						break;
 					case BTRPrintId.PRINT_ID.MonthDebitTotal:
