@@ -262,7 +262,7 @@ namespace BTRPrint.Book
             if (!this.m_isPrintAllPages
              && !isEndPrint)
             {
-                hasNext = this.m_pageNo < this.m_printPageEnd;
+                hasNext = hasNext && this.m_pageNo < this.m_printPageEnd;
             }
             ppea.HasMorePages = hasNext;
 
