@@ -360,6 +360,7 @@ namespace ClosingReport.Base
         protected void SetData(BindingSource bs, string colName, long accId, string setValue)
         {
             int pos = bs.Find(colName, accId);
+            if (pos < 0) return;
             // Moving Position also moves every control bound to this BindingSource to the found
             // row.
             bs.Position = pos;
