@@ -438,7 +438,7 @@ namespace ClosingReport.Print.BlueRealEstate
             //  空白勘定科目①　短期借入金グループ　期末(前期)
             if (area2[3] != null && !string.IsNullOrEmpty(area2[3].AccName))
             {
-                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[3], m_fontTyp, area2[6].AccName);
+                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[3], m_fontTyp, area2[3].AccName);
                 // Rows 3-9 are printed only when that slot has a name. An unused slot leaves its
                 // row empty.
                 DrawCtrl(ctrl1Start, g, offsetX[1], offsetY[3], m_fontTyp, area2[3].BeginAmount);
@@ -447,14 +447,14 @@ namespace ClosingReport.Print.BlueRealEstate
             //  空白勘定科目②　短期借入金グループ　期首(当期)
             if (area2[4] != null && !string.IsNullOrEmpty(area2[4].AccName))
             {
-                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[4], m_fontTyp, area2[6].AccName);
+                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[4], m_fontTyp, area2[4].AccName);
                 DrawCtrl(ctrl1Start, g, offsetX[1], offsetY[4], m_fontTyp, area2[4].BeginAmount);
                 DrawCtrl(ctrl1End, g, offsetX[2], offsetY[4], m_fontTyp, area2[4].EndAmount);
             }
             //  空白勘定科目③　短期借入金グループ　期末(前期)
             if (area2[5] != null && !string.IsNullOrEmpty(area2[5].AccName))
             {
-                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[5], m_fontTyp, area2[6].AccName);
+                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[5], m_fontTyp, area2[5].AccName);
                 DrawCtrl(ctrl1Start, g, offsetX[1], offsetY[5], m_fontTyp, area2[5].BeginAmount);
                 DrawCtrl(ctrl1End, g, offsetX[2], offsetY[5], m_fontTyp, area2[5].EndAmount);
             }
@@ -518,7 +518,7 @@ namespace ClosingReport.Print.BlueRealEstate
             //  空白勘定科目①　未払消費税等グループ　期末(前期)
             if (area2[13] != null && !string.IsNullOrEmpty(area2[13].AccName))
             {
-                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[13], m_fontTyp, area2[12].AccName);
+                DrawCtrl(ctrl1Label, g, offsetX[0], offsetY[13], m_fontTyp, area2[13].AccName);
                 DrawCtrl(ctrl1Start, g, offsetX[1], offsetY[13], m_fontTyp, area2[13].BeginAmount);
                 DrawCtrl(ctrl1End, g, offsetX[2], offsetY[13], m_fontTyp, area2[13].EndAmount);
             }
