@@ -1610,6 +1610,10 @@ namespace ClosingReport.Print.BlueRealEstate
                                 ctrl.Value = dRow[this.m_dtRealEstate.LOCATIONColumn.ColumnName].ToString();
                             }
                         }
+                        else
+                        {
+                            ctrl.Value = null;
+                        }
                         break;
                     #endregion
 
@@ -2142,11 +2146,13 @@ namespace ClosingReport.Print.BlueRealEstate
                             }
                             break;
                         case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
-                            if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
+                            if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName])
+                                && this.DblZero != (double)dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName])
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName];
                             }
-                            else if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName]))
+                            else if (!DBAccess.Util.DataTableUtil.IsNull(dRow[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName])
+                                && this.DblZero != (double)dRow[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName])
                             {
                                 calcAmount += (double)dRow[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName];
                             }
