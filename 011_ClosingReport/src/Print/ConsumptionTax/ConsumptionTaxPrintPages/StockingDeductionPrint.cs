@@ -425,8 +425,6 @@ namespace ClosingReport.Print.ConsumptionTax.ConsumptionTaxPrintPages
             // 描画領域
 
             Rectangle rect = new Rectangle(offsetX, offsetY, Width, Height);
-            rect.X += m_drawPageOffsetLeft;
-            rect.Y += m_drawPageOffsetTop;
 
             // 縦書き用の書式を作成
             StringFormat sf = new StringFormat();
