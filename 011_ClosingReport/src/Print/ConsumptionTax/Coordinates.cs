@@ -819,10 +819,10 @@ namespace ClosingReport.Print.ConsumptionTax
         public const Double STOCK_CLOSEVAL6_RECTANGLE_LOWERRIGHT_Y = 0.372;
 
         // 左上
-        public const Double STOCK_NOTSTOCKVAL6_RECTANGLE_ONTHELEFT_X = 0.213;
+        public const Double STOCK_NOTSTOCKVAL6_RECTANGLE_ONTHELEFT_X = 0.546;
         /// <summary>
-        /// In this row the middle box's left edge is 0.213, further left than CLOSEVAL6's 0.366.
-        /// This box's X range therefore covers the left column's area on the same row.
+        /// In this row the middle box's left edge is 0.546, the same as in the other rows.
+        /// This box's X range therefore stays clear of the left column's area on the same row.
         /// </summary>
         public const Double STOCK_NOTSTOCKVAL6_RECTANGLE_ONTHELEFT_Y = 0.339;
         // 右下
@@ -2030,14 +2030,14 @@ namespace ClosingReport.Print.ConsumptionTax
 
         // 譲渡割額の還付
         // 左上（アーク）
-        public const Double INREFUNDBANKSIMPLE11_ARC_ONTHELEFT_X = 0.761;
+        public const Double INREFUNDBANKSIMPLE11_ARC_ONTHELEFT_X = 0.781;
         /// <summary>
-        /// The arcs on the 0.899 to 0.912 row sit side by side. This one ends at X 0.890, while
-        /// SIMPLE12 starts at 0.832, so their bounding boxes overlap in X.
+        /// The arcs on the 0.899 to 0.912 row sit side by side. This one ends at X 0.818, before
+        /// SIMPLE12 starts at 0.832, so their bounding boxes do not overlap in X.
         /// </summary>
         public const Double INREFUNDBANKSIMPLE11_ARC_ONTHELEFT_Y = 0.899;
         // 右下（アーク）
-        public const Double INREFUNDBANKSIMPLE11_ARC_LOWERRIGHT_X = 0.890;
+        public const Double INREFUNDBANKSIMPLE11_ARC_LOWERRIGHT_X = 0.818;
         public const Double INREFUNDBANKSIMPLE11_ARC_LOWERRIGHT_Y = 0.912;
 
         // 所得税の還付
