@@ -266,10 +266,10 @@ namespace ClosingReport.Print.UICtrl
                                 if (!this.IsEnoughWidth(g, str3, font, rect, 0))
                                 {
                                     smallerFont = this.GetSmallerFont(g, str3, font, rect, 0);
-                                    num4 = this.GetStartXRight(g, font, rect.Right, str3);
+                                    num4 = this.GetStartXRight(g, (smallerFont == null) ? font : smallerFont, rect.Right, str3);
                                     rectangle = this.GetRectVCenter(g, (smallerFont == null) ? font : smallerFont, rect, str3);
                                 }
-                                g.DrawString(str3, (smallerFont == null) ? font : smallerFont, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                                g.DrawString(str3, (smallerFont == null) ? font : smallerFont, brush, (float) ((offsetX + rectangle.X) + num4), (float) (offsetY + rectangle.Y));
                             }
                         }
                         break;
@@ -405,6 +405,10 @@ namespace ClosingReport.Print.UICtrl
                             text = text.Substring(index + 1);
                         }
                         text = this.RemoveComma(text);
+                        if (num3 < 0.0)
+                        {
+                            text = "-" + text;
+                        }
                         this.DrawCurrencyBluePL_OCR_2(g, brush, new Rectangle(offsetX, offsetY, rect.Width, rect.Height), text);
                         break;
 
