@@ -2062,6 +2062,10 @@ namespace ClosingReport.Print.WhiteRealEstate
                                 ctrl.Value = re[this.m_dtRealEstate.LOCATIONColumn.ColumnName].ToString();
                             }
                         }
+                        else
+                        {
+                            ctrl.Value = null;
+                        }
                         break;
 
                     // 賃貸先
@@ -2572,12 +2576,14 @@ namespace ClosingReport.Print.WhiteRealEstate
                         // 礼金
                         case PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
                             // Per row only one of the three amounts is added: the first that is
-                            // not null, in the order 礼金, 権利金, 更新料.
-                            if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
+                            // set and non-zero, in the order 礼金, 権利金, 更新料.
+                            if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName])
+                                && !this.DblZero.Equals(re[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
                             {
                                 totalValue += (double)re[this.m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName];
                             }
-                            else if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName]))
+                            else if (!DataTableUtil.IsNull(re[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName])
+                                && !this.DblZero.Equals(re[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName]))
                             {
                                 totalValue += (double)re[this.m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName];
                             }
