@@ -916,7 +916,16 @@ namespace ClosingReport.PrintDialog
                         break;
                     default:
                         // 償却資産の他ページ
-                        BTRConst.PrintClosingBluePageOthers printType = GetPrintType(m_PrintPageNo);
+                        int pageKey = m_listPrintTarget[m_PrintPageNo];
+                        BTRConst.PrintClosingBluePageOthers printType = GetPrintType(pageKey);
+                        if (printType == BTRConst.PrintClosingBluePageOthers.RealEstate)
+                        {
+                            m_PrintIndexRealEstate = GetOthersIndex(pageKey);
+                        }
+                        else
+                        {
+                            m_PrintIndexFixedAssets = GetOthersIndex(pageKey);
+                        }
                         // Must be computed before the matching index is incremented below, because
                         // it compares against the current index.
                         bool isEndIndex = IsEndIndexForPrintOthers(printType);
@@ -1013,6 +1022,21 @@ namespace ClosingReport.PrintDialog
 
             // ここには来ない
             return BTRConst.PrintClosingBluePageOthers.FixedAssets;
+        }
+
+        private int GetOthersIndex(int pageInd)
+        {
+            BTRConst.PrintClosingBluePageOthers pType = GetPrintType(pageInd);
+            int index = 0;
+            for (int i = 0; i < pageInd; i++)
+            {
+                if (((pType == BTRConst.PrintClosingBluePageOthers.FixedAssets) && IsFAPrintPage(i)) ||
+                    ((pType == BTRConst.PrintClosingBluePageOthers.RealEstate) && IsREPrintPage(i)))
+                {
+                    index++;
+                }
+            }
+            return index;
         }
 
         private bool IsFAPrintPage(int pageInd)
