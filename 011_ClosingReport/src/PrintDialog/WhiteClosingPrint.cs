@@ -401,14 +401,22 @@ namespace ClosingReport.PrintDialog
 
                 #region 減価償却費の計算
                 default:
-                    BTRConst.PrintClosingBluePageOthers printType = this.GetPrintType( m_PrintPageNo );
+                    BTRConst.PrintClosingBluePageOthers printType = this.GetPrintType( m_listPrintTarget[ m_PrintPageNo ] );
+                    if ( printType == BTRConst.PrintClosingBluePageOthers.RealEstate )
+                    {
+                        m_PrintIndexRealEstate = this.GetOthersIndex( m_listPrintTarget[ m_PrintPageNo ], printType );
+                    }
+                    else
+                    {
+                        m_PrintIndexFixedAssets = this.GetOthersIndex( m_listPrintTarget[ m_PrintPageNo ], printType );
+                    }
                     bool isEndIndex = IsEndIndexForPrintOthers( printType );
                     if ( this.IsRealEstate )
                     {
                         if ( printType == BTRConst.PrintClosingBluePageOthers.FixedAssets )
                         {
-                            // Each kind keeps its own running index, so depreciation pages and
-                            // income pages count from 0 separately however they are interleaved.
+                            // Each kind takes its index from the page's place among pages of its
+                            // kind, so depreciation pages and income pages count from 0 separately.
                             printeWhiteClosingPage = new WhiteRealEstateClosingPrintPageOther( printType, m_PrintIndexFixedAssets, isEndIndex, IsRealEstate );
                             m_PrintIndexFixedAssets++;
                         }
@@ -498,6 +506,20 @@ namespace ClosingReport.PrintDialog
                 }
             }
             return false;
+        }
+        private int GetOthersIndex( int pageInd, BTRConst.PrintClosingBluePageOthers pType )
+        {
+            int index = 0;
+            for ( int i = 0; i < pageInd; i++ )
+            {
+                bool isSameKind = pType == BTRConst.PrintClosingBluePageOthers.RealEstate
+                    ? this.IsREPrintPage( i ) : this.IsFAPrintPage( i );
+                if ( isSameKind )
+                {
+                    index++;
+                }
+            }
+            return index;
         }
         private bool IsREPrintPage( int pageInd )
         {
