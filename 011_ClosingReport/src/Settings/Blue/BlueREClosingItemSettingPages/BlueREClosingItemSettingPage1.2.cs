@@ -323,6 +323,7 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
 
         public override bool OnSavePageData(bool bWindowClose)
         {
+            bool labelSaved = false;
             CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
             {
                 bool ret = true;
@@ -355,12 +356,20 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
                         ret = false;
                     }
                 }
+                labelSaved = ret;
                 return ret;
             });
+            if (!labelSaved)
+            {
+                return false;
+            }
             // データセットにADD
 
 	        Save();
-            WriteToDB();
+            if (!WriteToDB())
+            {
+                return false;
+            }
 
             return true;
         }
@@ -420,12 +429,17 @@ namespace ClosingReport.Settings.Blue.BlueREClosingItemSettingPages
 
                 DBResult dbResult = new DBResult();
 
+                bool itemSaved = false;
                 CommonData.DBDataProcess(delegate(DBDataAccess dbAccess)
                 {
-                    dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
+                    itemSaved = dbAccess.UpdateSoaItemDataTable(m_dtSoaItem, dbResult);
 
-                    return true;
+                    return itemSaved;
                 });
+                if (!itemSaved)
+                {
+                    return false;
+                }
                 
                 // New IDs and values from the update are copied back into the table before
                 // AcceptChanges clears the change flags, so the next save sends only newer edits.
