@@ -392,7 +392,9 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 
 
             // 利率地方消費税利率割等の切捨て
-            double work = Math.Floor(dTAX_SALE_NUMBET_30037 * dTAX_SALE_PERCENT_00016 / dTAX_SALE_WORD_00007);
+            double work = (dTAX_SALE_WORD_00007 == 0)
+                ? 0
+                : Math.Floor(dTAX_SALE_NUMBET_30037 * dTAX_SALE_PERCENT_00016 / dTAX_SALE_WORD_00007);
 
             double _Result = dTAX_SALE_NUMBET_30036 + work;
 
@@ -454,7 +456,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             /* 課税売上割合が95%を超える場合は全額控除
              * それ以外は設定された控除方式に従って計算する
              */
-            double dTAX_SALE_WORD_00007 = (int)this.btrAmountEditorTaxSaleTotal.Value;
+            double dTAX_SALE_WORD_00007 = this.btrAmountEditorTaxSaleTotal.Value;
             // Setting TaxStock6 and Deduction1/2/4 here fires their ValueChanged handlers. That
             // recomputes Deduction3 and then Deduction7/8, so this handler drives the whole chain
             // below it.
