@@ -213,7 +213,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 // The DBNull type check runs before the typed SALES_TAX_METHOD comparison. Without
                 // it, a null column would throw on read. Values other than 1 or 2 leave the method
                 // text unchanged.
-                if (this.m_TaxSettingRow != null && this.m_TaxSettingRow.SALES_TAX_METHOD.GetType() != typeof(System.DBNull))
+                if (this.m_TaxSettingRow != null && !DataTableUtil.IsNull(this.m_TaxSettingRow["SALES_TAX_METHOD"]))
                 {
                     //取引計算方式の設定
                     if (this.m_TaxSettingRow.SALES_TAX_METHOD == 1)
