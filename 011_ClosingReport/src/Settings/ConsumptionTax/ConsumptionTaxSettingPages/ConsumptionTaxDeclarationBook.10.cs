@@ -138,17 +138,18 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 			catch( Exception ex )
 			{
 				ex.StackTrace.ToString();
+				return false;
 			}
 			finally
 			{
-				// The row is added in finally, so it is stored even when an assignment above
+				// The row is added in finally, so it is in the table even when an assignment above
 				// throws. Columns after the failing one keep their default values in that case.
 				m_dtREMARK_EASYDataTable.Rows.Add(row);
 			}
 
 			// バイナリデータに直して保存
 			m_bytesREMARK_EASY = GetSerializedBytes( m_dsREMARK_EASYDataSet );
-			// The shown code always returns true, even when a value could not be read.
+			// True is returned only when every value could be read.
 			return true;
 		}
       
@@ -217,6 +218,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     catch( Exception ex )
                     {
                         ex.StackTrace.ToString();
+                        return false;
                     }
                     finally
                     {
@@ -285,6 +287,7 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
 					catch( Exception ex )
 					{
 						ex.StackTrace.ToString();
+						return false;
 					}
 					finally
 					{
