@@ -972,10 +972,9 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                         wk1 = this.btrTaxEAmountEditor11.Value - this.btrTaxEAmountEditor8.Value - this.btrTaxEAmountEditor12.Value - this.btrTaxEAmountEditor13.Value;
                     }
 
-                    // Dividing by RET_PERCENT and multiplying back by it applies no rounding,
-                    // because no floor or cast comes in between. The result equals wk1 up to
-                    // floating-point error.
-                    wk2 = wk1 / RET_PERCENT;
+                    // Dividing by RET_PERCENT, truncating toward zero, and multiplying back by it
+                    // cuts wk1 to a multiple of RET_PERCENT, as GetTaxPROVAmount25 does.
+                    wk2 = (long)(wk1 / RET_PERCENT);
                     val = wk2 * RET_PERCENT;
 
                     break;
