@@ -34,9 +34,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                     ctrl.Value = (double)Math.Floor((decimal)(value / RET_PERCENT)) * 100;
                 }
             }
-
-            // 引数の値をセット
-            ctrl.Value = value;
+            else
+            {
+                // 引数の値をセット
+                ctrl.Value = value;
+            }
         }
         #endregion
 
