@@ -284,9 +284,9 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 // of 5,000 gives 4,000. The result is floored after the refund has been netted
                 // off.
                 double nResult1_3 = Math.Floor((nResult1_1 - nResult1_2) * 80 / 100);
-                // This line adds SUM_SUM_AMOUNT for the import-tax row, not SUM_TAX_AMOUNT, even
-                // though the other terms in this sum are tax amounts.
-                double nResult2_1 = (m_rImportTaxForTax != null) ? m_rImportTaxForTax.SUM_SUM_AMOUNT : 0;
+                // This line adds SUM_TAX_AMOUNT for the import-tax row, in line with the other
+                // tax-amount terms in this sum.
+                double nResult2_1 = (m_rImportTaxForTax != null) ? m_rImportTaxForTax.SUM_TAX_AMOUNT : 0;
                 double nResult3_1 = (m_rTaxationForPurchase != null) ? m_rTaxationForPurchase.SUM_SUM_AMOUNT : 0;
                 double nResult3_2 = (m_rTaxRefundForPurchase != null) ? m_rTaxRefundForPurchase.SUM_SUM_AMOUNT * -1 : 0;
                 // 4/105 takes the 4% national share straight out of a tax-inclusive total, e.g.
@@ -300,9 +300,9 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
             double x1 = (m_rTaxationForPurchase != null) ? m_rTaxationForPurchase.SUM_SUM_AMOUNT : 0;
             double x2 = (m_rTaxRefundForPurchase != null) ? m_rTaxRefundForPurchase.SUM_SUM_AMOUNT * -1 : 0;
             double x3 = Math.Floor((x1 - x2) * 4 / 105);
-            // The reverse-calculation path reads the import row for the base rather than the
-            // import row for tax that the accumulation path uses.
-            double x4 = (m_rImportTaxForBase != null) ? m_rImportTaxForBase.SUM_TAX_AMOUNT : 0;
+            // The reverse-calculation path reads the same import row for tax that the
+            // accumulation path uses.
+            double x4 = (m_rImportTaxForTax != null) ? m_rImportTaxForTax.SUM_TAX_AMOUNT : 0;
             double x5 = adjustTaxAmount;
             return x3 + x4 + x5;
         }
