@@ -107,8 +107,8 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 binArray[2] = (byte[]) drAmount[dtTaxation.DATAColumn.ColumnName];
             }
 
-            // ds and dt are declared outside the loop, so if expansion returns null, dt still
-            // holds the previous slot's table.
+            // ds and dt are declared outside the loop; if expansion returns null, the slot is
+            // skipped so no previous slot's table is reused.
             DataSet ds = null;
             DataTable dt = null;
             // The index i doubles as an ITEM_ARRAY_NO value, so binArray order must stay TAX_SALE,
@@ -121,10 +121,11 @@ namespace ClosingReport.Settings.ConsumptionTax.ConsumptionTaxSettingPages
                 }
 
                 ds = BTRConst.ExpandSerializedBytes(binArray[i]);
-                if (null != ds)
+                if (null == ds)
                 {
-                    dt = ds.Tables[0];
+                    continue;
                 }
+                dt = ds.Tables[0];
 
                 // Only the first row of the expanded table is kept for each slot.
                 switch ((AttachmentTable2.ITEM_ARRAY_NO)i)
