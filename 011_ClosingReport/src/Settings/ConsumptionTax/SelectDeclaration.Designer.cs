@@ -463,7 +463,7 @@ namespace ClosingReport.Settings.ConsumptionTax
 
 
                 //課税方式を表示
-                if (m_TaxSettingRow != null && m_TaxSettingRow.SALES_TAX_METHOD.GetType() != typeof(DBNull))
+                if (hasSalesTaxMethod())
                 {
                     if (m_TaxSettingRow.SALES_TAX_METHOD == 1)
                     {
@@ -600,11 +600,14 @@ namespace ClosingReport.Settings.ConsumptionTax
                     soaConTaxRow.REPORT_ID = 2;
                 }
                 //課税方式
-                soaConTaxRow.TAX_DIV = this.m_TaxSettingRow.SALES_TAX_METHOD;
+                if (hasSalesTaxMethod())
+                    soaConTaxRow.TAX_DIV = this.m_TaxSettingRow.SALES_TAX_METHOD;
                 //課税期間開始
-                soaConTaxRow.INTERIM_RETURN_FROM = (DateTime)this.btrStartCalendarCombo.Value;
+                if (this.btrStartCalendarCombo.Value is DateTime)
+                    soaConTaxRow.INTERIM_RETURN_FROM = (DateTime)this.btrStartCalendarCombo.Value;
                 //課税期間終了
-                soaConTaxRow.INTERIM_RETURN_TO = (DateTime)this.btrEndCalendarCombo.Value;
+                if (this.btrEndCalendarCombo.Value is DateTime)
+                    soaConTaxRow.INTERIM_RETURN_TO = (DateTime)this.btrEndCalendarCombo.Value;
                 //更新者
                 soaConTaxRow.UPDATE_USER_ID = 1;
                 //更新日時
@@ -679,11 +682,14 @@ namespace ClosingReport.Settings.ConsumptionTax
                 }
 
                 //課税方式
-                soaConTaxRow.TAX_DIV = this.m_TaxSettingRow.SALES_TAX_METHOD;
+                if (hasSalesTaxMethod())
+                    soaConTaxRow.TAX_DIV = this.m_TaxSettingRow.SALES_TAX_METHOD;
                 //課税期間開始
-                soaConTaxRow.INTERIM_RETURN_FROM = (DateTime)this.btrStartCalendarCombo.Value;
+                if (this.btrStartCalendarCombo.Value is DateTime)
+                    soaConTaxRow.INTERIM_RETURN_FROM = (DateTime)this.btrStartCalendarCombo.Value;
                 //課税期間終了
-                soaConTaxRow.INTERIM_RETURN_TO = (DateTime)this.btrEndCalendarCombo.Value;
+                if (this.btrEndCalendarCombo.Value is DateTime)
+                    soaConTaxRow.INTERIM_RETURN_TO = (DateTime)this.btrEndCalendarCombo.Value;
                 //更新者
                 soaConTaxRow.UPDATE_USER_ID = 1;
                 //更新日時
@@ -703,6 +709,13 @@ namespace ClosingReport.Settings.ConsumptionTax
                 m_constax.Dispose();
                 this.Close();
             }
+        }
+
+
+        private bool hasSalesTaxMethod()
+        {
+            return this.m_TaxSettingRow != null
+                && !this.m_TaxSettingRow.IsNull(((BlueTaxReturnDataSet.BTR_SALES_TAX_SETTINGSDataTable)this.m_TaxSettingRow.Table).SALES_TAX_METHODColumn);
         }
 
 
