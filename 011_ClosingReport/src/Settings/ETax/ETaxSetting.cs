@@ -882,7 +882,7 @@ namespace ClosingReport.Settings.ETax
                 this.pnlConsumptionTax.Location.X,
                 this.pnlConsumptionTax.Location.Y - this.iChangeSize[mode],
                 this.pnlConsumptionTax.Size.Width,
-                this.pnlConsumptionTax.Width
+                this.pnlConsumptionTax.Size.Height
             );
         }
 
