@@ -180,17 +180,21 @@ namespace ClosingReport.Settings.IncomeTax
         /// <param name="bWindowClose">フォーム自身がのクローズ処理を行う場合はTrue </param>
         public override bool OnSaveData(bool bWindowClose)
         {
-            // Pages never opened are still null and are skipped. Their save results are ignored,
-            // so this always reports success.
+            // Pages never opened are still null and are skipped. A failed page does not stop the
+            // others from saving; the result is false if any page failed.
+            bool retValue = true;
             foreach (Form form in PageForms )
             {
                 if (form != null)
                 {
                     ClosingReport.Base.ClosingPageBase page = (ClosingReport.Base.ClosingPageBase)form;
-                    page.OnSavePageData(bWindowClose);
+                    if (!page.OnSavePageData(bWindowClose))
+                    {
+                        retValue = false;
+                    }
                 }
             }
-                       return true;
+                       return retValue;
         }
         #endregion
 
