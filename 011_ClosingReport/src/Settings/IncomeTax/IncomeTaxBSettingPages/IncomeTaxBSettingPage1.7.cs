@@ -357,7 +357,7 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages {
 
       // Assigned after every handler is attached, so ultraCurrencyDeduction_Total starts out
       // including this amount. Saved data loaded in OnLoad later overwrites it.
-      ultraCurrencyDeduction_13.Value = 380000; //デフォルト値をセット
+      ultraCurrencyDeduction_13.Value = 650000; //デフォルト値をセット
     }
 
 		/// <summary>
