@@ -242,7 +242,7 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
                         {
                             if (objArray[i - 1] is BTRNumericEditor)
                             {
-                                ((BTRNumericEditor)objArray[i - 1]).Value = !DataTableUtil.IsNull(dr[columnNameArray[i]]) ? (long)dr[columnNameArray[i]] : 0d;
+                                ((BTRNumericEditor)objArray[i - 1]).Value = !DataTableUtil.IsNull(dr[columnNameArray[i]]) ? Convert.ToInt64(dr[columnNameArray[i]]) : 0d;
                             }
                             else if (objArray[i - 1] is BTRAmountEditor)
                             {
@@ -254,7 +254,7 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
                             }
                             else if (objArray[i - 1] is BTRComboEditor)
                             {
-                                ((BTRComboEditor)objArray[i - 1]).SelectedIndex = DataTableUtil.IsNull(dr[columnNameArray[i]]) ? 0 : (byte)dr[columnNameArray[i]];
+                                ((BTRComboEditor)objArray[i - 1]).SelectedIndex = DataTableUtil.IsNull(dr[columnNameArray[i]]) ? 0 : Convert.ToInt32(dr[columnNameArray[i]]);
                             }
                             else if (objArray[i - 1] is BTROptionSet)
                             {
