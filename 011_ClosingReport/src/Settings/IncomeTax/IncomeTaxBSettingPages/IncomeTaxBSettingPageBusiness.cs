@@ -307,7 +307,7 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 					//提出先税務署
 					dr[ m_dtSoaIncomeTaxBSettings.TAX_OFFICEColumn.ColumnName ] = btrTextTo.Text;
 					//特.納.有り無し
-					dr[ m_dtSoaIncomeTaxBSettings.ZIP_CODE1Column.ColumnName ] = ( byte )btrOptionAddrKind.CheckedIndex;
+					dr[ m_dtSoaIncomeTaxBSettings.TOKUNOUColumn.ColumnName ] = ( byte )btrOptionAddrKind.CheckedIndex;
 					//郵便番号１
 					dr[ m_dtSoaIncomeTaxBSettings.ZIP_CODE1Column.ColumnName ] = uTextZip_1.Text;
 					//郵便番号２
@@ -360,7 +360,7 @@ namespace ClosingReport.Settings.IncomeTax.IncomeTaxBSettingPages
 					//提出要不要チェックボックス
 					dr[ m_dtSoaIncomeTaxBSettings.NO_SENDColumn.ColumnName ] = ( byte )( ( uCheckNoSend.Checked == true ) ? 1 : 0 );
 					//特納有り無しオプション
-					dr[ m_dtSoaIncomeTaxBSettings.TOKUNOUColumn.ColumnName ] = (byte)0 ;
+					dr[ m_dtSoaIncomeTaxBSettings.TOKUNOUColumn.ColumnName ] = ( byte )btrOptionAddrKind.CheckedIndex;
 
 					//データベース更新
 					CommonBaseData dt = CommonBaseData.CommonData;
