@@ -124,7 +124,7 @@ namespace CommonDialog.SearchDialog
             // pressing Enter inside that list is not taken as OK for the whole dialog. OK is
             // restored once the list hides. Every selector wired in the constructor shares this
             // handler, so the sender must always be a MultipleItemSelector.
-            if (((MultipleItemSelector)sender).Visible)
+            if (((MultipleItemSelector)sender).Dialog.Visible)
             {
                 this.AcceptButton = null;
             }
