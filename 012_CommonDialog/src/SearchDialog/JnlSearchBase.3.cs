@@ -800,7 +800,7 @@ namespace CommonDialog.SearchDialog
                 stBuilder.Append(string.Format("({0} AND {1} AND {2})", s1, s2, s3));
             }
 
-            return stBuilder.ToString();
+            return string.Format("({0})", stBuilder.ToString());
         }
 
         /// <summary>
