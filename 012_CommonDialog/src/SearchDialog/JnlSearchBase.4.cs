@@ -50,7 +50,7 @@ namespace CommonDialog.SearchDialog
             Byte[] byt = (true == isDelate) ? null : GetGetSearchConditionsBytes();
 
             // The delete path only reaches the table when a set with the typed name exists;
-            // otherwise the else branch runs and reads byt.Length with byt null.
+            // the insert branch runs only when saving, so byt is set there.
             if(isExists) 
             {
                 // 更新
@@ -78,7 +78,7 @@ namespace CommonDialog.SearchDialog
                     updateDR.Delete();
                 }
             }
-            else
+            else if (false == isDelate)
             {
                 // 新規保存
 
