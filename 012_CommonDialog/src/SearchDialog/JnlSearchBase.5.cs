@@ -218,9 +218,9 @@ namespace CommonDialog.SearchDialog
                     case 21:
                         // 相手補助科目
                         btrCheckSubAcc2.Checked = (bool)dataRow[C_VAL];
-                        // Unlike the other selectors, this one is not cleared first. Items already
-                        // selected stay in place when the saved flag is false or the saved list is
-                        // empty.
+                        // Like the other selectors, earlier selections are cleared first, so a
+                        // false flag or an empty saved list leaves nothing selected.
+                        mItmSlctrSubAcc2.UnCheckAllItems();
                         if (btrCheckSubAcc2.Checked)
                         {
                             DataRow dr1 = conditions.Select(string.Format("{0} = {1}", this.C_DIV, (int)ItemDiv.SubAccCounterplan))[0];
@@ -552,12 +552,11 @@ namespace CommonDialog.SearchDialog
         {
             List<DataRow> lstDrsTaxDiv = new List<DataRow>();
 
-            // Only values containing a comma are parsed. A single saved entry such as
-            // "TAX_DIV/1:TAX_RATE_DIV/2:TAX_BIZ_DIV/0" has no comma, is skipped, and the method
-            // returns null, so nothing is selected.
-            if (searchValTaxDiv.Contains(","))
+            // Any non-empty value is parsed. A single saved entry such as
+            // "TAX_DIV/1:TAX_RATE_DIV/2:TAX_BIZ_DIV/0" has no comma and splits into one entry.
+            if (!string.IsNullOrEmpty(searchValTaxDiv))
             {
-                // 消費税区分が複数選択されている
+                // 消費税区分が選択されている
                 string[] strTaxDivs = searchValTaxDiv.Split(",".ToCharArray());
                 if (0 < strTaxDivs.Length)
                 {
