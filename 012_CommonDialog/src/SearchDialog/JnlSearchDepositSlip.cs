@@ -217,7 +217,7 @@ namespace CommonDialog.SearchDialog
             // 
             // BtrNumEditJournalNoTo
             // 
-            this.BtrNumEditJournalNoTo.Location = new System.Drawing.Point(244, 204);
+            this.BtrNumEditJournalNoTo.Location = new System.Drawing.Point(244, 231);
             this.BtrNumEditJournalNoTo.Value = 999999999D;
             // 
             // BtrNumEditJournalNoFrom
@@ -596,6 +596,10 @@ namespace CommonDialog.SearchDialog
             // BtrDtTimeWorkDateFrom
             // 
             this.BtrDtTimeWorkDateFrom.Location = new System.Drawing.Point(98, 204);
+            // 
+            // BtrDtTimeWorkDateTo
+            // 
+            this.BtrDtTimeWorkDateTo.Location = new System.Drawing.Point(244, 204);
             // 
             // JnlSearchDepositSlip
             // 
