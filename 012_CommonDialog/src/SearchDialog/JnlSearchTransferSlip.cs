@@ -528,7 +528,7 @@ namespace CommonDialog.SearchDialog
 
                     // Debit and credit conditions are joined with AND, so a row must match both
                     // sides.
-                    if (btrCheckAcc2.Checked)
+                    if (btrCheckAcc2.Checked && 0 < mItmSlctrAcc2.Dialog.SelectedItemList.Count)
                     {
                         accSearchQuery.Append(" AND ");
                     }
