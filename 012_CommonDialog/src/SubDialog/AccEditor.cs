@@ -99,6 +99,7 @@ namespace CommonDialog.SubDialog
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             //enumを、ItemSelectorのDataSourceに変換
             m_bsTaxDiv.DataSource = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.TaxDiv));
             m_bsTaxCalcDiv.DataSource = QuabeVo.BTRConst.EnumToDataTable(typeof(QuabeVo.BTRConst.TaxCalcDiv));
