@@ -59,6 +59,7 @@ namespace CommonDialog.SubDialog
 
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             this.Text = this.EditTitle;         // 件名 セット
             this.uGridCustomer.DataSource = this.DtCustomerEdit;  // 編集対象データ
         }
@@ -83,8 +84,11 @@ namespace CommonDialog.SubDialog
             {
                 if (this.DtCustomerEdit.MONEY_BALANCEColumn.ColumnName == cell.Column.Key)
                 {
-                    // The balance cell must hold a double; the cast does not convert other types.
-                    balance = (double)cell.Value;
+                    // An empty balance cell leaves 0; otherwise it must hold a double, as the cast does not convert other types.
+                    if (null != cell.Value && DBNull.Value != cell.Value)
+                    {
+                        balance = (double)cell.Value;
+                    }
                 }
 
                 if (this.DtCustomerEdit.SUB_ACC_LABELColumn.ColumnName == cell.Column.Key)
