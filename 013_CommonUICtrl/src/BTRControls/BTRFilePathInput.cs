@@ -188,6 +188,7 @@ namespace CommonUICtrl.BTRControls
             {
                 args.Cancel = true;
             }
+            base.OnBeforeEnterEditMode(args);
 
         }
 
