@@ -388,6 +388,7 @@ namespace CommonUICtrl.BTRControls
             {
                 args.Cancel = true;
             }
+            base.OnBeforeEnterEditMode(args);
         }
 
         /// <summary>
