@@ -523,9 +523,9 @@ namespace CommonUICtrl.BTRControls
                         // Vertical text needs multi-line on, since each character is put on its
                         // own line.
                         this.XMultiLine = BTRMultiLine.True;
-                        // The original text is reformatted for the new mode; the value is built
-                        // before m_LineMode is updated below, so GetDisplayText still sees the old
-                        // mode here.
+                        // The original text is reformatted for the new mode; m_LineMode is updated
+                        // first so GetDisplayText sees the vertical mode here.
+                        m_LineMode = value;
                         this.textValue = GetDisplayText(m_stOriginalText);
                         Appearance.TextVAlign = VAlign.Middle;
                         Appearance.TextHAlign = HAlign.Center;
