@@ -141,6 +141,8 @@ namespace CommonUICtrl.BTRControls.ForSelectorCtrl
             // An unset handle is Zero here; unhooking it just fails and is harmless.
             WinApi.UnhookWindowsHookEx(m_hMouseHookProc);
             WinApi.UnhookWindowsHookEx(m_hKeybordHookProc);
+            m_hMouseHookProc = IntPtr.Zero;
+            m_hKeybordHookProc = IntPtr.Zero;
         }
 
         #region キーボードフック後の処理
