@@ -109,9 +109,10 @@ namespace CommonUICtrl.BroughtForward
             }
             catch( Exception exc )
             {
-                // Errors from the backup or the split are only shown to the user. The
-                // carry-forward below still runs afterwards.
+                // Errors from the backup or the split are shown to the user. The
+                // carry-forward below is then not run.
                 BtrMessageBox.InfoMessageBox( exc.Message );
+                return;
             }
             finally
             {
@@ -595,8 +596,8 @@ namespace CommonUICtrl.BroughtForward
         {
             CultureInfo culJapanYear = new CultureInfo(Application.CurrentCulture.Name);
             culJapanYear.DateTimeFormat.Calendar = new JapaneseCalendar();
-            DateTime startPeriodDate = pRow.START_DATE.AddYears(1);
-            DateTime endPeriodDate = pRow.END_DATE.AddYears(1);     // 複数年度分戻すことを想定して、一番若い年度を分戻す情報の初期値にしてある。
+            DateTime startPeriodDate = pRow.START_DATE;
+            DateTime endPeriodDate = pRow.END_DATE;     // 複数年度分戻すことを想定して、一番若い年度を分戻す情報の初期値にしてある。
             this.BTRTxtEdtSplitStartPeriod.Text = CommonData.GetDateString( startPeriodDate, false );
             this.BTRTxtEdtSplitEndPeriod.Text = CommonData.GetDateString( endPeriodDate, false );
             this.BTRTxtEdtSplitRemark.Text = pRow.REMARK;
