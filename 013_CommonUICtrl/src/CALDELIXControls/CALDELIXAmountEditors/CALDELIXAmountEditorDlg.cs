@@ -415,7 +415,7 @@ namespace CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors
             }
             string inputString = m_stValueStock;
 
-            object inputValue = 0;
+            object inputValue = 0.0;
             double tax = double.Parse( CommonBaseData.CommonData.SalesTaxRow.TAX_RATE.ToString() );
             if( inputString.Length > 0 )
                 inputValue = double.Parse( inputString );
@@ -573,7 +573,8 @@ namespace CommonUICtrl.CALDELIXControls.CALDELIXAmountEditors
                     this.UBtnMinusProc();
                     break;
                 default:
-                    this.SetCalcToAmount(outputString);
+                    if (outputString.Length > 0)
+                        this.SetCalcToAmount(outputString);
                     break;
             }
 
