@@ -246,7 +246,7 @@ namespace CommonUICtrl.CALDELIXControls
 			}
 
 			row.Cells[TreeOrder].Value = info.Order;
-			row.Cells[TreeLabel].Value = (string)info.dataRow[this.LabelColumn];
+			row.Cells[TreeLabel].Value = info.dataRow[this.LabelColumn] as string;
 
 			if (InitializeTreeRow != null)
 			{
