@@ -259,7 +259,8 @@ namespace CommonUICtrl.DataBackUp
 
             // The folder text is joined with "\" to the file name, and the extension is added
             // directly after the name, with no separator between them.
-            return fi.Directory + @"\" + fi.Name + @"\" + this.btrFilePathInput3.Text + this.btrFilePathInput1.Text;
+            string dir = fi.Directory == null ? fi.FullName.TrimEnd('\\') : fi.Directory + @"\" + fi.Name;
+            return dir + @"\" + this.btrFilePathInput3.Text + this.btrFilePathInput1.Text;
         }
     }
 }
