@@ -848,6 +848,10 @@ namespace CommonUICtrl.Dictionary
 			else
 			{
 				// 辞書詳細情報の先頭にあたるものを抜き出す
+				if (dvBuff.Count == 0)
+				{
+					return;
+				}
 				BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow rowDicDet = (BlueTaxReturnDataSet.BTR_DICTIONARY_DETAILRow)dvBuff[0].Row;
 
 				// 要素情報のセット
