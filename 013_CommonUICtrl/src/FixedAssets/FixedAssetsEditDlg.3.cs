@@ -420,8 +420,8 @@ namespace CommonUICtrl.FixedAssets
             if (string.IsNullOrEmpty(btrTEAssetCode1.Text))
             {
                 // Same fields and order as IsRequiredFieldIsFilled, but the message is always
-                // shown; the acquisition date check below expects both PeriodRow and the date to
-                // be set.
+                // shown; the acquisition date check below also rejects a blank date and compares
+                // against the period end only when PeriodRow is set.
                 CommonUICtrl.Util.BtrMessageBox.WarningMessageBox("「資産コード」を入力してください");
                 btrTEAssetCode1.Focus();
                 return false;
@@ -439,7 +439,8 @@ namespace CommonUICtrl.FixedAssets
                 btrNEQuantity.Focus();
                 return false;
             }
-            else if ((DateTime)btrCalendarAcqDate.Value > UCommon.CommonData.PeriodRow.END_DATE)
+            else if (btrCalendarAcqDate.Value == null
+                     || (UCommon.CommonData.PeriodRow != null && (DateTime)btrCalendarAcqDate.Value > UCommon.CommonData.PeriodRow.END_DATE))
             {
                 CommonUICtrl.Util.BtrMessageBox.WarningMessageBox("「取得年月日」は当年度の末日以前を指定してください");
                 btrCalendarAcqDate.Focus();
