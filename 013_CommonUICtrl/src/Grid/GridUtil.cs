@@ -196,9 +196,9 @@ namespace CommonUICtrl.Grid {
         /// <returns>UltraGridColumn</returns>
         private static UltraGridColumn GetMaxTabIndexColumn(UltraGrid grid)
         {
-            // Slots are indexed by TabIndex, so indexes at or above the column count are dropped;
+            // Slots are indexed by TabIndex, so indexes above the column count are dropped;
             // with duplicates the first column kept wins.
-            UltraGridColumn[] cols = new UltraGridColumn[grid.DisplayLayout.Bands[0].Columns.Count];
+            UltraGridColumn[] cols = new UltraGridColumn[grid.DisplayLayout.Bands[0].Columns.Count + 1];
             foreach (UltraGridColumn c in grid.DisplayLayout.Bands[0].Columns)
             {
                 if (-1 != c.TabIndex && c.TabIndex < cols.Length)
@@ -212,10 +212,9 @@ namespace CommonUICtrl.Grid {
 
             // TabIndex番号順に見ていき、TabIndex番号に飛びがあればその直前の表示中の列を返す
             UltraGridColumn maxColInRow = null;
-            // Finds the last visible column before the first empty slot. Slot 0 is always empty
-            // because tab indexes start at 1 in SerarchColumnByTabIndex, so this loop breaks at
-            // once and returns null.
-            for (int i = 0; i < cols.Length; i++)
+            // Finds the last visible column before the first empty slot. Slot 0 is skipped
+            // because tab indexes start at 1 in SerarchColumnByTabIndex.
+            for (int i = 1; i < cols.Length; i++)
             {
                 if (cols[i] == null)
                 {
@@ -234,7 +233,7 @@ namespace CommonUICtrl.Grid {
                     maxColInRow = cols[i];
                 }
             }
-            return null;
+            return maxColInRow;
         }
 
         /// <summary>
