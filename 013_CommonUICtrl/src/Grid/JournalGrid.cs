@@ -804,10 +804,9 @@ namespace CommonUICtrl.Grid
             // This scans forward from the active cell's TabIndex. If it finds an editable, visible
             // cell, this is not the last cell. If it finds an empty slot, the active cell is
             // treated as the last one.
-            for (int i = 1; i < tabIndexcells.Length; i++)
+            for (int i = 1; this.ActiveCell.Column.TabIndex + i < tabIndexcells.Length; i++)
             {
-                // TabIndex + i can run past the end of the array when the active cell's TabIndex
-                // is close to the cell count.
+                // The scan stops at the end of the array.
                 nextActiveCell = tabIndexcells[this.ActiveCell.Column.TabIndex + i];
                 if (nextActiveCell != null)
                 {
@@ -4265,9 +4264,8 @@ namespace CommonUICtrl.Grid
 					returnValue = (double)System.Math.Ceiling(taxAmount);
 					break;
 				case RoundDiv.Rounding:			/* 四捨五入 */
-                    // Math.Round defaults to banker's rounding, so 2.5 becomes 2 and 3.5 becomes
-                    // 4.
-                    returnValue = System.Math.Round(taxAmount);
+                    // Halves round away from zero, so 2.5 becomes 3 and 3.5 becomes 4.
+                    returnValue = System.Math.Round(taxAmount, MidpointRounding.AwayFromZero);
                     break;
                 // Unknown round divisions leave the fraction in place.
                 default:
