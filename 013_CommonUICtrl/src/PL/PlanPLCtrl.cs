@@ -90,6 +90,7 @@ namespace CommonUICtrl.PL
             catch (Exception err)
             {
                 string aa = err.StackTrace;
+                return null;
             }
             return info;
         }
