@@ -25,6 +25,8 @@ namespace CommonUICtrl.Progressbar
 
 		private bool m_bAutoStep = false;
 		private bool m_bNeedClose = false;
+		private bool m_bLoaded = false;
+		private readonly object m_closeLock = new object();
 
 		#region コンストラクタ
 
@@ -217,6 +219,14 @@ namespace CommonUICtrl.Progressbar
 		/// </summary>
 		private void CloseDialogWindow()
 		{
+			lock (m_closeLock)
+			{
+				if (!m_bLoaded)
+				{
+					m_bNeedClose = true;
+					return;
+				}
+			}
 			if (this.UPrgrssBrProc.InvokeRequired)
 			{
 				CloseDialogWindowCallBack d = new CloseDialogWindowCallBack(CloseDialogWindow);
@@ -241,7 +251,13 @@ namespace CommonUICtrl.Progressbar
 		{
 			// This handles a close that was requested before the window existed, so the dialog
 			// closes as soon as it loads.
-			if (m_bNeedClose)
+			bool needClose;
+			lock (m_closeLock)
+			{
+				m_bLoaded = true;
+				needClose = m_bNeedClose;
+			}
+			if (needClose)
 			{
 				this.Close();
 				this.Dispose();
