@@ -121,6 +121,12 @@ namespace CommonUICtrl.RealEstateIncome
 			switch(e.KeyCode)
 			{
 				case Keys.Delete:
+					// A Delete key pressed while a cell's text is being edited is left to the editor.
+					if (this.btrGridRealEstateIncome.ActiveCell != null &&
+						this.btrGridRealEstateIncome.ActiveCell.IsInEditMode)
+					{
+						break;
+					}
 					DelteSelectedRow();
 					// Marking the key as handled stops the grid's own Delete handling from running
 					// after the confirmation delete.
@@ -576,7 +582,12 @@ namespace CommonUICtrl.RealEstateIncome
 
 			// The cast needs the active row's ID cell to hold an int. The row is then found in the
 			// table by that ID.
-			int deleteID = (int)this.btrGridRealEstateIncome.ActiveRow.Cells[m_dtRealEstate.IDColumn.ColumnName].Value;
+			object deleteIDValue = this.btrGridRealEstateIncome.ActiveRow.Cells[m_dtRealEstate.IDColumn.ColumnName].Value;
+			if (!(deleteIDValue is int))
+			{
+				return;
+			}
+			int deleteID = (int)deleteIDValue;
 			DataRow[] deleteRows = m_dtRealEstate.Select(string.Format("ID={0}", deleteID.ToString()));
 			if(deleteRows != null &&
 				deleteRows.Length > 0)
