@@ -934,6 +934,7 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
                     if (noDisplayIDs.Contains(row.Cells[column].Value.ToString()) == true)
                     {
                         row.Hidden = true;
+                        break;
                     }
                     else
                     {
@@ -994,7 +995,7 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
                         IntPtr LParamHandle = m.LParam;
                         Form parentform = (Form)Form.FromHandle(LParamHandle);
 
-                        if (IntPtr.Zero != LParamHandle)
+                        if (parentform != null)
                         {
                             parentform.Activate();
                         }
