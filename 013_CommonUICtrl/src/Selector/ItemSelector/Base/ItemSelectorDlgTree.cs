@@ -225,6 +225,7 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
             foreach (UltraTreeNode Node in nodes)
             {
                 dr = (DataRow)Node.Tag;
+                value = false;
 
                 foreach( object o in FilterValues )
                 {
@@ -239,7 +240,7 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
                             }
                             else
                             {
-                                Node.Visible = false;
+                                Node.Visible = value;
                                 continue;
                             }
                         case FilterComparisionOperator.NotLike:
@@ -255,7 +256,7 @@ namespace CommonUICtrl.Selector.ItemSelector.Base
                     }
                     else
                     {
-                        Node.Visible = true;
+                        Node.Visible = !value;
                     }
                 }
             }
