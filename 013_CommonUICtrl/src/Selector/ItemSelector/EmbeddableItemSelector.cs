@@ -413,7 +413,7 @@ namespace CommonUICtrl.Selector.ItemSelector
         /// <param name="e"></param>
         private void ownerGrid_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (m_ownerGrid.ActiveCell != null && m_ownerGrid.ActiveCell.Column.Key == EmbedColumnName)
+            if (m_ownerGrid != null && m_ownerGrid.ActiveCell != null && m_ownerGrid.ActiveCell.Column.Key == EmbedColumnName)
             {
                 // Escape on the target column is swallowed so that it does not open edit mode and
                 // start a filter.
