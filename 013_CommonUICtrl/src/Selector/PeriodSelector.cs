@@ -803,7 +803,18 @@ namespace CommonUICtrl.Selector
 				{
 					this.m_startMonthIndex = this.m_orgStartMonthIndex;
 					this.m_endMonthIndex = this.m_orgEndMonthIndex;
-					SetSelectedColor(this.m_startMonthIndex, this.m_endMonthIndex);
+					if (this.m_startMonthIndex != -1 && this.m_endMonthIndex != -1)
+					{
+						SetSelectedColor(this.m_startMonthIndex, this.m_endMonthIndex);
+					}
+					else
+					{
+						foreach (Infragistics.Win.Misc.UltraLabel period in this.m_listPeriod)
+						{
+							period.Appearance.ImageBackground = BTRResource.Image.SubImage.PeriodSelector_Nomal;
+							period.Appearance.ForeColor = System.Drawing.Color.Empty;
+						}
+					}
 					return;
 				}
 
