@@ -61,13 +61,13 @@ namespace CommonUICtrl.Text
             // breaks shown; the stored original text is never altered.
             set
             {
+                this.m_lineMode = value;
                 switch (value)
                 {
                     case LineMode.VerticalText:
                         base.Multiline = true;
-                        // GetDisplayText still sees the old m_lineMode here because the field is
-                        // updated only after the switch, so the text is built with the previous
-                        // mode's rule.
+                        // GetDisplayText sees the new m_lineMode here because the field is
+                        // updated before the switch, so the text is built with the new mode's rule.
                         this.textValue = GetDisplayText(this.m_stOriginalText);
                         break;
                     case LineMode.HorizontaText:
@@ -75,7 +75,6 @@ namespace CommonUICtrl.Text
                         this.textValue = this.m_stOriginalText;
                         break;
                 }
-                this.m_lineMode = value;
             }
         }
         public enum BtrTextBorderStyle
@@ -282,6 +281,7 @@ namespace CommonUICtrl.Text
             {
                 args.Cancel = true;
             }
+            base.OnBeforeEnterEditMode(args);
         }
         private void InitializeComponentLabel()
         {
