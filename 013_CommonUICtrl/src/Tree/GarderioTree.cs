@@ -826,6 +826,7 @@ namespace CommonUICtrl.Tree
                 List<DataRow> selectedRows = new List<DataRow>();
                 foreach (UltraWinTree.UltraTreeNode node in e.NewSelections)
                 {
+                    if (node.Key.Equals(TopNodeKey)) continue;
                     DataRow selectedRow = (DataRow)node.Tag;
                     selectedRows.Add(selectedRow);
                 }
