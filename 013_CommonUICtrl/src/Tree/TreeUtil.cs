@@ -40,7 +40,7 @@ namespace CommonUICtrl.Tree
                     else
                     {
                         //再度同じメソッドを呼び出す
-                        MoveCellOnKeyEvent(tree, act);
+                        return MoveCellOnKeyEvent(tree, act);
                     }
                 }
             }
