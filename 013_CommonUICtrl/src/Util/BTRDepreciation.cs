@@ -216,15 +216,14 @@ namespace CommonUICtrl.Util
             else // 期首簿価額が、償却保証額以下の場合
             {
                 //(償却保証額－備忘価額)÷5
-                dblAmount = (dblSalvageLimitAmt - dblMemorandumAmt) / 5;
+                dblAmount = dblMonthsCnt > 0 ? (dblSalvageLimitAmt - dblMemorandumAmt) / 5 : 0;
 
                 //端数金額時、期首簿価額の方が少額以下の場合
                 //償却保証額を越えないどころか、償却限度計算式以下へ普通はならないが
                 //率の違いによる四捨五入等の端数誤差
-                if ((dblBegAmt > dblMemorandumAmt)
-                        && (dblBegAmt - dblAmount < dblMemorandumAmt))
+                if (dblBegAmt - dblAmount < dblMemorandumAmt)
                 {
-                    dblAmount = dblBegAmt - dblMemorandumAmt;
+                    dblAmount = Math.Max(dblBegAmt - dblMemorandumAmt, 0);
                 }
             }
 
@@ -318,15 +317,14 @@ namespace CommonUICtrl.Util
             else
             {
                 //(償却保証額－備忘価額)÷5
-                dblAmount = (dblSalvageLimitAmt - dblMemorandumAmt) / 5;
+                dblAmount = dblMonthsCnt > 0 ? (dblSalvageLimitAmt - dblMemorandumAmt) / 5 : 0;
 
                 //端数金額時、期首簿価額の方が少額以下の場合
                 //償却保証額を越えないどころか、償却限度計算式以下へ普通はならないが
                 //率の違いによる四捨五入等の端数誤差
-                if ((dblBegAmt > dblMemorandumAmt)
-                        && (dblBegAmt - dblAmount < dblMemorandumAmt))
+                if (dblBegAmt - dblAmount < dblMemorandumAmt)
                 {
-                    dblAmount = dblBegAmt - dblMemorandumAmt;
+                    dblAmount = Math.Max(dblBegAmt - dblMemorandumAmt, 0);
                 }
 
             }
@@ -505,7 +503,7 @@ namespace CommonUICtrl.Util
             if (dblMonthsCnt > 0 && dblAmount > 0)
             {
                 //償却保証額を割った場合は、改訂取得価額に改訂償却率
-                if (dblAmount < dblGuaranteedDepAmt) dblAmount = kaiteCostAmt * dblRevisedRatio;
+                if (dblBegAmt * dblRatio < dblGuaranteedDepAmt) dblAmount = kaiteCostAmt * dblRevisedRatio * (dblMonthsCnt / 12);
                 // 100%償却、簿価1円残り
                 if ((dblBegAmt > dblMemorandumAmt) && (dblBegAmt - dblAmount < dblMemorandumAmt))
                 {
@@ -557,7 +555,7 @@ namespace CommonUICtrl.Util
                 dblAmount = BTRFixedAssetsUtil.GetFractionTreatedNumericData(dblCalcCostAmt * dblDepRatio * (months / 12), rDiv);
 
                 // 償却保証額を割った場合
-                if (dblAmount < dblGuaranteedDepAmt)
+                if (BTRFixedAssetsUtil.GetFractionTreatedNumericData(dblCalcCostAmt * dblDepRatio, rDiv) < dblGuaranteedDepAmt)
                 {
                     return dblCalcCostAmt;
                 }
