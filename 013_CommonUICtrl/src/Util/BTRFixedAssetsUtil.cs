@@ -346,7 +346,7 @@ namespace CommonUICtrl.Util
 
             intRoundDiv = rDiv;
             // 1 rounds down toward negative infinity, so -2.5 becomes -3. 2 rounds up. Any other
-            // value, including 0 and 3, rounds to the nearest whole number with halves to even.
+            // value, including 0 and 3, rounds to the nearest whole number with halves away from zero.
             switch (intRoundDiv)
             {
                 case 1: // 切り捨て
@@ -356,7 +356,7 @@ namespace CommonUICtrl.Util
                     FncsheetCalc = Math.Ceiling(dblValue);
                     break;
                 default: // 四捨五入
-                    FncsheetCalc = Math.Round(dblValue);
+                    FncsheetCalc = Math.Round(dblValue, MidpointRounding.AwayFromZero);
                     break;
             }
 
@@ -589,7 +589,11 @@ namespace CommonUICtrl.Util
         public static int GetDepAccIdByFixedAssetAccId(int faAccId)
         {
             BTR_FA_ACC_SETTINGSRow btrFAAccRow = GetFAAccSettinsRow(faAccId);
-            // If no account setting exists for faAccId, this reads a property of a null row.
+            // If no account setting exists for faAccId, 0 is returned.
+            if (btrFAAccRow == null)
+            {
+                return 0;
+            }
             return btrFAAccRow.SGA_ACC_ID;
         }
 
@@ -630,6 +634,7 @@ namespace CommonUICtrl.Util
 
                 // 前期末値計算 
                 row.DEP_ACCUM_BEG_AMOUNT_CALC = row.DEP_ACCUM_END_AMOUNT;
+                row.DEP_ACCUM_BEG_AMOUNT_FLG = (byte)AccumulatedDepBegAmountReg.Calc;
 
                 // 当会計期間に使用の月数
                 row.DEP_CALC_MONTHS_COUNT = (short)BTRDepreciation.GetDepMonthsCount(row, destPeriodRow);
