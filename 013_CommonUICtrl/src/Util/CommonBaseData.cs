@@ -321,6 +321,7 @@ namespace CommonUICtrl.Util
                                                  // it.
                                                  s_CommonBaseData.FileUnLock(copyAndEncryptFilePath);
                                                  int stackCount = 0;
+                                                 bool bCopied = false;
                                                  // The post-increment test lets the loop run seven
                                                  // times (stackCount 0 through 6), with a 500 ms
                                                  // sleep before each attempt, which gives about 3.5
@@ -334,11 +335,11 @@ namespace CommonUICtrl.Util
                                                      System.Threading.Thread.Sleep(500);
                                                      try
                                                      {
-                                                         // If all seven tries fail or throw, nothing reports
-                                                         // it and the code carries on to delete the temporary
-                                                         // file anyway.
+                                                         // If all seven tries fail or throw, the close is
+                                                         // reported as failed and the temporary file is kept.
                                                          if (QuabeVo.AppSystem.File.CopyAndEncryptFiles(s_CommonBaseData.m_stTempDBFilePath, copyAndEncryptFilePath, true))
                                                          {   // 圧縮OK
+                                                             bCopied = true;
                                                              break;
                                                          }
                                                      }
@@ -346,6 +347,10 @@ namespace CommonUICtrl.Util
                                                      {   // ここでエラーが発生後、ファイルがあるパスが暗号化済みなら
                                                          // 圧縮成功として、ユーザにメッセージを出したい
                                                      }
+                                                 }
+                                                 if (!bCopied)
+                                                 {
+                                                     throw new IOException();
                                                  }
                                              }
                                              else
