@@ -691,9 +691,9 @@ namespace DBAccess.DBAccessor {
     /// <param name="rowAppCondition">アプリケーション条件情報</param>
     /// <returns>Update結果</returns>
     public bool UpdateAppCondition(BlueTaxReturnDataSet.BTR_APP_CONDITIONRow rowAppCondition) {
-      // The row is written through a BTR_PERIOD adapter, not an app-condition adapter. A null row
+      // The row is written through the app-condition adapter. A null row
       // returns true without writing anything.
-      using (BTR_PERIODAdapter adapter = new BTR_PERIODAdapter(m_connection, m_transaction)) {
+      using (BTR_APP_CONDITIONAdapter adapter = new BTR_APP_CONDITIONAdapter(m_connection, m_transaction)) {
         if (rowAppCondition != null) {
           BlueTaxReturnDataSet.BTR_APP_CONDITIONDataTable dtTargetTable = new BlueTaxReturnDataSet.BTR_APP_CONDITIONDataTable();
           dtTargetTable.ImportRow(rowAppCondition);
