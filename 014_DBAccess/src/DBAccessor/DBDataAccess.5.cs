@@ -696,19 +696,20 @@ namespace DBAccess.DBAccessor
         }
 
         /// <summary>
-        /// The rows come from GetMonthIndexDataTable, which reads m_periodID, so srcPeriodID does
-        /// not pick the rows copied here. Unlike the other carry-forward methods, this one saves
-        /// with m_userID.
+        /// The rows copied here are those of srcPeriodID. Unlike the other carry-forward methods,
+        /// this one saves with m_userID.
         /// </summary>
         public DBResult BroughtForwardMonthIndex(int srcPeriodID, int destPeriodID)
         {
-            BTR_MONTH_INDEXDataTable srcTable = this.GetMonthIndexDataTable();
+            BTR_MONTH_INDEXDataTable srcTable = new BTR_MONTH_INDEXDataTable();
 
             BTR_MONTH_INDEXDataTable addTable = new BTR_MONTH_INDEXDataTable();
 
             using (BTR_MONTH_INDEXAdapter adapter = new BTR_MONTH_INDEXAdapter(
                 this.m_connection, this.m_transaction))
             {
+                adapter.FillByPeriodId(srcTable, srcPeriodID);
+
                 foreach (BTR_MONTH_INDEXRow row in srcTable)
                 {
                     // Each row is re-keyed, accepted, then marked Added, so it is inserted rather
