@@ -749,7 +749,7 @@ namespace DBAccess.DBAccessor
         /// <returns>補助科目設定データテーブル</returns>
         public bool UpdateSubAccountSetDataTable(BlueTaxReturnDataSet.BTR_SUB_ACCOUNT_SETDataTable dtSubAccSet, DBResult result)
         {
-            using (BTR_ACCOUNT_SETAdapter adapter = new BTR_ACCOUNT_SETAdapter(m_connection, m_transaction))
+            using (BTR_SUB_ACCOUNT_SETAdapter adapter = new BTR_SUB_ACCOUNT_SETAdapter(m_connection, m_transaction))
             {
                 if (0 < DBUtil.UpdateAll(adapter.Adapter, m_connection, m_transaction, dtSubAccSet, m_userID, System.DateTime.Now, result))
                 {
