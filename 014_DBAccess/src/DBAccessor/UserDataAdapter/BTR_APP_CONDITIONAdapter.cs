@@ -19,7 +19,7 @@ namespace DBAccess.DBAccessor.UserDataAdapter
         /// </summary>
         /// <param name="connection">コネクション</param>
         public BTR_APP_CONDITIONAdapter(OleDbConnection connection, OleDbTransaction transaction)
-            : base(new BlueTaxReturnDataSet.BTR_SLIPDataTable(), connection, transaction)
+            : base(new BlueTaxReturnDataSet.BTR_APP_CONDITIONDataTable(), connection, transaction)
         { }
     }
 }
