@@ -172,10 +172,10 @@ namespace DBAccess.Util
                 StringBuilder sb = new StringBuilder();
                 //対象勘定科目の再集計対象明細勘定のみを再帰的に取得
                 GetChildDetailAccs(sumParentAccID, "ACC_ID", accDt, sb);
-                // If a summary account has no detail accounts, the method returns at that point
-                // and the remaining summary rows are left as they are.
+                // If a summary account has no detail accounts, that row is skipped and the
+                // remaining summary rows are still processed.
                 if (sb.Length == 0)
-                    return amtForRatio;
+                    continue;
 
                 //集計行の元となる明細行を抽出
                 parentSumRows = parentSumDt.Select(String.Format(
