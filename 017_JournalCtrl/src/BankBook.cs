@@ -134,7 +134,7 @@ namespace JournalCtrl
         /// </summary>
         public override void Print()
         {
-            if (this.ItmSlctrSelectAcc.SelectedValue == null)
+            if (this.ItmSlctrSelectAcc.SelectedValue == null || this.ItmSlctrSelectSubAcc.SelectedValue == null)
             {
                 ShowErrorNoData();
                 return;
