@@ -592,7 +592,7 @@ namespace JournalCtrl
             DateTime lDt = DateTime.Now;
             // The date is round-tripped through text so that a null or non-date editor value fails
             // the check instead of throwing.
-            if (!DateTime.TryParse(UDtTmEdtrDate.Value.ToString(), out lDt))
+            if (!DateTime.TryParse(Convert.ToString(UDtTmEdtrDate.Value), out lDt))
             {
                 //日付が不正
                 errorProvider.SetError(UDtTmEdtrDate, Resource.ERROR_EASY_INPUT_DATE);
