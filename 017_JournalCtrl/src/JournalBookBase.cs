@@ -222,7 +222,7 @@ namespace JournalCtrl {
 
 			// These fields only hold for one RefreshData call. The month indexes go back to -1, so
 			// the next refresh without new values uses the default month.
-			m_AccId = 0;
+			m_AccId = -1;
 			m_startMonthIndex = -1;
 			m_endMonthIndex = -1;
 		}
@@ -380,6 +380,11 @@ namespace JournalCtrl {
 								dtBalanceAmount = dbAccess.GetBalanceDataTableByAccId( ( int )accRow.FIRST_DIV,accRow.ACC_ID,iSubAccId ,m_jnlSearchBase.StartDate.Month,m_jnlSearchBase.IsClosing ? BTRConst.ClosingDiv.ClosingJnl : BTRConst.ClosingDiv.None );
 								return true;
 							} );
+							m_iLedge = 0;
+							if( dtBalanceAmount != null && dtBalanceAmount.Count > 0 ) {
+								m_iLedge = dtBalanceAmount[0].BALANCE_AMOUNT;
+							}
+							this.UGridJnlEdit.DisplayLayout.Bands[0].Columns[ "Dummy" ].Header.Caption = String.Format( "{0:#,0}",m_iLedge );
 						}
 						actRow = InitializeGridRow( true,false );
 					} finally {
