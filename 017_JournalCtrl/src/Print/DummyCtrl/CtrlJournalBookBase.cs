@@ -170,7 +170,10 @@ namespace JournalCtrl.Print.DummyCtrl
                         // The table and filter are emptied before the reload so that no earlier
                         // account's rows or date filter remain while the new rows are read and
                         // summed.
-                        this.UGridJnlEdit.m_dtJournal.Clear();
+                        if (this.UGridJnlEdit.m_dtJournal != null)
+                        {
+                            this.UGridJnlEdit.m_dtJournal.Clear();
+                        }
                         this.m_bsJnlDataSet.Filter = "";
                         CommonData.DBDataProcess((DBDataAccess dbAccess) =>
                         {
