@@ -232,13 +232,12 @@ namespace JournalCtrl.Print.DummyCtrl
 				// Only rows with status 2 count toward the totals; other rows are still printed
 				// line by line.
 				if (bTR_JOURNALRow != null && bTR_JOURNALRow.STATUS_FLG == 2) {
-					// A null tax amount counts as 0, but a null base amount is not checked and
-					// would throw on the cast.
+					// A null tax amount or a null base amount counts as 0.
 					double num3 = DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]);
 					double num4 = DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]);
 					// Each side's total includes tax: a debit of 1000 with tax 80 adds 1080.
-					num += (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName] + num3;
-					num2 += (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName] + num4;
+					num += (DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) + num3;
+					num2 += (DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) + num4;
 				}
 			}
 			this.m_debitTotal = num;
