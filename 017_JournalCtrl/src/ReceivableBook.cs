@@ -132,7 +132,7 @@ namespace JournalCtrl
         /// </summary>
         public override void Print()
         {
-            if (ItmSlctrSelectAcc.SelectedValue == null)
+            if (ItmSlctrSelectAcc.SelectedValue == null || ItmSlctrSelectSubAcc.SelectedValue == null)
             {
                 ShowErrorNoData();      //印刷できるデータがありません。
                 return;
