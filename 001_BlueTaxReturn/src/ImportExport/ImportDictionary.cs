@@ -54,6 +54,7 @@ namespace BlueTaxReturn.ImportExport
             string[] columns = GetDescLine(parser);
             if (columns == null)
             {
+                parser.Close();
                 return RESULT_CODE.ERROR_NOT_FIND_DESC;
             }
             // The description line decides which file column maps to which field; an unsupported
@@ -61,9 +62,11 @@ namespace BlueTaxReturn.ImportExport
             bool is1 = ((MatchingColumnListDictionary)m_colMatchingList).LoadImportData(columns);
             if (!is1)
             {
+                parser.Close();
                 return RESULT_CODE.ERROR_NO_SUPPORT;
             }
             retCode = BuildImportLines(parser);
+            parser.Close();
             return retCode;
         }
 
