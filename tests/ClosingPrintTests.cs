@@ -114,6 +114,35 @@ namespace BlueTaxReturn.Tests
 			});
 		}
 
+		[Fact]
+		public void BlueStatementPage2PrintedTwiceShowsTheYearsSalesOnceOnTheSecondPrint()
+		{
+			const int Sales = 3111001;   // 売上高
+			WithDataFile(delegate
+			{
+				AddJournal(Cash, Sales, 1234567);
+				var items = new BlueTaxReturnDataSet.BTR_SOA_ITEMDataTable();
+				BlueTaxReturnDataSet.BTR_SOA_ITEMRow item = items.NewBTR_SOA_ITEMRow();
+				item.PERIOD_ID = 1;
+				item.ITEM_ID = 1;
+				item.DATASIZE = 0;
+				items.AddBTR_SOA_ITEMRow(item);
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { Assert.True(db.UpdateSoaItemDataTable(items, new DBResult())); return true; });
+				using (var page = new BlueTaxReturn.Print.Report.Blue.BlueClosingPrintPage2())
+				{
+					// preview, then the real print, on the same page instance
+					for (int pass = 0; pass < 2; pass++)
+						using (var bmp = new Bitmap(1169, 827))
+						using (Graphics g = Graphics.FromImage(bmp))
+						{
+							g.Clear(Color.White);
+							page.PrintPage(null, PageOn(g, bmp.Width, bmp.Height));
+						}
+					Assert.Equal(1234567.0, page.m_totalSales);
+				}
+			});
+		}
+
 		/// <summary>The blue statement print dialog, driven as its Print button drives it, drawing into the test's Graphics.</summary>
 		private class BlueOnBitmap : BlueClosingPrint
 		{
