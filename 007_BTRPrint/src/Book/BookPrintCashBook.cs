@@ -275,6 +275,7 @@ namespace BTRPrint.Book
             if (!ppea.HasMorePages)
             {
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 m_isFirstPage = true;
                 m_JournalNo = 0;
 
