@@ -257,6 +257,7 @@ namespace BTRPrint.Book {
             // instance starts again from the first account.
             if (!ppea.HasMorePages) {
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 m_isFirstPage = true;
                 m_JournalNo = 0;
                 m_lineNo = 0;
