@@ -273,6 +273,7 @@ namespace BTRPrint.Book
             {
                 // 初期化
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 m_isFirstPage = true;
                 m_JournalNo = 0;
                 m_lineNo = 0;
