@@ -222,6 +222,7 @@ namespace BTRPrint.TrialBalance
                 if (m_lineNo >= m_targetLineNum)
                 {
                     isEndPage = true;
+                    allHeight += miniHeight;
                     break;
                 }
 
