@@ -151,6 +151,65 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
+		/// <summary>The journal day book, remembering the month and debit total each month-total line is filled with.</summary>
+		private class InputDayMonthTotals : InputDayOnBitmap
+		{
+			internal readonly List<KeyValuePair<int, double>> Totals = new List<KeyValuePair<int, double>>();
+
+			protected override void SetChangeMonthAmount(Dictionary<BTRPrintId.PRINT_ID, BTRPrintValue> dicValue)
+			{
+				base.SetChangeMonthAmount(dicValue);
+				Totals.Add(new KeyValuePair<int, double>(m_totalMonthMonth, mTotalDebit));
+			}
+		}
+
+		[Fact]
+		public void JournalDayBookMonthTotalBeforeTheLastEntryIsTheEndedMonths()
+		{
+			string copy = Path.GetTempFileName();
+			File.Copy(TemplateFile.Template, copy, true);
+			var thread = System.Threading.Thread.CurrentThread;
+			var culture = thread.CurrentCulture;
+			var uiCulture = thread.CurrentUICulture;
+			try
+			{
+				thread.CurrentCulture = thread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");
+				Assert.True(CommonBaseData.SetDBFileForDBString(copy));
+				var asked = new List<int>();
+				var ids = new HashSet<BTRPrintId.PRINT_ID>();
+				using (var printer = new InputDayMonthTotals())
+				using (var page = new Bitmap(827, 1169))
+				using (var g = Graphics.FromImage(page))
+				{
+					// two April entries, then the last entry of the book on 1 May; April's debits total 6,000 and May's 9,000
+					printer.printPageCallBack += args =>
+					{
+						bool filled = Fill(args, asked, ids, id => new Dictionary<int, Dictionary<string, double>>
+						{
+							{ 4, new Dictionary<string, double> { { id == BTRPrintId.PRINT_ID.MonthDebitTotal ? "DEBIT_AMOUNT" : "CREDIT_AMOUNT", 6000.0 } } },
+							{ 5, new Dictionary<string, double> { { id == BTRPrintId.PRINT_ID.MonthDebitTotal ? "DEBIT_AMOUNT" : "CREDIT_AMOUNT", 9000.0 } } },
+						});
+						if (args.LineNumber == 2) args.DicValue[BTRPrintId.PRINT_ID.Date].Value = new DateTime(2026, 5, 1);
+						return filled;
+					};
+					var format = new BookPrintFormat { PrintFormat = QuabeVo.BTRConst.PrintFormat.Lines3, PrintAllPages = true };
+
+					printer.DrawFirstPage(format, 3, g, new Rectangle(0, 0, page.Width, page.Height));
+
+					// the month-total line drawn above the May entry closes April, with April's total
+					Assert.NotEmpty(printer.Totals);
+					Assert.Equal(new KeyValuePair<int, double>(4, 6000.0), printer.Totals[0]);
+				}
+			}
+			finally
+			{
+				thread.CurrentCulture = culture;
+				thread.CurrentUICulture = uiCulture;
+				CommonBaseData.DBCloseProcess(null, false);
+				File.Delete(copy);
+			}
+		}
+
 		/// <summary>A book print settings dialog whose settings the test writes to a format, as Print/Preview does.</summary>
 		private class BookSettings : BookPrintSettingsBase
 		{
