@@ -203,7 +203,7 @@ namespace ClosingReport.Print.ConsumptionTax.ConsumptionTaxPrintPages
             Drawsalaryinput(0.725, 0.305, 0.873, 0.339, area1[5].I_RO, g, rectPage);//1018
 
             Drawsalaryinput(0.366, 0.339, 0.515, 0.372, area1[6].I, g, rectPage);//1018I
-            Drawsalaryinput(0.213, 0.339, 0.694, 0.372, area1[6].RO, g, rectPage);//1019
+            Drawsalaryinput(0.546, 0.339, 0.694, 0.372, area1[6].RO, g, rectPage);//1019
             Drawsalaryinput(0.725, 0.339, 0.873, 0.372, area1[6].I_RO, g, rectPage);//1020
 
             Drawsalaryinput(0.366, 0.372, 0.515, 0.406, area1[7].I, g, rectPage);//1022I
