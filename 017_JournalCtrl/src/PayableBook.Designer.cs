@@ -1116,7 +1116,7 @@ namespace JournalCtrl
         public override void Print()
         {
             // 科目データが無い場合は印刷しない。
-            if (ItmSlctrSelectAcc.SelectedValue == null)
+            if (ItmSlctrSelectAcc.SelectedValue == null || ItmSlctrSelectSubAcc.SelectedValue == null)
             {
                 this.ShowErrorNoData();
                 return;
