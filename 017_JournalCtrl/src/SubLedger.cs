@@ -117,7 +117,7 @@ namespace JournalCtrl
         public override void Print()
         {
             // With no account selected, an error is shown and nothing is printed.
-            if (ItmSlctrSelectAcc.SelectedValue == null)
+            if (ItmSlctrSelectAcc.SelectedValue == null || ItmSlctrSelectSubAcc.SelectedValue == null)
             {
                 this.ShowErrorNoData();
                 return;
