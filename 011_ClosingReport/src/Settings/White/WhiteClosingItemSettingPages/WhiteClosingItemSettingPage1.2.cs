@@ -645,8 +645,7 @@ namespace ClosingReport.Settings.White.WhiteClosingItemSettingPages
 			DBResult result = new DBResult();
             CommonUICtrl.Util.CommonBaseData.CommonData.DBDataProcess(dbAccess =>
                 {
-                    dbAccess.UpdateSoaItemDataTable(this.m_dtSoaItem, result);
-                    return true;
+                    return dbAccess.UpdateSoaItemDataTable(this.m_dtSoaItem, result);
                 });
 			// After the update, the IDs and values the database assigned are copied back, and the
 			// changes are accepted. A later save then sends only new edits.
