@@ -78,20 +78,24 @@ namespace ClosingReport.Settings.White
         }
         public override bool OnSaveData(bool bWindowClose)
         {
+            bool retValue = true;
             foreach (Form form in this.PageForms)
             {
                 if (form != null)
                 {
                     // Throws unless the page form derives from ClosingPageBase.
                     ClosingPageBase page = (ClosingPageBase)form;
-                    page.OnSavePageData(bWindowClose);
+                    if (!page.OnSavePageData(bWindowClose))
+                    {
+                        retValue = false;
+                    }
                 }
             }
-            return true;
+            return retValue;
         }
         public override bool OnPrint()
         {
-            // OnSaveData always returns true, so printing always follows the save.
+            // Printing follows the save only when every open page saved.
             if (!OnSaveData(false))
             {
                 return false;
