@@ -79,21 +79,25 @@ namespace ClosingReport.Settings.WhiteRealEstate
         }
         public override bool OnSaveData(bool bWindowClose)
         {
+            bool retValue = true;
             foreach (Form form in this.PageForms)
             {
                 if (form != null)
                 {
                     // Every page form must derive from ClosingPageBase, or this cast throws.
                     ClosingPageBase page = (ClosingPageBase)form;
-                    page.OnSavePageData(bWindowClose);
+                    if (!page.OnSavePageData(bWindowClose))
+                    {
+                        retValue = false;
+                    }
                 }
             }
-            return true;
+            return retValue;
         }
         public override bool OnPrint()
         {
-            // Saves without closing so the print dialog reads current input; OnSaveData always
-            // returns true, so this branch is not taken.
+            // Saves without closing so the print dialog reads current input; if any page fails to
+            // save, the dialog is not shown.
             if (!OnSaveData(false))
             {
                 return false;
