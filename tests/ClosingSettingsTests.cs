@@ -132,6 +132,34 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// Income-tax return B, business page: the address kind picked (住所/事業所/事務所/居所) is saved into the settings
+		/// row's TOKUNOU column, which is what the page reads back into that choice on the next load.
+		/// </summary>
+		[Fact]
+		public void IncomeTaxBBusinessPageSavesTheChosenAddressKind()
+		{
+			WithDataFile(() =>
+			{
+				BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSDataTable table = null;
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { table = db.GetSoaIncomeTaxBSettingsDataTable(); return true; });
+				var row = table.Rows.Count > 0 ? (BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSRow)table.Rows[0]
+					: (BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSRow)table.Rows.Add();
+				using (var host = new System.Windows.Forms.Form())
+				{
+					var page = new IncomeTaxBSettingPageBusiness { DtSoaIncomeTaxBSettings = table, SoaIncomeTaxBSettingsRow = row };
+					host.Controls.Add(page);
+					host.Show();
+					page.Show();
+					((BTROptionSet)page.Controls.Find("btrOptionAddrKind", true)[0]).CheckedIndex = 2;
+					Assert.True(page.OnSavePageData(true));
+				}
+
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { table = db.GetSoaIncomeTaxBSettingsDataTable(); return true; });
+				Assert.Equal(2, ((BlueTaxReturnDataSet.BTR_SOA_INCOMETAX_B_SETTINGSRow)table.Rows[0]).TOKUNOU);
+			});
+		}
+
+		/// <summary>
 		/// Job 47 on the journals: with nothing saved yet, the first page of income tax return B opens with the
 		/// statements' amounts (事業 sales 165,000 tax included, 不動産 rent 120,000 and the blue statement's income), and
 		/// its 配当 設定 button opens the dividend dialog.
