@@ -377,6 +377,39 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
+		/// 次年度へ繰越 with a fixed asset whose 期首償却累計額 this year was typed by hand (手動入力): the next year starts the
+		/// asset from this year's 期末償却累計額 (300,000 - 76,250 = 223,750 as 期首帳簿価額), not from the typed figure.
+		/// </summary>
+		[Fact]
+		public void BroughtForward_AnAssetWithATypedOpeningAccumulation_StartsTheNextYearFromThisYearsClosingAccumulation()
+		{
+			InProgram((folder, messages) =>
+			{
+				OpenInMainWindow(NewUserFile(folder, "forwardasset", "繰越商店"));
+				FixedAssetsTests.AddAsset();
+				DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_FIXED_ASSETSDataTable assets = null;
+				CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess db) { assets = db.GetFixedAssetsDataTable(); return true; });
+				var asset = assets[0];
+				asset.OUT_OF_SERVICE_DATE = asset.DECREASE_DATE = DateTime.MaxValue;   // "no date", as the register dialog saves it
+				asset.DEP_ACCUM_BEG_AMOUNT_FLG = (byte)QuabeVo.BTRConst.AccumulatedDepBegAmountReg.Input;
+				asset.DEP_ACCUM_BEG_AMOUNT = 20000;
+				asset.DEP_ACCUM_END_AMOUNT = 76250;
+				asset.END_BOOK_AMOUNT = 223750;
+				CommonBaseData.CommonData.DBDataProcess(delegate(DBAccess.DBAccessor.DBDataAccess db) { return db.UpdateFixedAssetsDataTable(assets, new DBAccess.DBAccessor.DBResult()); });
+				int firstYear = CommonBaseData.CommonData.PeriodRow.ID;
+				using (AnswerCarry())
+				{
+					new BroughtForward.BroughtForward().ShowDialog();
+				}
+				Assert.Equal(new[] { "繰越処理が終了しました。" }, messages);
+				int nextYear = CommonBaseData.CommonData.PeriodRow.ID;
+				Assert.NotEqual(firstYear, nextYear);
+				Assert.Equal(223750.0, Convert.ToDouble(Execute(CommonBaseData.CommonData.TempDBFilePath,
+					"SELECT [BEG_BOOK_AMOUNT] FROM [BTR_FIXED_ASSETS] WHERE [PERIOD_ID] = ?", nextYear)));
+			});
+		}
+
+		/// <summary>
 		/// Job 12 (File > BackupData) then job 13 (File > RestoreData): the backup dialog writes the open file, with this
 		/// session's changes, into the backup folder under its default name; after the data changed again, choosing that backup
 		/// in the restore list brings its data back
