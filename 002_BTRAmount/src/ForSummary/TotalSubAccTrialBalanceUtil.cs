@@ -161,7 +161,7 @@ namespace BTRAmount.ForSummary
             newDr.ACC_ID = accDr.ACC_ID;
             // -1 marks a heading row, so it is not mistaken for a real sub-account.
             newDr.SUB_ACC_ID = -1;
-            newDr.SUB_ACC_LABEL = accDr.ACC_LABEL;
+            newDr.SUB_ACC_LABEL = (accDr.IsACC_LABELNull()) ? "" : accDr.ACC_LABEL;
             newDr[Cols.TYPE] = accDr.SYSTEM_ACC_DIV;
             newDr[Cols.PARENT_ACC_ID] = 0;
             // order_acc is raised only when a heading is added. Without headings every row keeps
@@ -231,7 +231,7 @@ namespace BTRAmount.ForSummary
             // sub-accounts.
             newDr[Cols.ORDER_SUB_ACC] = 1000;
 
-            newDr.SUB_ACC_LABEL = string.Format("合計[{0}]", accDr.ACC_LABEL);
+            newDr.SUB_ACC_LABEL = string.Format("合計[{0}]", (accDr.IsACC_LABELNull()) ? "" : accDr.ACC_LABEL);
             newDr.ACC_ID = accDr.ACC_ID;
             // -2 marks a total row, and -1 marks an account heading row.
             newDr.SUB_ACC_ID = -2;
