@@ -272,6 +272,29 @@ public class ETaxTests
         });
     }
 
+    // The blue statement's depreciation rows (KOA210): a registered asset of 4 years straight-line goes out with its
+    // 償却率 0.25 (AMF01690, decimal(1.3)), not cut to a whole 0.
+    [Fact]
+    public void BlueStatementETaxFileCarriesTheDepreciationRateWithItsFraction()
+    {
+        BlueTaxReturn.Tests.ClosingPrintTests.WithDataFile(delegate
+        {
+            BlueTaxReturn.Tests.ClosingTests.BookIssueYear();
+            BlueTaxReturn.Tests.FixedAssetsTests.AddAsset();
+            CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
+            {
+                var assets = db.GetFixedAssetsDataTable();
+                assets[0].DEP_RATIO = 0.25f;   // 償却率 of 4 years straight-line, as the register dialog fills it
+                return db.UpdateFixedAssetsDataTable(assets, new DBResult());
+            });
+            XmlNamespaceManager ns;
+            int answered;
+            XmlDocument xml = WriteIncomeTaxFile("UChkBlueIppan", out ns, out answered);
+            XmlNode statement = xml.SelectSingleNode("//s:KOA210", ns);
+            Assert.Equal(0.25m, decimal.Parse(statement.SelectSingleNode(".//s:AMF01690", ns).InnerText, System.Globalization.CultureInfo.InvariantCulture));
+        });
+    }
+
     // Return B (KOA020) through RKO0010 from the tables its settings pages store: the taxable income goes out cut to
     // thousands, the tax on it as 002's IncomeTaxBUtil computes it, and the income detail rows of the second page.
     [Fact]
