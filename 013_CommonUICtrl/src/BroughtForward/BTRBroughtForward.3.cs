@@ -152,7 +152,8 @@ namespace CommonUICtrl.BroughtForward
             // "C:\A\B\X.btr".
             FileInfo fi = new FileInfo(this.BTRTxtEdtToSplitDir.Text);
 
-            return fi.Directory + @"\" + fi.Name + @"\" + this.BTRTxtEdtToSplitedFile.Text + this.BTRTxtEdtToSplitedExt.Text;
+            string dir = fi.Directory == null ? fi.FullName.TrimEnd('\\') : fi.Directory + @"\" + fi.Name;
+            return dir + @"\" + this.BTRTxtEdtToSplitedFile.Text + this.BTRTxtEdtToSplitedExt.Text;
         }
         /// <summary>
         /// 繰越ファイル名を 事業者名 + "_" + 年 + "[繰越]" に設定
