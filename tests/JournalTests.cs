@@ -43,7 +43,20 @@ namespace BlueTaxReturn.Tests
 				btrCheckDate.Checked = true;
 				BtrDtTimeDateFrom.Value = from;
 				BtrDtTimeDateTo.Value = to;
-			}		}
+			}
+
+			/// <summary>Ticks the tax category box and picks the first <paramref name="count"/> complete categories; ticks the tax calc box and picks <paramref name="calc"/>.</summary>
+			public DataRow[] ChooseTaxDivs(int count, QuabeVo.BTRConst.TaxCalcDiv calc)
+			{
+				btrCheckTaxDiv.Checked = true;
+				DataRow[] divs = mItmSlctrTaxDiv1.MasterTable.Rows.Cast<DataRow>()
+					.Where(r => !r.IsNull("TAX_DIV") && !r.IsNull("TAX_BIZ_DIV") && !r.IsNull("TAX_RATE_DIV")).Take(count).ToArray();
+				mItmSlctrTaxDiv1.SetSelectedItem(divs);
+				btrCheckTaxCalcDiv.Checked = true;
+				mItmSlctrTaxCalc1.SetSelectedItem(colKey, ((int)calc).ToString());
+				return divs;
+			}
+		}
 
 		private static void AddJournal(BlueTaxReturnDataSet.BTR_JOURNALDataTable dt, DateTime date, double amount, string summary, byte closingDiv = 0)
 		{
@@ -108,6 +121,39 @@ namespace BlueTaxReturn.Tests
 				query = dialog.SearchQuery;
 			}
 			Assert.Equal(new[] { "amount too high", "closing entry", "inside, highest amount" }, Found(query).OrderBy(s => s).ToArray());
+		}
+
+		[Fact]
+		public void JournalSearch_TwoTaxCategoriesWithATaxCalcDiv_TheCalcDivHoldsForEachCategory()
+		{
+			JournalPeriodTaxTests.SetUpAsTaxPayer();
+			string query;
+			using (var dialog = new JournalSearch())
+			{
+				dialog.Show();
+				dialog.TypeDates(new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+				DataRow[] divs = dialog.ChooseTaxDivs(2, QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded);
+				Assert.Equal(2, divs.Length);
+
+				// two sales in the first chosen category: one tax-included, one tax-exclusive
+				var dt = new BlueTaxReturnDataSet.BTR_JOURNALDataTable();
+				AddJournal(dt, new DateTime(2026, 5, 1), 1100, "first category, tax included");
+				AddJournal(dt, new DateTime(2026, 5, 2), 1100, "first category, tax exclusive");
+				foreach (BlueTaxReturnDataSet.BTR_JOURNALRow row in dt)
+				{
+					foreach (string part in new[] { "TAX_DIV", "TAX_BIZ_DIV", "TAX_RATE_DIV" })
+						row["DEBIT_" + part] = Convert.ChangeType(divs[0][part], dt.Columns["DEBIT_" + part].DataType);
+				}
+				dt[0].DEBIT_TAX_CALC_DIV = (byte)QuabeVo.BTRConst.TaxCalcDiv.TaxIncluded;
+				dt[1].DEBIT_TAX_CALC_DIV = (byte)QuabeVo.BTRConst.TaxCalcDiv.TaxExclusive;
+				CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.UpdateBtrJournalDataTable(dt, null, new DBResult(), true); return true; });
+
+				dialog.UTBOK.PerformClick();
+				Assert.Equal(System.Windows.Forms.DialogResult.OK, dialog.DialogResult);
+				query = dialog.SearchQuery;
+			}
+			// the tax-included condition holds for every chosen category, not only the last one
+			Assert.Equal(new[] { "first category, tax included" }, Found(query));
 		}
 
 		/// <summary>Opens a book control on an account and months, as a drill-down from a summary does, and returns its grid.</summary>
