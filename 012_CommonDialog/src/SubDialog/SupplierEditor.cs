@@ -457,6 +457,7 @@ namespace CommonDialog.SubDialog
         //************************************
         protected override void OnLoad(EventArgs e)
         {
+            base.OnLoad(e);
             this.Text = this.EditTitle;
             // Rebinds the grid to the caller's table, replacing the design-time type binding.
             // DtSupplierEdit must be set before the dialog is shown.
