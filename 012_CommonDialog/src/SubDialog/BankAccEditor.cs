@@ -544,6 +544,7 @@ namespace CommonDialog.SubDialog
         /// <param name="e">イベント発生クラス</param>
         protected override void OnLoad( System.EventArgs e )
         {
+            base.OnLoad( e );
             if( !this.AddFlg )
             {
                 this.btrTxtEdtrBank.Text = BankName ;
