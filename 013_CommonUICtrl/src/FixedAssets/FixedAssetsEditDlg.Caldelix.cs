@@ -3,7 +3,7 @@ using Infragistics.Win;
 
 namespace CommonUICtrl.FixedAssets
 {
-    // Two designer pieces (FixedAssetsEditDlg.2.Designer.cs, .5.cs) set up the dialog's controls under their former
+    // Two designer pieces (FixedAssetsEditDlg.DepAmountsPanel.Designer.cs, .BasicInfoLayout.cs) set up the dialog's controls under their former
     // caldelix* names. These are the same controls as the btr* fields: the names point at them, and the handlers
     // those pieces wire run the btr* handlers.
     partial class FixedAssetsEditDlg
