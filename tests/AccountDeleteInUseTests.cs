@@ -13,7 +13,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 55 item 3 and issue 59 part 1: マスタ設定 > 貸借科目設定's 勘定科目を削除する / 補助科目を削除する refuse an account with an opening balance, an
+	/// マスタ設定 > 貸借科目設定's 勘定科目を削除する / 補助科目を削除する refuse an account with an opening balance, an
 	/// account or sub-account used in a journal, and an account named in 固定資産科目設定 (the use counts JOURNAL_COUNT_BY_ACC_ID and FA_ACC_SETTINGS_COUNT_BY_ACC_ID).
 	/// </summary>
 	public class AccountDeleteInUseTests : TemplateDataTest

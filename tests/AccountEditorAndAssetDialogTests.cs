@@ -15,8 +15,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// マスタ設定's 勘定科目を編集する (issue 46 item 4, issue 47 item 1) and 固定資産一覧's register dialog choosing its account
-	/// (issue 48 item 3), on a copy of the template data file.
+	/// マスタ設定's 勘定科目を編集する and 固定資産一覧's register dialog choosing its account, on a copy of the template data file.
 	/// </summary>
 	public class AccountEditorAndAssetDialogTests : TemplateDataTest
 	{
@@ -64,7 +63,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 46 item 4: the account's row clicked (its 貸借 cell's list opens), 勘定科目を編集する, a new name and OK: the
+		/// The account's row clicked (its 貸借 cell's list opens), 勘定科目を編集する, a new name and OK: the
 		/// tree keeps the node (the list, left as it was when the dialog took the focus, changed nothing), the change is
 		/// saved by 適用 and the screen goes on.
 		/// </summary>
@@ -79,7 +78,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 47 item 1: 小口現金 (shown 対象外 in the tree) opens with 税区分 対象外, and OK saves, in a tax-exempt file (税区分
+		/// 小口現金 (shown 対象外 in the tree) opens with 税区分 対象外, and OK saves, in a tax-exempt file (税区分
 		/// locked) and in a taxable one.
 		/// </summary>
 		[Fact]
@@ -99,7 +98,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 48 item 3: 固定資産一覧 > 固定資産を新規登録, 車両運搬具 chosen in the dialog's 勘定科目 list: the 補助科目 list
+		/// 固定資産一覧 > 固定資産を新規登録, 車両運搬具 chosen in the dialog's 勘定科目 list: the 補助科目 list
 		/// narrows to its sub-accounts and 事業専用割合 takes the 80 of its 固定資産科目設定.
 		/// </summary>
 		[Fact]

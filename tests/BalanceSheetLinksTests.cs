@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 64: the template links the balance-sheet accounts without a line of their own to labelled lines of both statements' 貸借対照表 (the real-estate one every account the blue one links). Needs a display (xvfb-run).</summary>
+	/// <summary>The template links the balance-sheet accounts without a line of their own to labelled lines of both statements' 貸借対照表 (the real-estate one every account the blue one links). Needs a display (xvfb-run).</summary>
 	public class BalanceSheetLinksTests
 	{
 		private const int Advance = 1190004, Deposit = 1230002, AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099;
@@ -80,7 +80,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 69: a 課税事業者's real-estate file with 前受収益 10,000 and 預り保証金 20,000 beside the assets on 期首残高設定 and the
+		/// A 課税事業者's real-estate file with 前受収益 10,000 and 預り保証金 20,000 beside the assets on 期首残高設定 and the
 		/// taxed year: the e-Tax screen's 青色申告決算書（不動産所得用） (KOA220) writes その他の流動負債 10,000 / 25,000 (with 仮受消費税等 15,000) among its named
 		/// liability lines, and its liability and capital lines add up to its totals, 期首 and 期末.
 		/// </summary>

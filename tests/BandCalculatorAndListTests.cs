@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 40 items 7-10: the standard band's print, the amount calculator, the white real-estate 科目設定, かんたん入力's lists.</summary>
+	/// <summary>The standard band's print, the amount calculator, the white real-estate 科目設定, かんたん入力's lists.</summary>
 	public class BandCalculatorAndListTests : TemplateDataTest
 	{
 		private const string Refusal = "体験版では印刷機能は使用できません。";
@@ -42,7 +42,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 7: with 仕訳入力 open, the band's 印刷 beside ヘルプ and the day book's own 印刷 in the band, clicked where
+		/// With 仕訳入力 open, the band's 印刷 beside ヘルプ and the day book's own 印刷 in the band, clicked where
 		/// they show (no top art button lies over them), print the day book: under the trial, its refusal.
 		/// </summary>
 		[Fact]
@@ -87,7 +87,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 7: the band's 印刷 does what the open screen's own 印刷 does: with 現金出納帳, 振替伝票 and 合計残高試算表
+		/// The band's 印刷 does what the open screen's own 印刷 does: with 現金出納帳, 振替伝票 and 合計残高試算表
 		/// open in turn, a click on it under the trial gives each screen's refusal.
 		/// </summary>
 		[Fact]
@@ -106,7 +106,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 8: かんたん入力's 金額 box, its ▼ clicked: a key typed then, a click on the calculator's 2 and on OK put 12
+		/// かんたん入力's 金額 box, its ▼ clicked: a key typed then, a click on the calculator's 2 and on OK put 12
 		/// into the box.
 		/// </summary>
 		[Fact]
@@ -135,7 +135,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(messages);
 		}
 
-		/// <summary>Item 9: 収支内訳書(不動産所得用) > 科目設定 lists the real-estate accounts alone (FIRST_DIV 8), no subtotal rows.</summary>
+		/// <summary>収支内訳書(不動産所得用) > 科目設定 lists the real-estate accounts alone (FIRST_DIV 8), no subtotal rows.</summary>
 		[Fact]
 		public void TheWhiteRealEstateAccountSettingListsOnlyRealEstateAccounts()
 		{
@@ -149,7 +149,7 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
-		/// <summary>Item 10: かんたん入力's three lists show captions over their columns, not the column names.</summary>
+		/// <summary>かんたん入力's three lists show captions over their columns, not the column names.</summary>
 		[Fact]
 		public void TheEasyInputListsHeadersReadAsCaptions()
 		{
@@ -165,7 +165,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 10: with 仕訳入力 open, an entry registered in かんたん入力 and its 確定内容照会 clicked bring 仕訳入力's tab to
+		/// With 仕訳入力 open, an entry registered in かんたん入力 and its 確定内容照会 clicked bring 仕訳入力's tab to
 		/// the front, on that journal.
 		/// </summary>
 		[Fact]

@@ -33,7 +33,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// On the issue's journals (sales of 165,000 in May, tax included as the statement counts them) the page shows May's sales; a wage row typed into the
+		/// On BookIssueYear's journals (sales of 165,000 in May, tax included as the statement counts them) the page shows May's sales; a wage row typed into the
 		/// 給料賃金 grid gets its 合計 and the 計 row, is saved by 保存して閉じる, shows again on reopening and is what the
 		/// statement's page 2 amounts (print and e-Tax) read.
 		/// </summary>

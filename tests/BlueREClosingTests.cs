@@ -10,7 +10,7 @@ namespace BlueTaxReturn.Tests
 {
 	/// <summary>
 	/// The blue real-estate statement (決算・申告 > 青色申告決算書(不動産所得用) > 決算書設定), opened from the program's menu
-	/// entry on the issue's journals. Needs a display (xvfb-run).
+	/// entry on BookIssueYear's journals. Needs a display (xvfb-run).
 	/// </summary>
 	public class BlueREClosingTests
 	{

@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 41 items 3, 4 and 6: several books open in the main window's tabs (a tab brought forward by a click on its header
+	/// Several books open in the main window's tabs (a tab brought forward by a click on its header
 	/// reloads its book; a posting with 振替伝票 open brings it forward on the posted slip), and the grid's focus after a
 	/// message box.
 	/// </summary>
@@ -27,7 +27,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 3: with 現金出納帳 and 仕訳入力 open, a journal typed in the cash book shows in the day book when its tab is
+		/// With 現金出納帳 and 仕訳入力 open, a journal typed in the cash book shows in the day book when its tab is
 		/// brought forward, and the day book's next journal takes the next slip number (not the cash book's again).
 		/// </summary>
 		[Fact]
@@ -65,7 +65,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 3: an entry registered in かんたん入力 moves the slip number on for the open day book too: a date typed into the
+		/// An entry registered in かんたん入力 moves the slip number on for the open day book too: a date typed into the
 		/// day book's add row when its tab is brought forward opens the next slip.
 		/// </summary>
 		[Fact]
@@ -95,7 +95,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 4: with 振替伝票 open, 減価償却仕訳作成's 仕訳作成・転送実行 brings the 振替伝票 forward showing the journal just
+		/// With 振替伝票 open, 減価償却仕訳作成's 仕訳作成・転送実行 brings the 振替伝票 forward showing the journal just
 		/// posted.
 		/// </summary>
 		[Fact]
@@ -123,7 +123,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 6: after the delete question (answered by its button), the first click on the add row's date and the keys
+		/// After the delete question (answered by its button), the first click on the add row's date and the keys
 		/// typed then reach the grid.
 		/// </summary>
 		[Fact]

@@ -11,13 +11,13 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 46 item 2: a journal deleted in 売掛帳 and 買掛帳 with an add row left by Esc below it (on a copy of the template
+	/// A journal deleted in 売掛帳 and 買掛帳 with an add row left by Esc below it (on a copy of the template
 	/// database, period 1 = 2026).
 	/// </summary>
 	public class BookEscapedRowTests : TemplateDataTest
 	{
 		/// <summary>
-		/// Item 2: "A" (1,000 on the book's account) chosen by its row header, Delete and Yes, while the add row below it
+		/// "A" (1,000 on the book's account) chosen by its row header, Delete and Yes, while the add row below it
 		/// holds a digit taken back by Esc: A leaves the list at once and no row left shows a 残高.
 		/// </summary>
 		[Theory]

@@ -14,7 +14,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 41 items 1, 2, 5 and 8 through the keys and clicks of a user: the books' lists opened by Return, 買掛帳's amount
+	/// Through the keys and clicks of a user: the books' lists opened by Return, 買掛帳's amount
 	/// order, a date typed as digits into its mask, and the journal search's account picker.
 	/// </summary>
 	public class BookListAndMaskTests : TemplateDataTest

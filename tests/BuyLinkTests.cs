@@ -11,7 +11,7 @@ namespace BlueTaxReturn.Tests
 	public class BuyLinkTests
 	{
 		/// <summary>
-		/// Issue 52 fault 2: with the trial ended (its start 30 days back in the user's registry), 購入 in the launcher's key
+		/// With the trial ended (its start 30 days back in the user's registry), 購入 in the launcher's key
 		/// dialog hands the purchase page to the desktop's opener; the dialog stays and the trial stays ended.
 		/// </summary>
 		[Fact]

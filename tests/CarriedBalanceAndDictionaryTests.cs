@@ -10,7 +10,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 39: the carried balances in 開始残高設定, and the dictionary screen's memo column and detail list after an import,
+	/// The carried balances in 開始残高設定, and the dictionary screen's memo column and detail list after an import,
 	/// each through the screens as the program opens them. Needs a display (xvfb-run).
 	/// </summary>
 	public class CarriedBalanceAndDictionaryTests

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 67: 総勘定元帳 on a credit-side account, on a copy of the template database (period 1 = 2026). Needs a display (xvfb-run).</summary>
+	/// <summary>総勘定元帳 on a credit-side account, on a copy of the template database (period 1 = 2026). Needs a display (xvfb-run).</summary>
 	public class CarriedBalanceSignTests : TemplateDataTest
 	{
 		private const int Payable = 2111002, OrdinaryDeposit = 1112002, Purchases = 3112201;

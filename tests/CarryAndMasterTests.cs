@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 35, items 4-6: the consumption-tax return's 基本情報 fields, the carry-forward's balances and backup, and the
+	/// The consumption-tax return's 基本情報 fields, the carry-forward's balances and backup, and the
 	/// master settings' 不動産科目設定 tab, each through the screen as the program opens it. Needs a display (xvfb-run).
 	/// </summary>
 	public class CarryAndMasterTests

@@ -85,7 +85,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The year of the issue's new user (tax included at 10%, stored as the journal grid stores it: the taxed side net, its tax beside it): a cash sale of 55,000 and a credit sale of 110,000, rent of
+		/// A new user's year (tax included at 10%, stored as the journal grid stores it: the taxed side net, its tax beside it): a cash sale of 55,000 and a credit sale of 110,000, rent of
 		/// 66,000 paid from the bank, rent of 120,000 received into the bank, utilities of 22,000 paid in cash.
 		/// </summary>
 		internal static void BookIssueYear()
@@ -122,7 +122,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The blue real-estate statement, page 1, on the issue's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
+		/// The blue real-estate statement, page 1, on BookIssueYear's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
 		/// 120,000, ㉑ (after 専従者給与) 120,000 and ㉓ = ㉑ - ㉒ on the page the screen opens.
 		/// </summary>
 		[Fact]
@@ -223,7 +223,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The white statement's 1ページ on the issue's journals: the expense rows carry the statement lines' names beside
+		/// The white statement's 1ページ on BookIssueYear's journals: the expense rows carry the statement lines' names beside
 		/// their amounts (地代家賃 66,000, 水道光熱費 22,000), as the screen opens the page from its tile.
 		/// </summary>
 		[Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 51 fault 3: digits typed from the caret over a slip's 仕訳日付 (keys from the X server, as a user's).</summary>
+	/// <summary>Digits typed from the caret over a slip's 仕訳日付 (keys from the X server, as a user's).</summary>
 	public class DateEditorTypingTests : TemplateDataTest
 	{
 		/// <summary>4/1 typed over the date gives 04/01 (4/1 / was refused); Home then 0310 types over the mm/dd places (03/10 shown,

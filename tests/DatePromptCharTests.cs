@@ -14,7 +14,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 59 part 3: a date box's place still showing its prompt char ('_', the box's own) is an empty place (keys from the X server, as a user's).</summary>
+	/// <summary>A date box's place still showing its prompt char ('_', the box's own) is an empty place (keys from the X server, as a user's).</summary>
 	public class DatePromptCharTests : TemplateDataTest
 	{
 		/// <summary>取引 > かんたん入力: the date selected by a click, yyyy/4/1 typed over it (the box shows yyyy/04/1_), Tab, 登録: the journal is saved on yyyy/04/01.</summary>

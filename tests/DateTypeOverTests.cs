@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 55 point 4: a date typed from the caret types over the date's places; issue 59 part 3: a place still showing the prompt char is empty (keys from the X server, as a user's).</summary>
+	/// <summary>A date typed from the caret types over the date's places, and a place still showing the prompt char is empty (keys from the X server, as a user's).</summary>
 	public class DateTypeOverTests : TemplateDataTest
 	{
 		private static void Click(Control control, Rectangle area)
@@ -24,7 +24,7 @@ namespace BlueTaxReturn.Tests
 			TypeAssetDate(year => "key Home " + string.Join(" ", (year + "0401").ToCharArray()), "yyyy/MM/dd");
 		}
 
-		/// <summary>Issue 59 part 3: 取得年月日's month and day selected (End, Shift+Left x5) and 4/1 typed (the box shows yyyy/04/1_, a place
+		/// <summary>取得年月日's month and day selected (End, Shift+Left x5) and 4/1 typed (the box shows yyyy/04/1_, a place
 		/// still showing the prompt char is empty): leaving it takes yyyy/04/01.</summary>
 		[Fact]
 		public void AssetDialog_4Slash1TypedOverMonthAndDay_IsApril1()
@@ -75,7 +75,7 @@ namespace BlueTaxReturn.Tests
 			TypeBankBookDate("key Home 1 2 1 0", "12/10", 10);
 		}
 
-		/// <summary>Issue 59 part 3: 1210 typed from Home, the day selected (Shift+Right x2) and 1 typed (the cell shows 12/1_): Tab takes 12/01.</summary>
+		/// <summary>1210 typed from Home, the day selected (Shift+Right x2) and 1 typed (the cell shows 12/1_): Tab takes 12/01.</summary>
 		[Fact]
 		public void BankBook_1TypedOverTheDay_IsTheFirst()
 		{

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 42 items 3 and 4: the day book's tax columns for a taxed row, Tab from a slip's 摘要.</summary>
+	/// <summary>The day book's tax columns for a taxed row, Tab from a slip's 摘要.</summary>
 	public class DayBookTaxAndSlipTabTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111005, Supplies = 3122010;

@@ -10,7 +10,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 84: a system entry edited twice in 辞書登録 (its system line kept, retired, in the data file) as the 仕訳辞書 panel
+	/// A system entry edited twice in 辞書登録 (its system line kept, retired, in the data file) as the 仕訳辞書 panel
 	/// of a 仕訳入力 left open from before and of one opened after it offers it, on a copy of the template database.
 	/// </summary>
 	public class DictionaryEditedEntryTests : TemplateDataTest

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 83: a screen whose 仕訳辞書 panel was used and closed, brought forward by its tab after a dictionary change.</summary>
+	/// <summary>A screen whose 仕訳辞書 panel was used and closed, brought forward by its tab after a dictionary change.</summary>
 	public class DictionaryPanelClosedBroughtForwardTests : TemplateDataTest
 	{
 		/// <summary>

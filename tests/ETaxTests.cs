@@ -252,7 +252,7 @@ public class ETaxTests
         }
     }
 
-    // Job 50 in blue mode from the screen (001 ETaxSetting): with the issue's journals, 麹町税務署 chosen and the blue
+    // Job 50 in blue mode from the screen (001 ETaxSetting): with BookIssueYear's journals, 麹町税務署 chosen and the blue
     // statement ticked, the e-Tax button writes the income-tax file, whose blue statement (KOA210) carries the sales
     // (55,000 + 110,000, tax included as the closing settings read them) and the utilities of 22,000.
     [Fact]

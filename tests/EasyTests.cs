@@ -247,7 +247,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 21 items 3 and 4: in the easy mode the step's complete button, clicked where it shows, marks the step complete
+		/// In the easy mode the step's complete button, clicked where it shows, marks the step complete
 		/// and clears it again; the header's button to the standard mode switches to it, whose button to the easy mode
 		/// switches back.
 		/// </summary>
@@ -272,7 +272,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 21 item 5: the dictionary screen's import opens its file dialog, whose 参照 button, clicked where it shows, opens
+		/// The dictionary screen's import opens its file dialog, whose 参照 button, clicked where it shows, opens
 		/// the file picker; the file picked there becomes the import's file name.
 		/// </summary>
 		[Fact]
@@ -460,7 +460,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 28: かんたん入力 opened from the standard mode's menu: an entry registered there (修正する, 取引の種類, a dictionary
+		/// かんたん入力 opened from the standard mode's menu: an entry registered there (修正する, 取引の種類, a dictionary
 		/// entry, the date and amount, 登録), then 確定内容照会 opens the day book on the entry's month with that journal active.
 		/// </summary>
 		[Fact]

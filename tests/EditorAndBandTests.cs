@@ -11,7 +11,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 33: an amount box clicked and typed into, and the white real-estate statement's property grid clicked from row
+	/// An amount box clicked and typed into, and the white real-estate statement's property grid clicked from row
 	/// to row, on screens opened as the menu opens them. Needs a display (xvfb-run).
 	/// </summary>
 	public class EditorAndBandTests

@@ -16,7 +16,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 59 part 2: 固定資産を新規登録 with the amounts typed before the account is chosen; the account's 事業専用割合
+	/// 固定資産を新規登録 with the amounts typed before the account is chosen; the account's 事業専用割合
 	/// gives the business share shown, saved and posted (keys and clicks from the X server, as a user's).
 	/// </summary>
 	public class FixedAssetAccountBizRatioTests : TemplateDataTest

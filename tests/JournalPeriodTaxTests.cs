@@ -17,7 +17,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 34: the period bar's 全 and 決, the journal import's tax, the slip shown after posting and tax-exempt data, on a
+	/// The period bar's 全 and 決, the journal import's tax, the slip shown after posting and tax-exempt data, on a
 	/// copy of the template database (period 1 = 2026; its consumption-tax settings are those the first setup writes for
 	/// 免税事業者), in the program's culture.
 	/// </summary>

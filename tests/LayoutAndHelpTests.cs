@@ -13,7 +13,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 33 items 4 to 9: the Standard band's 印刷, ヘルプ and mode buttons, the easy-input card's button, the day book's
+	/// The Standard band's 印刷, ヘルプ and mode buttons, the easy-input card's button, the day book's
 	/// 検索終了 and the screens' help buttons take the clicks where they show; every help entry hands the help file's intact
 	/// path to the desktop's opener. Needs a display (xvfb-run).
 	/// </summary>
@@ -61,7 +61,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 4: in the Standard main window, ヘルプ clicked where it shows opens the version dialog, 印刷 takes its own click
+		/// In the Standard main window, ヘルプ clicked where it shows opens the version dialog, 印刷 takes its own click
 		/// (the window stays in the Standard mode), and the mode button beside them goes back to the Easy mode.
 		/// </summary>
 		[Fact]
@@ -86,7 +86,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 9: the main window's ヘルプ entry, in the Easy and the Standard mode, hands the help file's path to the desktop's
+		/// The main window's ヘルプ entry, in the Easy and the Standard mode, hands the help file's path to the desktop's
 		/// opener (no Windows help viewer), and the program goes on.
 		/// </summary>
 		[Fact]
@@ -112,7 +112,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Items 8 and 9: the help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用, blue and white), clicked where they
+		/// The help button of 仕訳日記帳's title and of 決算書科目設定 (不動産用 and 一般用, blue and white), clicked where they
 		/// show, hand their page inside the help file to the opener with the file's path intact.
 		/// </summary>
 		[Fact]
@@ -133,7 +133,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 5: 取引 > かんたん入力: the journal card's 確定内容照会 button takes a click where it shows and carries no
+		/// 取引 > かんたん入力: the journal card's 確定内容照会 button takes a click where it shows and carries no
 		/// 保存して閉じる label (an art button).
 		/// </summary>
 		[Fact]
@@ -149,7 +149,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 6: in search mode 検索終了 of 仕訳入力, of the books (現金出納帳) and of the slips (振替伝票), clicked where it shows,
+		/// In search mode 検索終了 of 仕訳入力, of the books (現金出納帳) and of the slips (振替伝票), clicked where it shows,
 		/// ends the search (the search button comes back).
 		/// </summary>
 		[Fact]

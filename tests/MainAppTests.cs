@@ -190,7 +190,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 15 behind the launcher's licence check (the launcher starts BlueTaxReturn.exe only after it): the first
+		/// Behind the launcher's licence check (the launcher starts BlueTaxReturn.exe only after it): the first
 		/// setup wizard on the template writes the user's data file and the registry entry; the main window opens on it,
 		/// and closing it writes the file back and removes the work copy; a second start opens the same file without the wizard.
 		/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 75: マスタ設定's 適用 with 合計残高試算表 (年間) open beside it in the standard main window (period 1 = 2026).
+	/// マスタ設定's 適用 with 合計残高試算表 (年間) open beside it in the standard main window (period 1 = 2026).
 	/// </summary>
 	public class MasterApplyWithOtherScreensTests : TemplateDataTest
 	{

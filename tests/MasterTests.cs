@@ -567,7 +567,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 72: 普通預金 opened at 1,000 before its first sub-account (Mizuho) was added. The page lists that balance as
+		/// 普通預金 opened at 1,000 before its first sub-account (Mizuho) was added. The page lists that balance as
 		/// 指定なし beside Mizuho, and 元入金 saved when Mizuho and 現金 are typed counts it.
 		/// </summary>
 		[Fact]

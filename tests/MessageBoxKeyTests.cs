@@ -7,7 +7,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 51 fault 4: "i" and "I" typed (as the X server delivers them) into the program's OK and Yes/No boxes end
+	/// "i" and "I" typed (as the X server delivers them) into the program's OK and Yes/No boxes end
 	/// nothing, and the boxes still answer to the keys typed after them; Escape on a Yes/No box answers No.
 	/// </summary>
 	public class MessageBoxKeyTests

@@ -12,7 +12,7 @@ using static BlueTaxReturn.Tests.FileJobsTests;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 60 (1): file A open and changed (its business name applied, a journal saved), then ファイル > 旧製品データを開く
+	/// File A open and changed (its business name applied, a journal saved), then ファイル > 旧製品データを開く
 	/// converts and opens an old file: A keeps the changes, and the converted file is the one open.
 	/// </summary>
 	public class OldDataOpenKeepsChangesTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// The taxable year of issue 40 (ClosingTests.BookIssueYear, 2026, 10% included: rent 66,000 and utilities 22,000 bought as
+	/// The taxable year of ClosingTests.BookIssueYear (2026, 10% included: rent 66,000 and utilities 22,000 bought as
 	/// 課対仕入, 8,000 of tax on 仮払消費税等), with rent apportioned 70% business on the 家事按分 screen; the figures are read from
 	/// the yearly trial balance and the consumption-tax summary screens.
 	/// </summary>
@@ -58,7 +58,7 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 
-		/// <summary>Issue 40 item 1: the apportioned tax (1,800) leaves 仮払消費税等, and the balance sheet balances.</summary>
+		/// <summary>The apportioned tax (1,800) leaves 仮払消費税等, and the balance sheet balances.</summary>
 		[Fact]
 		public void KajiAnbun_TakesTheApportionedTaxOffTaxPaid_AndTheBalanceSheetBalances()
 		{
@@ -68,7 +68,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(amount(AssetsTotal, "BALANCE"), amount(LiabilitiesCapitalTotal, "BALANCE"));
 		}
 
-		/// <summary>Issue 40 item 2: 決算整理後残高 is the year's balance after the closing journals (cash 55,000 - 22,000), not the closing month's alone.</summary>
+		/// <summary>決算整理後残高 is the year's balance after the closing journals (cash 55,000 - 22,000), not the closing month's alone.</summary>
 		[Fact]
 		public void YearTrialBalance_BalanceSheetsClosingBalance_IsTheYearsBalance()
 		{
@@ -76,7 +76,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { 33000.0, 33000.0 }, new[] { "CLOSING_BALANCE", "BALANCE" }.Select(c => amount(Cash, c)));
 		}
 
-		/// <summary>Issue 40 item 3: 科目別消費税集計表's 仕入集計 deducts the apportioned rent (66,000 + 22,000 - 19,800).</summary>
+		/// <summary>科目別消費税集計表's 仕入集計 deducts the apportioned rent (66,000 + 22,000 - 19,800).</summary>
 		[Fact]
 		public void ConsumptionTaxSummary_Purchases_DeductTheApportionedCredit()
 		{

@@ -14,7 +14,7 @@ namespace BlueTaxReturn.Tests
 	public class RecoveryAfterSwitchTests
 	{
 		/// <summary>
-		/// Issue 52 (1): file A open, ファイル > 既存データを開く switches to B, B's name is changed and the program ends
+		/// File A open, ファイル > 既存データを開く switches to B, B's name is changed and the program ends
 		/// abnormally; the launcher's recovery writes the work into B (A stays as it was) and the next start opens B.
 		/// </summary>
 		[Fact]

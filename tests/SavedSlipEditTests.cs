@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 55 items 1 and 2: a saved slip edited or added to in 振替伝票 and 入金伝票, then 登録.</summary>
+	/// <summary>A saved slip edited or added to in 振替伝票 and 入金伝票, then 登録.</summary>
 	public class SavedSlipEditTests : TemplateDataTest
 	{
 		private const int Sales = 3111005;

@@ -11,7 +11,7 @@ using static BlueTaxReturn.Tests.FileJobsTests;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 56 (1): the standard window on file A with マスタ設定 and 仕訳入力 open; ファイル > バックアップデータの復元 and
+	/// The standard window on file A with マスタ設定 and 仕訳入力 open; ファイル > バックアップデータの復元 and
 	/// ファイル > 旧製品データを開く open another file: the screens holding A's data close, one opened again shows the opened
 	/// file's data, and the title names it.
 	/// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 76: screens in the standard main window whose figures come from the journals, brought forward by their tab
+	/// Screens in the standard main window whose figures come from the journals, brought forward by their tab
 	/// after a journal typed in 仕訳入力 (period 1 = 2026).
 	/// </summary>
 	public class ScreensBroughtForwardTests : TemplateDataTest

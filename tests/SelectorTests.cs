@@ -80,7 +80,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 21 items 1 and 6: the general ledger (opened in the main window's MDI area as the menu opens it) switches to
+		/// The general ledger (opened in the main window's MDI area as the menu opens it) switches to
 		/// the account clicked in its account list and shows that account's journals; the list opens again on the next click.
 		/// </summary>
 		[Fact]
@@ -149,7 +149,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 28 item 7: a click on the account list's scroll bar (as the X server delivers it) scrolls the list and picks
+		/// A click on the account list's scroll bar (as the X server delivers it) scrolls the list and picks
 		/// no account; the list stays open, and a click on a row then picks that row.
 		/// </summary>
 		[Fact]

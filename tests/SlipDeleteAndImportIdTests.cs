@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 42: the slips' 削除, imported journals' serial ids, the day book's tax columns, the payment slip's Tab.</summary>
+	/// <summary>The slips' 削除, imported journals' serial ids, the day book's tax columns, the payment slip's Tab.</summary>
 	public class SlipDeleteAndImportIdTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;

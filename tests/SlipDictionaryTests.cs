@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 82: an entry of the 仕訳辞書 panel and 確定 on the slip screens of the standard main window (period 1 = 2026).</summary>
+	/// <summary>An entry of the 仕訳辞書 panel and 確定 on the slip screens of the standard main window (period 1 = 2026).</summary>
 	public class SlipDictionaryTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Receivable = 1120003, Unpaid = 2119003, Communication = 3122005, Supplies = 3122010;

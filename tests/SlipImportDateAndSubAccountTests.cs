@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 47 items 6, 7 and 8: the day book's import of its own export of 入金伝票 and 出金伝票, a slip's 仕訳日付 typed as
+	/// The day book's import of its own export of 入金伝票 and 出金伝票, a slip's 仕訳日付 typed as
 	/// digits, and a 補助科目 added in マスタ設定 offered in the open 仕訳入力.
 	/// </summary>
 	public class SlipImportDateAndSubAccountTests : TemplateDataTest
@@ -20,7 +20,7 @@ namespace BlueTaxReturn.Tests
 		private const int Cash = 1110001;   // 現金
 
 		/// <summary>
-		/// Item 6: a two-line 入金伝票 and a two-line 出金伝票, written by the day book's export (month 3 listed) and read back by
+		/// A two-line 入金伝票 and a two-line 出金伝票, written by the day book's export (month 3 listed) and read back by
 		/// its import, come back with both lines each.
 		/// </summary>
 		[Fact]
@@ -47,7 +47,7 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(new[] { 700.0, 300.0 }, imported.Where(r => r.JOURNAL_TYPE == (byte)QuabeVo.BTRConst.JournalType.PaymentSlip).Select(r => r.CREDIT_AMOUNT).ToArray());
 		}
 
-		/// <summary>Item 7: 0310 typed into a slip's 仕訳日付 after a click on it, then Tab, gives 03/10.</summary>
+		/// <summary>0310 typed into a slip's 仕訳日付 after a click on it, then Tab, gives 03/10.</summary>
 		[Theory]
 		[InlineData("TransferSlip")]
 		[InlineData("DepositSlip")]
@@ -72,8 +72,8 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 8: with 仕訳入力 open, a 補助科目 added under 現金 in マスタ設定 and applied (はい to closing the other screens, issue
-		/// 75) is offered in the 借方補助科目 list of a journal on 現金 in 仕訳入力 opened again.
+		/// With 仕訳入力 open, a 補助科目 added under 現金 in マスタ設定 and applied (はい to closing the other screens) is
+		/// offered in the 借方補助科目 list of a journal on 現金 in 仕訳入力 opened again.
 		/// </summary>
 		[Fact]
 		public void SubAccountAddedInTheMasterSettings_IsOfferedInTheDayBookOpenedAgain()

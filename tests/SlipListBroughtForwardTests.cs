@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 79: the slip screens brought forward by their tab after their slips changed in another screen (period 1 = 2026).</summary>
+	/// <summary>The slip screens brought forward by their tab after their slips changed in another screen (period 1 = 2026).</summary>
 	public class SlipListBroughtForwardTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111005, Communication = 3122005;

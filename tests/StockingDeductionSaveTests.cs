@@ -11,7 +11,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 60 part 2: 消費税申告書 > 仕入控除税額's boxes beside the 課税仕入高 amounts, typed and clicked as a user does (keys and
+	/// 消費税申告書 > 仕入控除税額's boxes beside the 課税仕入高 amounts, typed and clicked as a user does (keys and
 	/// clicks from the X server), are there again after 保存して閉じる and a reopening, and after the main window is started again
 	/// on the data file.
 	/// </summary>

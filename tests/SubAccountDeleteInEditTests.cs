@@ -12,9 +12,9 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 63 part 2: マスタ設定 > 貸借科目設定, a sub-account deleted (補助科目を削除する, Yes) while its 表示 cell is in edit
-	/// (a right-click on the cell) leaves the lower grid, and the next clicks in the tree and the grid keep the program running; issue 68:
-	/// so it does when its 表示 box was clicked first, and the account's count is taken again.
+	/// マスタ設定 > 貸借科目設定, a sub-account deleted (補助科目を削除する, Yes) while its 表示 cell is in edit
+	/// (a right-click on the cell) leaves the lower grid, and the next clicks in the tree and the grid keep the program running;
+	/// it does so too when its 表示 box was clicked first, and the account's count is taken again.
 	/// </summary>
 	public class SubAccountDeleteInEditTests : TemplateDataTest
 	{
@@ -45,7 +45,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 68: Till's and then Drawer's 表示 box clicked (unticked) before the right-click: Drawer leaves the grid at once and Safe Box's
+		/// Till's and then Drawer's 表示 box clicked (unticked) before the right-click: Drawer leaves the grid at once and Safe Box's
 		/// count of shown sub-accounts is taken again (Till, unticked, is not one: 0), and 適用 saves that count, Drawer's deletion and
 		/// Till's unticked 表示.
 		/// </summary>

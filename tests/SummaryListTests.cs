@@ -14,7 +14,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 34 items 4-7: the screens of the 集計 menu and the day book's search, opened as the main window opens them, on a
+	/// The screens of the 集計 menu and the day book's search, opened as the main window opens them, on a
 	/// copy of the template data file (period 1 = 2026). Needs a display (xvfb-run).
 	/// </summary>
 	public class SummaryListTests : TemplateDataTest
@@ -38,7 +38,7 @@ namespace BlueTaxReturn.Tests
 			UserKeys.Click(box, box.ClientRectangle);
 		}
 
-		/// <summary>Item 4: 集計 > 合計残高試算表 > 年間, then 補助科目合計残高試算表 > 年間 (both named 年間) open side by side.</summary>
+		/// <summary>集計 > 合計残高試算表 > 年間, then 補助科目合計残高試算表 > 年間 (both named 年間) open side by side.</summary>
 		[Fact]
 		public void BothTrialBalancesNamedYearOpenSideBySide()
 		{
@@ -64,7 +64,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 5: 補助科目合計残高試算表 > 期間累計 on 普通預金 (BankA 50,000 brought forward, BankB none): 繰越金額 shows in its
+		/// 補助科目合計残高試算表 > 期間累計 on 普通預金 (BankA 50,000 brought forward, BankB none): 繰越金額 shows in its
 		/// mask (50,000); after a click that unticks 残高0は表示しない, each row is labelled with its own sub-account.
 		/// </summary>
 		[Fact]
@@ -86,7 +86,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 6: 消費税区分集計表 opens on all categories (which leave out 対象外); 対象外 chosen in the category list and 集計
+		/// 消費税区分集計表 opens on all categories (which leave out 対象外); 対象外 chosen in the category list and 集計
 		/// list only the accounts of journals without tax (the cash of a taxed sale, supplies paid without tax).
 		/// </summary>
 		[Fact]
@@ -113,7 +113,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 7: 仕訳入力 > 検索, 勘定科目 ticked and its list opened: the list shows no column keys as headers, the code typed in
+		/// 仕訳入力 > 検索, 勘定科目 ticked and its list opened: the list shows no column keys as headers, the code typed in
 		/// its filter box keeps the account with that code, and a click on it and OK put its name in the field.
 		/// </summary>
 		[Fact]

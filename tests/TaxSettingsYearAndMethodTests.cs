@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 47 items 2-3: マスタ設定 > 消費税設定 reads and writes the settings of the year worked on, and a 税抜き file
+	/// マスタ設定 > 消費税設定 reads and writes the settings of the year worked on, and a 税抜き file
 	/// (経理方式 0, as マスタ設定 offers it) reads 税抜経理方式 in the consumption-tax return. Needs a display (xvfb-run).
 	/// </summary>
 	public class TaxSettingsYearAndMethodTests
@@ -72,7 +72,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// A 税抜き file (the template's 経理方式) with the issue's journals: 仕入控除税額 reads 税抜経理方式, and with 積上げ
+		/// A 税抜き file (the template's 経理方式) with BookIssueYear's journals: 仕入控除税額 reads 税抜経理方式, and with 積上げ
 		/// picked for the sales in 共通設定 > 計算処理設定, 科目取込 on the return gives ① 課税標準額 from the journals'
 		/// tax-exclusive sales (50,000 + 100,000), not a tax-inclusive 100/105 of them.
 		/// </summary>

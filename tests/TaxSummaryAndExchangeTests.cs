@@ -14,7 +14,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 40 items 4-6: 消費税集計表's 事業区分別 tab, 消費税区分集計表 and the day book's export read back by its import, on a copy
+	/// 消費税集計表's 事業区分別 tab, 消費税区分集計表 and the day book's export read back by its import, on a copy
 	/// of the template data file (period 1 = 2026). Needs a display (xvfb-run).
 	/// </summary>
 	public class TaxSummaryAndExchangeTests : TemplateDataTest
@@ -22,7 +22,7 @@ namespace BlueTaxReturn.Tests
 		private const int Cash = 1110001, OrdinaryDeposit = 1112002, Receivable = 1120003, Sales = 3111001, Rent = 3122014;
 
 		/// <summary>
-		/// Item 4: 簡易課税, 税込経理; a sale without a business class (made under 原則課税), a 第五種 sale and a taxable purchase:
+		/// 簡易課税, 税込経理; a sale without a business class (made under 原則課税), a 第五種 sale and a taxable purchase:
 		/// 事業区分別 after 集計実行 shows a row for each class in the labels' order, the sales under their class, no purchase.
 		/// </summary>
 		[Fact]
@@ -50,7 +50,7 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 			/// <summary>
-		/// Item 5: 税込経理, a taxable sale and purchase, 集計実行: the account grid's first row paints its 勘定科目 as the
+		/// 税込経理, a taxable sale and purchase, 集計実行: the account grid's first row paints its 勘定科目 as the
 		/// second row does (the amount kind hides columns one by one; rows kept a passing two-line height and Mono drew no label).
 		/// </summary>
 		[Fact]
@@ -87,7 +87,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 5: 消費税区分集計表, 集計金額 税込金額 chosen in its list and 集計実行: the sub-account grid shows the sub-account and
+		/// 消費税区分集計表, 集計金額 税込金額 chosen in its list and 集計実行: the sub-account grid shows the sub-account and
 		/// its tax category under the titles 補助科目 and 税区分 (its amount columns have no place of their own in the layout).
 		/// </summary>
 		[Fact]
@@ -114,7 +114,7 @@ namespace BlueTaxReturn.Tests
 			}
 		}
 			/// <summary>
-		/// Item 6: 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
+		/// 課税事業者; 仕訳入力's エクスポート, its file read by the day book's import: a two-line 振替伝票 comes back as one
 		/// slip of that type with both lines, a 非課税仕入 (33) with that tax division; 対象外 (1, shown and written blank) on a taxed
 		/// account and 共通仕入 (21) on its lines come back so, 現金's side with its account's 対象外 (1); imported through the day book's import
 		/// button into the data without those journals, they are saved so: one slip of two lines (numbered 1 and 2, the second

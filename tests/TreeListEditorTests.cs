@@ -13,7 +13,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>The tree's list editor (issue 51 fault 2), on a copy of the template data file.</summary>
+	/// <summary>The tree's list editor, on a copy of the template data file.</summary>
 	public class TreeListEditorTests : TemplateDataTest
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// The white statements' item settings (収支内訳書 一般 / 不動産) on the issue's journals, on the screens the main window
+	/// The white statements' item settings (収支内訳書 一般 / 不動産) on BookIssueYear's journals, on the screens the main window
 	/// opens (001 Closing White/WhiteRealEstate), picking the page's tile as the user does. Needs a display (xvfb-run).
 	/// </summary>
 	public class WhiteClosingTests
@@ -144,7 +144,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Job 50 in white mode from the screen (001 ETaxSetting): with the issue's journals, 麹町税務署 chosen and the white
+		/// Job 50 in white mode from the screen (001 ETaxSetting): with BookIssueYear's journals, 麹町税務署 chosen and the white
 		/// statement ticked, the e-Tax button writes the income-tax file, whose white statement (KOA110) carries the sales
 		/// of the journals and whose tax office is 麹町's code.
 		/// </summary>

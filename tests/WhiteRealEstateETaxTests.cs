@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// Issue 56: a white-return file with the real-estate statement (収支内訳書(不動産所得用)) whose 1ページ salary tab is typed
+	/// A white-return file with the real-estate statement (収支内訳書(不動産所得用)) whose 1ページ salary tab is typed
 	/// and saved, then the e-Tax file written from the e-Tax screen for 東京都/麹町 and page 1 printed. Needs a display (xvfb-run).
 	/// </summary>
 	public class WhiteRealEstateETaxTests

@@ -12,13 +12,13 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>Issue 47 items 4 and 5: 合計残高試算表 > 年間's balance sheet in its half-year and quarter columns; かんたん入力's card of a registered entry.</summary>
+	/// <summary>合計残高試算表 > 年間's balance sheet in its half-year and quarter columns; かんたん入力's card of a registered entry.</summary>
 	public class YearBalanceAndEasyListTests : TemplateDataTest
 	{
 		private const int Cash = 1110001, Sales = 3111001, Supplies = 3122010, AssetsTotal = 1000099, LiabilitiesCapitalTotal = 2000099;
 
 		/// <summary>
-		/// Item 4: cash sales of 50,000 in February and 100,000 in August, supplies of 13,000 in November: on the balance-sheet
+		/// Cash sales of 50,000 in February and 100,000 in August, supplies of 13,000 in November: on the balance-sheet
 		/// tab 負債・資本合計 equals 資産合計 in every column shown, by months and, after a click on 四半期形式で表示, by quarters
 		/// (the 所得 row held only the period's own profit in the quarter and half-year columns: 下半期 137,000 against 87,000).
 		/// </summary>
@@ -48,7 +48,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Item 5: かんたん入力 (課税事業者), 修正する ticked, 売上取引 and 現金売上 clicked, 110,000 typed as the amount and 登録
+		/// かんたん入力 (課税事業者), 修正する ticked, 売上取引 and 現金売上 clicked, 110,000 typed as the amount and 登録
 		/// clicked; then 全部 and 取得: the card of the entry shows its 消費税 10,000 and 合計 110,000 (it showed 0 and 0).
 		/// </summary>
 		[Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>The yearly trial balance (合計残高試算表 > 年間) as its menu entry opens it, on the taxable year of issue 40.</summary>
+	/// <summary>The yearly trial balance (合計残高試算表 > 年間) as its menu entry opens it, on the taxable year of ClosingTests.BookIssueYear.</summary>
 	public class YearTrialBalanceLayoutTests : TemplateDataTest
 	{
 		public YearTrialBalanceLayoutTests()
@@ -17,7 +17,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Issue 40 item 2: on the balance-sheet tab, as wide as in a maximised window on a 1280-pixel screen, clicks on the
+		/// On the balance-sheet tab, as wide as in a maximised window on a 1280-pixel screen, clicks on the
 		/// scroll bar's right end (as the X server delivers them) bring 当期残高 in full to the right edge; Mono's view stopped at
 		/// the column under the bar's value and left it cut.
 		/// </summary>
