@@ -27,7 +27,7 @@ namespace BlueTaxReturn.Tests
 			{
 				JournalPeriodTaxTests.SetUpAsTaxPayer();
 				TypeOpeningBalances(Advance, 30000, Deposit, 100000);
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 
 				Func<int, string, double> amount = PostingTaxAndTrialBalanceTests.YearBalanceSheet();
 				double[] trial = { amount(AssetsTotal, "START_BALANCE"), amount(AssetsTotal, "BALANCE"), amount(LiabilitiesCapitalTotal, "START_BALANCE"), amount(LiabilitiesCapitalTotal, "BALANCE") };
@@ -92,7 +92,7 @@ namespace BlueTaxReturn.Tests
 				JournalPeriodTaxTests.SetUpAsTaxPayer();
 				CommonUICtrl.Util.CommonBaseData.CommonData.ReportSettingsRow.IS_REAL_ESTATE_ACC = 1;
 				TypeOpeningBalances(Advance, 30000, Deposit, 100000, 2119008, 10000, 2119014, 20000);   // 前受収益, 預り保証金
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 
 				System.Xml.XmlNamespaceManager ns;
 				int answered;

@@ -33,7 +33,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// On BookIssueYear's journals (sales of 165,000 in May, tax included as the statement counts them) the page shows May's sales; a wage row typed into the
+		/// On BookSampleYear's journals (sales of 165,000 in May, tax included as the statement counts them) the page shows May's sales; a wage row typed into the
 		/// 給料賃金 grid gets its 合計 and the 計 row, is saved by 保存して閉じる, shows again on reopening and is what the
 		/// statement's page 2 amounts (print and e-Tax) read.
 		/// </summary>
@@ -42,7 +42,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				// 「選択中の会計期間の年が…この画面を開きますか？」 (the template's year) as the screen opens: はい
 				var answer = new Timer { Interval = 100 };
 				answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray()) open.DialogResult = DialogResult.Yes; };

@@ -53,7 +53,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// BookIssueYear's journals (現金 on the statement's 現金 line, as the template maps it): the page shows inside the statement window with
+		/// BookSampleYear's journals (現金 on the statement's 現金 line, as the template maps it): the page shows inside the statement window with
 		/// 現金 0 at the start and 33,000 (55,000 in, 22,000 out) at the end, and the business and real-estate income before the
 		/// deduction (tax included as the statement takes it: 165,000 - 66,000 - 22,000 + 120,000) on the capital side; a 期首原材料棚卸高 and a free asset line's name typed
 		/// through the keys give the cost subtotals, are saved by 保存して閉じる, come back on reopening and reach page 4's print data.
@@ -63,7 +63,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 
 				Form window;
 				Form page = OpenPage4(out window);

@@ -10,7 +10,7 @@ namespace BlueTaxReturn.Tests
 {
 	/// <summary>
 	/// The blue real-estate statement (決算・申告 > 青色申告決算書(不動産所得用) > 決算書設定), opened from the program's menu
-	/// entry on BookIssueYear's journals. Needs a display (xvfb-run).
+	/// entry on BookSampleYear's journals. Needs a display (xvfb-run).
 	/// </summary>
 	public class BlueREClosingTests
 	{
@@ -52,7 +52,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				ClosingPrintTests.AddJournal(5121001, 1110001, 30000);    // 給料賃金（不動産）
 				ClosingPrintTests.AddJournal(5300001, 1110001, 40000);    // 専従者給与（不動産）
 				using (var answer = new Timer { Interval = 100 })
@@ -79,7 +79,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				// 「選択中の会計期間の年が…この画面を開きますか？」 (the template's year) as the screen opens: はい
 				using (var answer = new Timer { Interval = 100 })
 				{

@@ -34,7 +34,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The return for the year BookIssueYear books (sales of 165,000 and taxable purchases of 88,000, tax included): with the
+		/// The return for the year BookSampleYear books (sales of 165,000 and taxable purchases of 88,000, tax included): with the
 		/// return (1) and 付表2 (2) opened, 科目取込 fills the tax base, its tax and the purchases with positive figures
 		/// computed by the return's own (4%-of-105) rules, and the credit for the purchases' tax (④).
 		/// </summary>
@@ -43,7 +43,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (var screen = new BlueTaxReturn.Closing.ConsumptionTax.ConsumptionTaxSetting())
 				{
 					screen.Show();

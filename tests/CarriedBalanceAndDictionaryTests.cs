@@ -32,7 +32,7 @@ namespace BlueTaxReturn.Tests
 					foreach (System.Data.DataColumn c in new DBAccess.DataSet.BaseDataSet.BlueTaxReturnDataSet.BTR_BUSINESS_PROFILEDataTable().Columns)
 						if (c.DataType == typeof(string) && c.ColumnName != "BUSINESS_NAME") FileJobsTests.Execute(plain, "UPDATE [BTR_BUSINESS_PROFILE] SET [" + c.ColumnName + "] = ''");
 				}));
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (FileJobsTests.AnswerCarry())
 				{
 					new BroughtForward.BroughtForward().ShowDialog();

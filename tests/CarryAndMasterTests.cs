@@ -61,7 +61,7 @@ namespace BlueTaxReturn.Tests
 				string file = FileJobsTests.NewUserFile(folder, "carry", "繰越商店");
 				FileJobsTests.OpenInMainWindow(file);
 				int firstYear = CommonBaseData.CommonData.PeriodRow.ID;
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (FileJobsTests.AnswerCarry())
 				{
 					new BroughtForward.BroughtForward().ShowDialog();

@@ -98,7 +98,7 @@ namespace BlueTaxReturn.Tests
 
 		/// <summary>
 		/// The template's balance-sheet links: with the first setup's opening balances (普通預金 50,000, 売掛金 30,000, 元入金
-		/// 80,000) and BookIssueYear's journals, the blue statement's 4ページ shows 現金 0 → 33,000, 普通預金 on その他の預金
+		/// 80,000) and BookSampleYear's journals, the blue statement's 4ページ shows 現金 0 → 33,000, 普通預金 on その他の預金
 		/// 50,000 → 104,000, 売掛金 30,000 → 140,000 and 元入金 80,000; the blue real-estate statement's balance sheet (which
 		/// its print and e-Tax file read by row) has its rows and the same balances.
 		/// </summary>
@@ -121,7 +121,7 @@ namespace BlueTaxReturn.Tests
 					opening.AddBTR_BALANCE_AMOUNTRow(row);
 				}
 				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db) { db.UpdateBalanceSubAccountDataTable(opening); return true; });
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 
 				Form window;
 				Form page = BlueClosingPage4Tests.OpenPage4(out window);

@@ -160,7 +160,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Job 47 on BookIssueYear's journals: with nothing saved yet, the first page of income tax return B opens with the
+		/// Job 47 on BookSampleYear's journals: with nothing saved yet, the first page of income tax return B opens with the
 		/// statements' amounts (事業 sales 165,000 tax included, 不動産 rent 120,000 and the blue statement's income), and
 		/// its 配当 設定 button opens the dividend dialog.
 		/// </summary>
@@ -169,7 +169,7 @@ namespace BlueTaxReturn.Tests
 		{
 			WithDataFile(() =>
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				var blue = new BTRAmount.ForClosing.Blue.BlueClosingUtil();
 				blue.InitializePage1Amount();
 				using (var host = new System.Windows.Forms.Form())
@@ -304,7 +304,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// 家事按分 at closing, on BookIssueYear's journals: utilities (an account with no sub-account) show the year's balance
+		/// 家事按分 at closing, on BookSampleYear's journals: utilities (an account with no sub-account) show the year's balance
 		/// of 22,000 as 集計金額, and a 家事金額 of 6,600 typed into the grid turns into 30% private and 70% business.
 		/// </summary>
 		[Fact]
@@ -313,7 +313,7 @@ namespace BlueTaxReturn.Tests
 			const int Utilities = 3122003;
 			WithDataFile(() =>
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				var anbun = new BlueTaxReturnDataSet.BTR_KAJI_ANBUNDataTable();
 				var share = anbun.NewBTR_KAJI_ANBUNRow();
 				share.PERIOD_ID = CommonBaseData.CommonData.PeriodRow.ID;

@@ -88,7 +88,7 @@ namespace BlueTaxReturn.Tests
 		/// A new user's year (tax included at 10%, stored as the journal grid stores it: the taxed side net, its tax beside it): a cash sale of 55,000 and a credit sale of 110,000, rent of
 		/// 66,000 paid from the bank, rent of 120,000 received into the bank, utilities of 22,000 paid in cash.
 		/// </summary>
-		internal static void BookIssueYear()
+		internal static void BookSampleYear()
 		{
 			const int Cash = 1110001, Bank = 1112002, Receivable = 1120003, Sales = 3111001, Rent = 3122014, Utilities = 3122003, RentIncome = 5110001;
 			const int TaxPaid = 1190009, TaxReceived = 2119009, Taxable = 2, TaxablePurchase = 17;
@@ -122,7 +122,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The blue real-estate statement, page 1, on BookIssueYear's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
+		/// The blue real-estate statement, page 1, on BookSampleYear's journals: 賃貸料 120,000 with no expenses gives ⑲差引金額
 		/// 120,000, ㉑ (after 専従者給与) 120,000 and ㉓ = ㉑ - ㉒ on the page the screen opens.
 		/// </summary>
 		[Fact]
@@ -130,7 +130,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				BookIssueYear();
+				BookSampleYear();
 				using (var host = new System.Windows.Forms.Form())
 				{
 					var page = new ClosingReport.Settings.Blue.BlueREClosingItemSettingPages.BlueREClosingItemSettingPage1();
@@ -223,7 +223,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// The white statement's 1ページ on BookIssueYear's journals: the expense rows carry the statement lines' names beside
+		/// The white statement's 1ページ on BookSampleYear's journals: the expense rows carry the statement lines' names beside
 		/// their amounts (地代家賃 66,000, 水道光熱費 22,000), as the screen opens the page from its tile.
 		/// </summary>
 		[Fact]
@@ -231,7 +231,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				BookIssueYear();
+				BookSampleYear();
 				using (var host = new System.Windows.Forms.Form())
 				using (var screen = new ClosingReport.Settings.White.WhiteClosingItemSetting())
 				{

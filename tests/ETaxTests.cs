@@ -252,7 +252,7 @@ public class ETaxTests
         }
     }
 
-    // Job 50 in blue mode from the screen (001 ETaxSetting): with BookIssueYear's journals, 麹町税務署 chosen and the blue
+    // Job 50 in blue mode from the screen (001 ETaxSetting): with BookSampleYear's journals, 麹町税務署 chosen and the blue
     // statement ticked, the e-Tax button writes the income-tax file, whose blue statement (KOA210) carries the sales
     // (55,000 + 110,000, tax included as the closing settings read them) and the utilities of 22,000.
     [Fact]
@@ -260,7 +260,7 @@ public class ETaxTests
     {
         BlueTaxReturn.Tests.ClosingPrintTests.WithDataFile(delegate
         {
-            BlueTaxReturn.Tests.ClosingTests.BookIssueYear();
+            BlueTaxReturn.Tests.ClosingTests.BookSampleYear();
             XmlNamespaceManager ns;
             int answered;
             XmlDocument xml = WriteIncomeTaxFile("UChkBlueIppan", out ns, out answered);
@@ -279,7 +279,7 @@ public class ETaxTests
     {
         BlueTaxReturn.Tests.ClosingPrintTests.WithDataFile(delegate
         {
-            BlueTaxReturn.Tests.ClosingTests.BookIssueYear();
+            BlueTaxReturn.Tests.ClosingTests.BookSampleYear();
             BlueTaxReturn.Tests.FixedAssetsTests.AddAsset();
             CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
             {

@@ -12,7 +12,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// The taxable year of ClosingTests.BookIssueYear (2026, 10% included: rent 66,000 and utilities 22,000 bought as
+	/// The taxable year of ClosingTests.BookSampleYear (2026, 10% included: rent 66,000 and utilities 22,000 bought as
 	/// 課対仕入, 8,000 of tax on 仮払消費税等), with rent apportioned 70% business on the 家事按分 screen; the figures are read from
 	/// the yearly trial balance and the consumption-tax summary screens.
 	/// </summary>
@@ -23,7 +23,7 @@ namespace BlueTaxReturn.Tests
 		public PostingTaxAndTrialBalanceTests()
 		{
 			JournalPeriodTaxTests.SetUpAsTaxPayer();
-			ClosingTests.BookIssueYear();
+			ClosingTests.BookSampleYear();
 		}
 
 		/// <summary>家事按分: rent's 事業割合 typed as 70 on the screen, then 家事按分仕訳作成・転送 (Yes, then OK): 19,800 with its tax 1,800 leaves 地代家賃.</summary>

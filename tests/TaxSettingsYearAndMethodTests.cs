@@ -72,7 +72,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// A 税抜き file (the template's 経理方式) with BookIssueYear's journals: 仕入控除税額 reads 税抜経理方式, and with 積上げ
+		/// A 税抜き file (the template's 経理方式) with BookSampleYear's journals: 仕入控除税額 reads 税抜経理方式, and with 積上げ
 		/// picked for the sales in 共通設定 > 計算処理設定, 科目取込 on the return gives ① 課税標準額 from the journals'
 		/// tax-exclusive sales (50,000 + 100,000), not a tax-inclusive 100/105 of them.
 		/// </summary>
@@ -82,7 +82,7 @@ namespace BlueTaxReturn.Tests
 			ClosingPrintTests.WithDataFile(delegate
 			{
 				Assert.Equal(0, CommonBaseData.CommonData.SalesTaxRow.ACCOUNT_METHOD);
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (var screen = new BlueTaxReturn.Closing.ConsumptionTax.ConsumptionTaxSetting())
 				{
 					Form common = WhiteClosingTests.OpenPage(screen, 0);

@@ -9,7 +9,7 @@ using Xunit;
 namespace BlueTaxReturn.Tests
 {
 	/// <summary>
-	/// The white statements' item settings (収支内訳書 一般 / 不動産) on BookIssueYear's journals, on the screens the main window
+	/// The white statements' item settings (収支内訳書 一般 / 不動産) on BookSampleYear's journals, on the screens the main window
 	/// opens (001 Closing White/WhiteRealEstate), picking the page's tile as the user does. Needs a display (xvfb-run).
 	/// </summary>
 	public class WhiteClosingTests
@@ -66,7 +66,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (var screen = new BlueTaxReturn.Closing.White.WhiteClosingItemSetting())
 				{
 					Form page = OpenPage(screen, 2);
@@ -103,7 +103,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				var util = new WhiteClosingUtil();
 				util.InitializePage1Amount();
 				string[] lines = { "11", "12", "13", "14", "15", "16", "イ", "ロ", "ハ", "ニ", "ホ", "ヘ", "ト", "チ", "リ", "ヌ", "ル", "ヲ", "ワ", "カ", "ヨ", "タ", "レ" };
@@ -130,7 +130,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				using (var screen = new BlueTaxReturn.Closing.WhiteRealEstate.WhiteREClosingItemSetting())
 				{
 					Form page = OpenPage(screen, 1);
@@ -144,7 +144,7 @@ namespace BlueTaxReturn.Tests
 		}
 
 		/// <summary>
-		/// Job 50 in white mode from the screen (001 ETaxSetting): with BookIssueYear's journals, 麹町税務署 chosen and the white
+		/// Job 50 in white mode from the screen (001 ETaxSetting): with BookSampleYear's journals, 麹町税務署 chosen and the white
 		/// statement ticked, the e-Tax button writes the income-tax file, whose white statement (KOA110) carries the sales
 		/// of the journals and whose tax office is 麹町's code.
 		/// </summary>
@@ -153,7 +153,7 @@ namespace BlueTaxReturn.Tests
 		{
 			ClosingPrintTests.WithDataFile(delegate
 			{
-				ClosingTests.BookIssueYear();
+				ClosingTests.BookSampleYear();
 				// the year's return is white (as the first setup's 申告区分 sets it)
 				CommonUICtrl.Util.CommonBaseData.CommonData.ReportSettingsRow.REPORT_TYPE = (byte)QuabeVo.BTRConst.ReportType.White;
 				string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "etax-" + Guid.NewGuid().ToString("N"));

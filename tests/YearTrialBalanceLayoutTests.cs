@@ -7,13 +7,13 @@ using Xunit;
 
 namespace BlueTaxReturn.Tests
 {
-	/// <summary>The yearly trial balance (合計残高試算表 > 年間) as its menu entry opens it, on the taxable year of ClosingTests.BookIssueYear.</summary>
+	/// <summary>The yearly trial balance (合計残高試算表 > 年間) as its menu entry opens it, on the taxable year of ClosingTests.BookSampleYear.</summary>
 	public class YearTrialBalanceLayoutTests : TemplateDataTest
 	{
 		public YearTrialBalanceLayoutTests()
 		{
 			JournalPeriodTaxTests.SetUpAsTaxPayer();
-			ClosingTests.BookIssueYear();
+			ClosingTests.BookSampleYear();
 		}
 
 		/// <summary>
