@@ -190,8 +190,8 @@ namespace ClosingReport.Print.UICtrl
                 Rectangle rectangle;
                 string text;
                 int index;
-                long num2;
-                double num3;
+                long wholeAmount;
+                double amount;
                 DRAW_TYPE type = this.m_type;
                 // With IsOCR off, CURRENCY_OCR1 is drawn as plain right-aligned currency text
                 // instead of per-digit cells.
@@ -230,85 +230,85 @@ namespace ClosingReport.Print.UICtrl
                     }
                     case DRAW_TYPE.STRING_MID:
                 {
-                        string text2 = (string) obj;
-                        if (text2.Length > 0)
+                        string drawText = (string) obj;
+                        if (drawText.Length > 0)
                         {
-                            rectangle = this.GetRectCenter(g, font, rect, text2);
+                            rectangle = this.GetRectCenter(g, font, rect, drawText);
                             if (!this.m_isAdjustFontSize)
                             {
-                                g.DrawString(text2, font, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                                g.DrawString(drawText, font, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
                             }
                             else
                             {
-                                if (!this.IsEnoughWidth(g, text2, font, rect, 0))
+                                if (!this.IsEnoughWidth(g, drawText, font, rect, 0))
                                 {
-                                    smallerFont = this.GetSmallerFont(g, text2, font, rect, 0);
-                                    rectangle = this.GetRectCenter(g, (smallerFont == null) ? font : smallerFont, rect, text2);
+                                    smallerFont = this.GetSmallerFont(g, drawText, font, rect, 0);
+                                    rectangle = this.GetRectCenter(g, (smallerFont == null) ? font : smallerFont, rect, drawText);
                                 }
-                                g.DrawString(text2, (smallerFont == null) ? font : smallerFont, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                                g.DrawString(drawText, (smallerFont == null) ? font : smallerFont, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
                             }
                         }
                         break;
                     }
                     case DRAW_TYPE.STRING_RIGHT:
                 {
-                        string str3 = (string) obj;
-                        if (str3.Length > 0)
+                        string drawText = (string) obj;
+                        if (drawText.Length > 0)
                         {
-                            int num4 = this.GetStartXRight(g, font, rect.Right, str3);
-                            rectangle = this.GetRectVCenter(g, font, rect, str3);
+                            int startX = this.GetStartXRight(g, font, rect.Right, drawText);
+                            rectangle = this.GetRectVCenter(g, font, rect, drawText);
                             if (!this.m_isAdjustFontSize)
                             {
-                                g.DrawString(str3, font, brush, (float) ((offsetX + rectangle.X) + num4), (float) (offsetY + rectangle.Y));
+                                g.DrawString(drawText, font, brush, (float) ((offsetX + rectangle.X) + startX), (float) (offsetY + rectangle.Y));
                             }
                             else
                             {
-                                if (!this.IsEnoughWidth(g, str3, font, rect, 0))
+                                if (!this.IsEnoughWidth(g, drawText, font, rect, 0))
                                 {
-                                    smallerFont = this.GetSmallerFont(g, str3, font, rect, 0);
-                                    num4 = this.GetStartXRight(g, (smallerFont == null) ? font : smallerFont, rect.Right, str3);
-                                    rectangle = this.GetRectVCenter(g, (smallerFont == null) ? font : smallerFont, rect, str3);
+                                    smallerFont = this.GetSmallerFont(g, drawText, font, rect, 0);
+                                    startX = this.GetStartXRight(g, (smallerFont == null) ? font : smallerFont, rect.Right, drawText);
+                                    rectangle = this.GetRectVCenter(g, (smallerFont == null) ? font : smallerFont, rect, drawText);
                                 }
-                                g.DrawString(str3, (smallerFont == null) ? font : smallerFont, brush, (float) ((offsetX + rectangle.X) + num4), (float) (offsetY + rectangle.Y));
+                                g.DrawString(drawText, (smallerFont == null) ? font : smallerFont, brush, (float) ((offsetX + rectangle.X) + startX), (float) (offsetY + rectangle.Y));
                             }
                         }
                         break;
                     }
                     case DRAW_TYPE.NUMERIC_CENTER:
                     {
-                        string str4 = ((long) obj).ToString();
-                        rectangle = this.GetRectCenter(g, font, rect, str4);
-                        g.DrawString(str4, font, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                        string numberText = ((long) obj).ToString();
+                        rectangle = this.GetRectCenter(g, font, rect, numberText);
+                        g.DrawString(numberText, font, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
                         break;
                     }
                     case DRAW_TYPE.NUMERIC_RIGHT:
                     {
-                        string str5 = ((long) obj).ToString();
-                        int num5 = this.GetStartXRight(g, font, rect.Right, str5);
-                        rectangle = this.GetRectCenter(g, font, rect, str5);
-                        g.DrawString(str5, font, brush, (float) ((offsetX + rectangle.X) + num5), (float) (offsetY + rectangle.Y));
+                        string numberText = ((long) obj).ToString();
+                        int startX = this.GetStartXRight(g, font, rect.Right, numberText);
+                        rectangle = this.GetRectCenter(g, font, rect, numberText);
+                        g.DrawString(numberText, font, brush, (float) ((offsetX + rectangle.X) + startX), (float) (offsetY + rectangle.Y));
                         break;
                     }
                     case DRAW_TYPE.CURRENCY:
                     {
-                        Font font3;
+                        Font currencyFont;
                         // Sizes under 9 keep the caller's size cut to whole points, and 9 and up
                         // become 10. Examples: 8.5 → 8, 9 → 10, 12 → 10. Only the size is taken
                         // from font, never its family.
                         if (9 > ((int) font.Size))
                         {
-                            font3 = new Font("ＭＳ Ｐ明朝", (int) font.Size);
+                            currencyFont = new Font("ＭＳ Ｐ明朝", (int) font.Size);
                         }
                         else
                         {
-                            font3 = new Font("ＭＳ Ｐ明朝", 10f);
+                            currencyFont = new Font("ＭＳ Ｐ明朝", 10f);
                         }
-                        num3 = (double) obj;
+                        amount = (double) obj;
                         // The C format follows the current culture's currency pattern and rounds
                         // to its currency digits. Everything up to and including the first
                         // backslash is cut, which also drops any sign written before it. Without a
                         // backslash the text is kept whole.
-                        text = string.Format("{0:C}", (decimal) num3);
+                        text = string.Format("{0:C}", (decimal) amount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
@@ -316,37 +316,37 @@ namespace ClosingReport.Print.UICtrl
                         }
                         // The minus sign is rebuilt from the value, since the cut above can remove
                         // it.
-                        if (num3 < 0.0)
+                        if (amount < 0.0)
                         {
                             text = "-" + text;
                         }
-                        rectangle = this.GetRectCurrency(g, font3, rect, text);
-                        g.DrawString(text, font3, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
-                        font3.Dispose();
+                        rectangle = this.GetRectCurrency(g, currencyFont, rect, text);
+                        g.DrawString(text, currencyFont, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                        currencyFont.Dispose();
                         break;
                     }
                     case DRAW_TYPE.CURRENCY_SMALL:
                     {
-                        Font font4 = new Font("ＭＳ Ｐ明朝", 7f);
-                        num3 = (double) obj;
-                        text = string.Format("{0:C}", (decimal) num3);
+                        Font currencyFont = new Font("ＭＳ Ｐ明朝", 7f);
+                        amount = (double) obj;
+                        text = string.Format("{0:C}", (decimal) amount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
                             text = text.Substring(index + 1);
                         }
-                        if (num3 < 0.0)
+                        if (amount < 0.0)
                         {
                             text = "-" + text;
                         }
-                        rectangle = this.GetRectCurrency(g, font4, rect, text);
-                        g.DrawString(text, font4, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
-                        font4.Dispose();
+                        rectangle = this.GetRectCurrency(g, currencyFont, rect, text);
+                        g.DrawString(text, currencyFont, brush, (float) (offsetX + rectangle.X), (float) (offsetY + rectangle.Y));
+                        currencyFont.Dispose();
                         break;
                     }
                     case DRAW_TYPE.CURRENCY_OCR1:
-                        num2 = (long) obj;
-                        text = string.Format("{0:C}", (decimal) ((long) obj));
+                        wholeAmount = (long) obj;
+                        text = string.Format("{0:C}", (decimal) wholeAmount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
@@ -355,7 +355,7 @@ namespace ClosingReport.Print.UICtrl
                         // Each OCR cell takes one character, so group separators are removed:
                         // "1,234,567" becomes "1234567".
                         text = this.RemoveComma(text);
-                        if (num2 < 0L)
+                        if (wholeAmount < 0L)
                         {
                             text = "-" + text;
                         }
@@ -365,15 +365,15 @@ namespace ClosingReport.Print.UICtrl
                         break;
 
                     case DRAW_TYPE.CURRENCY_OCR2:
-                        num2 = (long) obj;
-                        text = string.Format("{0:C}", (decimal) ((long) obj));
+                        wholeAmount = (long) obj;
+                        text = string.Format("{0:C}", (decimal) wholeAmount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
                             text = text.Substring(index + 1);
                         }
                         text = this.RemoveComma(text);
-                        if (num2 < 0L)
+                        if (wholeAmount < 0L)
                         {
                             text = "-" + text;
                         }
@@ -381,15 +381,15 @@ namespace ClosingReport.Print.UICtrl
                         break;
 
                     case DRAW_TYPE.CURRENCY_OCR_BLUE_PL:
-                        num3 = (double) obj;
-                        text = string.Format("{0:C}", (decimal) num3);
+                        amount = (double) obj;
+                        text = string.Format("{0:C}", (decimal) amount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
                             text = text.Substring(index + 1);
                         }
                         text = this.RemoveComma(text);
-                        if (num3 < 0.0)
+                        if (amount < 0.0)
                         {
                             text = "-" + text;
                         }
@@ -397,15 +397,15 @@ namespace ClosingReport.Print.UICtrl
                         break;
 
                     case DRAW_TYPE.CURRENCY_OCR_BLUE_PL_2:
-                        num3 = (double) obj;
-                        text = string.Format("{0:C}", (decimal) num3);
+                        amount = (double) obj;
+                        text = string.Format("{0:C}", (decimal) amount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
                             text = text.Substring(index + 1);
                         }
                         text = this.RemoveComma(text);
-                        if (num3 < 0.0)
+                        if (amount < 0.0)
                         {
                             text = "-" + text;
                         }
@@ -423,15 +423,15 @@ namespace ClosingReport.Print.UICtrl
                         break;
 
                     case DRAW_TYPE.CURRENCY_OCR_BLUE_RE_PL:
-                        num3 = (double) obj;
-                        text = string.Format("{0:C}", (decimal) num3);
+                        amount = (double) obj;
+                        text = string.Format("{0:C}", (decimal) amount);
                         index = text.IndexOf(@"\");
                         if ((index >= 0) && (index < text.Length))
                         {
                             text = text.Substring(index + 1);
                         }
                         text = this.RemoveComma(text);
-                        if (num3 < 0.0)
+                        if (amount < 0.0)
                         {
                             text = "-" + text;
                         }
@@ -440,11 +440,11 @@ namespace ClosingReport.Print.UICtrl
 
                     case DRAW_TYPE.STRING_LEFT_TOP:
                     {
-                        string str6 = (string) obj;
-                        if (str6.Length > 0)
+                        string drawText = (string) obj;
+                        if (drawText.Length > 0)
                         {
-                            rectangle = this.GetTextRect(g, font, rect.X, rect.Y, str6);
-                            g.DrawString(str6, font, brush, (float) (offsetX + rectangle.X + 2), (float) (offsetY + rectangle.Y));
+                            rectangle = this.GetTextRect(g, font, rect.X, rect.Y, drawText);
+                            g.DrawString(drawText, font, brush, (float) (offsetX + rectangle.X + 2), (float) (offsetY + rectangle.Y));
                         }
                         break;
                     }
@@ -459,25 +459,25 @@ namespace ClosingReport.Print.UICtrl
 
         private void DrawBySmallFont(int lineNum, Graphics g, Font font, SolidBrush brush, string drawText, Rectangle rect, int offsetX)
         {
-            Font font2 = null;
-            SizeF ef;
-            SizeF ef2 = g.MeasureString(drawText, font);
+            Font smallFont = null;
+            SizeF lineSize;
+            SizeF fullSize = g.MeasureString(drawText, font);
             int length = drawText.Length;
-            int num2 = length / lineNum;
-            if ((num2 * lineNum) < length)
+            int lineLength = length / lineNum;
+            if ((lineLength * lineNum) < length)
             {
-                num2++;
+                lineLength++;
             }
-            string text = drawText.Substring(0, num2);
+            string text = drawText.Substring(0, lineLength);
             try
             {
                 int i = (int) font.Size;
                 while (i >= this.FONT_MIN_SIZE)
                 {
                     i--;
-                    font2 = new Font(font.FontFamily.Name, (float) i);
-                    ef = g.MeasureString(text, font2);
-                    if (ef.Width < (((float) rect.Width) - offsetX))
+                    smallFont = new Font(font.FontFamily.Name, (float) i);
+                    lineSize = g.MeasureString(text, smallFont);
+                    if (lineSize.Width < (((float) rect.Width) - offsetX))
                     {
                         break;
                     }
@@ -488,23 +488,23 @@ namespace ClosingReport.Print.UICtrl
                 string stackTrace = exception.StackTrace;
                 return;
             }
-            if (font2 != null)
+            if (smallFont != null)
             {
                 int startIndex = 0;
                 int y = 0;
-                for (int num5 = 0; num5 < lineNum; num5++)
+                for (int line = 0; line < lineNum; line++)
                 {
-                    text = drawText.Substring(startIndex, ((startIndex + num2) > length) ? (length - startIndex) : num2);
-                    this.DrawText(g, font2, brush, rect.X, (rect.Y + y) + 2, text);
+                    text = drawText.Substring(startIndex, ((startIndex + lineLength) > length) ? (length - startIndex) : lineLength);
+                    this.DrawText(g, smallFont, brush, rect.X, (rect.Y + y) + 2, text);
                     startIndex += text.Length;
                     if (startIndex >= length)
                     {
                         return;
                     }
-                    ef = g.MeasureString(text, font2);
-                    y += (int) (ef2.Height + (((float) font.Size) / 5f));
+                    lineSize = g.MeasureString(text, smallFont);
+                    y += (int) (fullSize.Height + (font.Size / 5f));
                 }
-                font2.Dispose();
+                smallFont.Dispose();
             }
         }
 
@@ -619,10 +619,10 @@ namespace ClosingReport.Print.UICtrl
                 num = 7;
                 while (num < text.Length)
                 {
-                    string str2 = text.Substring(text.Length - (num + 1), 1);
-                    Rectangle rect2 = new Rectangle((this.m_rectBluePL_OCR[7].Right - (((num - 7) + 1) * width)), this.m_rectBluePL_OCR[7].Y, width, this.m_rectBluePL_OCR[7].Height);
-                    Rectangle rectangle3 = this.GetRectCenter(g, font, rect2, str2);
-                    g.DrawString(str2, font, brush, (float) ((rect.X + ((int) (rectangle3.X * this.m_pageWidthRatio))) - 2), (float) ((rect.Y + ((int) (rectangle3.Y * this.m_pageHeightRatio))) - 1));
+                    string extraChar = text.Substring(text.Length - (num + 1), 1);
+                    Rectangle extraBox = new Rectangle((this.m_rectBluePL_OCR[7].Right - (((num - 7) + 1) * width)), this.m_rectBluePL_OCR[7].Y, width, this.m_rectBluePL_OCR[7].Height);
+                    Rectangle extraRect = this.GetRectCenter(g, font, extraBox, extraChar);
+                    g.DrawString(extraChar, font, brush, (float) ((rect.X + ((int) (extraRect.X * this.m_pageWidthRatio))) - 2), (float) ((rect.Y + ((int) (extraRect.Y * this.m_pageHeightRatio))) - 1));
                     num++;
                 }
             }
@@ -675,10 +675,10 @@ namespace ClosingReport.Print.UICtrl
                 num = 7;
                 while (num < text.Length)
                 {
-                    string str2 = text.Substring(text.Length - (num + 1), 1);
-                    Rectangle rect2 = new Rectangle((this.m_rectBlueRePL_OCR[7].Right - (((num - 7) + 1) * width)), this.m_rectBlueRePL_OCR[7].Y, width, this.m_rectBlueRePL_OCR[7].Height);
-                    Rectangle rectangle3 = this.GetRectCenter(g, font, rect2, str2);
-                    g.DrawString(str2, font, brush, (float) ((rect.X + ((int) (rectangle3.X * this.m_pageWidthRatio))) - 2), (float) ((rect.Y + ((int) (rectangle3.Y * this.m_pageHeightRatio))) - 1));
+                    string extraChar = text.Substring(text.Length - (num + 1), 1);
+                    Rectangle extraBox = new Rectangle((this.m_rectBlueRePL_OCR[7].Right - (((num - 7) + 1) * width)), this.m_rectBlueRePL_OCR[7].Y, width, this.m_rectBlueRePL_OCR[7].Height);
+                    Rectangle extraRect = this.GetRectCenter(g, font, extraBox, extraChar);
+                    g.DrawString(extraChar, font, brush, (float) ((rect.X + ((int) (extraRect.X * this.m_pageWidthRatio))) - 2), (float) ((rect.Y + ((int) (extraRect.Y * this.m_pageHeightRatio))) - 1));
                     num++;
                 }
             }
@@ -695,18 +695,18 @@ namespace ClosingReport.Print.UICtrl
             string s = "ＭＳ ゴシック";
             // The width is split into a left margin of 8/203, a right margin of 5/203, and nine
             // equal cells from the rest. For a 203-pixel rect the margins are 8 and 5, 190
-            // remains, each cell is 21, the gap num7 is 2.0 and the font is 10.5 points.
-            int width = (rect.Width * 8) / 0xcb;
-            int num4 = (rect.Width * 5) / 0xcb;
-            int num5 = rect.Width - (width + num4);
-            int num6 = 9;
-            double num7 = (rect.Width * 2.0) / 203.0;
-            int num3 = num5 / num6;
+            // remains, each cell is 21, the gap is 2.0 and the font is 10.5 points.
+            int leftMargin = (rect.Width * 8) / 0xcb;
+            int rightMargin = (rect.Width * 5) / 0xcb;
+            int cellsWidth = rect.Width - (leftMargin + rightMargin);
+            int cellCount = 9;
+            double gap = (rect.Width * 2.0) / 203.0;
+            int cellWidth = cellsWidth / cellCount;
             int y = rect.Y + (rect.Height / 2);
             // The font size is half the cell width, in points. A rect narrower than 9 pixels gives
             // a zero cell and so a zero size, which the Font constructor rejects with an
             // exception. DrawObject catches that exception and nothing is drawn.
-            font = new Font(s, (float) (num3 * 0.5));
+            font = new Font(s, (float) (cellWidth * 0.5));
             for (int i = 0; i < text.Length; i++)
             {
                 // The rightmost ToWriteIndex characters are skipped but keep their cells, so the
@@ -719,19 +719,19 @@ namespace ClosingReport.Print.UICtrl
                 // The centre of cell i is the right edge, minus the right margin, minus half a
                 // cell, then minus i times (gap + 0.9 cell), with each product truncated. In the
                 // 203-pixel example, cell 1 sits 2 + 18 = 20 pixels left of cell 0.
-                int x = ((rect.X + rect.Width) - num4) - (num3 / 2);
+                int x = ((rect.X + rect.Width) - rightMargin) - (cellWidth / 2);
                 if (i > 0)
                 {
-                    x -= (int) (num7 * i);
-                    x -= (int) ((num3 * i) * 0.9);
+                    x -= (int) (gap * i);
+                    x -= (int) ((cellWidth * i) * 0.9);
                 }
                 // Index 0 takes the last character, so the ones digit always lands in the
                 // rightmost cell. A leading minus takes a cell like a digit.
-                string str3 = text.Substring((text.Length - i) - 1, 1);
-                SizeF ef = this.GetMeasureString(g, str3, font);
-                int num11 = x - ((int) (ef.Width / 2f));
-                int num12 = y - ((int) (ef.Height / 2f));
-                g.DrawString(str3, font, brush, (float) num11, (float) num12);
+                string character = text.Substring((text.Length - i) - 1, 1);
+                SizeF charSize = this.GetMeasureString(g, character, font);
+                int drawX = x - ((int) (charSize.Width / 2f));
+                int drawY = y - ((int) (charSize.Height / 2f));
+                g.DrawString(character, font, brush, (float) drawX, (float) drawY);
             }
             font.Dispose();
         }
@@ -793,17 +793,17 @@ namespace ClosingReport.Print.UICtrl
         /// </summary>
         private Font GetSmallerFont(Graphics g, string drawText, Font font, Rectangle rect, int offsetX)
         {
-            Font font2 = null;
+            Font candidate = null;
             try
             {
                 for (int i = ((int) font.Size) - 1; i >= this.FONT_MIN_SIZE; i--)
                 {
-                    font2 = new Font(font.FontFamily.Name, (float) i);
-                    if (g.MeasureString(drawText, font2).Width < (((float) rect.Width) - offsetX))
+                    candidate = new Font(font.FontFamily.Name, (float) i);
+                    if (g.MeasureString(drawText, candidate).Width < (((float) rect.Width) - offsetX))
                     {
-                        return font2;
+                        return candidate;
                     }
-                    font2.Dispose();
+                    candidate.Dispose();
                 }
             }
             catch (Exception exception)
