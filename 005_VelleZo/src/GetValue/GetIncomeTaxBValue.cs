@@ -885,8 +885,7 @@ namespace VelleZo.GetValue
 					// option 2 is sent only when Kyuyokara is 0 and Jibunde is 1. Every other
 					// combination sends option 1; for example, Kyuyokara 0 with Jibunde 0 gives
 					// option 1.
-					bool flag = (1 != ClosingUtil.Page2Amount.Area7.Val1.Kyuyokara) ? false : true;
-					if (flag)
+					if (1 == ClosingUtil.Page2Amount.Area7.Val1.Kyuyokara)
 					{
 						if (0 == ClosingUtil.Page2Amount.Area7.Val1.Jibunde)
 						{
@@ -1055,11 +1054,9 @@ namespace VelleZo.GetValue
 				case "ABI00210":
 					// The opening date, month and day only, is sent only when KaigyoType is 1 and
 					// a date was entered. Every other case returns null.
-					bool flag1 = (2 != ClosingUtil.Page2Amount.Area8.Val3.KaigyoType) ? false : true;
-					if (!flag1)
+					if (2 != ClosingUtil.Page2Amount.Area8.Val3.KaigyoType)
 					{
-						bool flag2 = (1 != ClosingUtil.Page2Amount.Area8.Val3.KaigyoType) ? false : true;
-						if (flag2)
+						if (1 == ClosingUtil.Page2Amount.Area8.Val3.KaigyoType)
 						{
 							return (DateTime.MinValue == ClosingUtil.Page2Amount.Area8.Val3.KaigyoDate) ? null : new ETaxMMDD(ClosingUtil.Page2Amount.Area8.Val3.KaigyoDate.Month, ClosingUtil.Page2Amount.Area8.Val3.KaigyoDate.Day);
 						}
