@@ -63,7 +63,7 @@ namespace BTRPrint.Book
         protected override void DoPrintPage(object sender, PrintPageEventArgs ppea)
         {
             Graphics g = ppea.Graphics;
-            bool flag = false;
+            bool hasMorePages = false;
             bool isCancel = false;
             bool isError = false;
             bool isEndPage = false;
@@ -108,7 +108,7 @@ namespace BTRPrint.Book
                 {
                     // No account has any journal, so nothing is drawn and this page is the last.
                     isEndPage = true;
-                    flag = false;
+                    hasMorePages = false;
                 }
             }
 
@@ -131,7 +131,7 @@ namespace BTRPrint.Book
                     DrawFooter(g);
 
                     //次のページ印刷
-                    if (!isEndPage) flag = true;
+                    if (!isEndPage) hasMorePages = true;
                 }
             }
 
@@ -163,7 +163,7 @@ namespace BTRPrint.Book
                         if (PreparePrintAccount())
                         {
                             isEndPage = false;
-                            flag = true;
+                            hasMorePages = true;
 
                             //仕訳書籍フィールドのクリアが別のメソッドを作る
                             m_JournalNo = 0;
@@ -204,10 +204,10 @@ namespace BTRPrint.Book
             {
                 // When a page range is chosen, printing also stops once the end page is printed,
                 // even if more data follows.
-                flag = m_pageNo < m_printPageEnd;
+                hasMorePages = m_pageNo < m_printPageEnd;
             }
 
-            ppea.HasMorePages = flag;
+            ppea.HasMorePages = hasMorePages;
 
             //すごく　一度印刷の場合、次のシリーズ印刷は１番からになるようにする
             if (ppea.HasMorePages == false)
