@@ -111,7 +111,7 @@ namespace JournalCtrl.Print.DummyCtrl
 				result = false;
 			} else {
 				Type type = value.ObjType;
-				BlueTaxReturnDataSet.BTR_JOURNALRow bTR_JOURNALRow = (BlueTaxReturnDataSet.BTR_JOURNALRow)((DataRowView)gridRow.ListObject).Row;
+				BlueTaxReturnDataSet.BTR_JOURNALRow journalRow = (BlueTaxReturnDataSet.BTR_JOURNALRow)((DataRowView)gridRow.ListObject).Row;
 				// Clears the value first, so a print ID with no case below, or a null cell,
 				// reports false and prints blank.
 				value.Value = DBNull.Value;
@@ -226,22 +226,22 @@ namespace JournalCtrl.Print.DummyCtrl
 
 		protected void CalcTotal ()
 		{
-			double num = 0.0;
-			double num2 = 0.0;
-			foreach (BlueTaxReturnDataSet.BTR_JOURNALRow bTR_JOURNALRow in this.UGridJnlEdit.m_dtJournal) {
+			double debitTotal = 0.0;
+			double creditTotal = 0.0;
+			foreach (BlueTaxReturnDataSet.BTR_JOURNALRow journalRow in this.UGridJnlEdit.m_dtJournal) {
 				// Only rows with status 2 count toward the totals; other rows are still printed
 				// line by line.
-				if (bTR_JOURNALRow != null && bTR_JOURNALRow.STATUS_FLG == 2) {
+				if (journalRow != null && journalRow.STATUS_FLG == 2) {
 					// A null tax amount or a null base amount counts as 0.
-					double num3 = DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]);
-					double num4 = DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]);
+					double debitTax = DataTableUtil.IsNull (journalRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)journalRow [this.UGridJnlEdit.m_dtJournal.DEBIT_TAX_AMOUNTColumn.ColumnName]);
+					double creditTax = DataTableUtil.IsNull (journalRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]) ? 0.0 : ((double)journalRow [this.UGridJnlEdit.m_dtJournal.CREDIT_TAX_AMOUNTColumn.ColumnName]);
 					// Each side's total includes tax: a debit of 1000 with tax 80 adds 1080.
-					num += (DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) + num3;
-					num2 += (DataTableUtil.IsNull (bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)bTR_JOURNALRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) + num4;
+					debitTotal += (DataTableUtil.IsNull (journalRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)journalRow [this.UGridJnlEdit.m_dtJournal.DEBIT_AMOUNTColumn.ColumnName]) + debitTax;
+					creditTotal += (DataTableUtil.IsNull (journalRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) ? 0.0 : (double)journalRow [this.UGridJnlEdit.m_dtJournal.CREDIT_AMOUNTColumn.ColumnName]) + creditTax;
 				}
 			}
-			this.m_debitTotal = num;
-			this.m_creditTotal = num2;
+			this.m_debitTotal = debitTotal;
+			this.m_creditTotal = creditTotal;
 		}
 	}
 }
