@@ -781,9 +781,9 @@ namespace JournalCtrl
             }
 
             //未入力仕訳があれば入力してもらう
-            bool flag = false;
+            bool isMessageShown = false;
             // Printing stops when CanFinishInptJnl returns true.
-            if (CanFinishInptJnl(out flag ))
+            if (CanFinishInptJnl(out isMessageShown ))
             {
                 return;
             }

@@ -737,8 +737,8 @@ namespace BlueTaxReturn.Print.UICtrl
 				}
 				else
 				{
-					string text2 = text.Substring(0, idx);
-					text = text2 + text.Substring(idx + 1);
+					string beforeComma = text.Substring(0, idx);
+					text = beforeComma + text.Substring(idx + 1);
 				}
 
 				idx = text.IndexOf(",");

@@ -910,9 +910,9 @@ namespace ClosingReport.Print.WhiteRealEstate {
                     if (DateTime.MinValue < itemData.Kikan1) {
                         DateTime date = itemData.Kikan1;
                         string sTireki = date.ToString("yy", ci1);//和暦
-                        string str1 = string.Format("{0}  {1}", sTireki, itemData.Kikan1.Month.ToString());
+                        string kikan1Text = string.Format("{0}  {1}", sTireki, itemData.Kikan1.Month.ToString());
 
-                        DrawCtrl(ctrls[5], g, xTable[5], yTable[i] + 4, m_fontSeven, str1);
+                        DrawCtrl(ctrls[5], g, xTable[5], yTable[i] + 4, m_fontSeven, kikan1Text);
                     }
 
                     //２行目「貸付期間」
@@ -921,9 +921,9 @@ namespace ClosingReport.Print.WhiteRealEstate {
                     if (DateTime.MinValue < itemData.Kikan2) {
                         DateTime date = itemData.Kikan2;
                         string sTireki = date.ToString("yy", ci2);//和暦
-                        string str2 = string.Format("{0}     {1}", sTireki, itemData.Kikan2.Month.ToString());
+                        string kikan2Text = string.Format("{0}     {1}", sTireki, itemData.Kikan2.Month.ToString());
 
-                        DrawCtrl(ctrls[5], g, xTable[5], yTable[i] + dy1 + 4, m_fontSeven, str2);
+                        DrawCtrl(ctrls[5], g, xTable[5], yTable[i] + dy1 + 4, m_fontSeven, kikan2Text);
                     }
                     // The area is formatted as a string, so zero prints as "0.00" rather than
                     // being suppressed. Example: 12.5 prints as "12.50".
