@@ -1354,8 +1354,6 @@ namespace BTRPrint.FixedAssets
                         }
 
                         break;
-                    // When the location is null, this case leaves the control's previous value in
-                    // place.
                     case BTRPrintId.PRINT_ID.Location:       //所在
                         if (dRow != null && !DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.LOCATIONColumn.ColumnName]))
                         {
@@ -1368,6 +1366,10 @@ namespace BTRPrint.FixedAssets
                             {
                                 ctrl.Value = dRow[m_dtRealEstate.LOCATIONColumn.ColumnName].ToString();
                             }
+                        }
+                        else
+                        {
+                            ctrl.Value = null;
                         }
                         break;
 
@@ -1794,14 +1796,15 @@ namespace BTRPrint.FixedAssets
 
                             //礼金・権利金・更新料の合計額　　　計
                         case BTRPrintId.PRINT_ID.ReikinAndKenrikinAndKoushinAmount:
-                            // Only the first non-null of the three amounts is added per row. A
-                            // null check is used here, unlike the nonzero check in the detail
-                            // rows.
-                            if (!DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
+                            // Only the first nonzero of the three amounts is added per row, as in
+                            // the detail rows.
+                            if (!DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName])
+                                && !this.DblZero.Equals((double)dRow[m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName]))
                             {
                                 sum += (double)dRow[m_dtRealEstate.REIKIN_AMOUNTColumn.ColumnName];
                             }
-                            else if (!DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName]))
+                            else if (!DBAccess.Util.DataTableUtil.IsNull(dRow[m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName])
+                                && !this.DblZero.Equals((double)dRow[m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName]))
                             {
                                 sum += (double)dRow[m_dtRealEstate.KENRIKIN_AMOUNTColumn.ColumnName];
                             }
