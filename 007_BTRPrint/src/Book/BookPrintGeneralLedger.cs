@@ -225,6 +225,7 @@ namespace BTRPrint.Book
             {
                 //　ヘッダー情報初期化
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 m_isFirstPage = true;
                 m_JournalNo = 0;
                 m_lineNo = 0;
