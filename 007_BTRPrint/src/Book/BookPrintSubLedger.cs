@@ -214,6 +214,7 @@ namespace BTRPrint.Book
             {
                 //フィールド揃えよう
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 // Resets the state so the next print run starts from page 1 and the first account.
                 m_isFirstPage = true;
                 m_JournalNo = 0;
