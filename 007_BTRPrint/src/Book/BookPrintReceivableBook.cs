@@ -398,6 +398,7 @@ namespace BTRPrint.Book
                 // Resets all job state so the next print of this document starts again at page 1
                 // of the first account.
                 m_pageNo = 0;
+                m_printAccPageNo = 0;
                 m_isFirstPage = true;
                 m_JournalNo = 0;
                 m_lineNo = 0;
