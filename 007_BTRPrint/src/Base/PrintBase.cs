@@ -749,9 +749,9 @@ namespace BTRPrint.Base
 
             #region 印刷ページが規定数を終了した場合
             // Within a page range, the range end alone decides whether to continue unless the data
-            // has ended. For example, with range 3–5, the page after page 5 is not requested
-            // because 5 < 5 is false.
-            if ((!m_isPrintAllPages) && (!isEndPage))
+            // has ended or the page was cancelled or failed. For example, with range 3–5, the page
+            // after page 5 is not requested because 5 < 5 is false.
+            if ((!m_isPrintAllPages) && (!isEndPage) && (!isCancel) && (!isError))
             {
                 isMorePages = m_pageNo < m_printPageEnd;
             }
