@@ -263,7 +263,7 @@ namespace BTRPrint.Book
             }
             isBySkip = false;
             //一面を出力する場合
-            if (!m_isPrintAllPages && !isEndPage)
+            if (!m_isPrintAllPages && !isEndPage && !isCancel && !isError)
             {
                 // In page-range mode the run stops at m_printPageEnd even when journals remain.
                 hasMorePage = m_pageNo < m_printPageEnd;
