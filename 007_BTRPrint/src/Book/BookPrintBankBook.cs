@@ -309,8 +309,9 @@ namespace BTRPrint.Book
             }
 
             // Within a page range, the end page decides whether printing continues. If skipping is
-            // still true, no further account had entries and mayMorePage stays false.
-            if (!m_isPrintAllPages && !skipping)
+            // still true, no further account had entries and mayMorePage stays false. A cancel
+            // (aborted) or an error (endPage holds DrawData's isError) keeps it false as well.
+            if (!m_isPrintAllPages && !skipping && !aborted && !endPage)
             {
                 mayMorePage = m_pageNo < m_printPageEnd;
             }
