@@ -248,7 +248,7 @@ namespace BTRPrint.Book {
 
             // With a page range, printing stops at m_printPageEnd. For a range of 3–5, page 5 sets
             // HasMorePages to false.
-            if (!m_isPrintAllPages && !isEndPage) {
+            if (!m_isPrintAllPages && !isEndPage && !isCancel && !isError) {
                 oMorePage = (m_pageNo < m_printPageEnd);
             }
 
