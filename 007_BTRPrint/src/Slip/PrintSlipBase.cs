@@ -375,7 +375,7 @@ namespace BTRPrint.Slip
             {
                 // With a page range, the end page decides whether more pages follow. Example: with
                 // end page 5, after drawing page 5 m_pageNo is 5 and HasMorePages becomes false.
-                if (!isAllFeeded)
+                if (!isAllFeeded && !isPageSkipOver && !isError)
                 {
                     // 指定終了頁までは次頁あり
                     hasMorePages = m_pageNo < this.m_printPageEnd;
