@@ -200,7 +200,7 @@ namespace BTRPrint.Book
             }
 
             //最後のページを印刷終わった？
-            if (!m_isPrintAllPages && !isEndPage)
+            if (!m_isPrintAllPages && !isEndPage && !isCancel && !isError)
             {
                 // When a page range is chosen, printing also stops once the end page is printed,
                 // even if more data follows.
