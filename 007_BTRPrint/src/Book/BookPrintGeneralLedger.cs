@@ -212,7 +212,7 @@ namespace BTRPrint.Book
             }
             isBySkip = false;
 
-            if (!m_isPrintAllPages && !bNoData)
+            if (!m_isPrintAllPages && !bNoData && !bCancel && !bErrorData)
             {
                 // With a page range set, the end page overrides the flag, but only while the
                 // current account still has data.
