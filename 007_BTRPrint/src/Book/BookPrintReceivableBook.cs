@@ -381,7 +381,7 @@ namespace BTRPrint.Book
             //--------------------
             // 全ページが対象の場合以外は次ページを印刷を判定する
             // 
-            if (m_isPrintAllPages == false && isEndPage == false)
+            if (m_isPrintAllPages == false && isEndPage == false && isCancel == false && isError == false)
             {
                 // Applies only while an account is still running; after the last account
                 // isHasePrintPage is already false.
