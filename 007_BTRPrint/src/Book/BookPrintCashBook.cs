@@ -178,8 +178,19 @@ namespace BTRPrint.Book
                 FirstPage(ppea);
             }
 
+            // Account selection happens once per run, before any pages are skipped.
+            if (-1 == m_listAccIndex)
+            {
+                m_listAccIndex = 0;
+                if (!PreparePrintAccount())
+                {
+                    isEndPage = true;
+                    hasMorePage = false;
+                }
+            }
+
             //一面を出力しない場合
-            if (!m_isPrintAllPages && m_pageNo < m_printPageStart )
+            if (!isEndPage && !m_isPrintAllPages && m_pageNo < m_printPageStart )
             {
                 SkipPages(g, out isCancel, out isError, out isEndPage);
                 // After skipping, the page number within the account follows the overall page
@@ -190,17 +201,6 @@ namespace BTRPrint.Book
                     return;
                 }
                 isInitJouranl = true;
-            }
-
-            // Account selection happens once per run, on the first page actually printed.
-            if (-1 == m_listAccIndex)
-            {
-                m_listAccIndex = 0;
-                if (!PreparePrintAccount())
-                {
-                    isEndPage = true;
-                    hasMorePage = false;
-                }
             }
 
             if (!isCancel && !isEndPage && !isInitJouranl)
