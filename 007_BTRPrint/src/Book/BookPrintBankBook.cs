@@ -205,21 +205,6 @@ namespace BTRPrint.Book
                 FirstPage(ppea);
             }
             #endregion
-            #region 印刷開始ページまでスキップ
-            //印刷開始ページまでスキップ
-            if (!m_isPrintAllPages && m_pageNo < m_printPageStart)
-            {
-                SkipPages(g, out aborted, out endPage, out skipping);
-                // After skipping, the per-account page number follows the overall page number.
-                m_printAccPageNo = m_pageNo;
-
-                if (IsEndPageBeforeStartPage(ppea, skipping))
-                {
-                    return;
-                }
-                isContinue = true;
-            }
-            #endregion
             #region 科目取得
 
             // -1 means no account has been chosen yet for this job. PreparePrintAccount moves
@@ -234,6 +219,21 @@ namespace BTRPrint.Book
                     skipping = true;
                     mayMorePage = false; 
                 }
+            }
+            #endregion
+            #region 印刷開始ページまでスキップ
+            //印刷開始ページまでスキップ
+            if (!skipping && !m_isPrintAllPages && m_pageNo < m_printPageStart)
+            {
+                SkipPages(g, out aborted, out endPage, out skipping);
+                // After skipping, the per-account page number follows the overall page number.
+                m_printAccPageNo = m_pageNo;
+
+                if (IsEndPageBeforeStartPage(ppea, skipping))
+                {
+                    return;
+                }
+                isContinue = true;
             }
             #endregion
             #region 印刷
