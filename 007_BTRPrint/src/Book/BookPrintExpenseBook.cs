@@ -168,9 +168,20 @@ namespace BTRPrint.Book
                 this.FirstPage( ppea );
             }
 
+            // ページ初期設定
+            if (m_listAccIndex == -1)
+            {  
+                m_listAccIndex = 0;
+                if(!PreparePrintAccount())  // 次の科目へ進める。印刷なしの科目だった場合は終了へ
+                {
+                    isEndPrint = true;
+                    hasNext = false;
+                }
+            }
+
             //--- Begin スキップの処理など ---
             // 開始設定？
-            if (!this.m_isPrintAllPages
+            if (!isEndPrint && !this.m_isPrintAllPages
              && (this.m_pageNo < this.m_printPageStart))
             {
                 // 処理を行った上で、最初のページまで到達しているかどうか
@@ -185,17 +196,6 @@ namespace BTRPrint.Book
                 isSkipPage = true;
             }
             //--- End スキップの処理など ---
-
-            // ページ初期設定
-            if (m_listAccIndex == -1)
-            {  
-                m_listAccIndex = 0;
-                if(!PreparePrintAccount())  // 次の科目へ進める。印刷なしの科目だった場合は終了へ
-                {
-                    isEndPrint = true;
-                    hasNext = false;
-                }
-            }
             if (!isCancel && !isEndPrint && !isSkipPage)
             {
                 this.SetPrintPageSettings();
