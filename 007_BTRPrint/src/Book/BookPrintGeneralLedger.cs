@@ -121,19 +121,6 @@ namespace BTRPrint.Book
                 FirstPage(ppea);
             }
 
-            //　スキップ処理
-            if (!m_isPrintAllPages && m_pageNo < m_printPageStart)
-            {
-                //　情報取得ができなかったら終了
-                SkipPages(gp, out bCancel, out bErrorData, out bNoData);
-                // Per-account page numbering continues from the page reached by skipping.
-                m_printAccPageNo = m_pageNo;
-                if (IsEndPageBeforeStartPage(ppea, bNoData))
-                    return;
-                //　次のページに進む
-                bSkip = true;
-            }
-
             //　印刷座標配列初期化
             if (-1 == m_listAccIndex)
             {
@@ -143,6 +130,19 @@ namespace BTRPrint.Book
                     bNoData = true;
                     bHasMorePages = false;
                 }
+            }
+
+            //　スキップ処理
+            if (!bNoData && !m_isPrintAllPages && m_pageNo < m_printPageStart)
+            {
+                //　情報取得ができなかったら終了
+                SkipPages(gp, out bCancel, out bErrorData, out bNoData);
+                // Per-account page numbering continues from the page reached by skipping.
+                m_printAccPageNo = m_pageNo;
+                if (IsEndPageBeforeStartPage(ppea, bNoData))
+                    return;
+                //　次のページに進む
+                bSkip = true;
             }
 
             if (!bCancel && !bNoData && !bSkip)
