@@ -85,19 +85,6 @@ namespace BTRPrint.Book
                 FirstPage(ppea);
             }
 
-            //印刷開始ページ以前のページをスキップ
-            if (!m_isPrintAllPages && m_pageNo < m_printPageStart)
-            {
-                SkipPages(g, out isCancel, out isError, out isEndPage);
-                m_printAccPageNo = m_pageNo;
-                if (IsEndPageBeforeStartPage(ppea, isEndPage))
-                {
-                    // Leaves without the state reset at the end of this method.
-                    return;
-                }
-                isSkipAll = true;
-            }
-
             //印刷科目コードジン作り（ページの印刷科目を調べる）
             if (-1 == m_listAccIndex)
             {
@@ -110,6 +97,19 @@ namespace BTRPrint.Book
                     isEndPage = true;
                     hasMorePages = false;
                 }
+            }
+
+            //印刷開始ページ以前のページをスキップ
+            if (!isEndPage && !m_isPrintAllPages && m_pageNo < m_printPageStart)
+            {
+                SkipPages(g, out isCancel, out isError, out isEndPage);
+                m_printAccPageNo = m_pageNo;
+                if (IsEndPageBeforeStartPage(ppea, isEndPage))
+                {
+                    // Leaves without the state reset at the end of this method.
+                    return;
+                }
+                isSkipAll = true;
             }
 
             //印刷ページすき「skip」ないと、
