@@ -265,25 +265,6 @@ namespace BTRPrint.Book
             }
 
             //--------------------
-            // 開始ページまで飛ばす
-            //
-            if ((m_isPrintAllPages == false) && (m_pageNo < m_printPageStart))
-            {
-                SkipPages(g, out isCancel, out isError, out isEndPage);
-                // After a skip, the page count within the account follows the overall page number.
-                m_printAccPageNo = m_pageNo;
-
-                if (IsEndPageBeforeStartPage(ppea, isEndPage))
-                {
-                    return;
-                }
-
-                // Marks that pages were skipped so the output block below is bypassed. The start
-                // page itself is drawn by the re-entry at the end of this method.
-                isEndPageForSkip = true;
-            }
-
-            //--------------------
             // 印刷対象科目リストがない場合は準備する
             // 
             if (-1 == m_listAccIndex)
@@ -297,6 +278,25 @@ namespace BTRPrint.Book
                     isEndPage = true;
                     isHasePrintPage = false;
                 }
+            }
+
+            //--------------------
+            // 開始ページまで飛ばす
+            //
+            if ((isEndPage == false) && (m_isPrintAllPages == false) && (m_pageNo < m_printPageStart))
+            {
+                SkipPages(g, out isCancel, out isError, out isEndPage);
+                // After a skip, the page count within the account follows the overall page number.
+                m_printAccPageNo = m_pageNo;
+
+                if (IsEndPageBeforeStartPage(ppea, isEndPage))
+                {
+                    return;
+                }
+
+                // Marks that pages were skipped so the output block below is bypassed. The start
+                // page itself is drawn by the re-entry at the end of this method.
+                isEndPageForSkip = true;
             }
 
             //--------------------
