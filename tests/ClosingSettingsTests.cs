@@ -150,7 +150,8 @@ namespace BlueTaxReturn.Tests
 					host.Controls.Add(page);
 					host.Show();
 					page.Show();
-					((BTROptionSet)page.Controls.Find("btrOptionAddrKind", true)[0]).CheckedIndex = 2;
+					var kind = ((BTROptionSet)page.Controls.Find("btrOptionAddrKind", true)[0]).Controls[2];
+					UserKeys.Click(kind, kind.ClientRectangle);
 					Assert.True(page.OnSavePageData(true));
 				}
 
