@@ -854,6 +854,15 @@ namespace BlueTaxReturn.ETax
                     var ippanFlag = this.UChkShotokuIppan.Checked;
                     var fudosanFlag = this.UChkShotokuFudosan.Checked;
 
+                    if (ippanFlag)
+                    {
+                        shotokuProcedure.SetKOA210Value(new BTRAmount.ForClosing.Blue.BlueClosingUtil());
+                    }
+                    if (fudosanFlag)
+                    {
+                        shotokuProcedure.SetKOA220Value(new BTRAmount.ForClosing.Blue.BlueClosingRSUtil());
+                    }
+
                     CreateETaxXmlFile(shotokuProcedure, Path.Combine(UTxtSaveDir.Text, this.UTxtShotokuFileName.Text));
                 }
 
@@ -863,6 +872,16 @@ namespace BlueTaxReturn.ETax
 
                     var shinkokusyoFlag = this.UChkShohiShinkoku.Checked;     //消費税及び地方消費税の確定申告書
                     var fuhyo5Flag = this.UChkShohiFuhyo5.Checked;            //消費税及び地方消費税の確定申告書(付表５)
+
+                    var taxUtil = new BTRAmount.ForClosing.ConsumptionTax.ConsumptionTaxSimplefiedUtil();
+                    if (shinkokusyoFlag)
+                    {
+                        shohiProcedure.SetSHA020Value(taxUtil);
+                    }
+                    if (fuhyo5Flag)
+                    {
+                        shohiProcedure.SetSHB050Value(taxUtil);
+                    }
 
                     CreateETaxXmlFile(shohiProcedure, Path.Combine(UTxtSaveDir.Text, this.UTxtShohiFileName.Text));
                 }
@@ -958,7 +977,8 @@ namespace BlueTaxReturn.ETax
 
         /// <summary>
         /// The two preview labels double as the selection state: the OK handler and
-        /// ValidateSettings decide what to write only from whether they are empty. They are cleared
+        /// ValidateSettings decide which files to write only from whether they are empty (the OK
+        /// handler then adds the ticked forms to each file). They are cleared
         /// first so that unticking every box in a group, or emptying the base name, removes the old
         /// preview. Example: base "abc " with only the real-estate box ticked gives "abc_所得税申告.xtx"
         /// and an empty consumption-tax label.
