@@ -360,5 +360,23 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(3000.0, lines[0].DEBIT_AMOUNT);
 			Assert.Equal(new[] { "店頭売上", "電話代" }, lines.Select(r => r.SUMMARY).ToArray());
 		}
+
+		// A dictionary CSV whose row has a field cut by a stray quote: the parser fails on it and its failure leaves the import
+		// (the screen does not catch it); the file is let go then too, as after an import that ends.
+		[Fact]
+		public void DictionaryRegist_ImportOfACsvItCannotParse_LetsTheFileGo()
+		{
+			string file = WriteCsv(
+				"[表題行],取引名,サーチキー１,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行],\"電話代\"の支払,ﾃﾞﾝﾜ,通信費,,現金,,電話代");
+			var shown = new List<string>();
+			using (var screen = new Dictionary.DictionaryRegist())
+			{
+				screen.Show();
+				using (Answer(file, null, shown))
+					Record.Exception(() => Field<CommonUICtrl.BTRControls.BTRButton>(screen, "btrBtnImport").PerformClick());
+			}
+			using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+		}
 	}
 }

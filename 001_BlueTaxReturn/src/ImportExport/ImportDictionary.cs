@@ -44,30 +44,29 @@ namespace BlueTaxReturn.ImportExport
                 m_listDic.Clear();
             }
             RESULT_CODE retCode;
-            Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(fileName, encoding);
-            parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
-            parser.SetDelimiters(delimiter);
-            // The line counter starts before the description line is read, so error line numbers
-            // count every line read, including the description line.
-            this.m_readLineNo = 0;
-            //Read "説明行"
-            string[] columns = GetDescLine(parser);
-            if (columns == null)
+            using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(fileName, encoding))
             {
-                parser.Close();
-                return RESULT_CODE.ERROR_NOT_FIND_DESC;
+                parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
+                parser.SetDelimiters(delimiter);
+                // The line counter starts before the description line is read, so error line numbers
+                // count every line read, including the description line.
+                this.m_readLineNo = 0;
+                //Read "説明行"
+                string[] columns = GetDescLine(parser);
+                if (columns == null)
+                {
+                    return RESULT_CODE.ERROR_NOT_FIND_DESC;
+                }
+                // The description line decides which file column maps to which field; an unsupported
+                // layout stops before any detail row is read.
+                bool is1 = ((MatchingColumnListDictionary)m_colMatchingList).LoadImportData(columns);
+                if (!is1)
+                {
+                    return RESULT_CODE.ERROR_NO_SUPPORT;
+                }
+                retCode = BuildImportLines(parser);
+                return retCode;
             }
-            // The description line decides which file column maps to which field; an unsupported
-            // layout stops before any detail row is read.
-            bool is1 = ((MatchingColumnListDictionary)m_colMatchingList).LoadImportData(columns);
-            if (!is1)
-            {
-                parser.Close();
-                return RESULT_CODE.ERROR_NO_SUPPORT;
-            }
-            retCode = BuildImportLines(parser);
-            parser.Close();
-            return retCode;
         }
 
         public override object GetImportData()
