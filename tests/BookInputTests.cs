@@ -228,6 +228,31 @@ namespace BlueTaxReturn.Tests
 		}
 
 		[Fact]
+		public void CashBook_BroughtForwardAfterAJournalDeletedInTheDayBook_KeepsTheJournalChosenInIt()
+		{
+			SaveTwoJournals();
+			var boxes = new List<string>();
+			using (Answer(DialogResult.Yes, boxes))
+			MasterTests.RunMain(main =>
+			{
+				CommonChild cashBook = MasterTests.OpenInMain(main, "CashBook");
+				var grid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(cashBook.ChildForm).Single();
+				var view = DayBookTests.FindControls<DataGridView>(grid).Single();
+				UserKeys.Click(view, CellRect(view, "DISP_SUMMARY", 1));   // B chosen in the cash book
+				CommonChild dayBook = MasterTests.OpenInMain(main, "InputDayBook");
+				MasterTests.ClickTab(main, dayBook);
+				var dayGrid = DayBookTests.FindControls<CommonUICtrl.Grid.JournalGrid>(dayBook.ChildForm).Single();
+				var dayView = DayBookTests.FindControls<DataGridView>(dayGrid).Single();
+				UserKeys.Click(dayView, CellRect(dayView, null, 0));          // A deleted in the day book
+				DayBookTests.Press(UserKeys.Focused(dayBook), Keys.Delete);
+				MasterTests.ClickTab(main, cashBook);
+				Assert.Equal(new[] { "B" }, Shown(grid, "DISP_SUMMARY"));
+				Assert.Equal("B", grid.ActiveRow.Cells["DISP_SUMMARY"].Value);
+			});
+			Assert.Equal(new[] { "選択されている仕訳を削除します。よろしいですか？" }, boxes);
+		}
+
+		[Fact]
 		public void CashBook_CellOfOneRowThenTheRowHeaderOfAnother_DeleteAndYesDeletesOnlyThatOther()
 		{
 			SaveTwoJournals();

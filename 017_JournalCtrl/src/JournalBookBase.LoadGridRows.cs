@@ -89,9 +89,11 @@ namespace JournalCtrl
 
                         UGridJnlEdit.DisplayLayout.Bands[0].Columns["Dummy"].Header.Caption = String.Format("{0:#,0}", m_iLedge);
 
-                        // actRow is always null at this point in the method, so the else branch is
-                        // the path that runs. It activates the add-new row only when the band
-                        // allows adding.
+                        // Running balances and display columns are computed before the
+                        // activation. The row whose serial matches m_serialID is kept in actRow
+                        // and reselected in drop-down mode; otherwise the add-new row is activated,
+                        // only when the band allows adding.
+                        actRow = InitializeGridRow(true, true);
                         if (m_bIsDropDownMode && actRow != null)
                         {
                             actRow.Activate();
@@ -107,10 +109,6 @@ namespace JournalCtrl
                                 }
                             }
                         }
-                        // Running balances and display columns are computed only after the reload
-                        // and activation. The row whose serial matches m_serialID is kept in
-                        // actRow.
-                        actRow = InitializeGridRow(true, true);
                     }
                     // The timestamp is set even when no account is selected, so the next call
                     // skips the reload until the data changes again.
