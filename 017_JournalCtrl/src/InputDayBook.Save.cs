@@ -187,9 +187,10 @@ namespace JournalCtrl {
 					dbAccess.UpdateBtrJournalDataRow(addRow, slipRow, result);
 
 				} catch (Exception ex) {
-					// An exception here is caught and the trace kept only in a local, so the
-					// method still returns true.
+					// The trace is kept in a local and the exception is thrown on, so
+					// DBDataProcess rolls back and the caller does not take the row as saved.
 					string stackTrace = ex.StackTrace;
+					throw;
 				} finally {
 					UGridJnlEdit.EventManager.AllEventsEnabled = true;
 				}
