@@ -543,11 +543,11 @@ namespace VelleZo.GetValue
 
                         List<ETaxKingaku> resultList = new List<ETaxKingaku>();
 
-                        //権利金
+                        //更新料
                         for (int colIndex = 0; colIndex < this.ClosingUtil.Page2Amount.Area1.Length - 1; colIndex++)
                         {
                             BlueWhiteRSUtil.RentsReceivedValue areaVal = this.ClosingUtil.Page2Amount.Area1[colIndex];
-                            resultList.Add(new ETaxKingaku((Int64)areaVal.Kenrikin));
+                            resultList.Add(new ETaxKingaku((Int64)areaVal.Koushinryo));
                         }
                         return resultList.Count == 0 ? null : resultList.ToArray();
                     }
