@@ -57,5 +57,30 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("20000", statement.SelectSingleNode(".//s:ANF00530", ns).InnerText);
 			});
 		}
+
+		/// <summary>
+		/// 青色申告決算書(一般用), the depreciation rows (KOA210): a building registered as acquired on 1920-04-01 (大正9年) goes out
+		/// with its 取得年月 (AMF01630) in the era 大正, e-Tax's era code 2, year 9 and month 4.
+		/// </summary>
+		[Fact]
+		public void BlueStatementETaxFileCarriesATaishoAcquisitionInTheTaishoEra()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				ClosingTests.BookSampleYear();
+				FixedAssetsTests.AddAsset();
+				CommonBaseData.CommonData.DBDataProcess(delegate (DBDataAccess db)
+				{
+					var assets = db.GetFixedAssetsDataTable();
+					assets[0].LABEL = "倉庫";
+					assets[0].ACQUISITION_DATE = assets[0].SERVICE_IN_DATE = new DateTime(1920, 4, 1);   // as the register dialog stores it
+					return db.UpdateFixedAssetsDataTable(assets, new DBResult());
+				});
+				XmlNamespaceManager ns;
+				int answered;
+				XmlNode acquired = ETaxTests.WriteIncomeTaxFile("UChkBlueIppan", out ns, out answered).SelectSingleNode("//s:KOA210//s:AMF01630", ns);
+				Assert.Equal(new[] { "2", "9", "4" }, new[] { "gen:era", "gen:yy", "gen:mm" }.Select(part => acquired.SelectSingleNode(part, ns).InnerText).ToArray());
+			});
+		}
 	}
 }

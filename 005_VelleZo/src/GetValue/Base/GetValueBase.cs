@@ -69,9 +69,9 @@ namespace VelleZo.GetValue.Base
         {
           case 0:
           case 1:
-            return Nengo.Taisyo;
-          case 2:
             return Nengo.Meiji;
+          case 2:
+            return Nengo.Taisyo;
           case 3:
             return Nengo.Showa;
           case 4:
