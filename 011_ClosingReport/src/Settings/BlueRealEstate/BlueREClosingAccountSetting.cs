@@ -148,7 +148,7 @@ namespace ClosingReport.Settings.BlueRealEstate
             if (0 < accRows.Length)
             {
                 // Turns the account's FIRST_DIV into the SOA numbering: Assets 1, Debt 2, Capital
-                // 3, and every revenue, expense or transfer kind 4.
+                // 3, and real-estate income 8.
                 switch ((AccFirstDiv)accRows[0].FIRST_DIV) // revised 2012/1/31 1258
                 {
                     case AccFirstDiv.Assets:
@@ -165,8 +165,8 @@ namespace ClosingReport.Settings.BlueRealEstate
                         break;
                 }
 
-                // ACC_DIV is compared here against AccFirstDiv values. ACCTransfer gives division
-                // 6, and every other listed value gives 1. For example, an asset account with
+                // ACC_DIV is compared here against AccDiv values. A detail account gives division
+                // 1, and any other leaves 0. For example, an asset account with
                 // division 1 gets the filter "SOA_ACC_DIV = 1 AND FIRST_DIV = 1 AND SOA_ACC_ID <>
                 // 1024", with the real column names filled in.
                 switch ((AccDiv)accRows[0].ACC_DIV)

@@ -155,7 +155,7 @@ namespace ClosingReport.Settings.White
                         break;
                 }
 
-                // ADJUST gives 6 and the other listed kinds give 1. Any other value leaves 0.
+                // A detail account gives 1. Any other value leaves 0.
                 switch ((BTRConst.AccDiv)((BlueTaxReturnDataSet.BTR_ACCOUNTRow)row[0]).ACC_DIV)
                 {
                     case BTRConst.AccDiv.Detail:

@@ -133,8 +133,8 @@ namespace ClosingReport.Settings.WhiteRealEstate
                         break;
                 }
             }
-            // Example: an account with FIRST_DIV Lending and ACC_DIV RealEstate gives firstDiv 3
-            // and soaAccDiv 6, so the list is filtered to "SOA_ACC_DIV = 6 AND FIRST_DIV = 3".
+            // Example: a real-estate income detail account (FIRST_DIV 8, ACC_DIV 1) gives firstDiv
+            // 8 and soaAccDiv 1, so the list is filtered to "SOA_ACC_DIV = 1 AND FIRST_DIV = 8".
             m_bsSoaAccountRE.Filter = string.Format("{0} = {1} AND {2} = {3}",
                                                      m_dtSoaAcc.SOA_ACC_DIVColumn.ColumnName,
                                                      soaAccDiv,
