@@ -18,7 +18,7 @@ namespace DBAccess.DBAccessor.UserDataAdapter
         /// Fills the given table with common settings for one item ID. Returns the row count
         /// Adapter.Fill reports; rows are appended unless ClearBeforeFill is set.
         /// </summary>
-        public int FillCommonSettingsByItemID(BTR_SOA_ACC_SETTINGS_GENERALDataTable dataTable, int itemID)
+        public int FillCommonSettingsByItemID(BTR_COMMON_SETTINGSDataTable dataTable, int itemID)
         {
             using (OleDbCommand command = new OleDbCommand())
             {
