@@ -151,5 +151,14 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(1300.0, Run(1, db => db.GetBalanceDataTableByAccId(1, Bank, -1, 10, 0))[0].BALANCE_AMOUNT);
 			Assert.Equal(1270.0, Run(1, db => db.GetBalanceDataTableByAccId(1, Bank, -1, 11, 0))[0].BALANCE_AMOUNT);
 		}
+
+		[Fact]
+		public void CommonSettingsOfAnItemIdLeaveOutOtherItems()
+		{
+			Execute("INSERT INTO [BTR_COMMON_SETTINGS] ([ITEM_ID], [DATA], [DATA_SIZE]) VALUES (7, ?, 1)", new byte[] { 7 });
+			Assert.Null(Run(1, db => db.GetCommonSettingsbyItemID(0)));
+			Execute("INSERT INTO [BTR_COMMON_SETTINGS] ([ITEM_ID], [DATA], [DATA_SIZE]) VALUES (0, ?, 1)", new byte[] { 0 });
+			Assert.Equal(new byte[] { 0 }, Run(1, db => db.GetCommonSettingsbyItemID(0)).DATA);
+		}
 	}
 }

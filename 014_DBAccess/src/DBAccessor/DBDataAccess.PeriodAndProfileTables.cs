@@ -62,12 +62,12 @@ namespace DBAccess.DBAccessor
         /// <returns>都道府県共通設定</returns>
         public BlueTaxReturnDataSet.BTR_COMMON_SETTINGSRow GetCommonSettingsbyItemID(int itemID)
         {
-            using (BTR_PREFECTUREAdapter a = new BTR_PREFECTUREAdapter(m_connection, m_transaction))
+            using (BTR_COMMON_SETTINGSAdapter a = new BTR_COMMON_SETTINGSAdapter(m_connection, m_transaction))
             {
                 // 都道府県共通設定取得
                 BlueTaxReturnDataSet.BTR_COMMON_SETTINGSDataTable dtCommonSettings = new BlueTaxReturnDataSet.BTR_COMMON_SETTINGSDataTable();
                 // Only the first filled row is returned. An empty table yields null.
-                if (0 < a.Fill(dtCommonSettings))
+                if (0 < a.FillCommonSettingsByItemID(dtCommonSettings, itemID))
                 {
                     return dtCommonSettings[0];
                 }
