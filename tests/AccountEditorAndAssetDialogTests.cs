@@ -138,5 +138,57 @@ namespace BlueTaxReturn.Tests
 			Assert.Equal(80.0, Convert.ToDouble(ratio));
 			Assert.Equal(new[] { "営業車" }, subAccounts);
 		}
+
+		/// <summary>
+		/// 固定資産を新規登録, 償却方法 旧定額法 chosen and 残存価額 1000 typed while 取得価額 is still 0, then a click on
+		/// 資産名称: the dialog goes on, 残存価額 keeps 1000 and 残存割合 stays 0.0 (no ratio of a zero amount).
+		/// </summary>
+		[Fact]
+		public void AssetDialog_AResidualAmountTypedBeforeTheAcquisitionAmount_LeavesTheRatio_AndTheDialogGoesOn()
+		{
+			var unexpected = new List<string>();
+			bool answered = false;
+			double residual = -1, ratio = -1;
+			Exception failure = null;
+			System.Threading.ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
+			Application.ThreadException += onError;
+			try
+			{
+				using (CommonChild host = MasterTests.OpenScreen("FixedAssetsList"))
+				{
+					var screen = Assert.IsType<FixedAssets.FixedAssetsList>(host.ChildForm);
+					using (MasterTests.Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
+					{
+						if (answered) return;
+						answered = true;
+						var method = MasterTests.Field<ItemSelector>(dialog, "itemSelDepMethod");
+						SelectorTests.ClickListButton(method);
+						Form list = SelectorTests.OpenList(method);
+						UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
+						SelectorTests.ClickListRow(method, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["NAME"] == "旧定額法").Index);
+						var amount = MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dialog, "btrAEResAmt");
+						SelectorTests.ClickOnScreen(amount.PointToScreen(new System.Drawing.Point((amount.Width - 20) / 2, amount.Height / 2)));
+						SelectorTests.Xdotool("key End BackSpace 1 0 0 0");
+						Control label = MasterTests.Field<Control>(dialog, "btrTEAssetLabel");
+						SelectorTests.ClickOnScreen(label.PointToScreen(new System.Drawing.Point(label.Width / 2, label.Height / 2)));
+						residual = amount.Value;
+						ratio = MasterTests.Field<CommonUICtrl.BTRControls.BTRNumericEditor>(dialog, "btrNEResRatio").Value;
+						MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnCancel").PerformClick();
+					}, unexpected))
+					{
+						// the list's menu item 固定資産を新規登録
+						MasterTests.Field<ContextMenuStrip>(screen, "CMSFixedAssets").Items["tsMIAddNew"].PerformClick();
+					}
+				}
+			}
+			finally
+			{
+				Application.ThreadException -= onError;
+			}
+			Assert.Null(failure);
+			Assert.True(answered);
+			Assert.Empty(unexpected);
+			Assert.Equal(new[] { 1000.0, 0.0 }, new[] { residual, ratio });
+		}
 	}
 }

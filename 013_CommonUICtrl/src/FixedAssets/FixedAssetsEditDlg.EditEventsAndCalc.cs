@@ -744,14 +744,13 @@ namespace CommonUICtrl.FixedAssets
         /// --------------------------------------------------------------------
         private void RefreshResidualRatioByResidualAmt()
         {
-            if (string.IsNullOrEmpty(this.btrAENetAcqAmt.Text))
+            if (string.IsNullOrEmpty(this.btrAENetAcqAmt.Text) || 0 == this.btrAENetAcqAmt.Value)
             {
                 return;
             }
 
             // Example: residual 100,000 over net 1,000,000 gives 10.0%, rounded to one decimal
-            // place. Only empty text is guarded against, so a zero net amount divides by zero and
-            // produces Infinity or NaN.
+            // place. A zero net amount leaves the ratio as it is.
             double dCalculatedRatio = Math.Round(this.btrAEResAmt.Value / this.btrAENetAcqAmt.Value * 100, 1);
             if (!this.btrNEResRatio.Value.Equals(dCalculatedRatio))
             {
@@ -780,7 +779,7 @@ namespace CommonUICtrl.FixedAssets
         /// --------------------------------------------------------------------
         private void RefreshResidualLimitRatioByResidualLimitAmt()
         {
-            if (string.IsNullOrEmpty(this.btrAENetAcqAmt.Text))
+            if (string.IsNullOrEmpty(this.btrAENetAcqAmt.Text) || 0 == this.btrAENetAcqAmt.Value)
             {
                 return;
             }
