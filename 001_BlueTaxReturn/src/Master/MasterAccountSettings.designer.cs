@@ -123,6 +123,10 @@ namespace BlueTaxReturn.Master
             int accSubMinIndex = GetNewMinColumnValue(m_subAccTable, m_subAccTable.IDColumn.ColumnName);
             int accSubNewIndex = GetNewMaxColumnValue(m_subAccTable, m_subAccTable.SUB_ACC_IDColumn.ColumnName);
             int accSubOrder = GetNewMaxColumnValue(m_subAccTable, m_subAccTable.ORDERColumn.ColumnName);
+            if (accSubNewIndex < 1)
+            {
+                accSubNewIndex = 1;
+            }
             if (accSubOrder < 1)
             {
                 accSubOrder = 1;
