@@ -91,35 +91,9 @@ namespace BlueTaxReturn.Tests
 			var saved = new BlueTaxReturnDataSet.BTR_SUB_ACCOUNTDataTable();
 			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.GetSubAccountDataTableForSetting(saved); return true; });
 			Assert.Contains(saved.Cast<BlueTaxReturnDataSet.BTR_SUB_ACCOUNTRow>(), r => r.ACC_ID == OrdinaryDeposit && r.SUB_ACC_LABEL == "東西銀行" && r.STATUS_FLG == 2);
-		}
-
-		/// <summary>
-		/// 補助科目を追加する on 普通預金 of a data file that has no sub-account yet: the first one is saved with
-		/// SUB_ACC_ID 1 and ORDER 1, as the setup wizard numbers its first sub-account.
-		/// </summary>
-		[Fact]
-		public void AccountSettings_TheFirstSubAccountOfTheFile_IsSavedWithId1()
-		{
-			var unexpected = new List<string>();
-			using (var screen = new Master.MasterAccountSettingsBS())
-			using (Answer<CommonDialog.SubDialog.SubAccEditor>(dialog =>
-			{
-				dialog.Controls.OfType<TextBox>().First().Text = "東西銀行";
-				dialog.AcceptButton.PerformClick();
-			}, unexpected))
-			{
-				screen.Show();
-				var tree = Field<CommonUICtrl.Tree.GarderioTreeView>(screen, "CTreeAccSetting");
-				tree.ActiveNode = AllNodes(tree.TreeBase.Nodes).Single(n => ((BlueTaxReturnDataSet.BTR_ACCOUNTRow)n.Tag).ACC_ID == OrdinaryDeposit);
-				Field<ToolStripMenuItem>(screen, "toolStrpMnitmAddSubAcc").PerformClick();
-				Assert.True(screen.OnSaveData(true));
-			}
-			Assert.Empty(unexpected);
-
-			var saved = new BlueTaxReturnDataSet.BTR_SUB_ACCOUNTDataTable();
-			CommonBaseData.CommonData.DBDataProcess(delegate(DBDataAccess db) { db.GetSubAccountDataTableForSetting(saved); return true; });
+			// the template has no sub-account: the first one is numbered 1, as the setup wizard numbers its first
 			var first = Assert.Single(saved.Cast<BlueTaxReturnDataSet.BTR_SUB_ACCOUNTRow>());
-			Assert.Equal(new object[] { "東西銀行", 1, 1 }, new object[] { first.SUB_ACC_LABEL, first.SUB_ACC_ID, first.ORDER });
+			Assert.Equal(new object[] { 1, 1 }, new object[] { first.SUB_ACC_ID, first.ORDER });
 		}
 
 		[Fact]
