@@ -423,18 +423,19 @@ namespace ClosingReport.Base
         protected bool SerializedDataToFile(string[] fileNames)
         {
             // Page i goes to fileNames[i]. Pages without a name are skipped and extra names are
-            // unused. The result is true even when a write fails, because the single-file overload
-            // catches exceptions.
+            // unused. The result is false when no names are given or a write fails; the other
+            // pages are still written.
             if (fileNames.Length == 0) return false;
 
+            bool result = true;
             for (int i = 0; i < m_byteList.Count; i++)
             {
                 if ((fileNames.Length - 1) >= i)
                 {
-                    SerializedDataToFile(m_byteList[i], fileNames[i]);
+                    if (!SerializedDataToFile(m_byteList[i], fileNames[i])) result = false;
                 }
             }
-            return true;
+            return result;
         }
 
         /// <summary>
@@ -459,6 +460,7 @@ namespace ClosingReport.Base
                 catch (Exception ex)
                 {
                     var tmp = ex.StackTrace;
+                    return false;
                 }
             }
 
