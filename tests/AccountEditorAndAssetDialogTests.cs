@@ -190,5 +190,49 @@ namespace BlueTaxReturn.Tests
 			Assert.Empty(unexpected);
 			Assert.Equal(new[] { 1000.0, 0.0 }, new[] { residual, ratio });
 		}
+
+		/// <summary>
+		/// 固定資産を新規登録, 償却方法 定額法, 取得価額 1000000 typed, then 圧縮記帳 ticked and 圧縮記帳額 200000 typed,
+		/// each left by a click on 資産名称: 差引取得価額, 償却基礎価額 and 期首帳簿価額 all become 800000.
+		/// </summary>
+		[Fact]
+		public void AssetDialog_AnAdvanceDepreciationAmountTyped_RecalculatesTheBaseAndTheBeginningBookValue()
+		{
+			var unexpected = new List<string>();
+			double[] amounts = null;
+			using (CommonChild host = MasterTests.OpenScreen("FixedAssetsList"))
+			{
+				var screen = Assert.IsType<FixedAssets.FixedAssetsList>(host.ChildForm);
+				using (MasterTests.Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
+				{
+					if (amounts != null) return;
+					var method = MasterTests.Field<ItemSelector>(dialog, "itemSelDepMethod");
+					SelectorTests.ClickListButton(method);
+					Form list = SelectorTests.OpenList(method);
+					UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
+					SelectorTests.ClickListRow(method, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["NAME"] == "定額法").Index);
+					Control label = MasterTests.Field<Control>(dialog, "btrTEAssetLabel");
+					Action<Control, string> type = (box, keys) =>
+					{
+						SelectorTests.ClickOnScreen(box.PointToScreen(new System.Drawing.Point((box.Width - 20) / 2, box.Height / 2)));
+						SelectorTests.Xdotool("key End BackSpace " + keys);
+						SelectorTests.ClickOnScreen(label.PointToScreen(new System.Drawing.Point(label.Width / 2, label.Height / 2)));
+					};
+					type(MasterTests.Field<Control>(dialog, "btrAEAcqAmt"), "1 0 0 0 0 0 0");
+					Control check = MasterTests.Field<Control>(dialog, "btrChkAdvDep");
+					SelectorTests.ClickOnScreen(check.PointToScreen(new System.Drawing.Point(8, check.Height / 2)));
+					type(MasterTests.Field<Control>(dialog, "btrAEAdvDepAmt"), "2 0 0 0 0 0");
+					amounts = new[] { "btrAENetAcqAmt", "btrAEDepBaseAmt", "btrAEBegBookAmt" }
+						.Select(name => MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dialog, name).Value).ToArray();
+					MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnCancel").PerformClick();
+				}, unexpected))
+				{
+					// the list's menu item 固定資産を新規登録
+					MasterTests.Field<ContextMenuStrip>(screen, "CMSFixedAssets").Items["tsMIAddNew"].PerformClick();
+				}
+			}
+			Assert.Empty(unexpected);
+			Assert.Equal(new[] { 800000.0, 800000.0, 800000.0 }, amounts);
+		}
 	}
 }

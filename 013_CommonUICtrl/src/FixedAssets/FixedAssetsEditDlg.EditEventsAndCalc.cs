@@ -109,11 +109,12 @@ namespace CommonUICtrl.FixedAssets
         /// --------------------------------------------------------------------
         private void btrAEAdvDepAmt_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
         {
-            // Unlike the acquisition-amount handler, this does not refresh the depreciation base
-            // or the beginning book value after the net cost changes.
+            // As in the acquisition-amount handler, everything derived from the net cost follows it.
             RefreshNetAcquisitionAmount();
             RefreshResidualAmtByResidualRatio();
             RefreshResidualLimitAmtByResidualLimitRatio();
+            RefreshDepBaseAmt();
+            RefreshBegBookAmt();
             RefreshCurNormalDepAmtCalc();
             RefreshSaveAndCloseButtonStatus();
         }
