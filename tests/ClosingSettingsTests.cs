@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using CommonUICtrl.Util;
 using DBAccess.DataSet.BaseDataSet;
@@ -101,6 +102,30 @@ namespace BlueTaxReturn.Tests
 				Assert.Equal("青色商店", again.Yago);
 				Assert.True(again.UseBlueReduction);
 				Assert.Equal(650000, again.DeductionAmount);
+			});
+		}
+
+		/// <summary>
+		/// 決算書の作成: the business office phone typed into its three boxes is saved with 設定する and shown again on
+		/// the next opening.
+		/// </summary>
+		[Fact]
+		public void PrepareFinancialStatementsKeepsTheTypedBusinessPhone()
+		{
+			WithDataFile(() =>
+			{
+				using (var screen = new BlueTaxReturn.Closing.PrepareFinancialStatements())
+				{
+					screen.Show();
+					screen.Controls.Find("uTextBizTel1", true)[0].Focus();
+					UserKeys.Type(screen, "03\t1234\t5678\t");
+					((System.Windows.Forms.IButtonControl)screen.Controls.Find("uBtnSaveSettings", true)[0]).PerformClick();
+				}
+				using (var screen = new BlueTaxReturn.Closing.PrepareFinancialStatements())
+				{
+					screen.Show();
+					Assert.Equal(new[] { "03", "1234", "5678" }, new[] { "uTextBizTel1", "uTextBizTel2", "uTextBizTel3" }.Select(n => screen.Controls.Find(n, true)[0].Text).ToArray());
+				}
 			});
 		}
 

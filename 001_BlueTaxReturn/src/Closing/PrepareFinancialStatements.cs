@@ -147,6 +147,9 @@ namespace BlueTaxReturn.Closing
                 this.uTextTel1.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.TELEPHONE_NUM1Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.TELEPHONE_NUM1Column.ColumnName] : "";
                 this.uTextTel2.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.TELEPHONE_NUM2Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.TELEPHONE_NUM2Column.ColumnName] : "";
                 this.uTextTel3.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.TELEPHONE_NUM3Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.TELEPHONE_NUM3Column.ColumnName] : "";
+                this.uTextBizTel1.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM1Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM1Column.ColumnName] : "";
+                this.uTextBizTel2.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM2Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM2Column.ColumnName] : "";
+                this.uTextBizTel3.Text = !DataTableUtil.IsNull(row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM3Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.BUSINESS_TELEPHONE_NUM3Column.ColumnName] : "";
 
                 this.uTextBizAddr.Text =
                     (!DataTableUtil.IsNull(row[this.m_dtSoaSettings.BUSINESS_ADDRESS1Column.ColumnName]) ? (String)row[this.m_dtSoaSettings.BUSINESS_ADDRESS1Column.ColumnName] : "")
@@ -203,6 +206,9 @@ namespace BlueTaxReturn.Closing
                 addRow.TELEPHONE_NUM1 = uTextTel1.Text;
                 addRow.TELEPHONE_NUM2 = uTextTel2.Text;
                 addRow.TELEPHONE_NUM3 = uTextTel3.Text;
+                addRow.BUSINESS_TELEPHONE_NUM1 = uTextBizTel1.Text;
+                addRow.BUSINESS_TELEPHONE_NUM2 = uTextBizTel2.Text;
+                addRow.BUSINESS_TELEPHONE_NUM3 = uTextBizTel3.Text;
 
                 addRow.BUSINESS_ADDRESS1 =uTextBizAddr.Text;
                 // Same join-and-empty rule as ADDRESS2 above, for the business address.
