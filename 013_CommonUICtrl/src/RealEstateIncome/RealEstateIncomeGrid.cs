@@ -414,7 +414,7 @@ namespace CommonUICtrl.RealEstateIncome
 			{
 				string value = checkRow.Cells[m_dtRealEstate.RENT_TERM_FROMColumn.ColumnName].Text;
 				DateTime tempDate;
-				if(!DateTime.TryParse(value, out tempDate))
+				if(!DateTime.TryParse(value, checkRow.Cells[m_dtRealEstate.RENT_TERM_FROMColumn.ColumnName].Column.FormatInfo, DateTimeStyles.None, out tempDate))
 				{
 					return false;
 				}
@@ -425,7 +425,7 @@ namespace CommonUICtrl.RealEstateIncome
 			{
 				string value = checkRow.Cells[m_dtRealEstate.RENT_TERM_TOColumn.ColumnName].Text;
 				DateTime tempDate;
-				if(!DateTime.TryParse(value, out tempDate))
+				if(!DateTime.TryParse(value, checkRow.Cells[m_dtRealEstate.RENT_TERM_TOColumn.ColumnName].Column.FormatInfo, DateTimeStyles.None, out tempDate))
 				{
 					return false;
 				}
