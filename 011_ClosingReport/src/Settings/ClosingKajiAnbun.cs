@@ -619,7 +619,8 @@ namespace ClosingReport.Settings
                 return;
             }
 
-            // A null result means no row had both an account and a private amount.
+            // A null result means no row had both an account and a private amount, or a journal row
+            // could not be built.
             BTR_JOURNALDataTable dtRegJnl = WriteToJournal();
 
             if (null != dtRegJnl)
@@ -1052,8 +1053,8 @@ namespace ClosingReport.Settings
                 int subAccId = 0;
                 double dblAmt = 0;
 
-                // A row whose cells fail to unbox is skipped by the catch and never reaches
-                // dtRegJnl.
+                // A row that cannot be built ends the whole batch with null before anything is
+                // written, so the click handler reports the failure.
                 try
                 {
                     // 勘定科目IDを取得
@@ -1072,13 +1073,13 @@ namespace ClosingReport.Settings
                     BTR_JOURNALRow jnlRow = GetJournalRowForRegister(validRowList.Count, true, jnlMemo, idx, accId, subAccId, 1400001, dblAmt, CommonData.PeriodRow.END_DATE);
                     dtRegJnl.ImportRow(jnlRow);
 
-                    // idx advances only after a row was imported, so ORDER_IN_SLIP stays gapless
-                    // when a row is skipped.
+                    // idx advances only after a row was imported.
                     idx++;
                 }
                 catch (Exception ex)
                 {
                     string st = ex.StackTrace;
+                    return null;
                 }
             }
 
