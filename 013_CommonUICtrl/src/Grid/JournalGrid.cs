@@ -1017,6 +1017,7 @@ namespace CommonUICtrl.Grid
                 case GridType.PayableBook:
                 case GridType.ExpenseBook:
                 case GridType.RealEstateExpenseBook:
+                case GridType.CustomBook:
                     InitializeJournalBookTempValueList(isOnlyDBData);
                     break;
             }
