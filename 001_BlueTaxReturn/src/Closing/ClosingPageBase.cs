@@ -396,20 +396,21 @@ namespace BlueTaxReturn.Closing
         protected bool SerializedDataToFile(string[] fileNames)
         {
             // Buffer i goes to file name i. Buffers beyond the last name are skipped: 3 buffers
-            // with 2 names writes only the first two. The result is false only when no names are
-            // given.
+            // with 2 names writes only the first two. The result is false when no names are
+            // given or a write fails; the other buffers are still written.
             if (fileNames.Length == 0)
                 return false;
 
+            bool result = true;
             for (int i = 0; i < m_byteList.Count; i++)
             {
                 if (fileNames.Length - 1 >= i)
                 {
-                    SerializedDataToFile(m_byteList[i], fileNames[i]);
+                    if (!SerializedDataToFile(m_byteList[i], fileNames[i])) result = false;
                 }
             }
 
-            return true;
+            return result;
         }
 
         protected bool SerializedDataToFile(byte[] bytes, string fileName)
