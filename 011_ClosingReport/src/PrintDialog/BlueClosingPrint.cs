@@ -768,9 +768,8 @@ namespace ClosingReport.PrintDialog
                         ClosingPrint.IsPrintDate = m_isPrintDate;
                         ClosingPrint.PrintDate = m_printDate;
                         ClosingPrint.PrintPage(sender, ppea);
-                        // Page 2 reads this total. It reflects the current job only if page 1
-                        // printed earlier in the same job. Otherwise page 2 gets whatever an
-                        // earlier run left here, or 0.
+                        // Page 2 is handed this total but draws from its own amounts
+                        // (InitializePage2Amount), so it prints alike without page 1.
                         m_beforeBlue = ClosingPrint.Total43;
                         m_PrintPageNo++;
                         // Last selected target: rewind and stop the job.
@@ -814,8 +813,7 @@ namespace ClosingReport.PrintDialog
                         ClosingPrint.IsOCR = isOCR;
 
                         ClosingPrint.BlueDeduction = m_blueDeduction;
-                        // Depends on page 1 having set m_beforeBlue before this page in print
-                        // order.
+                        // Unused by page 2, which builds line 43 itself (InitializePage2Amount).
                         ClosingPrint.Total43 = this.m_beforeBlue;
                         ppea.HasMorePages = true;
                         ClosingPrint.PrintPage(sender, ppea);
