@@ -85,5 +85,30 @@ namespace BlueTaxReturn.Tests
 				}
 			});
 		}
+
+		/// <summary>
+		/// The same grid: a rent period typed in its yyyy/mm mask (201905) is May 2019, shown in the Japanese era, not the
+		/// year 2019 of the era.
+		/// </summary>
+		[Fact]
+		public void RealEstateGridRentPeriodTypedInItsMask_IsThatWesternMonth()
+		{
+			ClosingPrintTests.WithDataFile(delegate
+			{
+				SummaryTests.Execute("INSERT INTO [BTR_REAL_ESTATE] ([PERIOD_ID], [STATUS_FLG], [ORDER], [CODE1], [LABEL], [TYPE_NAME], [USE_NAME], [LOCATION], [LEASEHOLDER_LOCATION], [LEASEHOLDER_NAME], [REIKIN_AMOUNT], [KENRIKIN_AMOUNT], [KOUSHIN_AMOUNT]) VALUES (?, 2, 0, '', '', '貸家', '住宅', '北町1', '南町2', '山田', 0, 0, 0)",
+					CommonBaseData.CommonData.PeriodRow.ID);
+				using (var screen = new BlueTaxReturn.Closing.WhiteRealEstate.WhiteREClosingItemSetting())
+				{
+					Form page = WhiteClosingTests.OpenPage(screen, 1);
+					var grid = (BTRGrid)page.Controls.Find("btrGridRealEstateIncome", true).Single();
+					DataGridView view = grid.Controls.OfType<DataGridView>().First();
+					int stored = Enumerable.Range(0, view.RowCount).Single(r => (string)view[view.Columns["LOCATION"].Index, r].FormattedValue == "北町1");
+					UserKeys.Click(view, view.GetCellDisplayRectangle(view.Columns["RENT_TERM_FROM"].Index, stored, false));
+					UserKeys.Type(screen, "201905\t");
+					Assert.Equal(new System.DateTime(2019, 5, 1), grid.ActiveRow.Cells["RENT_TERM_FROM"].Value);
+					Assert.StartsWith("令和", grid.ActiveRow.Cells["RENT_TERM_FROM"].Text);
+				}
+			});
+		}
 	}
 }

@@ -402,8 +402,23 @@ namespace Infragistics.Win.UltraWinGrid
             if (IsNumeric(value.GetType()) && MaskInput != null && MaskInput.Contains(",") && (MaskDisplayMode == MaskMode.IncludeLiterals || MaskDisplayMode == MaskMode.IncludeBoth || MaskDisplayMode == MaskMode.IncludeLiteralsWithPadding))
                 return Convert.ToDecimal(value).ToString("#,0" + (MaskInput.Contains(".") ? "." + new string('0', MaskInput.Length - MaskInput.IndexOf('.') - 1) : ""), FormatInfo ?? CultureInfo.CurrentCulture);
             if (value is DateTime && !string.IsNullOrEmpty(MaskInput))
-                return ((DateTime)value).ToString(MaskInput.Replace("{LOC}", "").Replace("mm", "MM"), FormatInfo ?? CultureInfo.CurrentCulture);
+                return ((DateTime)value).ToString(MaskInput.Replace("{LOC}", "").Replace("mm", "MM"), MaskFormat);
             return Convert.ToString(value, FormatInfo ?? CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>The culture a date mask's places are shown and read in: the column's, on the Gregorian calendar, as the
+        /// mask's yyyy is the western year (a column formatted in the Japanese era keeps its format for display only).</summary>
+        private IFormatProvider MaskFormat
+        {
+            get
+            {
+                CultureInfo culture = FormatInfo as CultureInfo;
+                if (culture == null || culture.DateTimeFormat.Calendar is GregorianCalendar)
+                    return FormatInfo ?? CultureInfo.CurrentCulture;
+                culture = (CultureInfo)culture.Clone();
+                culture.DateTimeFormat.Calendar = new GregorianCalendar();
+                return culture;
+            }
         }
 
         /// <summary>The mask of a date column ("mm/dd", "yyyy/mm/dd"), its letters the places typed into; null for another column.</summary>
@@ -457,10 +472,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
             object result;
             DateTime monthDay;
-            if (under == typeof(DateTime) && current is DateTime && DateTime.TryParseExact(s, "M/d", FormatInfo ?? CultureInfo.CurrentCulture, DateTimeStyles.None, out monthDay))
+            if (under == typeof(DateTime) && current is DateTime && DateTime.TryParseExact(s, "M/d", MaskFormat, DateTimeStyles.None, out monthDay))
                 result = new DateTime(((DateTime)current).Year, monthDay.Month, monthDay.Day);
             else if (under == typeof(DateTime))
-                result = DateTime.Parse(s, FormatInfo ?? CultureInfo.CurrentCulture);
+                result = DateTime.Parse(s, MaskFormat);
             else if (under == typeof(bool))
                 result = s == "1" || bool.Parse(s);
             else if (IsNumeric(under))
