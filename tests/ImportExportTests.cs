@@ -320,6 +320,33 @@ namespace BlueTaxReturn.Tests
 				"ExportFileDlg", "エクスポートが終了しました。", "ImportFileDlg", "インポートが完了しました。" }, shown);
 		}
 
+		/// <summary>
+		/// The day book's import button with a file whose 摘要 is longer than the journal's 摘要 column holds: the import says it
+		/// failed, and no journal of that line is saved without its 摘要.
+		/// </summary>
+		[Fact]
+		public void DayBookScreen_ImportButton_WithASummaryTooLongForTheColumn_SaysTheImportFailed()
+		{
+			string day = string.Format("2026/{0:00}/", QuabeVo.BTRConst.GetDefaultSettingDateTime(2026).Month);
+			string imported = WriteCsv(
+				"[表題行],日付,伝票No.,タイプ,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
+				"[明細行]," + day + "10,1,,現金,500,売上（収入）金額,500," + new string('長', 70));
+			var shown = new List<string>();
+			FunctionDefine define = new FunctionDefine();
+			Assert.True(define.Initialize());
+			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == "InputDayBook");
+			using (var host = new CommonChild { Size = new System.Drawing.Size(1100, 800) })
+			{
+				Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
+				host.Show();
+				var book = FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single();
+				using (Answer(imported, null, shown))
+					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
+			}
+			Assert.Equal(new[] { "ImportFileDlg", "データの登録に失敗しました。" }, shown);
+			Assert.Empty(Saved());
+		}
+
 		/// <summary>The user picks the account for the unknown name in the matching dialog and presses its save button.</summary>
 		private static void Match(UserMatchingListDlg dlg, string label, int accId)
 		{

@@ -609,8 +609,9 @@ namespace BlueTaxReturn.Book
         private bool ApplyImportData(List<ImportDataSlip> listSlip, BTRProgressbar progress)
         {
             // This returns the result of the last applied slip or row. It stops at the first
-            // failure, and slips before that have already been handed to JnlCtrl. An empty list,
-            // or one where every entry is skipped, returns false.
+            // failure (a row BuildDataRow cannot build, or a failed write), and slips before that
+            // have already been handed to JnlCtrl. An empty list, or one where every entry is
+            // skipped, returns false.
             bool result = false;
 
             // プログレス（追加処理）
@@ -672,7 +673,7 @@ namespace BlueTaxReturn.Book
                         // 仕訳としてデータセットを作成
                         if (BuildDataRow(true, dtTax, addRow, importJournal, out memo) == null)
                         {
-                            break;
+                            return false;
                         }
 
                         // ORDER_IN_SLIP starts at 1 and follows the order of the lines in the
@@ -713,6 +714,10 @@ namespace BlueTaxReturn.Book
                             break;
                         }
                     }
+                    else
+                    {
+                        return false;
+                    }
                 }
                 index++;
             }
@@ -726,7 +731,7 @@ namespace BlueTaxReturn.Book
         /// <param name="dtTax">消費税マスタデータセット</param>
         /// <param name="importJournal">インポート仕訳仕訳</param>
         /// <param name="memo">メモ</param>
-        /// <returns>仕訳行</returns>
+        /// <returns>仕訳行（列に格納できない値があるときはnull）</returns>
         private BlueTaxReturnDataSet.BTR_JOURNALRow BuildDataRow(
                 BlueTaxReturnDataSet.BTR_TAXDataTable dtTax, ImportDataJournal importJournal, out string memo)
         {
@@ -742,7 +747,7 @@ namespace BlueTaxReturn.Book
         /// <param name="addRow">仕訳行</param>
         /// <param name="importJournal">インポート仕訳仕訳</param>
         /// <param name="memo">メモ</param>
-        /// <returns>仕訳行</returns>
+        /// <returns>仕訳行（列に格納できない値があるときはnull）</returns>
         private BlueTaxReturnDataSet.BTR_JOURNALRow BuildDataRow(Boolean isSlip,
                 BlueTaxReturnDataSet.BTR_TAXDataTable dtTax, BlueTaxReturnDataSet.BTR_JOURNALRow addRow, ImportDataJournal importJournal, out string memo)
         {
@@ -766,8 +771,9 @@ namespace BlueTaxReturn.Book
                 // keeps its default.
                 addRow[dt.JOURNAL_TYPEColumn.ColumnName] = importJournal.JournalType;
 
-                // Columns whose DefineId is not in m_dicColInfo are skipped.
-                if (m_dicColInfo.ContainsKey(defineId))
+                // Columns whose DefineId is not in m_dicColInfo are skipped, and so is the タイプ
+                // column, whose label the line above has already written as the journal type.
+                if (m_dicColInfo.ContainsKey(defineId) && defineId != (int)ColumnDefineInfomation.JOURNAL_TYPE)
                 {
                     string colName = m_dicColInfo[defineId];
 
@@ -821,7 +827,10 @@ namespace BlueTaxReturn.Book
                         }
                         catch (Exception e)
                         {
+                            // A value the column cannot hold (e.g. a 摘要 longer than the column)
+                            // fails the row, and with it the import, as a failed write does.
                             string errorLog = e.StackTrace;
+                            return null;
                         }
                     }
                 }
