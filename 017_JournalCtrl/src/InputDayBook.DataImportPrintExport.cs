@@ -921,8 +921,8 @@ namespace JournalCtrl
             var result = new StringBuilder();
             result.Append(csvFormat("[明細行]"));
 
-            // If any cell fails to parse, the whole line comes out empty rather than stopping the
-            // export.
+            // If any cell fails to parse, the exception goes on to Export, which reports the export
+            // as failed (-1) and writes no file.
             try
             {
                for (int i = 0; i <= sc.Count - 1; i++)
@@ -1028,7 +1028,7 @@ namespace JournalCtrl
             }
             catch
             {
-                return string.Empty;
+                throw;
             }
         }
 
