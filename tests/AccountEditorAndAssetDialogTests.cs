@@ -161,16 +161,9 @@ namespace BlueTaxReturn.Tests
 					{
 						if (answered) return;
 						answered = true;
-						var method = MasterTests.Field<ItemSelector>(dialog, "itemSelDepMethod");
-						SelectorTests.ClickListButton(method);
-						Form list = SelectorTests.OpenList(method);
-						UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
-						SelectorTests.ClickListRow(method, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["NAME"] == "旧定額法").Index);
+						ChooseDepreciationMethod(dialog, "旧定額法");
 						var amount = MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dialog, "btrAEResAmt");
-						SelectorTests.ClickOnScreen(amount.PointToScreen(new System.Drawing.Point((amount.Width - 20) / 2, amount.Height / 2)));
-						SelectorTests.Xdotool("key End BackSpace 1 0 0 0");
-						Control label = MasterTests.Field<Control>(dialog, "btrTEAssetLabel");
-						SelectorTests.ClickOnScreen(label.PointToScreen(new System.Drawing.Point(label.Width / 2, label.Height / 2)));
+						TypeAndLeave(dialog, amount, "1 0 0 0");
 						residual = amount.Value;
 						ratio = MasterTests.Field<CommonUICtrl.BTRControls.BTRNumericEditor>(dialog, "btrNEResRatio").Value;
 						MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnCancel").PerformClick();
@@ -206,22 +199,11 @@ namespace BlueTaxReturn.Tests
 				using (MasterTests.Answer<CommonUICtrl.FixedAssets.FixedAssetsEditDlg>(dialog =>
 				{
 					if (amounts != null) return;
-					var method = MasterTests.Field<ItemSelector>(dialog, "itemSelDepMethod");
-					SelectorTests.ClickListButton(method);
-					Form list = SelectorTests.OpenList(method);
-					UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
-					SelectorTests.ClickListRow(method, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["NAME"] == "定額法").Index);
-					Control label = MasterTests.Field<Control>(dialog, "btrTEAssetLabel");
-					Action<Control, string> type = (box, keys) =>
-					{
-						SelectorTests.ClickOnScreen(box.PointToScreen(new System.Drawing.Point((box.Width - 20) / 2, box.Height / 2)));
-						SelectorTests.Xdotool("key End BackSpace " + keys);
-						SelectorTests.ClickOnScreen(label.PointToScreen(new System.Drawing.Point(label.Width / 2, label.Height / 2)));
-					};
-					type(MasterTests.Field<Control>(dialog, "btrAEAcqAmt"), "1 0 0 0 0 0 0");
+					ChooseDepreciationMethod(dialog, "定額法");
+					TypeAndLeave(dialog, MasterTests.Field<Control>(dialog, "btrAEAcqAmt"), "1 0 0 0 0 0 0");
 					Control check = MasterTests.Field<Control>(dialog, "btrChkAdvDep");
 					SelectorTests.ClickOnScreen(check.PointToScreen(new System.Drawing.Point(8, check.Height / 2)));
-					type(MasterTests.Field<Control>(dialog, "btrAEAdvDepAmt"), "2 0 0 0 0 0");
+					TypeAndLeave(dialog, MasterTests.Field<Control>(dialog, "btrAEAdvDepAmt"), "2 0 0 0 0 0");
 					amounts = new[] { "btrAENetAcqAmt", "btrAEDepBaseAmt", "btrAEBegBookAmt" }
 						.Select(name => MasterTests.Field<CommonUICtrl.BTRControls.BTRAmountEditor>(dialog, name).Value).ToArray();
 					MasterTests.Field<CommonUICtrl.BTRControls.BTRButton>(dialog, "btrBtnCancel").PerformClick();
@@ -233,6 +215,25 @@ namespace BlueTaxReturn.Tests
 			}
 			Assert.Empty(unexpected);
 			Assert.Equal(new[] { 800000.0, 800000.0, 800000.0 }, amounts);
+		}
+
+		/// <summary>The asset dialog's 償却方法 list opened by its button and the method of that name clicked.</summary>
+		private static void ChooseDepreciationMethod(Form dialog, string name)
+		{
+			var method = MasterTests.Field<ItemSelector>(dialog, "itemSelDepMethod");
+			SelectorTests.ClickListButton(method);
+			Form list = SelectorTests.OpenList(method);
+			UltraGrid rows = list.Controls.OfType<UltraGrid>().Single();
+			SelectorTests.ClickListRow(method, list, rows.Rows.Cast<UltraGridRow>().First(r => (string)((DataRowView)r.ListObject)["NAME"] == name).Index);
+		}
+
+		/// <summary>An amount box of the asset dialog clicked, its text replaced by the keys, and left by a click on 資産名称.</summary>
+		private static void TypeAndLeave(Form dialog, Control box, string keys)
+		{
+			SelectorTests.ClickOnScreen(box.PointToScreen(new System.Drawing.Point((box.Width - 20) / 2, box.Height / 2)));
+			SelectorTests.Xdotool("key End BackSpace " + keys);
+			Control label = MasterTests.Field<Control>(dialog, "btrTEAssetLabel");
+			SelectorTests.ClickOnScreen(label.PointToScreen(new System.Drawing.Point(label.Width / 2, label.Height / 2)));
 		}
 	}
 }

@@ -332,13 +332,8 @@ namespace BlueTaxReturn.Tests
 				"[表題行],日付,伝票No.,タイプ,借方勘定科目,借方金額,貸方勘定科目,貸方金額,摘要",
 				"[明細行]," + day + "10,1,,現金,500,売上（収入）金額,500," + new string('長', 70));
 			var shown = new List<string>();
-			FunctionDefine define = new FunctionDefine();
-			Assert.True(define.Initialize());
-			FunctionElement entry = define.FunctionList.OfType<FunctionElement>().Single(e => e.FormName == "InputDayBook");
-			using (var host = new CommonChild { Size = new System.Drawing.Size(1100, 800) })
+			using (CommonChild host = MasterTests.OpenScreen("InputDayBook"))
 			{
-				Assert.True(host.LoadChildForm(true, entry.Id, entry.FormType, entry.FormName, entry.DispName, entry.Dictionary, null, entry.DictionarySlip, null, null));
-				host.Show();
 				var book = FindControls<JournalCtrl.InputDayBook>(host.ChildForm).Single();
 				using (Answer(imported, null, shown))
 					Field<Infragistics.Win.Misc.UltraButton>(book, "UBtrImport").PerformClick();
